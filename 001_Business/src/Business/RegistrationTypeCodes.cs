@@ -1,0 +1,45 @@
+using System.Data;
+
+using Utility;
+namespace Business
+{
+    /// <summary>
+    /// RegistrationTypeCodes
+    /// </summary>
+    public class RegistrationTypeCodes
+    {
+        private readonly DAL.Dm_dj_djzclx dal = new DAL.Dm_dj_djzclx();
+        public RegistrationTypeCodes()
+        { }
+        public DataSet GetList()
+        {
+            return dal.GetList();
+        }
+
+        public string[] GetStrList()
+        {
+            DataSet ds = dal.GetList();
+
+            // The array is sized from the row count, so it holds exactly one name per row, in the
+            // order the data layer returns them.
+            string[] zclxmcList = new string[ds.Tables[0].Rows.Count];
+            int i = 0;
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                zclxmcList[i] = row["DJZCLXMC"].ToString();
+                i++;
+            }
+
+            return zclxmcList;
+        }
+
+        public string GetStr()
+        {
+            // The result is always an empty string; the fetched data set is not used.
+            DataSet ds = dal.GetList();
+            string dj = "";
+            return dj;
+        }
+
+    }
+}

@@ -1,0 +1,112 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+ 
+namespace Business
+{ 
+/// <summary>
+/// Business wrapper over the ZgxcNstzmxb adjustment detail records.
+/// </summary>
+public class TaxAdjustmentRecords
+{
+private readonly DAL.ZgxcNstzmxb dal=new DAL.ZgxcNstzmxb();
+public TaxAdjustmentRecords()
+{}
+#region  BasicMethod
+
+/// <summary>
+/// 增加一条数据
+/// </summary>
+public void Add(Entity.ZgxcNstzmxb model)
+{
+dal.Add(model);
+}
+/// <summary>
+/// 更新一条数据
+/// </summary>
+public void Update(Entity.ZgxcNstzmxb model)
+{
+dal.Update(model);
+}
+/// <summary>
+/// 删除一条数据
+/// </summary>
+public void Delete(int ID)
+{
+dal.Delete(ID);
+}
+/// <summary>
+/// 获得数据列表
+/// </summary>
+public DataSet GetList(string strWhere)
+{
+return dal.GetList(strWhere);
+}
+/// <summary>
+/// 获得全部数据列表
+/// </summary>
+public DataSet GetAllList()
+{
+return GetList("");
+}
+/// <summary>
+/// 获得数据列表
+/// </summary>
+public List<Entity.ZgxcNstzmxb> GetListArray()
+{
+return dal.GetListArray();
+}
+/// <summary>
+/// 保存修改的资格续存明细表
+/// </summary>
+/// <param name="dt"></param>
+public void chgAddSave(DataTable dt)
+{
+// One model instance is reused for every row, and each row is saved before the next overwrites it.
+// All six amount columns must be numeric, because an empty value makes Convert throw.
+Entity.ZgxcNstzmxb model = new Entity.ZgxcNstzmxb();
+TaxAdjustmentRecords bll = new TaxAdjustmentRecords();
+foreach (DataRow dr in dt.Rows)
+{
+model.ID = Convert.ToInt32(dr["ID"]);
+model.zzje = Convert.ToDecimal(dr["zzje"].ToString());
+model.ssgdkcl = Convert.ToDecimal(dr["ssgdkcl"].ToString());
+model.ycndLjkce = Convert.ToDecimal(dr["ycndLjkce"].ToString());
+model.ssje = Convert.ToDecimal(dr["ssje"].ToString());
+model.nstzje = Convert.ToDecimal(dr["nstzje"].ToString());
+model.yhndLjkce = Convert.ToDecimal(dr["yhndLjkce"].ToString());
+bll.Update(model);
+}
+}
+/// <summary>
+/// For each mapping, reads column zdmc of the ZgxcNstzmxb row whose ClassCode equals the mapping's
+/// flag. A null or DBNull result writes nothing.
+/// </summary>
+public void TaxItemUpdate()
+{
+DAL.TaxItemMappingDataAccess dal = new DAL.TaxItemMappingDataAccess();
+string strwhere = " ssb='ZgxcNstzmxb'";
+List<Entity.TaxItemMapping> models = dal.GetListArray(strwhere);
+new TaxItem().OpenConnection();
+foreach (Entity.TaxItemMapping model in models)
+{
+string classCode = Convert.ToString(model.flag) ?? "";
+// Column and table names go into the SQL unquoted, straight from the mapping table.
+string strTableData = "select " + model.zdmc + " from " + model.ssb + " where ClassCode='" + classCode.Replace("'", "''") + "'";
+object obj = Utility.SqlHelper.ExecuteScalar(strTableData);
+if (obj != DBNull.Value && obj != null)
+{
+decimal value = Convert.ToDecimal(obj);
+// A zbxmh of "*" marks a mapping with no target item.
+if (model.zbxmh != "*")
+{
+string str元 = model.zbxmh;
+new TaxItem().Update(str元, value.ToString());
+}
+}
+}
+new TaxItem().CloseConnection();
+}
+#endregion  BasicMethod
+}
+}

@@ -1,0 +1,220 @@
+namespace jujspaccesss
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Data.OleDb;
+    using System.IO;
+
+    public class jujspaccess : 接口设计.IAutoSearch
+    {
+        private List<string> filename = new List<string>();
+
+
+        private string conn;
+        private List<string> yearList = new List<string>();
+
+        public override string CwName
+        {
+            get
+            {
+                return "金算盘6access";
+            }
+        }
+
+        public override bool AutoSearch()
+        {
+            bool flag = false;
+            // A PATH value under this registry key is taken as proof the package is installed.
+            string regValue = 接口设计.Tools.getRegValue("HKEY_LOCAL_MACHINE", @"SOFTWARE\gasoft\STD", "PATH");
+            if (!string.IsNullOrEmpty(regValue))
+            {
+                // Success depends only on the registry value; missing INI entries still return
+                // true.
+                flag = true;
+                string sourceStr;
+                接口设计.INIFile file = new 接口设计.INIFile();
+                sourceStr = file.getIniValue(System.IO.Path.Combine(regValue, "ACCOUNT.INI"), "金算盘软件", "SYSBASE");
+                // DATA in ACCOUNT.INI gives the folder that GetZtName scans for ledger files.
+                cp.CwDbpath = file.getIniValue(System.IO.Path.Combine(regValue, "ACCOUNT.INI"), "金算盘软件", "DATA");
+
+            }
+            return flag;
+        }
+
+        public override DataTable GetZtName()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("tex", typeof(string));
+            table.Columns.Add("val", typeof(string));
+            // Each .GDB file in the data folder is a candidate ledger.
+            string[] files = Directory.GetFiles(cp.CwDbpath, "*.GDB");
+            string cmdText = "SELECT strUserName as tex,''as val FROM Business ";
+            for (int i = 0; i < files.Length; i++)
+            {
+                conn = "Data Source='" + files[i] + "';Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin";
+                object obj2 = OleDbHelper.ExecuteScalar(conn, CommandType.Text, cmdText);
+                // Files whose Business table yields no user name are left out of the list.
+                if ((obj2 != null) && (obj2 != DBNull.Value))
+                {
+                    DataRow row = table.NewRow();
+                    row["tex"] = obj2.ToString();
+                    // val keeps the full file path, which later becomes cp.ZtName.
+                    row["val"] = files[i];
+                    table.Rows.Add(row);
+                }
+            }
+            return table;
+        }
+
+        public override DataTable GetYear()
+        {
+            // cp.ZtName must already hold the ledger path chosen from GetZtName.
+            conn = "Data Source=" + cp.ZtName+";Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin";
+            // Each distinct voucher year becomes one booking year; pat is always empty.
+            string cmdText = "SELECT  distinct intyear as yea,''as pat  FROM voucher";
+            DataTable table = OleDbHelper.ExecuteDataset(conn, CommandType.Text, cmdText).Tables[0];
+            return table;
+        }
+
+        public override List<string> GetztDataFile()
+        {
+            return filename;
+        }
+
+        public override 接口设计.CWParameter OutParameter()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override void GetCwData()
+        {
+            List<string> arrlist = new List<string>();
+            // The export file is named from the package name plus the chosen year, so year 2019
+            // gives 金算盘6access2019.mdb beside the executable.
+            string access_db_path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CwName + cp.Year + ".mdb");
+
+            // Each SELECT INTO with a bracketed database path copies a source table into a new
+            // table of the external file, and fails if that table already exists there.
+            string arg = "select * INTO[;database=" + access_db_path + "].Account from Account ";
+            arrlist.Add(arg);
+
+            string arg1 = "select * INTO[;database=" + access_db_path + " ].AccountDaily from AccountDaily ";
+            arrlist.Add(arg1);
+
+            string arg2 = "select * INTO[;database=" + access_db_path + "].CLASS1 from CLASS1 ";
+            arrlist.Add(arg2);
+
+            string arg3 = "select * INTO[;database=" + access_db_path + "].CLASS2  from  CLASS2    ";
+            arrlist.Add(arg3);
+
+            string arg4 = "select * INTO[;database=" + access_db_path + "].CUSTOMER from CUSTOMER ";
+            arrlist.Add(arg4);
+
+            string arg5 = "select * INTO[;database=" + access_db_path + "].CUSTOMERTYPE from CUSTOMERTYPE  ";
+            arrlist.Add(arg5);
+
+            string arg6 = "select * INTO[;database=" + access_db_path + "].department from department ";
+            arrlist.Add(arg6);
+
+            string arg7 = "select * INTO[;database=" + access_db_path + "].EMPLOYEE from EMPLOYEE ";
+            arrlist.Add(arg7);
+
+            string arg8 = "select * INTO[;database=" + access_db_path + "].EMPLOYEETYPE from EMPLOYEETYPE ";
+
+            arrlist.Add(arg8);
+
+            string arg9 = "select * INTO[;database=" + access_db_path + "].Voucher from Voucher";
+
+            arrlist.Add(arg9);
+
+            string arg10 = "select * INTO[;database=" + access_db_path + "].VoucherDetail from VoucherDetail";
+
+            arrlist.Add(arg10);
+
+            string arg11 = "select * INTO[;database=" + access_db_path + "].VoucherType from VoucherType";
+
+            arrlist.Add(arg11);
+
+            OleDbConnection dbconn = new OleDbConnection("Data Source=" + cp.ZtName + ";Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin");
+
+            if (File.Exists(cp.ZtName))
+            {
+                // The old export is deleted and a new empty file is created before copying; any
+                // failure here is swallowed and the copy is still attempted.
+                try
+                {
+                    File.Delete(access_db_path.ToString() );
+                    CreadAccess();
+                }
+                catch { }
+                dbconn.Open();
+                try
+                {
+                    // conn holds the string built by the last GetZtName or GetYear call, so
+                    // GetYear must have run for the chosen ledger before this.
+                    OleDbHelper.ExecuteSqlTran(conn, arrlist);
+                    string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
+                    // ds.xml is removed first so DataSetToDB starts from a fresh file.
+                    if (File.Exists(dbPath.ToString()))
+                    {
+                        File.Delete(dbPath.ToString());
+                    }
+                    DbConverter.DataSetToDB(dbPath.ToString(), dbconn.ConnectionString);
+                    接口设计.Model.Instance.log.log("a_km、a_kmye、a_pzbody、a_pzhead采集完成");
+
+                }
+
+                catch (Exception E)
+                {
+                    接口设计.Model.Instance.log.log("安易v5采集失败" + E.Message);
+                }
+
+                // The settings file is written after the connection closes, whether or not the
+                // copy succeeded.
+                dbconn.Close();
+                CreatIni();
+
+            }
+            else
+            {
+                // Reached when cp.ZtName does not point to an existing ledger file.
+                throw new Exception("无帐套建立！！");
+
+            }
+        }
+
+        private void CreadAccess()
+        {
+            string apppath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, CwName + cp.Year + ".mdb");
+            ADOX.Catalog cat = new ADOX.Catalog();
+            // Engine Type=5 creates the file in Jet 4.0 format, the same engine used to read the
+            // ledgers.
+            cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + apppath + ";Jet OLEDB:Engine Type=5");
+        }
+
+        public override void DataConvert(string path)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override void CreatIni()
+        {
+            string IniPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
+            if (System.IO.File.Exists(IniPath.ToString()))
+            {
+                System.IO.File.Delete(IniPath.ToString());   //防止发两次数据出问题
+            }
+            string db_category = CwName;
+            string identity = "MS ACCESS_账套";
+            string ydb_year = cp.Year;
+            string db_type = "MS ACCESS";
+            string prefix = "";
+            string tocken = "YOUR-TOKEN-HERE";
+            接口设计.Tools init = new 接口设计.Tools();
+            // The token and empty prefix are written as they stand for the later upload step.
+            init.WriteIni(db_category, identity, ydb_year, db_type, prefix, tocken);
+
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace DAL
+{
+    /// <summary>
+    /// SQL 文本辅助方法
+    /// </summary>
+    internal static class SqlText
+    {
+        /// <summary>
+        /// 转义字符串中的单引号
+        /// </summary>
+        public static string Escape(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
+        }
+    }
+}

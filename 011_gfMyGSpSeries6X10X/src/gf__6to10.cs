@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using 接口设计;
+using System.Data.SqlClient;
+using System.Data;
+using System.IO;
+
+namespace gf浪潮MyGS_pSeries_6.X_10.X
+{
+    public class gf浪潮6to10 : IAutoSearch
+    {
+        /// <summary>
+        /// Entries accumulate across calls, so repeated calls of GetztDataFile return earlier names
+        /// again.
+        /// </summary>
+        List<string> ztnameList = new List<string>();
+        List<string> dbnameList = new List<string>();
+        List<string> yearList = new List<string>();
+        List<string> unitnameList = new List<string>();
+        private IDbConnection icon;
+        /// <summary>
+        /// Set only in GetYear; every later query prefixes its table names with it, so GetYear must
+        /// run before GetztDataFile and GetCwData.
+        /// </summary>
+        private string structonwer;
+        public override string CwName
+        {
+            get { return "浪潮MyGS pSeries 6.X~10.X/Express"; }
+        }
+        //查询账套
+        public override bool AutoSearch()
+        {
+            icon = new SqlConnection("data source = (local);initial catalog = Master; Integrated Security = true");
+            bool bl = false;
+            if (Tools.SQLServerRunning())
+            {
+
+                if (Tools.DatabaseExists("cwmaster", ref icon))
+                {
+                    bl = true;
+                }
+            }
+
+            return bl;
+        }
+
+        public override DataTable GetZtName()
+        {
+            string connectionString = icon.ConnectionString;
+            // val holds the ledger base name and tex its display name, in ledger-number order.
+            string sqlztqm = "select gsdbztxx_base as val,gsdbztxx_ztmc  as tex from cwmaster..gsdbztxx order by gsdbztxx_ztbh";
+            DataTable dtZTname = SqlHelper.ExecuteDataset(connectionString,
+                 CommandType.Text, sqlztqm).Tables[0];
+            return dtZTname;
+
+        }
+
+        public override DataTable GetYear()
+        {
+
+            string sqlstringon = "data source = (local);initial catalog = " + cp.ZtName + "; Integrated Security = true";
+            string strsql = "select gsdbztxx_owner from cwmaster..gsdbztxx";
+            List<string> nameList = new List<string>();
+            SqlDataReader data = SqlHelper.ExecuteReader(sqlstringon, CommandType.Text, strsql);
+            while (data.Read())
+            {
+                nameList.Add(data[0].ToString());
+            }
+            // The schema owner is the one on the last row read; a null row yields "", and no rows
+            // makes the index -1 and this throws.
+            structonwer = nameList[nameList.Count - 1];
+            // The first branch takes the four characters after "ZWPZK" from nine-character table
+            // names, e.g. ZWPZK2015 gives 2015; the second adds the configured fiscal year with an
+            // empty pat.
+            string sql = "select  isnull(substring(name,6,4),'') as pat,substring(name,6,4) as yea from sysobjects where name LIKE 'ZWPZK%' AND len(name)=9 union all select  '',F_Val from " + structonwer + ".LSCONF  where f_vkey='ZW_KJND'";
+            DataTable dt = SqlHelper.ExecuteDataset(sqlstringon,
+                 CommandType.Text, sql).Tables[0];
+            return dt;
+        }
+
+        public override List<string> GetztDataFile()
+        {
+            string sqlstringon = "data source = (local);initial catalog = " + cp.DBName + "; Integrated Security = true";
+            string sql = "select   rtrim(ltrim(F_VAL)) from " + structonwer + ".LSCONF where F_VKEY='CW_SYDWMC'";
+
+            SqlDataReader data = SqlHelper.ExecuteReader(sqlstringon, CommandType.Text, sql);
+
+            while (data.Read())
+            {
+                unitnameList.Add(data[0].ToString());
+            }
+            // An empty string stands in when no unit name is configured, so callers always get at
+            // least one entry.
+            if (unitnameList.Count == 0)
+            {
+                unitnameList.Add("".ToString());
+            }
+            return unitnameList;
+        }
+
+        public override CWParameter OutParameter()
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+        public override void GetCwData()
+        {
+            string destpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "浪潮6to10.mdb");
+            string sql = "select *   from " + structonwer + ".ZWKMZD";
+            string sql1 = "select *   from " + structonwer + ".ZWKMJE";
+            string sql2 = "select *  from " + structonwer + ".ZWPZFL ";
+            string sql3 = "select *  from " + structonwer + ".ZWPZK ";
+            string sql4 = "select *  from " + structonwer + ".ZWPZLX";
+            string sql5 = "select *  from " + structonwer + ".zwfzje";
+            string sql6 = "select *  from " + structonwer + ".zwkmsl";
+            string sql7 = "select *  from " + structonwer + ".zwkmwb";
+            // Reads from the database named by ZtName, while GetztDataFile reads from DBName.
+            string sqlstr = "data source = (local);initial catalog = " + cp.ZtName + ";Integrated Security = true ";
+            DataSet zwkmzd = new DataSet();
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql).Tables[0].Copy());
+            zwkmzd.Tables[0].TableName = "ZWKMZD";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql1).Tables[0].Copy());
+            // Several table names carry a trailing space, which is kept in the XML and in the
+            // tables written from it.
+            zwkmzd.Tables[1].TableName = "ZWKMJE ";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql2).Tables[0].Copy());
+            zwkmzd.Tables[2].TableName = "ZWPZFL ";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql3).Tables[0].Copy());
+            zwkmzd.Tables[3].TableName = "ZWPZK ";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql4).Tables[0].Copy());
+            zwkmzd.Tables[4].TableName = "ZWPZLX";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql5).Tables[0].Copy());
+            zwkmzd.Tables[5].TableName = "zwfzje";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql6).Tables[0].Copy());
+            zwkmzd.Tables[6].TableName = "zwkmsl";
+            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+                 CommandType.Text, sql7).Tables[0].Copy());
+            zwkmzd.Tables[7].TableName = "zwkmwb";
+            // The tables pass through an XML file with its schema; DbConverter builds the Access
+            // tables from that file.
+            string pathxml = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
+            if (System.IO.File.Exists(pathxml.ToString()))
+                System.IO.File.Delete(pathxml.ToString());
+            zwkmzd.WriteXml(pathxml, XmlWriteMode.WriteSchema);
+            接口设计.Model.Instance.log.log("插入表ZWKMZD、ZWKMJE、ZWPZFL、ZWPZK、ZWKMYE表写入xml");
+            // ADOX cannot create over an existing file, so the old database is deleted first.
+            if (System.IO.File.Exists(destpath.ToString()))
+                System.IO.File.Delete(destpath.ToString());
+            CreadAccess();
+            string connsrt = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + "";
+            DbConverter.DataSetToDB(pathxml.ToString(), connsrt);
+            // The settings file is written only after the Access export succeeds, since any
+            // earlier exception skips it.
+            CreatIni();
+
+        }
+        private void CreadAccess()
+        {
+            string destpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "浪潮6to10.mdb");
+            ADOX.Catalog g = new ADOX.CatalogClass();
+            // Engine Type 5 makes a Jet 4.0 format database, matching the Jet 4.0 provider used to
+            // fill it.
+            g.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + ";Jet OLEDB:Engine Type=5");
+        }
+
+        public override void DataConvert(string path)
+        {
+            throw new Exception("The method or operation is not implemented.");
+        }
+
+        public override void CreatIni()
+        {
+
+
+            // Any earlier settings file is deleted so WriteIni starts from an empty file.
+            string xmlpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
+
+
+            if (System.IO.File.Exists(xmlpath.ToString()))
+                System.IO.File.Delete(xmlpath.ToString());
+
+
+            string CwName = this.CwName;
+            string School = "MS SqlServer_账套";
+            string Year = cp.Year;
+            string MoneyCode = "MS SqlServer";
+            string PassWord = "";
+            string Nodeid = "65857CEF-6995-4ABE-89AB-265076D04EB6";
+
+            Tools WR = new Tools();
+            WR.WriteIni(CwName, School, Year, MoneyCode, PassWord, Nodeid);
+        }
+
+
+
+    }
+}

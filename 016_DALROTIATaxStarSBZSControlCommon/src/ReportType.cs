@@ -1,0 +1,28 @@
+namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
+{
+    /// <summary>
+    /// 界面报表类别枚举
+    /// </summary>
+    public enum ReportType
+    {
+        /// <summary>
+        /// 申报类报表
+        /// </summary>
+        Declared,
+
+        /// <summary>
+        /// 会计报表
+        /// </summary>
+        Financial,
+
+        /// <summary>
+        /// 其他类报表
+        /// </summary>
+        Other,
+
+        /// <summary>
+        /// 没有报表类型
+        /// </summary>
+        None
+    }
+}

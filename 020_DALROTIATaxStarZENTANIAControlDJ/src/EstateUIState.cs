@@ -1,0 +1,7 @@
+namespace DALROTIA.TaxStar.ZENTANIA.Control.DJCommon
+{
+    /// <summary>
+    /// Tracks the registration screen's mode: Normal, Alter or Query.
+    /// </summary>
+    public enum EstateUIState { Normal, Alter, Query };
+}

@@ -1,0 +1,2643 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using DALROTIA.TaxStar.Control.UIControls;
+
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+{
+	/// <summary>
+	/// FinancialEnterpriseExpenseForm（金融企业支出明细表）的摘要说明。
+	/// </summary>
+	public class FinancialEnterpriseExpenseForm : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultDeclaredReport
+	{
+		#region 控件定义
+		/// <summary>
+		/// Only panel1 is added to the form directly. The header, the report grid and the buttons
+		/// all sit inside it, and its AutoScroll lets the 763-pixel grid scroll on short screens.
+		/// </summary>
+		private DALROTIA.TaxStar.Control.UIControls.Panel panel1;
+		private TextBoxChar txtTaxPayerName;
+		private DALROTIA.TaxStar.Control.UIControls.Label labTaxPayerID;
+		private DALROTIA.TaxStar.Control.UIControls.TaxPayerIdTextBox txtTaxPayerID;
+		private DALROTIA.TaxStar.Control.UIControls.Button btnSave;
+		private DALROTIA.TaxStar.Control.UIControls.Button btnRef;
+		private DALROTIA.TaxStar.Control.UIControls.Button btnExit;
+		private DALROTIA.TaxStar.Control.UIControls.Label label25;
+		private DALROTIA.TaxStar.Control.UIControls.Label Label11;
+		private DALROTIA.TaxStar.Control.UIControls.Label labWithholdObligorName;
+		private DALROTIA.TaxStar.Control.UIControls.Label label17;
+		private DALROTIA.TaxStar.Control.UIControls.Label label14;
+		/// <summary>
+		/// textBoxJE1 has no row-number label and sits at y=232, overlapping the row 12 box at
+		/// y=229. txtJE12 is the box that carries row 12.
+		/// </summary>
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE textBoxJE1;
+		private DALROTIA.TaxStar.Control.UIControls.Label label35;
+		private DALROTIA.TaxStar.Control.UIControls.Label label36;
+		private DALROTIA.TaxStar.Control.UIControls.Label label40;
+		private DALROTIA.TaxStar.Control.UIControls.Label label41;
+		private DALROTIA.TaxStar.Control.UIControls.Label label42;
+		private DALROTIA.TaxStar.Control.UIControls.Label label43;
+		private DALROTIA.TaxStar.Control.UIControls.Label label46;
+		private DALROTIA.TaxStar.Control.UIControls.Label label7;
+		private DALROTIA.TaxStar.Control.UIControls.Label label16;
+		private DALROTIA.TaxStar.Control.UIControls.Label label45;
+		private DALROTIA.TaxStar.Control.UIControls.Label label29;
+		private DALROTIA.TaxStar.Control.UIControls.Label label26;
+		private DALROTIA.TaxStar.Control.UIControls.Label label27;
+		private DALROTIA.TaxStar.Control.UIControls.Label labTaxCategory;
+		private DALROTIA.TaxStar.Control.UIControls.Label labTaxItems;
+		/// <summary>
+		/// Each grid row is a row-number label, a caption label and a TextBoxJE, laid out 19 pixels
+		/// apart. Rows 1, 2, 3, 11, 15, 25, 26 and 33 are subtotals. These are set ReadOnly with a
+		/// WhiteSmoke background, and their captions give the formula, for example row 15 =
+		/// 16+17-18+19-20+21+22-23+24.
+		/// </summary>
+		private DALROTIA.TaxStar.Control.UIControls.Panel palReport;
+		private DALROTIA.TaxStar.Control.UIControls.Label label34;
+		private DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpTbrq;
+		private DALROTIA.TaxStar.Control.UIControls.Label label2;
+		private DALROTIA.TaxStar.Control.UIControls.Label label55;
+		private DALROTIA.TaxStar.Control.UIControls.Label label56;
+		private DALROTIA.TaxStar.Control.UIControls.Label label57;
+		private DALROTIA.TaxStar.Control.UIControls.Label label58;
+		private DALROTIA.TaxStar.Control.UIControls.Label label59;
+		private DALROTIA.TaxStar.Control.UIControls.Label label60;
+		private DALROTIA.TaxStar.Control.UIControls.Label label3;
+		private DALROTIA.TaxStar.Control.UIControls.Label label4;
+		private DALROTIA.TaxStar.Control.UIControls.Label label12;
+		private DALROTIA.TaxStar.Control.UIControls.Label label13;
+		private DALROTIA.TaxStar.Control.UIControls.Label label15;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE02;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE01;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE11;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE13;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE12;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE10;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE09;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE08;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE07;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE06;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE05;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE04;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE03;
+		private DALROTIA.TaxStar.Control.UIControls.Label label30;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE39;
+		private DALROTIA.TaxStar.Control.UIControls.Label label91;
+		private DALROTIA.TaxStar.Control.UIControls.Label label92;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE38;
+		private DALROTIA.TaxStar.Control.UIControls.Label label77;
+		private DALROTIA.TaxStar.Control.UIControls.Label label78;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE37;
+		private DALROTIA.TaxStar.Control.UIControls.Label label79;
+		private DALROTIA.TaxStar.Control.UIControls.Label label80;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE36;
+		private DALROTIA.TaxStar.Control.UIControls.Label label81;
+		private DALROTIA.TaxStar.Control.UIControls.Label label82;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE35;
+		private DALROTIA.TaxStar.Control.UIControls.Label label83;
+		private DALROTIA.TaxStar.Control.UIControls.Label label84;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE34;
+		private DALROTIA.TaxStar.Control.UIControls.Label label71;
+		private DALROTIA.TaxStar.Control.UIControls.Label label72;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE33;
+		private DALROTIA.TaxStar.Control.UIControls.Label label73;
+		private DALROTIA.TaxStar.Control.UIControls.Label label74;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE32;
+		private DALROTIA.TaxStar.Control.UIControls.Label label75;
+		private DALROTIA.TaxStar.Control.UIControls.Label label76;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE31;
+		private DALROTIA.TaxStar.Control.UIControls.Label label65;
+		private DALROTIA.TaxStar.Control.UIControls.Label label66;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE30;
+		private DALROTIA.TaxStar.Control.UIControls.Label label67;
+		private DALROTIA.TaxStar.Control.UIControls.Label label68;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE29;
+		private DALROTIA.TaxStar.Control.UIControls.Label label69;
+		private DALROTIA.TaxStar.Control.UIControls.Label label70;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE28;
+		private DALROTIA.TaxStar.Control.UIControls.Label label63;
+		private DALROTIA.TaxStar.Control.UIControls.Label label64;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE27;
+		private DALROTIA.TaxStar.Control.UIControls.Label label61;
+		private DALROTIA.TaxStar.Control.UIControls.Label label62;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE26;
+		private DALROTIA.TaxStar.Control.UIControls.Label label53;
+		private DALROTIA.TaxStar.Control.UIControls.Label label54;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE25;
+		private DALROTIA.TaxStar.Control.UIControls.Label label51;
+		private DALROTIA.TaxStar.Control.UIControls.Label label52;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE24;
+		private DALROTIA.TaxStar.Control.UIControls.Label label49;
+		private DALROTIA.TaxStar.Control.UIControls.Label label50;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE23;
+		private DALROTIA.TaxStar.Control.UIControls.Label label47;
+		private DALROTIA.TaxStar.Control.UIControls.Label label48;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE22;
+		private DALROTIA.TaxStar.Control.UIControls.Label label37;
+		private DALROTIA.TaxStar.Control.UIControls.Label label44;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE14;
+		private DALROTIA.TaxStar.Control.UIControls.Label label31;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE15;
+		private DALROTIA.TaxStar.Control.UIControls.Label label32;
+		private DALROTIA.TaxStar.Control.UIControls.Label label33;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE16;
+		private DALROTIA.TaxStar.Control.UIControls.Label label22;
+		private DALROTIA.TaxStar.Control.UIControls.Label label23;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE17;
+		private DALROTIA.TaxStar.Control.UIControls.Label label24;
+		private DALROTIA.TaxStar.Control.UIControls.Label label28;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE20;
+		private DALROTIA.TaxStar.Control.UIControls.Label label18;
+		private DALROTIA.TaxStar.Control.UIControls.Label label19;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE21;
+		private DALROTIA.TaxStar.Control.UIControls.Label label20;
+		private DALROTIA.TaxStar.Control.UIControls.Label label21;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE18;
+		private DALROTIA.TaxStar.Control.UIControls.Label label9;
+		/// <summary>
+		/// Row 18 is placed above row 19 in the grid, at y=343 against y=362. The row numbers in
+		/// the labels define the form layout, not the order of the field declarations.
+		/// </summary>
+		private DALROTIA.TaxStar.Control.UIControls.Label label10;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE19;
+		private DALROTIA.TaxStar.Control.UIControls.Label label6;
+		private DALROTIA.TaxStar.Control.UIControls.Label label8;
+		/// <summary>
+		/// txtDlrmc and txtBSQ are created disabled and hidden.
+		/// </summary>
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtDlrmc;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtBSQ;
+		private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtNsrsbh;
+		/// <summary>
+		/// This container is null unless the designer adds components to it, so Dispose checks for
+		/// null before using it.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+		#endregion
+
+		public FinancialEnterpriseExpenseForm()
+		{
+			InitializeComponent();
+		}
+		#region Component Designer generated code
+
+		protected override void Dispose(bool disposing)
+		{
+			if(disposing)
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.panel1 = new DALROTIA.TaxStar.Control.UIControls.Panel();
+			this.txtNsrsbh = new DALROTIA.TaxStar.Control.UIControls.TextBoxChar();
+			this.txtBSQ = new DALROTIA.TaxStar.Control.UIControls.TextBoxChar();
+			this.txtDlrmc = new DALROTIA.TaxStar.Control.UIControls.TextBoxChar();
+			this.txtTaxPayerID = new DALROTIA.TaxStar.Control.UIControls.TaxPayerIdTextBox();
+			this.txtTaxPayerName = new DALROTIA.TaxStar.Control.UIControls.TextBoxChar();
+			this.labWithholdObligorName = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.labTaxPayerID = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.palReport = new DALROTIA.TaxStar.Control.UIControls.Panel();
+			this.txtJE39 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label91 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label92 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE38 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label77 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label78 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE37 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label79 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label80 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE36 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label81 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label82 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE35 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label83 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label84 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE34 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label71 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label72 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE33 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label73 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label74 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE32 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label75 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label76 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE31 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label65 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label66 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE30 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label67 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label68 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE29 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label69 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label70 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE28 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label63 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label64 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE27 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label61 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label62 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE26 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label53 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label54 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE25 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label51 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label52 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE24 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label49 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label50 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE23 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label47 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label48 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE22 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label37 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label44 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE14 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label31 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE15 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label32 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label33 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE16 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label22 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label23 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE17 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label24 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label28 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE20 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label18 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label19 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE21 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label20 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label21 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE18 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label9 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label10 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE19 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label6 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label8 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE02 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label4 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label12 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE01 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label13 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label15 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label3 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE11 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label17 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE13 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.txtJE12 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label14 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.textBoxJE1 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label35 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label36 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE10 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label40 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label41 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE09 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label42 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label43 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE08 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label46 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE07 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label7 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE06 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label16 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE05 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label45 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE04 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.label29 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label26 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label27 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.txtJE03 = new DALROTIA.TaxStar.Control.UIControls.TextBoxJE();
+			this.labTaxCategory = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.labTaxItems = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label2 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label55 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label56 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label57 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label58 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label59 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label60 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label30 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.btnSave = new DALROTIA.TaxStar.Control.UIControls.Button();
+			this.btnRef = new DALROTIA.TaxStar.Control.UIControls.Button();
+			this.btnExit = new DALROTIA.TaxStar.Control.UIControls.Button();
+			this.label25 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.Label11 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.label34 = new DALROTIA.TaxStar.Control.UIControls.Label();
+			this.dtpTbrq = new DALROTIA.TaxStar.Control.UIControls.DateTimePiter();
+			this.panel1.SuspendLayout();
+			this.palReport.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// panel1
+			// 
+			this.panel1.AutoScroll = true;
+			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.panel1.Controls.Add(this.txtNsrsbh);
+			this.panel1.Controls.Add(this.txtBSQ);
+			this.panel1.Controls.Add(this.txtDlrmc);
+			this.panel1.Controls.Add(this.txtTaxPayerID);
+			this.panel1.Controls.Add(this.txtTaxPayerName);
+			this.panel1.Controls.Add(this.labWithholdObligorName);
+			this.panel1.Controls.Add(this.labTaxPayerID);
+			this.panel1.Controls.Add(this.palReport);
+			this.panel1.Controls.Add(this.btnSave);
+			this.panel1.Controls.Add(this.btnRef);
+			this.panel1.Controls.Add(this.btnExit);
+			this.panel1.Controls.Add(this.label25);
+			this.panel1.Controls.Add(this.Label11);
+			this.panel1.Controls.Add(this.label34);
+			this.panel1.Controls.Add(this.dtpTbrq);
+			this.panel1.Location = new System.Drawing.Point(16, 12);
+			this.panel1.Name = "panel1";
+			this.panel1.Size = new System.Drawing.Size(622, 927);
+			this.panel1.TabIndex = 1;
+			// 
+			// txtNsrsbh
+			// 
+			this.txtNsrsbh.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.txtNsrsbh.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtNsrsbh.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtNsrsbh.ForeColor = System.Drawing.Color.Black;
+			this.txtNsrsbh.IMaxLength = 20;
+			this.txtNsrsbh.Location = new System.Drawing.Point(116, 55);
+			this.txtNsrsbh.MaxLength = 20;
+			this.txtNsrsbh.Name = "txtNsrsbh";
+			this.txtNsrsbh.ReadOnly = true;
+			this.txtNsrsbh.Size = new System.Drawing.Size(254, 22);
+			this.txtNsrsbh.TabIndex = 1661;
+			this.txtNsrsbh.Value = "";
+			// 
+			// txtBSQ
+			// 
+			this.txtBSQ.BackColor = System.Drawing.Color.White;
+			this.txtBSQ.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtBSQ.Enabled = false;
+			this.txtBSQ.Font = new System.Drawing.Font("宋体", 9F);
+			this.txtBSQ.ForeColor = System.Drawing.Color.Black;
+			this.txtBSQ.IMaxLength = 32767;
+			this.txtBSQ.Location = new System.Drawing.Point(202, 891);
+			this.txtBSQ.Name = "txtBSQ";
+			this.txtBSQ.Size = new System.Drawing.Size(76, 22);
+			this.txtBSQ.TabIndex = 1660;
+			this.txtBSQ.Value = "";
+			this.txtBSQ.Visible = false;
+			// 
+			// txtDlrmc
+			// 
+			this.txtDlrmc.BackColor = System.Drawing.Color.White;
+			this.txtDlrmc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtDlrmc.Enabled = false;
+			this.txtDlrmc.Font = new System.Drawing.Font("宋体", 9F);
+			this.txtDlrmc.ForeColor = System.Drawing.Color.Black;
+			this.txtDlrmc.IMaxLength = 32767;
+			this.txtDlrmc.Location = new System.Drawing.Point(88, 891);
+			this.txtDlrmc.Name = "txtDlrmc";
+			this.txtDlrmc.Size = new System.Drawing.Size(76, 22);
+			this.txtDlrmc.TabIndex = 1659;
+			this.txtDlrmc.Value = "";
+			this.txtDlrmc.Visible = false;
+			// 
+			// txtTaxPayerID
+			// 
+			this.txtTaxPayerID.BackColor = System.Drawing.Color.White;
+			this.txtTaxPayerID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtTaxPayerID.Font = new System.Drawing.Font("宋体", 9F);
+			this.txtTaxPayerID.ForeColor = System.Drawing.Color.Black;
+			this.txtTaxPayerID.IMaxLength = 20;
+			this.txtTaxPayerID.Location = new System.Drawing.Point(484, 51);
+			this.txtTaxPayerID.MaxLength = 20;
+			this.txtTaxPayerID.Name = "txtTaxPayerID";
+			this.txtTaxPayerID.Size = new System.Drawing.Size(107, 22);
+			this.txtTaxPayerID.TabIndex = 0;
+			this.txtTaxPayerID.Value = "";
+			this.txtTaxPayerID.Visible = false;
+			// 
+			// txtTaxPayerName
+			// 
+			this.txtTaxPayerName.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtTaxPayerName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtTaxPayerName.Enabled = false;
+			this.txtTaxPayerName.Font = new System.Drawing.Font("宋体", 9F);
+			this.txtTaxPayerName.ForeColor = System.Drawing.Color.Black;
+			this.txtTaxPayerName.IMaxLength = 32767;
+			this.txtTaxPayerName.Location = new System.Drawing.Point(116, 76);
+			this.txtTaxPayerName.Name = "txtTaxPayerName";
+			this.txtTaxPayerName.ReadOnly = true;
+			this.txtTaxPayerName.Size = new System.Drawing.Size(255, 22);
+			this.txtTaxPayerName.TabIndex = 32;
+			this.txtTaxPayerName.Value = "";
+			// 
+			// labWithholdObligorName
+			// 
+			this.labWithholdObligorName.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labWithholdObligorName.Font = new System.Drawing.Font("宋体", 9F);
+			this.labWithholdObligorName.Location = new System.Drawing.Point(24, 76);
+			this.labWithholdObligorName.Name = "labWithholdObligorName";
+			this.labWithholdObligorName.Size = new System.Drawing.Size(96, 22);
+			this.labWithholdObligorName.StarMark = false;
+			this.labWithholdObligorName.TabIndex = 31;
+			this.labWithholdObligorName.Text = "纳税人名称";
+			this.labWithholdObligorName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labWithholdObligorName.Value = "纳税人名称";
+			// 
+			// labTaxPayerID
+			// 
+			this.labTaxPayerID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labTaxPayerID.Font = new System.Drawing.Font("宋体", 9F);
+			this.labTaxPayerID.Location = new System.Drawing.Point(24, 55);
+			this.labTaxPayerID.Name = "labTaxPayerID";
+			this.labTaxPayerID.Size = new System.Drawing.Size(93, 22);
+			this.labTaxPayerID.StarMark = false;
+			this.labTaxPayerID.TabIndex = 28;
+			this.labTaxPayerID.Text = "纳税人识别号";
+			this.labTaxPayerID.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.labTaxPayerID.Value = "纳税人识别号";
+			// 
+			// palReport
+			// 
+			this.palReport.BackColor = System.Drawing.Color.White;
+			this.palReport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.palReport.Controls.Add(this.txtJE39);
+			this.palReport.Controls.Add(this.label91);
+			this.palReport.Controls.Add(this.label92);
+			this.palReport.Controls.Add(this.txtJE38);
+			this.palReport.Controls.Add(this.label77);
+			this.palReport.Controls.Add(this.label78);
+			this.palReport.Controls.Add(this.txtJE37);
+			this.palReport.Controls.Add(this.label79);
+			this.palReport.Controls.Add(this.label80);
+			this.palReport.Controls.Add(this.txtJE36);
+			this.palReport.Controls.Add(this.label81);
+			this.palReport.Controls.Add(this.label82);
+			this.palReport.Controls.Add(this.txtJE35);
+			this.palReport.Controls.Add(this.label83);
+			this.palReport.Controls.Add(this.label84);
+			this.palReport.Controls.Add(this.txtJE34);
+			this.palReport.Controls.Add(this.label71);
+			this.palReport.Controls.Add(this.label72);
+			this.palReport.Controls.Add(this.txtJE33);
+			this.palReport.Controls.Add(this.label73);
+			this.palReport.Controls.Add(this.label74);
+			this.palReport.Controls.Add(this.txtJE32);
+			this.palReport.Controls.Add(this.label75);
+			this.palReport.Controls.Add(this.label76);
+			this.palReport.Controls.Add(this.txtJE31);
+			this.palReport.Controls.Add(this.label65);
+			this.palReport.Controls.Add(this.label66);
+			this.palReport.Controls.Add(this.txtJE30);
+			this.palReport.Controls.Add(this.label67);
+			this.palReport.Controls.Add(this.label68);
+			this.palReport.Controls.Add(this.txtJE29);
+			this.palReport.Controls.Add(this.label69);
+			this.palReport.Controls.Add(this.label70);
+			this.palReport.Controls.Add(this.txtJE28);
+			this.palReport.Controls.Add(this.label63);
+			this.palReport.Controls.Add(this.label64);
+			this.palReport.Controls.Add(this.txtJE27);
+			this.palReport.Controls.Add(this.label61);
+			this.palReport.Controls.Add(this.label62);
+			this.palReport.Controls.Add(this.txtJE26);
+			this.palReport.Controls.Add(this.label53);
+			this.palReport.Controls.Add(this.label54);
+			this.palReport.Controls.Add(this.txtJE25);
+			this.palReport.Controls.Add(this.label51);
+			this.palReport.Controls.Add(this.label52);
+			this.palReport.Controls.Add(this.txtJE24);
+			this.palReport.Controls.Add(this.label49);
+			this.palReport.Controls.Add(this.label50);
+			this.palReport.Controls.Add(this.txtJE23);
+			this.palReport.Controls.Add(this.label47);
+			this.palReport.Controls.Add(this.label48);
+			this.palReport.Controls.Add(this.txtJE22);
+			this.palReport.Controls.Add(this.label37);
+			this.palReport.Controls.Add(this.label44);
+			this.palReport.Controls.Add(this.txtJE14);
+			this.palReport.Controls.Add(this.label31);
+			this.palReport.Controls.Add(this.txtJE15);
+			this.palReport.Controls.Add(this.label32);
+			this.palReport.Controls.Add(this.label33);
+			this.palReport.Controls.Add(this.txtJE16);
+			this.palReport.Controls.Add(this.label22);
+			this.palReport.Controls.Add(this.label23);
+			this.palReport.Controls.Add(this.txtJE17);
+			this.palReport.Controls.Add(this.label24);
+			this.palReport.Controls.Add(this.label28);
+			this.palReport.Controls.Add(this.txtJE20);
+			this.palReport.Controls.Add(this.label18);
+			this.palReport.Controls.Add(this.label19);
+			this.palReport.Controls.Add(this.txtJE21);
+			this.palReport.Controls.Add(this.label20);
+			this.palReport.Controls.Add(this.label21);
+			this.palReport.Controls.Add(this.txtJE18);
+			this.palReport.Controls.Add(this.label9);
+			this.palReport.Controls.Add(this.label10);
+			this.palReport.Controls.Add(this.txtJE19);
+			this.palReport.Controls.Add(this.label6);
+			this.palReport.Controls.Add(this.label8);
+			this.palReport.Controls.Add(this.txtJE02);
+			this.palReport.Controls.Add(this.label4);
+			this.palReport.Controls.Add(this.label12);
+			this.palReport.Controls.Add(this.txtJE01);
+			this.palReport.Controls.Add(this.label13);
+			this.palReport.Controls.Add(this.label15);
+			this.palReport.Controls.Add(this.label3);
+			this.palReport.Controls.Add(this.txtJE11);
+			this.palReport.Controls.Add(this.label17);
+			this.palReport.Controls.Add(this.txtJE13);
+			this.palReport.Controls.Add(this.txtJE12);
+			this.palReport.Controls.Add(this.label14);
+			this.palReport.Controls.Add(this.textBoxJE1);
+			this.palReport.Controls.Add(this.label35);
+			this.palReport.Controls.Add(this.label36);
+			this.palReport.Controls.Add(this.txtJE10);
+			this.palReport.Controls.Add(this.label40);
+			this.palReport.Controls.Add(this.label41);
+			this.palReport.Controls.Add(this.txtJE09);
+			this.palReport.Controls.Add(this.label42);
+			this.palReport.Controls.Add(this.label43);
+			this.palReport.Controls.Add(this.txtJE08);
+			this.palReport.Controls.Add(this.label46);
+			this.palReport.Controls.Add(this.txtJE07);
+			this.palReport.Controls.Add(this.label7);
+			this.palReport.Controls.Add(this.txtJE06);
+			this.palReport.Controls.Add(this.label16);
+			this.palReport.Controls.Add(this.txtJE05);
+			this.palReport.Controls.Add(this.label45);
+			this.palReport.Controls.Add(this.txtJE04);
+			this.palReport.Controls.Add(this.label29);
+			this.palReport.Controls.Add(this.label26);
+			this.palReport.Controls.Add(this.label27);
+			this.palReport.Controls.Add(this.txtJE03);
+			this.palReport.Controls.Add(this.labTaxCategory);
+			this.palReport.Controls.Add(this.labTaxItems);
+			this.palReport.Controls.Add(this.label2);
+			this.palReport.Controls.Add(this.label55);
+			this.palReport.Controls.Add(this.label56);
+			this.palReport.Controls.Add(this.label57);
+			this.palReport.Controls.Add(this.label58);
+			this.palReport.Controls.Add(this.label59);
+			this.palReport.Controls.Add(this.label60);
+			this.palReport.Controls.Add(this.label30);
+			this.palReport.Location = new System.Drawing.Point(24, 105);
+			this.palReport.Name = "palReport";
+			this.palReport.Size = new System.Drawing.Size(570, 763);
+			this.palReport.TabIndex = 11;
+			// 
+			// txtJE39
+			// 
+			this.txtJE39.BackColor = System.Drawing.Color.White;
+			this.txtJE39.BehindDotLength = 2;
+			this.txtJE39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE39.ForeColor = System.Drawing.Color.Black;
+			this.txtJE39.ForwardDotLength = 11;
+			this.txtJE39.IMaxLength = 32767;
+			this.txtJE39.Location = new System.Drawing.Point(438, 742);
+			this.txtJE39.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE39.Name = "txtJE39";
+			this.txtJE39.Size = new System.Drawing.Size(131, 20);
+			this.txtJE39.TabIndex = 1406;
+			this.txtJE39.Text = "0.00";
+			this.txtJE39.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE39.Value = "0.00";
+			// 
+			// label91
+			// 
+			this.label91.BackColor = System.Drawing.Color.White;
+			this.label91.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label91.Location = new System.Drawing.Point(91, 742);
+			this.label91.Name = "label91";
+			this.label91.Size = new System.Drawing.Size(348, 20);
+			this.label91.StarMark = false;
+			this.label91.TabIndex = 1405;
+			this.label91.Text = "   （六）其他";
+			this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label91.Value = "   （六）其他";
+			// 
+			// label92
+			// 
+			this.label92.BackColor = System.Drawing.Color.White;
+			this.label92.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label92.Location = new System.Drawing.Point(-1, 742);
+			this.label92.Name = "label92";
+			this.label92.Size = new System.Drawing.Size(93, 20);
+			this.label92.StarMark = false;
+			this.label92.TabIndex = 1407;
+			this.label92.Text = "39";
+			this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label92.Value = "39";
+			// 
+			// txtJE38
+			// 
+			this.txtJE38.BackColor = System.Drawing.Color.White;
+			this.txtJE38.BehindDotLength = 2;
+			this.txtJE38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE38.ForeColor = System.Drawing.Color.Black;
+			this.txtJE38.ForwardDotLength = 11;
+			this.txtJE38.IMaxLength = 32767;
+			this.txtJE38.Location = new System.Drawing.Point(438, 723);
+			this.txtJE38.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE38.Name = "txtJE38";
+			this.txtJE38.Size = new System.Drawing.Size(131, 20);
+			this.txtJE38.TabIndex = 1403;
+			this.txtJE38.Text = "0.00";
+			this.txtJE38.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE38.Value = "0.00";
+			// 
+			// label77
+			// 
+			this.label77.BackColor = System.Drawing.Color.White;
+			this.label77.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label77.Location = new System.Drawing.Point(91, 723);
+			this.label77.Name = "label77";
+			this.label77.Size = new System.Drawing.Size(348, 20);
+			this.label77.StarMark = false;
+			this.label77.TabIndex = 1402;
+			this.label77.Text = "   （五）非常损失";
+			this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label77.Value = "   （五）非常损失";
+			// 
+			// label78
+			// 
+			this.label78.BackColor = System.Drawing.Color.White;
+			this.label78.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label78.Location = new System.Drawing.Point(-1, 723);
+			this.label78.Name = "label78";
+			this.label78.Size = new System.Drawing.Size(93, 20);
+			this.label78.StarMark = false;
+			this.label78.TabIndex = 1404;
+			this.label78.Text = "38";
+			this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label78.Value = "38";
+			// 
+			// txtJE37
+			// 
+			this.txtJE37.BackColor = System.Drawing.Color.White;
+			this.txtJE37.BehindDotLength = 2;
+			this.txtJE37.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE37.ForeColor = System.Drawing.Color.Black;
+			this.txtJE37.ForwardDotLength = 11;
+			this.txtJE37.IMaxLength = 32767;
+			this.txtJE37.Location = new System.Drawing.Point(438, 704);
+			this.txtJE37.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE37.Name = "txtJE37";
+			this.txtJE37.Size = new System.Drawing.Size(131, 20);
+			this.txtJE37.TabIndex = 1400;
+			this.txtJE37.Text = "0.00";
+			this.txtJE37.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE37.Value = "0.00";
+			// 
+			// label79
+			// 
+			this.label79.BackColor = System.Drawing.Color.White;
+			this.label79.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label79.Location = new System.Drawing.Point(91, 704);
+			this.label79.Name = "label79";
+			this.label79.Size = new System.Drawing.Size(348, 20);
+			this.label79.StarMark = false;
+			this.label79.TabIndex = 1399;
+			this.label79.Text = "   （四）捐赠支出";
+			this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label79.Value = "   （四）捐赠支出";
+			// 
+			// label80
+			// 
+			this.label80.BackColor = System.Drawing.Color.White;
+			this.label80.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label80.Location = new System.Drawing.Point(-1, 704);
+			this.label80.Name = "label80";
+			this.label80.Size = new System.Drawing.Size(93, 20);
+			this.label80.StarMark = false;
+			this.label80.TabIndex = 1401;
+			this.label80.Text = "37";
+			this.label80.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label80.Value = "37";
+			// 
+			// txtJE36
+			// 
+			this.txtJE36.BackColor = System.Drawing.Color.White;
+			this.txtJE36.BehindDotLength = 2;
+			this.txtJE36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE36.ForeColor = System.Drawing.Color.Black;
+			this.txtJE36.ForwardDotLength = 11;
+			this.txtJE36.IMaxLength = 32767;
+			this.txtJE36.Location = new System.Drawing.Point(438, 685);
+			this.txtJE36.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE36.Name = "txtJE36";
+			this.txtJE36.Size = new System.Drawing.Size(131, 20);
+			this.txtJE36.TabIndex = 1397;
+			this.txtJE36.Text = "0.00";
+			this.txtJE36.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE36.Value = "0.00";
+			// 
+			// label81
+			// 
+			this.label81.BackColor = System.Drawing.Color.White;
+			this.label81.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label81.Location = new System.Drawing.Point(91, 685);
+			this.label81.Name = "label81";
+			this.label81.Size = new System.Drawing.Size(348, 20);
+			this.label81.StarMark = false;
+			this.label81.TabIndex = 1396;
+			this.label81.Text = "   （三）债务重组损失";
+			this.label81.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+			this.label81.Value = "   （三）债务重组损失";
+			// 
+			// label82
+			// 
+			this.label82.BackColor = System.Drawing.Color.White;
+			this.label82.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label82.Location = new System.Drawing.Point(-1, 685);
+			this.label82.Name = "label82";
+			this.label82.Size = new System.Drawing.Size(93, 20);
+			this.label82.StarMark = false;
+			this.label82.TabIndex = 1398;
+			this.label82.Text = "36";
+			this.label82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label82.Value = "36";
+			// 
+			// txtJE35
+			// 
+			this.txtJE35.BackColor = System.Drawing.Color.White;
+			this.txtJE35.BehindDotLength = 2;
+			this.txtJE35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE35.ForeColor = System.Drawing.Color.Black;
+			this.txtJE35.ForwardDotLength = 11;
+			this.txtJE35.IMaxLength = 32767;
+			this.txtJE35.Location = new System.Drawing.Point(438, 666);
+			this.txtJE35.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE35.Name = "txtJE35";
+			this.txtJE35.Size = new System.Drawing.Size(131, 20);
+			this.txtJE35.TabIndex = 1394;
+			this.txtJE35.Text = "0.00";
+			this.txtJE35.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE35.Value = "0.00";
+			// 
+			// label83
+			// 
+			this.label83.BackColor = System.Drawing.Color.White;
+			this.label83.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label83.Location = new System.Drawing.Point(91, 666);
+			this.label83.Name = "label83";
+			this.label83.Size = new System.Drawing.Size(348, 20);
+			this.label83.StarMark = false;
+			this.label83.TabIndex = 1393;
+			this.label83.Text = "   （二）非货币性资产交换损失";
+			this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label83.Value = "   （二）非货币性资产交换损失";
+			// 
+			// label84
+			// 
+			this.label84.BackColor = System.Drawing.Color.White;
+			this.label84.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label84.Location = new System.Drawing.Point(-1, 666);
+			this.label84.Name = "label84";
+			this.label84.Size = new System.Drawing.Size(93, 20);
+			this.label84.StarMark = false;
+			this.label84.TabIndex = 1395;
+			this.label84.Text = "35";
+			this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label84.Value = "35";
+			// 
+			// txtJE34
+			// 
+			this.txtJE34.BackColor = System.Drawing.Color.White;
+			this.txtJE34.BehindDotLength = 2;
+			this.txtJE34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE34.ForeColor = System.Drawing.Color.Black;
+			this.txtJE34.ForwardDotLength = 11;
+			this.txtJE34.IMaxLength = 32767;
+			this.txtJE34.Location = new System.Drawing.Point(438, 647);
+			this.txtJE34.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE34.Name = "txtJE34";
+			this.txtJE34.Size = new System.Drawing.Size(131, 20);
+			this.txtJE34.TabIndex = 1391;
+			this.txtJE34.Text = "0.00";
+			this.txtJE34.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE34.Value = "0.00";
+			// 
+			// label71
+			// 
+			this.label71.BackColor = System.Drawing.Color.White;
+			this.label71.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label71.Location = new System.Drawing.Point(91, 647);
+			this.label71.Name = "label71";
+			this.label71.Size = new System.Drawing.Size(348, 20);
+			this.label71.StarMark = false;
+			this.label71.TabIndex = 1390;
+			this.label71.Text = "   （一）非流动资产处置损失";
+			this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label71.Value = "   （一）非流动资产处置损失";
+			// 
+			// label72
+			// 
+			this.label72.BackColor = System.Drawing.Color.White;
+			this.label72.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label72.Location = new System.Drawing.Point(-1, 647);
+			this.label72.Name = "label72";
+			this.label72.Size = new System.Drawing.Size(93, 20);
+			this.label72.StarMark = false;
+			this.label72.TabIndex = 1392;
+			this.label72.Text = "34";
+			this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label72.Value = "34";
+			// 
+			// txtJE33
+			// 
+			this.txtJE33.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE33.BehindDotLength = 2;
+			this.txtJE33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE33.ForeColor = System.Drawing.Color.Black;
+			this.txtJE33.ForwardDotLength = 11;
+			this.txtJE33.IMaxLength = 32767;
+			this.txtJE33.Location = new System.Drawing.Point(438, 628);
+			this.txtJE33.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE33.Name = "txtJE33";
+			this.txtJE33.ReadOnly = true;
+			this.txtJE33.Size = new System.Drawing.Size(131, 20);
+			this.txtJE33.TabIndex = 1388;
+			this.txtJE33.Text = "0.00";
+			this.txtJE33.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE33.Value = "0.00";
+			// 
+			// label73
+			// 
+			this.label73.BackColor = System.Drawing.Color.White;
+			this.label73.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label73.Location = new System.Drawing.Point(91, 628);
+			this.label73.Name = "label73";
+			this.label73.Size = new System.Drawing.Size(348, 20);
+			this.label73.StarMark = false;
+			this.label73.TabIndex = 1387;
+			this.label73.Text = "二、营业外支出（34+35+36+37+38+39+40）";
+			this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label73.Value = "二、营业外支出（34+35+36+37+38+39+40）";
+			// 
+			// label74
+			// 
+			this.label74.BackColor = System.Drawing.Color.White;
+			this.label74.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label74.Location = new System.Drawing.Point(-1, 628);
+			this.label74.Name = "label74";
+			this.label74.Size = new System.Drawing.Size(93, 20);
+			this.label74.StarMark = false;
+			this.label74.TabIndex = 1389;
+			this.label74.Text = "33";
+			this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label74.Value = "33";
+			// 
+			// txtJE32
+			// 
+			this.txtJE32.BackColor = System.Drawing.Color.White;
+			this.txtJE32.BehindDotLength = 2;
+			this.txtJE32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE32.ForeColor = System.Drawing.Color.Black;
+			this.txtJE32.ForwardDotLength = 11;
+			this.txtJE32.IMaxLength = 32767;
+			this.txtJE32.Location = new System.Drawing.Point(438, 609);
+			this.txtJE32.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE32.Name = "txtJE32";
+			this.txtJE32.Size = new System.Drawing.Size(131, 20);
+			this.txtJE32.TabIndex = 1385;
+			this.txtJE32.Text = "0.00";
+			this.txtJE32.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE32.Value = "0.00";
+			// 
+			// label75
+			// 
+			this.label75.BackColor = System.Drawing.Color.White;
+			this.label75.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label75.Location = new System.Drawing.Point(91, 609);
+			this.label75.Name = "label75";
+			this.label75.Size = new System.Drawing.Size(348, 20);
+			this.label75.StarMark = false;
+			this.label75.TabIndex = 1384;
+			this.label75.Text = "   （五）其他业务成本";
+			this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label75.Value = "   （五）其他业务成本";
+			// 
+			// label76
+			// 
+			this.label76.BackColor = System.Drawing.Color.White;
+			this.label76.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label76.Location = new System.Drawing.Point(-1, 609);
+			this.label76.Name = "label76";
+			this.label76.Size = new System.Drawing.Size(93, 20);
+			this.label76.StarMark = false;
+			this.label76.TabIndex = 1386;
+			this.label76.Text = "32";
+			this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label76.Value = "32";
+			// 
+			// txtJE31
+			// 
+			this.txtJE31.BackColor = System.Drawing.Color.White;
+			this.txtJE31.BehindDotLength = 2;
+			this.txtJE31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE31.ForeColor = System.Drawing.Color.Black;
+			this.txtJE31.ForwardDotLength = 11;
+			this.txtJE31.IMaxLength = 32767;
+			this.txtJE31.Location = new System.Drawing.Point(438, 590);
+			this.txtJE31.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE31.Name = "txtJE31";
+			this.txtJE31.Size = new System.Drawing.Size(131, 20);
+			this.txtJE31.TabIndex = 1382;
+			this.txtJE31.Text = "0.00";
+			this.txtJE31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE31.Value = "0.00";
+			// 
+			// label65
+			// 
+			this.label65.BackColor = System.Drawing.Color.White;
+			this.label65.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label65.Location = new System.Drawing.Point(91, 590);
+			this.label65.Name = "label65";
+			this.label65.Size = new System.Drawing.Size(348, 20);
+			this.label65.StarMark = false;
+			this.label65.TabIndex = 1381;
+			this.label65.Text = "   （四）其他金融业务支出";
+			this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label65.Value = "   （四）其他金融业务支出";
+			// 
+			// label66
+			// 
+			this.label66.BackColor = System.Drawing.Color.White;
+			this.label66.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label66.Location = new System.Drawing.Point(-1, 590);
+			this.label66.Name = "label66";
+			this.label66.Size = new System.Drawing.Size(93, 20);
+			this.label66.StarMark = false;
+			this.label66.TabIndex = 1383;
+			this.label66.Text = "31";
+			this.label66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label66.Value = "31";
+			// 
+			// txtJE30
+			// 
+			this.txtJE30.BackColor = System.Drawing.Color.White;
+			this.txtJE30.BehindDotLength = 2;
+			this.txtJE30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE30.ForeColor = System.Drawing.Color.Black;
+			this.txtJE30.ForwardDotLength = 11;
+			this.txtJE30.IMaxLength = 32767;
+			this.txtJE30.Location = new System.Drawing.Point(438, 571);
+			this.txtJE30.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE30.Name = "txtJE30";
+			this.txtJE30.Size = new System.Drawing.Size(131, 20);
+			this.txtJE30.TabIndex = 1379;
+			this.txtJE30.Text = "0.00";
+			this.txtJE30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE30.Value = "0.00";
+			// 
+			// label67
+			// 
+			this.label67.BackColor = System.Drawing.Color.White;
+			this.label67.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label67.Location = new System.Drawing.Point(91, 571);
+			this.label67.Name = "label67";
+			this.label67.Size = new System.Drawing.Size(348, 20);
+			this.label67.StarMark = false;
+			this.label67.TabIndex = 1378;
+			this.label67.Text = "       2.其他证券业务支出";
+			this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label67.Value = "       2.其他证券业务支出";
+			// 
+			// label68
+			// 
+			this.label68.BackColor = System.Drawing.Color.White;
+			this.label68.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label68.Location = new System.Drawing.Point(-1, 571);
+			this.label68.Name = "label68";
+			this.label68.Size = new System.Drawing.Size(93, 20);
+			this.label68.StarMark = false;
+			this.label68.TabIndex = 1380;
+			this.label68.Text = "30";
+			this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label68.Value = "30";
+			// 
+			// txtJE29
+			// 
+			this.txtJE29.BackColor = System.Drawing.Color.White;
+			this.txtJE29.BehindDotLength = 2;
+			this.txtJE29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE29.ForeColor = System.Drawing.Color.Black;
+			this.txtJE29.ForwardDotLength = 11;
+			this.txtJE29.IMaxLength = 32767;
+			this.txtJE29.Location = new System.Drawing.Point(438, 552);
+			this.txtJE29.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE29.Name = "txtJE29";
+			this.txtJE29.Size = new System.Drawing.Size(131, 20);
+			this.txtJE29.TabIndex = 1376;
+			this.txtJE29.Text = "0.00";
+			this.txtJE29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE29.Value = "0.00";
+			// 
+			// label69
+			// 
+			this.label69.BackColor = System.Drawing.Color.White;
+			this.label69.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label69.Location = new System.Drawing.Point(91, 552);
+			this.label69.Name = "label69";
+			this.label69.Size = new System.Drawing.Size(348, 20);
+			this.label69.StarMark = false;
+			this.label69.TabIndex = 1375;
+			this.label69.Text = "        （3）其他";
+			this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label69.Value = "        （3）其他";
+			// 
+			// label70
+			// 
+			this.label70.BackColor = System.Drawing.Color.White;
+			this.label70.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label70.Location = new System.Drawing.Point(-1, 552);
+			this.label70.Name = "label70";
+			this.label70.Size = new System.Drawing.Size(93, 20);
+			this.label70.StarMark = false;
+			this.label70.TabIndex = 1377;
+			this.label70.Text = "29";
+			this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label70.Value = "29";
+			// 
+			// txtJE28
+			// 
+			this.txtJE28.BackColor = System.Drawing.Color.White;
+			this.txtJE28.BehindDotLength = 2;
+			this.txtJE28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE28.ForeColor = System.Drawing.Color.Black;
+			this.txtJE28.ForwardDotLength = 11;
+			this.txtJE28.IMaxLength = 32767;
+			this.txtJE28.Location = new System.Drawing.Point(438, 533);
+			this.txtJE28.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE28.Name = "txtJE28";
+			this.txtJE28.Size = new System.Drawing.Size(131, 20);
+			this.txtJE28.TabIndex = 1373;
+			this.txtJE28.Text = "0.00";
+			this.txtJE28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE28.Value = "0.00";
+			// 
+			// label63
+			// 
+			this.label63.BackColor = System.Drawing.Color.White;
+			this.label63.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label63.Location = new System.Drawing.Point(91, 533);
+			this.label63.Name = "label63";
+			this.label63.Size = new System.Drawing.Size(348, 20);
+			this.label63.StarMark = false;
+			this.label63.TabIndex = 1372;
+			this.label63.Text = "        （2）佣金支出";
+			this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label63.Value = "        （2）佣金支出";
+			// 
+			// label64
+			// 
+			this.label64.BackColor = System.Drawing.Color.White;
+			this.label64.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label64.Location = new System.Drawing.Point(-1, 533);
+			this.label64.Name = "label64";
+			this.label64.Size = new System.Drawing.Size(93, 20);
+			this.label64.StarMark = false;
+			this.label64.TabIndex = 1374;
+			this.label64.Text = "28";
+			this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label64.Value = "28";
+			// 
+			// txtJE27
+			// 
+			this.txtJE27.BackColor = System.Drawing.Color.White;
+			this.txtJE27.BehindDotLength = 2;
+			this.txtJE27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE27.ForeColor = System.Drawing.Color.Black;
+			this.txtJE27.ForwardDotLength = 11;
+			this.txtJE27.IMaxLength = 32767;
+			this.txtJE27.Location = new System.Drawing.Point(438, 514);
+			this.txtJE27.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE27.Name = "txtJE27";
+			this.txtJE27.Size = new System.Drawing.Size(131, 20);
+			this.txtJE27.TabIndex = 1370;
+			this.txtJE27.Text = "0.00";
+			this.txtJE27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE27.Value = "0.00";
+			// 
+			// label61
+			// 
+			this.label61.BackColor = System.Drawing.Color.White;
+			this.label61.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label61.Location = new System.Drawing.Point(91, 514);
+			this.label61.Name = "label61";
+			this.label61.Size = new System.Drawing.Size(348, 20);
+			this.label61.StarMark = false;
+			this.label61.TabIndex = 1369;
+			this.label61.Text = "        （1）证券经纪业务手续费支出";
+			this.label61.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label61.Value = "        （1）证券经纪业务手续费支出";
+			// 
+			// label62
+			// 
+			this.label62.BackColor = System.Drawing.Color.White;
+			this.label62.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label62.Location = new System.Drawing.Point(-1, 514);
+			this.label62.Name = "label62";
+			this.label62.Size = new System.Drawing.Size(93, 20);
+			this.label62.StarMark = false;
+			this.label62.TabIndex = 1371;
+			this.label62.Text = "27";
+			this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label62.Value = "27";
+			// 
+			// txtJE26
+			// 
+			this.txtJE26.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE26.BehindDotLength = 2;
+			this.txtJE26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE26.ForeColor = System.Drawing.Color.Black;
+			this.txtJE26.ForwardDotLength = 11;
+			this.txtJE26.IMaxLength = 32767;
+			this.txtJE26.Location = new System.Drawing.Point(438, 495);
+			this.txtJE26.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE26.Name = "txtJE26";
+			this.txtJE26.ReadOnly = true;
+			this.txtJE26.Size = new System.Drawing.Size(131, 20);
+			this.txtJE26.TabIndex = 1367;
+			this.txtJE26.Text = "0.00";
+			this.txtJE26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE26.Value = "0.00";
+			// 
+			// label53
+			// 
+			this.label53.BackColor = System.Drawing.Color.White;
+			this.label53.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label53.Location = new System.Drawing.Point(91, 495);
+			this.label53.Name = "label53";
+			this.label53.Size = new System.Drawing.Size(348, 20);
+			this.label53.StarMark = false;
+			this.label53.TabIndex = 1366;
+			this.label53.Text = "       1.证券业务手续费及佣金支出（27+28+29）";
+			this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label53.Value = "       1.证券业务手续费及佣金支出（27+28+29）";
+			// 
+			// label54
+			// 
+			this.label54.BackColor = System.Drawing.Color.White;
+			this.label54.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label54.Location = new System.Drawing.Point(-1, 495);
+			this.label54.Name = "label54";
+			this.label54.Size = new System.Drawing.Size(93, 20);
+			this.label54.StarMark = false;
+			this.label54.TabIndex = 1368;
+			this.label54.Text = "26";
+			this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label54.Value = "26";
+			// 
+			// txtJE25
+			// 
+			this.txtJE25.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE25.BehindDotLength = 2;
+			this.txtJE25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE25.ForeColor = System.Drawing.Color.Black;
+			this.txtJE25.ForwardDotLength = 11;
+			this.txtJE25.IMaxLength = 32767;
+			this.txtJE25.Location = new System.Drawing.Point(438, 476);
+			this.txtJE25.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE25.Name = "txtJE25";
+			this.txtJE25.ReadOnly = true;
+			this.txtJE25.Size = new System.Drawing.Size(131, 20);
+			this.txtJE25.TabIndex = 1364;
+			this.txtJE25.Text = "0.00";
+			this.txtJE25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE25.Value = "0.00";
+			// 
+			// label51
+			// 
+			this.label51.BackColor = System.Drawing.Color.White;
+			this.label51.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label51.Location = new System.Drawing.Point(91, 476);
+			this.label51.Name = "label51";
+			this.label51.Size = new System.Drawing.Size(348, 20);
+			this.label51.StarMark = false;
+			this.label51.TabIndex = 1363;
+			this.label51.Text = "    （三）证券业务支出（26+30）";
+			this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label51.Value = "    （三）证券业务支出（26+30）";
+			// 
+			// label52
+			// 
+			this.label52.BackColor = System.Drawing.Color.White;
+			this.label52.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label52.Location = new System.Drawing.Point(-1, 476);
+			this.label52.Name = "label52";
+			this.label52.Size = new System.Drawing.Size(93, 20);
+			this.label52.StarMark = false;
+			this.label52.TabIndex = 1365;
+			this.label52.Text = "25";
+			this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label52.Value = "25";
+			// 
+			// txtJE24
+			// 
+			this.txtJE24.BackColor = System.Drawing.Color.White;
+			this.txtJE24.BehindDotLength = 2;
+			this.txtJE24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE24.ForeColor = System.Drawing.Color.Black;
+			this.txtJE24.ForwardDotLength = 11;
+			this.txtJE24.IMaxLength = 32767;
+			this.txtJE24.Location = new System.Drawing.Point(438, 457);
+			this.txtJE24.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE24.Name = "txtJE24";
+			this.txtJE24.Size = new System.Drawing.Size(131, 20);
+			this.txtJE24.TabIndex = 1361;
+			this.txtJE24.Text = "0.00";
+			this.txtJE24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE24.Value = "0.00";
+			// 
+			// label49
+			// 
+			this.label49.BackColor = System.Drawing.Color.White;
+			this.label49.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label49.Location = new System.Drawing.Point(91, 457);
+			this.label49.Name = "label49";
+			this.label49.Size = new System.Drawing.Size(348, 20);
+			this.label49.StarMark = false;
+			this.label49.TabIndex = 1360;
+			this.label49.Text = "       6.保险业务手续费及佣金支出";
+			this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label49.Value = "       6.保险业务手续费及佣金支出";
+			// 
+			// label50
+			// 
+			this.label50.BackColor = System.Drawing.Color.White;
+			this.label50.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label50.Location = new System.Drawing.Point(-1, 457);
+			this.label50.Name = "label50";
+			this.label50.Size = new System.Drawing.Size(93, 20);
+			this.label50.StarMark = false;
+			this.label50.TabIndex = 1362;
+			this.label50.Text = "24";
+			this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label50.Value = "24";
+			// 
+			// txtJE23
+			// 
+			this.txtJE23.BackColor = System.Drawing.Color.White;
+			this.txtJE23.BehindDotLength = 2;
+			this.txtJE23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE23.ForeColor = System.Drawing.Color.Black;
+			this.txtJE23.ForwardDotLength = 11;
+			this.txtJE23.IMaxLength = 32767;
+			this.txtJE23.Location = new System.Drawing.Point(438, 438);
+			this.txtJE23.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE23.Name = "txtJE23";
+			this.txtJE23.Size = new System.Drawing.Size(131, 20);
+			this.txtJE23.TabIndex = 1358;
+			this.txtJE23.Text = "0.00";
+			this.txtJE23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE23.Value = "0.00";
+			// 
+			// label47
+			// 
+			this.label47.BackColor = System.Drawing.Color.White;
+			this.label47.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label47.Location = new System.Drawing.Point(91, 438);
+			this.label47.Name = "label47";
+			this.label47.Size = new System.Drawing.Size(348, 20);
+			this.label47.StarMark = false;
+			this.label47.TabIndex = 1357;
+			this.label47.Text = "         减：摊回分保费用";
+			this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label47.Value = "         减：摊回分保费用";
+			// 
+			// label48
+			// 
+			this.label48.BackColor = System.Drawing.Color.White;
+			this.label48.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label48.Location = new System.Drawing.Point(-1, 438);
+			this.label48.Name = "label48";
+			this.label48.Size = new System.Drawing.Size(93, 20);
+			this.label48.StarMark = false;
+			this.label48.TabIndex = 1359;
+			this.label48.Text = "23";
+			this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label48.Value = "23";
+			// 
+			// txtJE22
+			// 
+			this.txtJE22.BackColor = System.Drawing.Color.White;
+			this.txtJE22.BehindDotLength = 2;
+			this.txtJE22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE22.ForeColor = System.Drawing.Color.Black;
+			this.txtJE22.ForwardDotLength = 11;
+			this.txtJE22.IMaxLength = 32767;
+			this.txtJE22.Location = new System.Drawing.Point(438, 419);
+			this.txtJE22.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE22.Name = "txtJE22";
+			this.txtJE22.Size = new System.Drawing.Size(131, 20);
+			this.txtJE22.TabIndex = 1355;
+			this.txtJE22.Text = "0.00";
+			this.txtJE22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE22.Value = "0.00";
+			// 
+			// label37
+			// 
+			this.label37.BackColor = System.Drawing.Color.White;
+			this.label37.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label37.Location = new System.Drawing.Point(91, 419);
+			this.label37.Name = "label37";
+			this.label37.Size = new System.Drawing.Size(348, 20);
+			this.label37.StarMark = false;
+			this.label37.TabIndex = 1354;
+			this.label37.Text = "       5.分保费用";
+			this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label37.Value = "       5.分保费用";
+			// 
+			// label44
+			// 
+			this.label44.BackColor = System.Drawing.Color.White;
+			this.label44.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label44.Location = new System.Drawing.Point(-1, 419);
+			this.label44.Name = "label44";
+			this.label44.Size = new System.Drawing.Size(93, 20);
+			this.label44.StarMark = false;
+			this.label44.TabIndex = 1356;
+			this.label44.Text = "22";
+			this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label44.Value = "22";
+			// 
+			// txtJE14
+			// 
+			this.txtJE14.BackColor = System.Drawing.Color.White;
+			this.txtJE14.BehindDotLength = 2;
+			this.txtJE14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE14.ForeColor = System.Drawing.Color.Black;
+			this.txtJE14.ForwardDotLength = 11;
+			this.txtJE14.IMaxLength = 32767;
+			this.txtJE14.Location = new System.Drawing.Point(438, 267);
+			this.txtJE14.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE14.Name = "txtJE14";
+			this.txtJE14.Size = new System.Drawing.Size(131, 20);
+			this.txtJE14.TabIndex = 1352;
+			this.txtJE14.Text = "0.00";
+			this.txtJE14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE14.Value = "0.00";
+			// 
+			// label31
+			// 
+			this.label31.BackColor = System.Drawing.Color.White;
+			this.label31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label31.Location = new System.Drawing.Point(-1, 267);
+			this.label31.Name = "label31";
+			this.label31.Size = new System.Drawing.Size(93, 20);
+			this.label31.StarMark = false;
+			this.label31.TabIndex = 1353;
+			this.label31.Text = "14";
+			this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label31.Value = "14";
+			// 
+			// txtJE15
+			// 
+			this.txtJE15.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE15.BehindDotLength = 2;
+			this.txtJE15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE15.ForeColor = System.Drawing.Color.Black;
+			this.txtJE15.ForwardDotLength = 11;
+			this.txtJE15.IMaxLength = 32767;
+			this.txtJE15.Location = new System.Drawing.Point(438, 286);
+			this.txtJE15.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE15.Name = "txtJE15";
+			this.txtJE15.ReadOnly = true;
+			this.txtJE15.Size = new System.Drawing.Size(131, 20);
+			this.txtJE15.TabIndex = 1350;
+			this.txtJE15.Text = "0.00";
+			this.txtJE15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE15.Value = "0.00";
+			// 
+			// label32
+			// 
+			this.label32.BackColor = System.Drawing.Color.White;
+			this.label32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label32.Location = new System.Drawing.Point(91, 286);
+			this.label32.Name = "label32";
+			this.label32.Size = new System.Drawing.Size(348, 20);
+			this.label32.StarMark = false;
+			this.label32.TabIndex = 1349;
+			this.label32.Text = "   （二）保险业务支出（16+17-18+19-20+21+22-23+24）";
+			this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label32.Value = "   （二）保险业务支出（16+17-18+19-20+21+22-23+24）";
+			// 
+			// label33
+			// 
+			this.label33.BackColor = System.Drawing.Color.White;
+			this.label33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label33.Location = new System.Drawing.Point(-1, 286);
+			this.label33.Name = "label33";
+			this.label33.Size = new System.Drawing.Size(93, 20);
+			this.label33.StarMark = false;
+			this.label33.TabIndex = 1351;
+			this.label33.Text = "15";
+			this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label33.Value = "15";
+			// 
+			// txtJE16
+			// 
+			this.txtJE16.BackColor = System.Drawing.Color.White;
+			this.txtJE16.BehindDotLength = 2;
+			this.txtJE16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE16.ForeColor = System.Drawing.Color.Black;
+			this.txtJE16.ForwardDotLength = 11;
+			this.txtJE16.IMaxLength = 32767;
+			this.txtJE16.Location = new System.Drawing.Point(438, 305);
+			this.txtJE16.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE16.Name = "txtJE16";
+			this.txtJE16.Size = new System.Drawing.Size(131, 20);
+			this.txtJE16.TabIndex = 1347;
+			this.txtJE16.Text = "0.00";
+			this.txtJE16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE16.Value = "0.00";
+			// 
+			// label22
+			// 
+			this.label22.BackColor = System.Drawing.Color.White;
+			this.label22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label22.Location = new System.Drawing.Point(91, 305);
+			this.label22.Name = "label22";
+			this.label22.Size = new System.Drawing.Size(348, 20);
+			this.label22.StarMark = false;
+			this.label22.TabIndex = 1346;
+			this.label22.Text = "       1.退保金";
+			this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label22.Value = "       1.退保金";
+			// 
+			// label23
+			// 
+			this.label23.BackColor = System.Drawing.Color.White;
+			this.label23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label23.Location = new System.Drawing.Point(-1, 305);
+			this.label23.Name = "label23";
+			this.label23.Size = new System.Drawing.Size(93, 20);
+			this.label23.StarMark = false;
+			this.label23.TabIndex = 1348;
+			this.label23.Text = "16";
+			this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label23.Value = "16";
+			// 
+			// txtJE17
+			// 
+			this.txtJE17.BackColor = System.Drawing.Color.White;
+			this.txtJE17.BehindDotLength = 2;
+			this.txtJE17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE17.ForeColor = System.Drawing.Color.Black;
+			this.txtJE17.ForwardDotLength = 11;
+			this.txtJE17.IMaxLength = 32767;
+			this.txtJE17.Location = new System.Drawing.Point(438, 324);
+			this.txtJE17.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE17.Name = "txtJE17";
+			this.txtJE17.Size = new System.Drawing.Size(131, 20);
+			this.txtJE17.TabIndex = 1344;
+			this.txtJE17.Text = "0.00";
+			this.txtJE17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE17.Value = "0.00";
+			// 
+			// label24
+			// 
+			this.label24.BackColor = System.Drawing.Color.White;
+			this.label24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label24.Location = new System.Drawing.Point(91, 324);
+			this.label24.Name = "label24";
+			this.label24.Size = new System.Drawing.Size(348, 20);
+			this.label24.StarMark = false;
+			this.label24.TabIndex = 1343;
+			this.label24.Text = "       2.赔付支出";
+			this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label24.Value = "       2.赔付支出";
+			// 
+			// label28
+			// 
+			this.label28.BackColor = System.Drawing.Color.White;
+			this.label28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label28.Location = new System.Drawing.Point(-1, 324);
+			this.label28.Name = "label28";
+			this.label28.Size = new System.Drawing.Size(93, 20);
+			this.label28.StarMark = false;
+			this.label28.TabIndex = 1345;
+			this.label28.Text = "17";
+			this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label28.Value = "17";
+			// 
+			// txtJE20
+			// 
+			this.txtJE20.BackColor = System.Drawing.Color.White;
+			this.txtJE20.BehindDotLength = 2;
+			this.txtJE20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE20.ForeColor = System.Drawing.Color.Black;
+			this.txtJE20.ForwardDotLength = 11;
+			this.txtJE20.IMaxLength = 32767;
+			this.txtJE20.Location = new System.Drawing.Point(438, 381);
+			this.txtJE20.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE20.Name = "txtJE20";
+			this.txtJE20.Size = new System.Drawing.Size(131, 20);
+			this.txtJE20.TabIndex = 1341;
+			this.txtJE20.Text = "0.00";
+			this.txtJE20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE20.Value = "0.00";
+			// 
+			// label18
+			// 
+			this.label18.BackColor = System.Drawing.Color.White;
+			this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label18.Location = new System.Drawing.Point(91, 381);
+			this.label18.Name = "label18";
+			this.label18.Size = new System.Drawing.Size(348, 20);
+			this.label18.StarMark = false;
+			this.label18.TabIndex = 1340;
+			this.label18.Text = "         减：摊回保险责任准备金";
+			this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label18.Value = "         减：摊回保险责任准备金";
+			// 
+			// label19
+			// 
+			this.label19.BackColor = System.Drawing.Color.White;
+			this.label19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label19.Location = new System.Drawing.Point(-1, 381);
+			this.label19.Name = "label19";
+			this.label19.Size = new System.Drawing.Size(93, 20);
+			this.label19.StarMark = false;
+			this.label19.TabIndex = 1342;
+			this.label19.Text = "20";
+			this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label19.Value = "20";
+			// 
+			// txtJE21
+			// 
+			this.txtJE21.BackColor = System.Drawing.Color.White;
+			this.txtJE21.BehindDotLength = 2;
+			this.txtJE21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE21.ForeColor = System.Drawing.Color.Black;
+			this.txtJE21.ForwardDotLength = 11;
+			this.txtJE21.IMaxLength = 32767;
+			this.txtJE21.Location = new System.Drawing.Point(438, 400);
+			this.txtJE21.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE21.Name = "txtJE21";
+			this.txtJE21.Size = new System.Drawing.Size(131, 20);
+			this.txtJE21.TabIndex = 1338;
+			this.txtJE21.Text = "0.00";
+			this.txtJE21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE21.Value = "0.00";
+			// 
+			// label20
+			// 
+			this.label20.BackColor = System.Drawing.Color.White;
+			this.label20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label20.Location = new System.Drawing.Point(91, 400);
+			this.label20.Name = "label20";
+			this.label20.Size = new System.Drawing.Size(348, 20);
+			this.label20.StarMark = false;
+			this.label20.TabIndex = 1337;
+			this.label20.Text = "       4.保单红利支出";
+			this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label20.Value = "       4.保单红利支出";
+			// 
+			// label21
+			// 
+			this.label21.BackColor = System.Drawing.Color.White;
+			this.label21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label21.Location = new System.Drawing.Point(-1, 400);
+			this.label21.Name = "label21";
+			this.label21.Size = new System.Drawing.Size(93, 20);
+			this.label21.StarMark = false;
+			this.label21.TabIndex = 1339;
+			this.label21.Text = "21";
+			this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label21.Value = "21";
+			// 
+			// txtJE18
+			// 
+			this.txtJE18.BackColor = System.Drawing.Color.White;
+			this.txtJE18.BehindDotLength = 2;
+			this.txtJE18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE18.ForeColor = System.Drawing.Color.Black;
+			this.txtJE18.ForwardDotLength = 11;
+			this.txtJE18.IMaxLength = 32767;
+			this.txtJE18.Location = new System.Drawing.Point(438, 343);
+			this.txtJE18.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE18.Name = "txtJE18";
+			this.txtJE18.Size = new System.Drawing.Size(131, 20);
+			this.txtJE18.TabIndex = 1335;
+			this.txtJE18.Text = "0.00";
+			this.txtJE18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE18.Value = "0.00";
+			// 
+			// label9
+			// 
+			this.label9.BackColor = System.Drawing.Color.White;
+			this.label9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label9.Location = new System.Drawing.Point(91, 343);
+			this.label9.Name = "label9";
+			this.label9.Size = new System.Drawing.Size(348, 20);
+			this.label9.StarMark = false;
+			this.label9.TabIndex = 1334;
+			this.label9.Text = "         减：摊回赔付支出";
+			this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label9.Value = "         减：摊回赔付支出";
+			// 
+			// label10
+			// 
+			this.label10.BackColor = System.Drawing.Color.White;
+			this.label10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label10.Location = new System.Drawing.Point(-1, 343);
+			this.label10.Name = "label10";
+			this.label10.Size = new System.Drawing.Size(93, 20);
+			this.label10.StarMark = false;
+			this.label10.TabIndex = 1336;
+			this.label10.Text = "18";
+			this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label10.Value = "18";
+			// 
+			// txtJE19
+			// 
+			this.txtJE19.BackColor = System.Drawing.Color.White;
+			this.txtJE19.BehindDotLength = 2;
+			this.txtJE19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE19.ForeColor = System.Drawing.Color.Black;
+			this.txtJE19.ForwardDotLength = 11;
+			this.txtJE19.IMaxLength = 32767;
+			this.txtJE19.Location = new System.Drawing.Point(438, 362);
+			this.txtJE19.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE19.Name = "txtJE19";
+			this.txtJE19.Size = new System.Drawing.Size(131, 20);
+			this.txtJE19.TabIndex = 1332;
+			this.txtJE19.Text = "0.00";
+			this.txtJE19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE19.Value = "0.00";
+			// 
+			// label6
+			// 
+			this.label6.BackColor = System.Drawing.Color.White;
+			this.label6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label6.Location = new System.Drawing.Point(91, 362);
+			this.label6.Name = "label6";
+			this.label6.Size = new System.Drawing.Size(348, 20);
+			this.label6.StarMark = false;
+			this.label6.TabIndex = 1331;
+			this.label6.Text = "       3.提取保险责任准备金";
+			this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label6.Value = "       3.提取保险责任准备金";
+			// 
+			// label8
+			// 
+			this.label8.BackColor = System.Drawing.Color.White;
+			this.label8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label8.Location = new System.Drawing.Point(-1, 362);
+			this.label8.Name = "label8";
+			this.label8.Size = new System.Drawing.Size(93, 20);
+			this.label8.StarMark = false;
+			this.label8.TabIndex = 1333;
+			this.label8.Text = "19";
+			this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label8.Value = "19";
+			// 
+			// txtJE02
+			// 
+			this.txtJE02.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE02.BehindDotLength = 2;
+			this.txtJE02.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE02.ForeColor = System.Drawing.Color.Black;
+			this.txtJE02.ForwardDotLength = 11;
+			this.txtJE02.IMaxLength = 32767;
+			this.txtJE02.Location = new System.Drawing.Point(438, 39);
+			this.txtJE02.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE02.Name = "txtJE02";
+			this.txtJE02.ReadOnly = true;
+			this.txtJE02.Size = new System.Drawing.Size(131, 20);
+			this.txtJE02.TabIndex = 1184;
+			this.txtJE02.Text = "0.00";
+			this.txtJE02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE02.Value = "0.00";
+			// 
+			// label4
+			// 
+			this.label4.BackColor = System.Drawing.Color.White;
+			this.label4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label4.Location = new System.Drawing.Point(91, 39);
+			this.label4.Name = "label4";
+			this.label4.Size = new System.Drawing.Size(348, 20);
+			this.label4.StarMark = false;
+			this.label4.TabIndex = 1182;
+			this.label4.Text = "   （一）银行业务支出（3+11）";
+			this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label4.Value = "   （一）银行业务支出（3+11）";
+			// 
+			// label12
+			// 
+			this.label12.BackColor = System.Drawing.Color.White;
+			this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label12.Location = new System.Drawing.Point(91, 20);
+			this.label12.Name = "label12";
+			this.label12.Size = new System.Drawing.Size(348, 20);
+			this.label12.StarMark = false;
+			this.label12.TabIndex = 1181;
+			this.label12.Text = "一、营业支出（2+15+25+31+32）";
+			this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label12.Value = "一、营业支出（2+15+25+31+32）";
+			// 
+			// txtJE01
+			// 
+			this.txtJE01.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE01.BehindDotLength = 2;
+			this.txtJE01.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE01.ForeColor = System.Drawing.Color.Black;
+			this.txtJE01.ForwardDotLength = 11;
+			this.txtJE01.IMaxLength = 32767;
+			this.txtJE01.Location = new System.Drawing.Point(438, 20);
+			this.txtJE01.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE01.Name = "txtJE01";
+			this.txtJE01.ReadOnly = true;
+			this.txtJE01.Size = new System.Drawing.Size(131, 20);
+			this.txtJE01.TabIndex = 1180;
+			this.txtJE01.Text = "0.00";
+			this.txtJE01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE01.Value = "0.00";
+			// 
+			// label13
+			// 
+			this.label13.BackColor = System.Drawing.Color.White;
+			this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label13.Location = new System.Drawing.Point(-1, 20);
+			this.label13.Name = "label13";
+			this.label13.Size = new System.Drawing.Size(93, 20);
+			this.label13.StarMark = false;
+			this.label13.TabIndex = 1183;
+			this.label13.Text = "1";
+			this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label13.Value = "1";
+			// 
+			// label15
+			// 
+			this.label15.BackColor = System.Drawing.Color.White;
+			this.label15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label15.Location = new System.Drawing.Point(-1, 39);
+			this.label15.Name = "label15";
+			this.label15.Size = new System.Drawing.Size(93, 20);
+			this.label15.StarMark = false;
+			this.label15.TabIndex = 1185;
+			this.label15.Text = "2";
+			this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label15.Value = "2";
+			// 
+			// label3
+			// 
+			this.label3.BackColor = System.Drawing.Color.White;
+			this.label3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label3.Location = new System.Drawing.Point(-1, 134);
+			this.label3.Name = "label3";
+			this.label3.Size = new System.Drawing.Size(93, 20);
+			this.label3.StarMark = false;
+			this.label3.TabIndex = 1179;
+			this.label3.Text = "7";
+			this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label3.Value = "7";
+			// 
+			// txtJE11
+			// 
+			this.txtJE11.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE11.BehindDotLength = 2;
+			this.txtJE11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE11.ForeColor = System.Drawing.Color.Black;
+			this.txtJE11.ForwardDotLength = 11;
+			this.txtJE11.IMaxLength = 32767;
+			this.txtJE11.Location = new System.Drawing.Point(438, 210);
+			this.txtJE11.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE11.Name = "txtJE11";
+			this.txtJE11.ReadOnly = true;
+			this.txtJE11.Size = new System.Drawing.Size(131, 20);
+			this.txtJE11.TabIndex = 1139;
+			this.txtJE11.Text = "0.00";
+			this.txtJE11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE11.Value = "0.00";
+			// 
+			// label17
+			// 
+			this.label17.BackColor = System.Drawing.Color.White;
+			this.label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label17.Location = new System.Drawing.Point(91, 210);
+			this.label17.Name = "label17";
+			this.label17.Size = new System.Drawing.Size(348, 20);
+			this.label17.StarMark = false;
+			this.label17.TabIndex = 1138;
+			this.label17.Text = "       2.银行手续费及佣金支出（12+13+14）";
+			this.label17.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
+			this.label17.Value = "       2.银行手续费及佣金支出（12+13+14）";
+			// 
+			// txtJE13
+			// 
+			this.txtJE13.BackColor = System.Drawing.Color.White;
+			this.txtJE13.BehindDotLength = 2;
+			this.txtJE13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE13.ForeColor = System.Drawing.Color.Black;
+			this.txtJE13.ForwardDotLength = 11;
+			this.txtJE13.IMaxLength = 32767;
+			this.txtJE13.Location = new System.Drawing.Point(438, 248);
+			this.txtJE13.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE13.Name = "txtJE13";
+			this.txtJE13.Size = new System.Drawing.Size(131, 20);
+			this.txtJE13.TabIndex = 1136;
+			this.txtJE13.Text = "0.00";
+			this.txtJE13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE13.Value = "0.00";
+			// 
+			// txtJE12
+			// 
+			this.txtJE12.BackColor = System.Drawing.Color.White;
+			this.txtJE12.BehindDotLength = 2;
+			this.txtJE12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE12.ForeColor = System.Drawing.Color.Black;
+			this.txtJE12.ForwardDotLength = 11;
+			this.txtJE12.IMaxLength = 32767;
+			this.txtJE12.Location = new System.Drawing.Point(438, 229);
+			this.txtJE12.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE12.Name = "txtJE12";
+			this.txtJE12.Size = new System.Drawing.Size(131, 20);
+			this.txtJE12.TabIndex = 1133;
+			this.txtJE12.Text = "0.00";
+			this.txtJE12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE12.Value = "0.00";
+			// 
+			// label14
+			// 
+			this.label14.BackColor = System.Drawing.Color.White;
+			this.label14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label14.Location = new System.Drawing.Point(91, 229);
+			this.label14.Name = "label14";
+			this.label14.Size = new System.Drawing.Size(348, 20);
+			this.label14.StarMark = false;
+			this.label14.TabIndex = 1132;
+			this.label14.Text = "        （1）手续费支出";
+			this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label14.Value = "        （1）手续费支出";
+			// 
+			// textBoxJE1
+			// 
+			this.textBoxJE1.BehindDotLength = 2;
+			this.textBoxJE1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxJE1.ForwardDotLength = 11;
+			this.textBoxJE1.IMaxLength = 32767;
+			this.textBoxJE1.Location = new System.Drawing.Point(438, 232);
+			this.textBoxJE1.MaxValue = new decimal(new int[] {
+																 -1,
+																 -1,
+																 -1,
+																 0});
+			this.textBoxJE1.Name = "textBoxJE1";
+			this.textBoxJE1.Size = new System.Drawing.Size(131, 20);
+			this.textBoxJE1.TabIndex = 1130;
+			this.textBoxJE1.Text = "0.00";
+			this.textBoxJE1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.textBoxJE1.Value = "0.00";
+			// 
+			// label35
+			// 
+			this.label35.BackColor = System.Drawing.Color.White;
+			this.label35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label35.Location = new System.Drawing.Point(91, 248);
+			this.label35.Name = "label35";
+			this.label35.Size = new System.Drawing.Size(348, 20);
+			this.label35.StarMark = false;
+			this.label35.TabIndex = 1129;
+			this.label35.Text = "        （2）佣金支出";
+			this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label35.Value = "        （2）佣金支出";
+			// 
+			// label36
+			// 
+			this.label36.BackColor = System.Drawing.Color.White;
+			this.label36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label36.Location = new System.Drawing.Point(-1, 191);
+			this.label36.Name = "label36";
+			this.label36.Size = new System.Drawing.Size(93, 20);
+			this.label36.StarMark = false;
+			this.label36.TabIndex = 1128;
+			this.label36.Text = "10";
+			this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label36.Value = "10";
+			// 
+			// txtJE10
+			// 
+			this.txtJE10.BackColor = System.Drawing.Color.White;
+			this.txtJE10.BehindDotLength = 2;
+			this.txtJE10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE10.ForeColor = System.Drawing.Color.Black;
+			this.txtJE10.ForwardDotLength = 11;
+			this.txtJE10.IMaxLength = 32767;
+			this.txtJE10.Location = new System.Drawing.Point(438, 191);
+			this.txtJE10.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE10.Name = "txtJE10";
+			this.txtJE10.Size = new System.Drawing.Size(131, 20);
+			this.txtJE10.TabIndex = 1127;
+			this.txtJE10.Text = "0.00";
+			this.txtJE10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE10.Value = "0.00";
+			// 
+			// label40
+			// 
+			this.label40.BackColor = System.Drawing.Color.White;
+			this.label40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label40.Location = new System.Drawing.Point(91, 191);
+			this.label40.Name = "label40";
+			this.label40.Size = new System.Drawing.Size(348, 20);
+			this.label40.StarMark = false;
+			this.label40.TabIndex = 1126;
+			this.label40.Text = "        （7）其他";
+			this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label40.Value = "        （7）其他";
+			// 
+			// label41
+			// 
+			this.label41.BackColor = System.Drawing.Color.White;
+			this.label41.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label41.Location = new System.Drawing.Point(-1, 172);
+			this.label41.Name = "label41";
+			this.label41.Size = new System.Drawing.Size(93, 20);
+			this.label41.StarMark = false;
+			this.label41.TabIndex = 1125;
+			this.label41.Text = "9";
+			this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label41.Value = "9";
+			// 
+			// txtJE09
+			// 
+			this.txtJE09.BackColor = System.Drawing.Color.White;
+			this.txtJE09.BehindDotLength = 2;
+			this.txtJE09.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE09.ForeColor = System.Drawing.Color.Black;
+			this.txtJE09.ForwardDotLength = 11;
+			this.txtJE09.IMaxLength = 32767;
+			this.txtJE09.Location = new System.Drawing.Point(438, 172);
+			this.txtJE09.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE09.Name = "txtJE09";
+			this.txtJE09.Size = new System.Drawing.Size(131, 20);
+			this.txtJE09.TabIndex = 1124;
+			this.txtJE09.Text = "0.00";
+			this.txtJE09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE09.Value = "0.00";
+			// 
+			// label42
+			// 
+			this.label42.BackColor = System.Drawing.Color.White;
+			this.label42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label42.Location = new System.Drawing.Point(91, 172);
+			this.label42.Name = "label42";
+			this.label42.Size = new System.Drawing.Size(348, 20);
+			this.label42.StarMark = false;
+			this.label42.TabIndex = 1123;
+			this.label42.Text = "        （6）发行债券";
+			this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label42.Value = "        （6）发行债券";
+			// 
+			// label43
+			// 
+			this.label43.BackColor = System.Drawing.Color.White;
+			this.label43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label43.Location = new System.Drawing.Point(-1, 153);
+			this.label43.Name = "label43";
+			this.label43.Size = new System.Drawing.Size(93, 20);
+			this.label43.StarMark = false;
+			this.label43.TabIndex = 1122;
+			this.label43.Text = "8";
+			this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label43.Value = "8";
+			// 
+			// txtJE08
+			// 
+			this.txtJE08.BackColor = System.Drawing.Color.White;
+			this.txtJE08.BehindDotLength = 2;
+			this.txtJE08.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE08.ForeColor = System.Drawing.Color.Black;
+			this.txtJE08.ForwardDotLength = 11;
+			this.txtJE08.IMaxLength = 32767;
+			this.txtJE08.Location = new System.Drawing.Point(438, 153);
+			this.txtJE08.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE08.Name = "txtJE08";
+			this.txtJE08.Size = new System.Drawing.Size(131, 20);
+			this.txtJE08.TabIndex = 1121;
+			this.txtJE08.Text = "0.00";
+			this.txtJE08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE08.Value = "0.00";
+			// 
+			// label46
+			// 
+			this.label46.BackColor = System.Drawing.Color.White;
+			this.label46.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label46.Location = new System.Drawing.Point(91, 153);
+			this.label46.Name = "label46";
+			this.label46.Size = new System.Drawing.Size(348, 20);
+			this.label46.StarMark = false;
+			this.label46.TabIndex = 1120;
+			this.label46.Text = "        （5）卖出回购金融资产";
+			this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label46.Value = "        （5）卖出回购金融资产";
+			// 
+			// txtJE07
+			// 
+			this.txtJE07.BackColor = System.Drawing.Color.White;
+			this.txtJE07.BehindDotLength = 2;
+			this.txtJE07.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE07.ForeColor = System.Drawing.Color.Black;
+			this.txtJE07.ForwardDotLength = 11;
+			this.txtJE07.IMaxLength = 32767;
+			this.txtJE07.Location = new System.Drawing.Point(438, 134);
+			this.txtJE07.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE07.Name = "txtJE07";
+			this.txtJE07.Size = new System.Drawing.Size(131, 20);
+			this.txtJE07.TabIndex = 1118;
+			this.txtJE07.Text = "0.00";
+			this.txtJE07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE07.Value = "0.00";
+			// 
+			// label7
+			// 
+			this.label7.BackColor = System.Drawing.Color.White;
+			this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label7.Location = new System.Drawing.Point(91, 134);
+			this.label7.Name = "label7";
+			this.label7.Size = new System.Drawing.Size(348, 20);
+			this.label7.StarMark = false;
+			this.label7.TabIndex = 1117;
+			this.label7.Text = "        （4）吸收存款";
+			this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label7.Value = "        （4）吸收存款";
+			// 
+			// txtJE06
+			// 
+			this.txtJE06.BackColor = System.Drawing.Color.White;
+			this.txtJE06.BehindDotLength = 2;
+			this.txtJE06.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE06.ForeColor = System.Drawing.Color.Black;
+			this.txtJE06.ForwardDotLength = 11;
+			this.txtJE06.IMaxLength = 32767;
+			this.txtJE06.Location = new System.Drawing.Point(438, 115);
+			this.txtJE06.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE06.Name = "txtJE06";
+			this.txtJE06.Size = new System.Drawing.Size(131, 20);
+			this.txtJE06.TabIndex = 1115;
+			this.txtJE06.Text = "0.00";
+			this.txtJE06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE06.Value = "0.00";
+			// 
+			// label16
+			// 
+			this.label16.BackColor = System.Drawing.Color.White;
+			this.label16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label16.Location = new System.Drawing.Point(91, 115);
+			this.label16.Name = "label16";
+			this.label16.Size = new System.Drawing.Size(348, 20);
+			this.label16.StarMark = false;
+			this.label16.TabIndex = 1114;
+			this.label16.Text = "        （3）拆入资金";
+			this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label16.Value = "        （3）拆入资金";
+			// 
+			// txtJE05
+			// 
+			this.txtJE05.BackColor = System.Drawing.Color.White;
+			this.txtJE05.BehindDotLength = 2;
+			this.txtJE05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE05.ForeColor = System.Drawing.Color.Black;
+			this.txtJE05.ForwardDotLength = 11;
+			this.txtJE05.IMaxLength = 32767;
+			this.txtJE05.Location = new System.Drawing.Point(438, 96);
+			this.txtJE05.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE05.Name = "txtJE05";
+			this.txtJE05.Size = new System.Drawing.Size(131, 20);
+			this.txtJE05.TabIndex = 1112;
+			this.txtJE05.Text = "0.00";
+			this.txtJE05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE05.Value = "0.00";
+			// 
+			// label45
+			// 
+			this.label45.BackColor = System.Drawing.Color.White;
+			this.label45.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label45.Location = new System.Drawing.Point(91, 96);
+			this.label45.Name = "label45";
+			this.label45.Size = new System.Drawing.Size(348, 20);
+			this.label45.StarMark = false;
+			this.label45.TabIndex = 1111;
+			this.label45.Text = "        （2）向中央银行借款";
+			this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label45.Value = "        （2）向中央银行借款";
+			// 
+			// txtJE04
+			// 
+			this.txtJE04.BackColor = System.Drawing.Color.White;
+			this.txtJE04.BehindDotLength = 2;
+			this.txtJE04.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE04.ForeColor = System.Drawing.Color.Black;
+			this.txtJE04.ForwardDotLength = 11;
+			this.txtJE04.IMaxLength = 32767;
+			this.txtJE04.Location = new System.Drawing.Point(438, 77);
+			this.txtJE04.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE04.Name = "txtJE04";
+			this.txtJE04.Size = new System.Drawing.Size(131, 20);
+			this.txtJE04.TabIndex = 1105;
+			this.txtJE04.Text = "0.00";
+			this.txtJE04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE04.Value = "0.00";
+			// 
+			// label29
+			// 
+			this.label29.BackColor = System.Drawing.Color.White;
+			this.label29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label29.Location = new System.Drawing.Point(91, 77);
+			this.label29.Name = "label29";
+			this.label29.Size = new System.Drawing.Size(348, 20);
+			this.label29.StarMark = false;
+			this.label29.TabIndex = 1103;
+			this.label29.Text = "        （1）同业存放";
+			this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label29.Value = "        （1）同业存放";
+			// 
+			// label26
+			// 
+			this.label26.BackColor = System.Drawing.Color.White;
+			this.label26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label26.Font = new System.Drawing.Font("宋体", 9F);
+			this.label26.Location = new System.Drawing.Point(438, -1);
+			this.label26.Name = "label26";
+			this.label26.Size = new System.Drawing.Size(131, 22);
+			this.label26.StarMark = false;
+			this.label26.TabIndex = 834;
+			this.label26.Text = "金额";
+			this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label26.Value = "金额";
+			// 
+			// label27
+			// 
+			this.label27.BackColor = System.Drawing.Color.White;
+			this.label27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label27.Location = new System.Drawing.Point(91, 58);
+			this.label27.Name = "label27";
+			this.label27.Size = new System.Drawing.Size(348, 20);
+			this.label27.StarMark = false;
+			this.label27.TabIndex = 1027;
+			this.label27.Text = "       1.银行利息支出（4+5+6+7+8+9+10）";
+			this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label27.Value = "       1.银行利息支出（4+5+6+7+8+9+10）";
+			// 
+			// txtJE03
+			// 
+			this.txtJE03.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.txtJE03.BehindDotLength = 2;
+			this.txtJE03.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.txtJE03.ForeColor = System.Drawing.Color.Black;
+			this.txtJE03.ForwardDotLength = 11;
+			this.txtJE03.IMaxLength = 32767;
+			this.txtJE03.Location = new System.Drawing.Point(438, 58);
+			this.txtJE03.MaxValue = new decimal(new int[] {
+															  -1,
+															  -1,
+															  -1,
+															  0});
+			this.txtJE03.Name = "txtJE03";
+			this.txtJE03.ReadOnly = true;
+			this.txtJE03.Size = new System.Drawing.Size(131, 20);
+			this.txtJE03.TabIndex = 12;
+			this.txtJE03.Text = "0.00";
+			this.txtJE03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtJE03.Value = "0.00";
+			// 
+			// labTaxCategory
+			// 
+			this.labTaxCategory.BackColor = System.Drawing.Color.White;
+			this.labTaxCategory.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labTaxCategory.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
+			this.labTaxCategory.Location = new System.Drawing.Point(91, -1);
+			this.labTaxCategory.Name = "labTaxCategory";
+			this.labTaxCategory.Size = new System.Drawing.Size(348, 22);
+			this.labTaxCategory.StarMark = false;
+			this.labTaxCategory.TabIndex = 40;
+			this.labTaxCategory.Text = "项       目";
+			this.labTaxCategory.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labTaxCategory.Value = "项       目";
+			// 
+			// labTaxItems
+			// 
+			this.labTaxItems.BackColor = System.Drawing.Color.White;
+			this.labTaxItems.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.labTaxItems.ImageAlign = System.Drawing.ContentAlignment.BottomCenter;
+			this.labTaxItems.Location = new System.Drawing.Point(-1, -1);
+			this.labTaxItems.Name = "labTaxItems";
+			this.labTaxItems.Size = new System.Drawing.Size(93, 22);
+			this.labTaxItems.StarMark = false;
+			this.labTaxItems.TabIndex = 1050;
+			this.labTaxItems.Text = "行次";
+			this.labTaxItems.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.labTaxItems.Value = "行次";
+			// 
+			// label2
+			// 
+			this.label2.BackColor = System.Drawing.Color.White;
+			this.label2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label2.Location = new System.Drawing.Point(-1, 229);
+			this.label2.Name = "label2";
+			this.label2.Size = new System.Drawing.Size(93, 20);
+			this.label2.StarMark = false;
+			this.label2.TabIndex = 1134;
+			this.label2.Text = "12";
+			this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label2.Value = "12";
+			// 
+			// label55
+			// 
+			this.label55.BackColor = System.Drawing.Color.White;
+			this.label55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label55.Location = new System.Drawing.Point(-1, 58);
+			this.label55.Name = "label55";
+			this.label55.Size = new System.Drawing.Size(93, 20);
+			this.label55.StarMark = false;
+			this.label55.TabIndex = 1104;
+			this.label55.Text = "3";
+			this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label55.Value = "3";
+			// 
+			// label56
+			// 
+			this.label56.BackColor = System.Drawing.Color.White;
+			this.label56.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label56.Location = new System.Drawing.Point(-1, 248);
+			this.label56.Name = "label56";
+			this.label56.Size = new System.Drawing.Size(93, 20);
+			this.label56.StarMark = false;
+			this.label56.TabIndex = 1137;
+			this.label56.Text = "13";
+			this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label56.Value = "13";
+			// 
+			// label57
+			// 
+			this.label57.BackColor = System.Drawing.Color.White;
+			this.label57.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label57.Location = new System.Drawing.Point(-1, 210);
+			this.label57.Name = "label57";
+			this.label57.Size = new System.Drawing.Size(93, 20);
+			this.label57.StarMark = false;
+			this.label57.TabIndex = 1140;
+			this.label57.Text = "11";
+			this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label57.Value = "11";
+			// 
+			// label58
+			// 
+			this.label58.BackColor = System.Drawing.Color.White;
+			this.label58.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label58.Location = new System.Drawing.Point(-1, 96);
+			this.label58.Name = "label58";
+			this.label58.Size = new System.Drawing.Size(93, 20);
+			this.label58.StarMark = false;
+			this.label58.TabIndex = 1113;
+			this.label58.Text = "5";
+			this.label58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label58.Value = "5";
+			// 
+			// label59
+			// 
+			this.label59.BackColor = System.Drawing.Color.White;
+			this.label59.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label59.Location = new System.Drawing.Point(-1, 77);
+			this.label59.Name = "label59";
+			this.label59.Size = new System.Drawing.Size(93, 20);
+			this.label59.StarMark = false;
+			this.label59.TabIndex = 1106;
+			this.label59.Text = "4";
+			this.label59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label59.Value = "4";
+			// 
+			// label60
+			// 
+			this.label60.BackColor = System.Drawing.Color.White;
+			this.label60.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label60.Location = new System.Drawing.Point(-1, 115);
+			this.label60.Name = "label60";
+			this.label60.Size = new System.Drawing.Size(93, 20);
+			this.label60.StarMark = false;
+			this.label60.TabIndex = 1116;
+			this.label60.Text = "6";
+			this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label60.Value = "6";
+			// 
+			// label30
+			// 
+			this.label30.BackColor = System.Drawing.Color.White;
+			this.label30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label30.Location = new System.Drawing.Point(91, 267);
+			this.label30.Name = "label30";
+			this.label30.Size = new System.Drawing.Size(348, 20);
+			this.label30.StarMark = false;
+			this.label30.TabIndex = 1274;
+			this.label30.Text = "        （3）其他";
+			this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.label30.Value = "        （3）其他";
+			// 
+			// btnSave
+			// 
+			this.btnSave.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
+			this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnSave.Location = new System.Drawing.Point(342, 891);
+			this.btnSave.Name = "btnSave";
+			this.btnSave.Size = new System.Drawing.Size(80, 24);
+			this.btnSave.TabIndex = 0;
+			this.btnSave.Text = "保存(&S)";
+			this.btnSave.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.btnSave.Value = "保存(&S)";
+			// 
+			// btnRef
+			// 
+			this.btnRef.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
+			this.btnRef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnRef.Location = new System.Drawing.Point(428, 891);
+			this.btnRef.Name = "btnRef";
+			this.btnRef.Size = new System.Drawing.Size(80, 24);
+			this.btnRef.TabIndex = 1;
+			this.btnRef.Text = "清屏(&R)";
+			this.btnRef.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.btnRef.Value = "清屏(&R)";
+			// 
+			// btnExit
+			// 
+			this.btnExit.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
+			this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.btnExit.Location = new System.Drawing.Point(514, 891);
+			this.btnExit.Name = "btnExit";
+			this.btnExit.Size = new System.Drawing.Size(80, 24);
+			this.btnExit.TabIndex = 2;
+			this.btnExit.Text = "退出(&X)";
+			this.btnExit.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.btnExit.Value = "退出(&X)";
+			// 
+			// label25
+			// 
+			this.label25.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+			this.label25.Location = new System.Drawing.Point(141, 23);
+			this.label25.Name = "label25";
+			this.label25.Size = new System.Drawing.Size(367, 16);
+			this.label25.StarMark = false;
+			this.label25.TabIndex = 832;
+			this.label25.Text = "金融企业支出明细表";
+			this.label25.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.label25.Value = "金融企业支出明细表";
+			// 
+			// Label11
+			// 
+			this.Label11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.Label11.Font = new System.Drawing.Font("宋体", 9F);
+			this.Label11.Location = new System.Drawing.Point(24, 47);
+			this.Label11.Name = "Label11";
+			this.Label11.Size = new System.Drawing.Size(571, 1);
+			this.Label11.StarMark = false;
+			this.Label11.TabIndex = 27;
+			this.Label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.Label11.Value = "";
+			// 
+			// label34
+			// 
+			this.label34.BackColor = System.Drawing.Color.White;
+			this.label34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.label34.Font = new System.Drawing.Font("宋体", 9F);
+			this.label34.Location = new System.Drawing.Point(370, 76);
+			this.label34.Name = "label34";
+			this.label34.Size = new System.Drawing.Size(94, 22);
+			this.label34.StarMark = false;
+			this.label34.TabIndex = 1177;
+			this.label34.Text = "填表日期";
+			this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			this.label34.Value = "填表日期";
+			// 
+			// dtpTbrq
+			// 
+			this.dtpTbrq.Checked = false;
+			this.dtpTbrq.CustomFormat = null;
+			this.dtpTbrq.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+			this.dtpTbrq.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			this.dtpTbrq.Location = new System.Drawing.Point(463, 76);
+			this.dtpTbrq.Name = "dtpTbrq";
+			this.dtpTbrq.Size = new System.Drawing.Size(131, 22);
+			this.dtpTbrq.TabIndex = 1178;
+			this.dtpTbrq.Text = "2006/06/16";
+			this.dtpTbrq.Value = new System.DateTime(2006, 6, 16, 0, 0, 0, 0);
+			// 
+			// FinancialEnterpriseExpenseForm
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.Controls.Add(this.panel1);
+			this.Name = "FinancialEnterpriseExpenseForm";
+			this.Size = new System.Drawing.Size(654, 958);
+			this.Load += new System.EventHandler(this.CheckOffCollectingTax_Load);
+			this.panel1.ResumeLayout(false);
+			this.palReport.ResumeLayout(false);
+			this.ResumeLayout(false);
+		}
+		#endregion
+
+		protected override void Init()
+		{
+			// Two tables are named for the base to load and save through. The first holds the
+			// declaration record and the second holds this statement's amounts, so the order of
+			// the entries matters to the base.
+			TableName = new string[2]{"SB_SBZL","JS_SB_QYSDS_JRQYZCMXB_2014"};
+			// Code the base uses to tell this statement apart from the other 2014 forms. It must
+			// stay in step with the table names above.
+			ZLZJZL = "33Q6";
+			// Row 4 is the first editable amount, and the cursor starts there. Rows 1 to 3 are
+			// read-only subtotals, so pointing this at one of them would give a field that takes
+			// no input.
+			FirstReportControl = this.txtJE04;
+			// The base walks this panel to find the amount boxes. Any row added outside palReport
+			// is neither cleared nor saved.
+			ReportPanel = this.palReport;
+			// This hidden box is handed to the base as the taxpayer ID field. The visible
+			// read-only ID box is a different control, txtNsrsbh.
+			TaxPayerIDTextBox = this.txtTaxPayerID;
+			// The handlers are wired here rather than in the designer code, which keeps a designer
+			// regeneration from dropping them. They are attached before base.Init, so they are in
+			// place by the time the base starts its own setup.
+			this.btnSave.Click+=new EventHandler(btnSave_Click);
+			this.btnExit.Click+=new EventHandler(btnExit_Click);
+			this.btnRef.Click+=new EventHandler(btnRef_Click);
+			// The base must run last, because it reads the table names, panel and control
+			// references set above. Calling it first would leave them null.
+			base.Init();
+		}
+		/// <summary>
+		/// The handler name does not match this form, but the Load event in InitializeComponent is
+		/// wired to it by that exact name. Renaming one without the other breaks the build.
+		/// </summary>
+		private void CheckOffCollectingTax_Load(object sender, System.EventArgs e)
+		{
+			InitFormControl();
+		}
+		private void InitFormControl()
+		{
+		}
+	}
+}

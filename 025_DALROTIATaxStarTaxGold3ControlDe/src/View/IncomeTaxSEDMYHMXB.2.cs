@@ -1,0 +1,393 @@
+using System;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.Control.UIControls;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.SBZS.Interface.YGZ;
+using Button = DALROTIA.TaxStar.Control.UIControls.Button;
+using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+{
+    /// <summary>
+    /// Data-entry page for one detail schedule. Rows 1 to 5 each check that column 11 is at most
+    /// column 4 minus column 10, and row 6 checks that column 11 is at most column 4. When a check
+    /// fails, the page warns the user, clears the field and disables saving.
+    /// </summary>
+    public class IncomeTaxSEDMYHMXB : DefaultDeclaredReport
+    {
+        #region Controls Define
+        private TaxPayerIdTextBox txtTaxPayerID;
+        private Button btnSave;
+        private Button btnRef;
+        private Button btnExit;
+        private Panel palReport;
+        private TextBoxJE txtL5C11;
+        private TextBoxJE txtL6C11;
+        private TextBoxJE txtL4C11;
+        private TextBoxJE txtL3C11;
+        private TextBoxJE txtL2C11;
+        private TextBoxJE txtL1C11;
+        private TextBoxJE txtL5C10;
+        private TextBoxJE txtL4C10;
+        private TextBoxJE txtL3C10;
+        private TextBoxJE txtL2C10;
+        private TextBoxJE txtL1C10;
+        private TextBoxJE txtL5C4;
+        private TextBoxJE txtL6C4;
+        private TextBoxJE txtL4C4;
+        private TextBoxJE txtL3C4;
+        private TextBoxJE txtL2C4;
+        private TextBoxJE txtL1C4;
+        private TextBoxChar txtL1C1;
+        #endregion
+
+        #region Init
+        protected override void Init()
+        {
+
+            // The page fills these two tables. The first table name is shared with other pages,
+            // and the second is specific to this schedule.
+            TableName = new string[] {"SB_SBZL", "JS_SB_QYSDS_DMYHMXB_2014" };
+            ZLZJZL = "33QZ";
+
+            // The taxpayer-ID box, the report panel and the first editable field are handed to the
+            // base page here, before base.Init is called at the end of this method.
+            FirstReportControl = txtL1C1;
+
+            ReportPanel = palReport;
+
+            TaxPayerIDTextBox = txtTaxPayerID;
+
+            #region 保存、返回、退出按钮事件
+
+
+            // The save, return and exit buttons are wired to handlers of the base page.
+            btnSave.Click += new EventHandler(btnSave_Click);
+            btnExit.Click += new EventHandler(btnExit_Click);
+            btnRef.Click += new EventHandler(btnRef_Click);
+            #endregion  保存、返回、退出按钮事件
+            // The base initialisation runs last, after the tables, panel and buttons above have
+            // been assigned.
+            base.Init();
+        }
+        #endregion Init
+
+        #region 初始化UI界面
+
+
+        private void InitFormControl()
+        {
+
+        }
+        #endregion 初始化控件
+
+        #region 事件
+        private void txtL1C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            // The check runs only when all three fields of the row hold text. If any of them is
+            // empty, the save button keeps whatever state the last check left it in.
+            if (((TextBoxJE)txtL1C4).Text != "" && ((TextBoxJE)txtL1C10).Text != "" && ((TextBoxJE)txtL1C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL1C11).Text;
+
+                // A value starting with a minus sign is split off so that a lone "-" typed as the
+                // first key is not parsed as a number.
+                if (val.Substring(0, 1) == "-")
+                {
+                    // A lone "-" is skipped without changing the save button, so the user can keep
+                    // typing a negative amount.
+                    if (((TextBoxJE)txtL1C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        // Worked example: with column 4 = 1000 and column 10 = 300, any column 11
+                        // value up to 700 passes, while 700.01 is rejected.
+                        if (double.Parse(((TextBoxJE)txtL1C11).Text) > double.Parse(((TextBoxJE)txtL1C4).Text) - double.Parse(((TextBoxJE)txtL1C10).Text))
+                        {
+                            MessageBox.Show("L1C11必须小于等于L1C4-L1C10！");
+                            ((TextBoxJE)txtL1C11).Text = "";
+                            ((TextBoxJE)txtL1C11).Focus();
+                            // The field was just cleared, so the next key-up finds it empty and
+                            // skips the check. Saving therefore stays disabled until a value that
+                            // passes is entered.
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            // The save button reflects only the result of this row's latest check.
+                            // A passing value here re-enables saving whatever the other rows hold.
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    // Non-negative values go straight to the same comparison as the negative
+                    // branch.
+                    if (double.Parse(((TextBoxJE)txtL1C11).Text) > double.Parse(((TextBoxJE)txtL1C4).Text) - double.Parse(((TextBoxJE)txtL1C10).Text))
+                    {
+                        MessageBox.Show("L1C11必须小于等于L1C4-L1C10！");
+                        ((TextBoxJE)txtL1C11).Text = "";
+                        ((TextBoxJE)txtL1C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Same rule as row 1, applied to row 2: column 11 must not exceed column 4 minus column
+        /// 10.
+        /// </summary>
+        private void txtL2C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((TextBoxJE)txtL2C4).Text != "" && ((TextBoxJE)txtL2C10).Text != "" && ((TextBoxJE)txtL2C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL2C11).Text;
+
+                if (val.Substring(0, 1) == "-")
+                {
+                    if (((TextBoxJE)txtL2C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        if (double.Parse(((TextBoxJE)txtL2C11).Text) > double.Parse(((TextBoxJE)txtL2C4).Text) - double.Parse(((TextBoxJE)txtL2C10).Text))
+                        {
+                            MessageBox.Show("L2C11必须小于等于L2C4-L2C10！");
+                            ((TextBoxJE)txtL2C11).Text = "";
+                            ((TextBoxJE)txtL2C11).Focus();
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    if (double.Parse(((TextBoxJE)txtL2C11).Text) > double.Parse(((TextBoxJE)txtL2C4).Text) - double.Parse(((TextBoxJE)txtL2C10).Text))
+                    {
+                        MessageBox.Show("L2C11必须小于等于L2C4-L2C10！");
+                        ((TextBoxJE)txtL2C11).Text = "";
+                        ((TextBoxJE)txtL2C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Same rule as row 1, applied to row 3.
+        /// </summary>
+        private void txtL3C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((TextBoxJE)txtL3C4).Text != "" && ((TextBoxJE)txtL3C10).Text != "" && ((TextBoxJE)txtL3C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL3C11).Text;
+
+                if (val.Substring(0, 1) == "-")
+                {
+                    if (((TextBoxJE)txtL3C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        if (double.Parse(((TextBoxJE)txtL3C11).Text) > double.Parse(((TextBoxJE)txtL3C4).Text) - double.Parse(((TextBoxJE)txtL3C10).Text))
+                        {
+                            MessageBox.Show("L3C11必须小于等于L3C4-L3C10！");
+                            ((TextBoxJE)txtL3C11).Text = "";
+                            ((TextBoxJE)txtL3C11).Focus();
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    if (double.Parse(((TextBoxJE)txtL3C11).Text) > double.Parse(((TextBoxJE)txtL3C4).Text) - double.Parse(((TextBoxJE)txtL3C10).Text))
+                    {
+                        MessageBox.Show("L3C11必须小于等于L3C4-L3C10！");
+                        ((TextBoxJE)txtL3C11).Text = "";
+                        ((TextBoxJE)txtL3C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Same rule as row 1, applied to row 4.
+        /// </summary>
+        private void txtL4C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((TextBoxJE)txtL4C4).Text != "" && ((TextBoxJE)txtL4C10).Text != "" && ((TextBoxJE)txtL4C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL4C11).Text;
+
+                if (val.Substring(0, 1) == "-")
+                {
+                    if (((TextBoxJE)txtL4C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        if (double.Parse(((TextBoxJE)txtL4C11).Text) > double.Parse(((TextBoxJE)txtL4C4).Text) - double.Parse(((TextBoxJE)txtL4C10).Text))
+                        {
+                            MessageBox.Show("L4C11必须小于等于L4C4-L4C10！");
+                            ((TextBoxJE)txtL4C11).Text = "";
+                            ((TextBoxJE)txtL4C11).Focus();
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    if (double.Parse(((TextBoxJE)txtL4C11).Text) > double.Parse(((TextBoxJE)txtL4C4).Text) - double.Parse(((TextBoxJE)txtL4C10).Text))
+                    {
+                        MessageBox.Show("L4C11必须小于等于L4C4-L4C10！");
+                        ((TextBoxJE)txtL4C11).Text = "";
+                        ((TextBoxJE)txtL4C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Same rule as row 1, applied to row 5.
+        /// </summary>
+        private void txtL5C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (((TextBoxJE)txtL5C4).Text != "" && ((TextBoxJE)txtL5C10).Text != "" && ((TextBoxJE)txtL5C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL5C11).Text;
+
+                if (val.Substring(0, 1) == "-")
+                {
+                    if (((TextBoxJE)txtL5C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        if (double.Parse(((TextBoxJE)txtL5C11).Text) > double.Parse(((TextBoxJE)txtL5C4).Text) - double.Parse(((TextBoxJE)txtL5C10).Text))
+                        {
+                            MessageBox.Show("L5C11必须小于等于L5C4-L5C10！");
+                            ((TextBoxJE)txtL5C11).Text = "";
+                            ((TextBoxJE)txtL5C11).Focus();
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    if (double.Parse(((TextBoxJE)txtL5C11).Text) > double.Parse(((TextBoxJE)txtL5C4).Text) - double.Parse(((TextBoxJE)txtL5C10).Text))
+                    {
+                        MessageBox.Show("L5C11必须小于等于L5C4-L5C10！");
+                        ((TextBoxJE)txtL5C11).Text = "";
+                        ((TextBoxJE)txtL5C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Row 6 applies a simpler bound: column 11 must not exceed column 4.
+        /// </summary>
+        private void txtL6C11_KeyUp(object sender, KeyEventArgs e)
+        {
+            // Row 6 has no column 10 field, so its bound is column 4 alone and only two fields
+            // need to hold text.
+            if (((TextBoxJE)txtL6C4).Text != "" && ((TextBoxJE)txtL6C11).Text != "")
+            {
+                string val = ((TextBoxJE)txtL6C11).Text;
+
+                if (val.Substring(0, 1) == "-")
+                {
+                    if (((TextBoxJE)txtL6C11).Text.Length < 2)
+                    {
+
+                    }
+                    else
+                    {
+                        // Worked example: with column 4 = 500, a column 11 value of 500 passes and
+                        // 500.5 is rejected.
+                        if (double.Parse(((TextBoxJE)txtL6C11).Text) > double.Parse(((TextBoxJE)txtL6C4).Text))
+                        {
+                            MessageBox.Show("L6C11必须小于等于L6C4！");
+                            ((TextBoxJE)txtL6C11).Text = "";
+                            ((TextBoxJE)txtL6C11).Focus();
+                            btnSave.Enabled = false;
+                            return;
+                        }
+                        else
+                        {
+                            btnSave.Enabled = true;
+                        }
+                    }
+                }
+                else
+                {
+                    if (double.Parse(((TextBoxJE)txtL6C11).Text) > double.Parse(((TextBoxJE)txtL6C4).Text))
+                    {
+                        MessageBox.Show("L6C11必须小于等于L6C4！");
+                        ((TextBoxJE)txtL6C11).Text = "";
+                        ((TextBoxJE)txtL6C11).Focus();
+                        btnSave.Enabled = false;
+                        return;
+                    }
+                    else
+                    {
+                        btnSave.Enabled = true;
+                    }
+                }
+            }
+        }
+        #endregion
+
+    }
+}

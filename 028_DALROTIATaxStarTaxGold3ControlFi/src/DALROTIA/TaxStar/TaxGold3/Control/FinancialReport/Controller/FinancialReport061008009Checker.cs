@@ -1,0 +1,61 @@
+using System;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.UIControls;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.SBZS.Control.Common.View;
+
+namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
+{
+	internal class FinancialReport061008009Checker : ReportChecker
+	{
+		private IUIControlContainer _container;
+
+		public FinancialReport061008009Checker(string zlzjzl, IUIControlContainer container) : base(zlzjzl)
+		{
+			_container = container;
+		}
+
+		
+		/// <summary>
+		/// 校验值间的逻辑控制
+		/// </summary>
+		override public void CheckValuesRelation()
+		{
+			IUIControlWithValue txtL27C1 = this.getControl("txtL27C1");
+			IUIControlWithValue txtL60C1 = this.getControl("txtL60C1");
+
+			// Doubles are compared exactly, so totals that differ only by rounding still fail the
+			// check.
+			if (!(GetValue(txtL27C1) == GetValue(txtL60C1)))
+			{
+				// The end-of-period balances are checked first, so a mismatch here stops the check
+				// before the opening balances are compared.
+				throw new ApplicationException("27行的期末余额必须等于60行的期末余额");
+			}
+
+			IUIControlWithValue txtL27C2 = this.getControl("txtL27C2");
+			IUIControlWithValue txtL60C2 = this.getControl("txtL60C2");
+
+			if (!(GetValue(txtL27C2) == GetValue(txtL60C2)))
+			{
+				throw new ApplicationException("27行的年初余额必须等于60行的年初余额");
+			}
+		}
+
+
+		private IUIControlWithValue getControl(string name)
+		{
+			return _container.GetUIControlWithName(name);
+		}
+
+		private double GetValue(object o)
+		{
+			// The cast fails with InvalidCastException if the named control is not a TextBoxJE,
+			// and a null control throws on reading Text.
+			TextBoxJE txt = (TextBoxJE)o;
+
+			return Convert.ToDouble((txt.Text == "" ? "0" : txt.Text));
+		}
+	}
+}

@@ -1,0 +1,96 @@
+using DALROTIA.TaxStar.ZG.Common.Exceptions;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.Common.Container;
+using DALROTIA.TaxStar.Control.UIControls;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
+{
+    /// <summary>
+    /// 代征税款申报表
+    /// </summary>
+    public class CheckOffCollectingTaxContainer : DeclaredReportDataGridContainer
+    {
+        /// <summary>
+        /// Together with the constructor below, these supply all the grid settings for this screen.
+        /// </summary>
+        private CheckOffCollectingTaxConfigration dd = new CheckOffCollectingTaxConfigration();
+
+            private CheckOffCollectingTaxConst d = new CheckOffCollectingTaxConst();
+        /// <summary>
+        /// Each setting is copied onto a new configuration object. Any setting added later must be
+        /// copied here too, or the base class will not see it.
+        /// </summary>
+        public CheckOffCollectingTaxContainer(IUIControlContainer container, string dgName, string nextControlName, CertificateType certificateType)
+            : base(container, dgName, nextControlName, certificateType)
+        {
+
+            _config = new DataGridContainerConfigration();
+            _config.FirstControlName = dd.FirstControlName;
+            _config.TableColumnNames = dd.TableColumnNames;
+            _config.ColumnNames = dd.ColumnNames;
+            _config.ColumnWidths = dd.ColumnWidths;
+            _config.ControlNames = dd.ControlNames;
+            _config.EventControlName = dd.EventControlName;
+            _config.HeadTexts = dd.HeadTexts;
+            _config.IDControlName = dd.IDControlName;
+            _config.RowFilter = dd.RowFilter;
+            _config.TableName = dd.TableName;
+
+            _notEmptyControlIndexs = d.NOT_EMPTY_CONTROL_INDEXS;
+            // This runs last so that the first control already shows the next serial number when
+            // the screen opens.
+            SetXHControlValue();
+        }
+
+        #region DataGridContainer 成员
+
+        protected override ComboBoxNameDisplayNameRelation[] GetComboBoxNameDisplayNameRelation()
+        {
+            // These link combo boxes to display columns. cobSDXM shows ZSXM_MC and cobZspm shows
+            // ZSPM_MC.
+            return new ComboBoxNameDisplayNameRelation[] { new ComboBoxNameDisplayNameRelation("cobSDXM", "ZSXM_MC"),
+                                                           new ComboBoxNameDisplayNameRelation ("cobZspm","ZSPM_MC")
+            };
+        }
+
+        public override void CheckWhenAddNew()
+        {
+            base.CheckWhenAddNew();
+        }
+
+        public override void FillDispalyFromValue(DataGrid dg)
+        {
+            base.FillDispalyFromValue(dg);
+            SetXHControlValue();
+        }
+
+        public override void Refresh()
+        {
+            // Both inputs are read before base.Refresh and written back after it. Otherwise the
+            // refresh would clear the amount and rate the user was typing.
+            object jsVal = _container.GetUIControlWithName("txtJsje").Value;
+            object slVal = _container.GetUIControlWithName("txtSl").Value;
+
+            base.Refresh();
+            SetXHControlValue();
+
+            _container.GetUIControlWithName("txtJsje").Value = jsVal;
+            _container.GetUIControlWithName("txtSl").Value = slVal;
+        }
+        #endregion
+
+        private void SetXHControlValue()
+        {
+            // The next serial is the largest XH plus one. For rows 1, 2 and 5 it gives 6, so gaps
+            // are never refilled.
+            _container.GetUIControlWithName(dd.FirstControlName).Value = GetColumnMaxValue("XH") + 1;
+        }
+
+        public override void BuildDataTableOperator()
+        {
+            _dataTableOperator = new DataTableOperatorForSummary(d.SUMCOLUMNNAMES, _dg);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using DALROTIA.TaxStar.Control.Common.Container;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.Container
+{
+    public class AssetDepreciationAmortizeListConfigration : DataGridContainerConfigration
+    {
+        public AssetDepreciationAmortizeListConfigration()
+        {
+            this.TableName = "SB_SB_QYSDS_ZCZJTXMXB_MX";
+            // The last two combo boxes have no matching heading or width, so only the first
+            // eighteen controls line up one to one with the grid columns.
+            this.ControlNames = new string[]{"txtXh", "txtZclb", "txtZcpjyz", "txtZczjxj", "txtZzfy", "txtGlfy", 
+					        "txtYyfy", "txtZjgc", "txtQt", "txtZcpjjz", "txtZcjscb", "txtSqkc", 
+					        "txtNstzzje", "txtSjxcy", "txtZj", "txtJze", "txtKce", "txtKc",
+                            "cobZclb","cobZcxl"};
+            this.ColumnNames = new string[]{"XH",
+				"ZCXL_MC",
+				"ZCPJYZ",
+				"ZCZJXJ",
+				"ZZFY",
+				"GLFY",
+				"YYFY",
+				"ZJGC",
+				"QT",
+				"ZCPJJZ",
+				"ZCJSCB",
+				"SQKC",
+				"NSTZZJE",
+				"SJXCY",
+				"ZJ",
+				"JZE",
+				"KCE",
+				"KC"};
+            // ZCLB_DM and ZCXL_DM are table-only fields, held for grouping and lookup but not
+            // shown as grid columns.
+            this.TableColumnNames = new string[]{"XH",
+				"ZCXL_MC",
+				"ZCPJYZ",
+				"ZCZJXJ",
+				"ZZFY",
+				"GLFY",
+				"YYFY",
+				"ZJGC",
+				"QT",
+				"ZCPJJZ",
+				"ZCJSCB",
+				"SQKC",
+				"NSTZZJE",
+				"SJXCY",
+				"ZJ",
+				"JZE",
+				"KCE",
+				"KC","ZCLB_DM","ZCXL_DM"};
+            this.HeadTexts = new string[]{"序号",
+				"资产类别",
+				"本期计提折旧摊销的资产平均原值或折余价值",
+				"小计",
+				"计入制造费用",
+				"计入管理费用",
+				"计入营业费用",
+				"计入在建工程",
+				"记入其他",
+				"应予调整的资产平均价值",
+				"本期资产计税成本",
+				"允许税前扣除的折旧或摊销额",
+				"本期纳税调整增加额或减少额",
+				"本期转回以前年度确认的时间性差异",
+				"本年结转以后年度扣除的折旧或摊销",
+				"以前年度结转额",
+				"本年税前扣除额",
+				"累计结转以后年度扣除或摊销"};
+
+            // A width of 0 hides the XH sequence column while its value stays in the row.
+            this.ColumnWidths = new int[]{ 0,100,100,100,100,100,100,100,100,100,100,
+                        100,100,100,100,100,100,100};
+            // {0} is filled with a ZCXL_MC value, and the value needs any single quote escaped to
+            // keep the filter valid.
+            this.RowFilter = "ZCXL_MC = '{0}'";
+            this.FirstControlName = "cobZclb";
+            this.EventControlName = "txtKce";
+            this.IDControlName = "txtZclb";
+        }
+    }
+}

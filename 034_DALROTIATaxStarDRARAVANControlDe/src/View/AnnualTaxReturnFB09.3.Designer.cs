@@ -1,0 +1,525 @@
+using DALROTIA.TaxStar.Control.UIControls;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View
+{
+    public partial class AnnualTaxReturnFB09 : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultDeclaredReport
+    {
+        private void InitializeComponentPart4()
+        {
+            this.label64.BackColor = System.Drawing.Color.White;
+            this.label64.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label64.Location = new System.Drawing.Point(23, 230);
+            this.label64.Name = "label64";
+            this.label64.Size = new System.Drawing.Size(303, 22);
+            this.label64.StarMark = false;
+            this.label64.TabIndex = 1383;
+            this.label64.Text = "    2.畜类";
+            this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label64.Value = "    2.畜类";
+            this.txtL08C05.BehindDotLength = 2;
+            this.txtL08C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL08C05.ForwardDotLength = 11;
+            this.txtL08C05.IMaxLength = 32767;
+            this.txtL08C05.Location = new System.Drawing.Point(635, 209);
+            this.txtL08C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL08C05.Name = "txtL08C05";
+            this.txtL08C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL08C05.TabIndex = 1378;
+            this.txtL08C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL08C05.Value = "";
+            this.label24.BackColor = System.Drawing.Color.White;
+            this.label24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label24.Location = new System.Drawing.Point(-1, 209);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(25, 22);
+            this.label24.StarMark = false;
+            this.label24.TabIndex = 1377;
+            this.label24.Text = "8";
+            this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label24.Value = "8";
+            this.label26.BackColor = System.Drawing.Color.White;
+            this.label26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label26.Location = new System.Drawing.Point(23, 209);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(303, 22);
+            this.label26.StarMark = false;
+            this.label26.TabIndex = 1376;
+            this.label26.Text = "    1.林木类";
+            this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label26.Value = "    1.林木类";
+            this.txtL07C05.BehindDotLength = 2;
+            this.txtL07C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL07C05.ForwardDotLength = 11;
+            this.txtL07C05.IMaxLength = 32767;
+            this.txtL07C05.Location = new System.Drawing.Point(635, 188);
+            this.txtL07C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL07C05.Name = "txtL07C05";
+            this.txtL07C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL07C05.TabIndex = 1371;
+            this.txtL07C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL07C05.Value = "";
+            this.label10.BackColor = System.Drawing.Color.White;
+            this.label10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label10.Location = new System.Drawing.Point(-1, 188);
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.Size(25, 22);
+            this.label10.StarMark = false;
+            this.label10.TabIndex = 1370;
+            this.label10.Text = "7";
+            this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label10.Value = "7";
+            this.label17.BackColor = System.Drawing.Color.White;
+            this.label17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label17.Location = new System.Drawing.Point(23, 188);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(303, 22);
+            this.label17.StarMark = false;
+            this.label17.TabIndex = 1369;
+            this.label17.Text = "二、生产性生物资产小计";
+            this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label17.Value = "二、生产性生物资产小计";
+            this.txtL02C05.BehindDotLength = 2;
+            this.txtL02C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL02C05.ForwardDotLength = 11;
+            this.txtL02C05.IMaxLength = 32767;
+            this.txtL02C05.Location = new System.Drawing.Point(635, 83);
+            this.txtL02C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL02C05.Name = "txtL02C05";
+            this.txtL02C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL02C05.TabIndex = 1347;
+            this.txtL02C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL02C05.Value = "";
+            this.txtL03C05.BehindDotLength = 2;
+            this.txtL03C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL03C05.ForwardDotLength = 11;
+            this.txtL03C05.IMaxLength = 32767;
+            this.txtL03C05.Location = new System.Drawing.Point(635, 104);
+            this.txtL03C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL03C05.Name = "txtL03C05";
+            this.txtL03C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL03C05.TabIndex = 1346;
+            this.txtL03C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL03C05.Value = "";
+            this.txtL04C05.BehindDotLength = 2;
+            this.txtL04C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL04C05.ForwardDotLength = 11;
+            this.txtL04C05.IMaxLength = 32767;
+            this.txtL04C05.Location = new System.Drawing.Point(635, 125);
+            this.txtL04C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL04C05.Name = "txtL04C05";
+            this.txtL04C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL04C05.TabIndex = 1345;
+            this.txtL04C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL04C05.Value = "";
+            this.txtL05C05.BehindDotLength = 2;
+            this.txtL05C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL05C05.ForwardDotLength = 11;
+            this.txtL05C05.IMaxLength = 32767;
+            this.txtL05C05.Location = new System.Drawing.Point(635, 146);
+            this.txtL05C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL05C05.Name = "txtL05C05";
+            this.txtL05C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL05C05.TabIndex = 1344;
+            this.txtL05C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL05C05.Value = "";
+            this.txtL06C05.BehindDotLength = 2;
+            this.txtL06C05.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL06C05.ForwardDotLength = 11;
+            this.txtL06C05.IMaxLength = 32767;
+            this.txtL06C05.Location = new System.Drawing.Point(635, 167);
+            this.txtL06C05.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL06C05.Name = "txtL06C05";
+            this.txtL06C05.Size = new System.Drawing.Size(96, 22);
+            this.txtL06C05.TabIndex = 1343;
+            this.txtL06C05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL06C05.Value = "";
+            this.txtL01C01.BehindDotLength = 2;
+            this.txtL01C01.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL01C01.ForwardDotLength = 11;
+            this.txtL01C01.IMaxLength = 32767;
+            this.txtL01C01.Location = new System.Drawing.Point(325, 62);
+            this.txtL01C01.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL01C01.Name = "txtL01C01";
+            this.txtL01C01.Size = new System.Drawing.Size(96, 22);
+            this.txtL01C01.TabIndex = 1336;
+            this.txtL01C01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL01C01.Value = "";
+            this.txtL01C02.BehindDotLength = 2;
+            this.txtL01C02.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL01C02.ForwardDotLength = 11;
+            this.txtL01C02.IMaxLength = 32767;
+            this.txtL01C02.Location = new System.Drawing.Point(420, 62);
+            this.txtL01C02.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL01C02.Name = "txtL01C02";
+            this.txtL01C02.Size = new System.Drawing.Size(96, 22);
+            this.txtL01C02.TabIndex = 1312;
+            this.txtL01C02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL01C02.Value = "";
+            this.txtL02C02.BehindDotLength = 2;
+            this.txtL02C02.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtL02C02.ForwardDotLength = 11;
+            this.txtL02C02.IMaxLength = 32767;
+            this.txtL02C02.Location = new System.Drawing.Point(420, 83);
+            this.txtL02C02.MaxValue = new decimal(new int[] {
+            -1,
+            -1,
+            -1,
+            0});
+            this.txtL02C02.Name = "txtL02C02";
+            this.txtL02C02.Size = new System.Drawing.Size(96, 22);
+            this.txtL02C02.TabIndex = 1311;
+            this.txtL02C02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtL02C02.Value = "";
+            this.label42.BackColor = System.Drawing.Color.White;
+            this.label42.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label42.Location = new System.Drawing.Point(-1, 167);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(25, 22);
+            this.label42.StarMark = false;
+            this.label42.TabIndex = 1288;
+            this.label42.Text = "6";
+            this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label42.Value = "6";
+            this.label41.BackColor = System.Drawing.Color.White;
+            this.label41.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label41.Location = new System.Drawing.Point(23, 83);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(303, 22);
+            this.label41.StarMark = false;
+            this.label41.TabIndex = 1282;
+            this.label41.Text = "    1.房屋建筑物";
+            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label41.Value = "    1.房屋建筑物";
+            this.label40.BackColor = System.Drawing.Color.White;
+            this.label40.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label40.Location = new System.Drawing.Point(23, 104);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(303, 22);
+            this.label40.StarMark = false;
+            this.label40.TabIndex = 1281;
+            this.label40.Text = "    2.飞机、火车、轮船、机器、机械和其他生产设备";
+            this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label40.Value = "    2.飞机、火车、轮船、机器、机械和其他生产设备";
+            this.label39.BackColor = System.Drawing.Color.White;
+            this.label39.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label39.Location = new System.Drawing.Point(23, 125);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(303, 22);
+            this.label39.StarMark = false;
+            this.label39.TabIndex = 1280;
+            this.label39.Text = "    3、与生产经营有关的器具工具家具";
+            this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label39.Value = "    3、与生产经营有关的器具工具家具";
+            this.label38.BackColor = System.Drawing.Color.White;
+            this.label38.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label38.Location = new System.Drawing.Point(23, 146);
+            this.label38.Name = "label38";
+            this.label38.Size = new System.Drawing.Size(303, 22);
+            this.label38.StarMark = false;
+            this.label38.TabIndex = 1279;
+            this.label38.Text = "    4.飞机、火车、轮船以外的运输工具";
+            this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label38.Value = "    4.飞机、火车、轮船以外的运输工具";
+            this.label36.BackColor = System.Drawing.Color.White;
+            this.label36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label36.Location = new System.Drawing.Point(23, 167);
+            this.label36.Name = "label36";
+            this.label36.Size = new System.Drawing.Size(303, 22);
+            this.label36.StarMark = false;
+            this.label36.TabIndex = 1278;
+            this.label36.Text = "    5.电子设备";
+            this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label36.Value = "    5.电子设备";
+            this.label35.BackColor = System.Drawing.Color.White;
+            this.label35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label35.Location = new System.Drawing.Point(-1, 125);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(25, 22);
+            this.label35.StarMark = false;
+            this.label35.TabIndex = 1277;
+            this.label35.Text = "4";
+            this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label35.Value = "4";
+            this.label34.BackColor = System.Drawing.Color.White;
+            this.label34.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label34.Location = new System.Drawing.Point(-1, 146);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(25, 22);
+            this.label34.StarMark = false;
+            this.label34.TabIndex = 1276;
+            this.label34.Text = "5";
+            this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label34.Value = "5";
+            this.label27.BackColor = System.Drawing.Color.White;
+            this.label27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label27.Location = new System.Drawing.Point(420, 41);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(96, 22);
+            this.label27.StarMark = false;
+            this.label27.TabIndex = 1273;
+            this.label27.Text = "2";
+            this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label27.Value = "2";
+            this.label29.BackColor = System.Drawing.Color.White;
+            this.label29.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label29.Location = new System.Drawing.Point(515, 41);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(61, 22);
+            this.label29.StarMark = false;
+            this.label29.TabIndex = 1272;
+            this.label29.Text = "3";
+            this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label29.Value = "3";
+            this.label30.BackColor = System.Drawing.Color.White;
+            this.label30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label30.Location = new System.Drawing.Point(575, 41);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(61, 22);
+            this.label30.StarMark = false;
+            this.label30.TabIndex = 1271;
+            this.label30.Text = "4";
+            this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label30.Value = "4";
+            this.label31.BackColor = System.Drawing.Color.White;
+            this.label31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label31.Location = new System.Drawing.Point(325, 41);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(96, 22);
+            this.label31.StarMark = false;
+            this.label31.TabIndex = 1270;
+            this.label31.Text = "1";
+            this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label31.Value = "1";
+            this.label21.BackColor = System.Drawing.Color.White;
+            this.label21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label21.Location = new System.Drawing.Point(635, 41);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(96, 22);
+            this.label21.StarMark = false;
+            this.label21.TabIndex = 1265;
+            this.label21.Text = "5";
+            this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label21.Value = "5";
+            this.label18.BackColor = System.Drawing.Color.White;
+            this.label18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label18.Location = new System.Drawing.Point(635, -1);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(191, 22);
+            this.label18.StarMark = false;
+            this.label18.TabIndex = 1263;
+            this.label18.Text = "本期折旧、摊销额";
+            this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label18.Value = "本期折旧、摊销额";
+            this.label16.BackColor = System.Drawing.Color.White;
+            this.label16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label16.Location = new System.Drawing.Point(420, 20);
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.Size(96, 22);
+            this.label16.StarMark = false;
+            this.label16.TabIndex = 1261;
+            this.label16.Text = "计税基础";
+            this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label16.Value = "计税基础";
+            this.label14.BackColor = System.Drawing.Color.White;
+            this.label14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label14.Location = new System.Drawing.Point(515, 20);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(61, 22);
+            this.label14.StarMark = false;
+            this.label14.TabIndex = 1260;
+            this.label14.Text = "会计";
+            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label14.Value = "会计";
+            this.label13.BackColor = System.Drawing.Color.White;
+            this.label13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label13.Location = new System.Drawing.Point(575, 20);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(61, 22);
+            this.label13.StarMark = false;
+            this.label13.TabIndex = 1259;
+            this.label13.Text = "税收";
+            this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label13.Value = "税收";
+            this.label12.BackColor = System.Drawing.Color.White;
+            this.label12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label12.Location = new System.Drawing.Point(325, 20);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(96, 22);
+            this.label12.StarMark = false;
+            this.label12.TabIndex = 1258;
+            this.label12.Text = "账载金额";
+            this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label12.Value = "账载金额";
+            this.label8.BackColor = System.Drawing.Color.White;
+            this.label8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label8.Location = new System.Drawing.Point(325, -1);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(191, 22);
+            this.label8.StarMark = false;
+            this.label8.TabIndex = 1256;
+            this.label8.Text = "资产原值";
+            this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label8.Value = "资产原值";
+            this.label1.BackColor = System.Drawing.Color.White;
+            this.label1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label1.Location = new System.Drawing.Point(23, 62);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(303, 22);
+            this.label1.StarMark = false;
+            this.label1.TabIndex = 1251;
+            this.label1.Text = "一、固定资产小计";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.Value = "一、固定资产小计";
+            this.label15.BackColor = System.Drawing.Color.White;
+            this.label15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label15.Location = new System.Drawing.Point(-1, 104);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(25, 22);
+            this.label15.StarMark = false;
+            this.label15.TabIndex = 1116;
+            this.label15.Text = "3";
+            this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label15.Value = "3";
+            this.label9.BackColor = System.Drawing.Color.White;
+            this.label9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label9.Location = new System.Drawing.Point(-1, 83);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(25, 22);
+            this.label9.StarMark = false;
+            this.label9.TabIndex = 1115;
+            this.label9.Text = "2";
+            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label9.Value = "2";
+            this.label7.BackColor = System.Drawing.Color.White;
+            this.label7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label7.Location = new System.Drawing.Point(-1, 62);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(25, 22);
+            this.label7.StarMark = false;
+            this.label7.TabIndex = 1114;
+            this.label7.Text = "1";
+            this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label7.Value = "1";
+            this.label2.BackColor = System.Drawing.Color.White;
+            this.label2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label2.Location = new System.Drawing.Point(-1, -1);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(25, 64);
+            this.label2.StarMark = false;
+            this.label2.TabIndex = 1052;
+            this.label2.Text = "行次";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label2.Value = "行次";
+            this.label28.BackColor = System.Drawing.Color.White;
+            this.label28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.label28.Location = new System.Drawing.Point(23, -1);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(303, 64);
+            this.label28.StarMark = false;
+            this.label28.TabIndex = 1029;
+            this.label28.Text = "资产类别";
+            this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label28.Value = "资产类别";
+            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom|System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSave.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSave.Location = new System.Drawing.Point(344, 588);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(80, 24);
+            this.btnSave.TabIndex = 1111111;
+            this.btnSave.Text = "保存(&S)";
+            this.btnSave.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnSave.Value = "保存(&S)";
+            this.btnRef.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom|System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRef.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnRef.Location = new System.Drawing.Point(430, 588);
+            this.btnRef.Name = "btnRef";
+            this.btnRef.Size = new System.Drawing.Size(80, 24);
+            this.btnRef.TabIndex = 1212122121;
+            this.btnRef.Text = "清屏(&R)";
+            this.btnRef.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnRef.Value = "清屏(&R)";
+            this.btnExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom|System.Windows.Forms.AnchorStyles.Right)));
+            this.btnExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnExit.Location = new System.Drawing.Point(516, 588);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(80, 24);
+            this.btnExit.TabIndex = 121212212;
+            this.btnExit.Text = "退出(&X)";
+            this.btnExit.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.btnExit.Value = "退出(&X)";
+            this.label25.Font = new System.Drawing.Font("SimSun", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label25.Location = new System.Drawing.Point(120, 27);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(368, 16);
+            this.label25.StarMark = false;
+            this.label25.TabIndex = 832;
+            this.label25.Text = "资产折旧、摊销纳税调整明细表          ";
+            this.label25.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.label25.Value = "资产折旧、摊销纳税调整明细表          ";
+            this.Label11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Label11.Font = new System.Drawing.Font("SimSun", 9F);
+            this.Label11.Location = new System.Drawing.Point(8, 46);
+            this.Label11.Name = "Label11";
+            this.Label11.Size = new System.Drawing.Size(590, 1);
+            this.Label11.StarMark = false;
+            this.Label11.TabIndex = 27;
+            this.Label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.Label11.Value = "";
+            this.txtDlrmc.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtDlrmc.IMaxLength = 20;
+            this.txtDlrmc.Location = new System.Drawing.Point(61, 595);
+            this.txtDlrmc.MaxLength = 20;
+            this.txtDlrmc.Name = "txtDlrmc";
+            this.txtDlrmc.Size = new System.Drawing.Size(78, 17);
+            this.txtDlrmc.TabIndex = 1212122122;
+            this.txtDlrmc.Value = "";
+            this.txtDlrmc.Visible = false;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.panel1);
+            this.Name = "AnnualTaxReturnFB09";
+            this.Size = new System.Drawing.Size(653, 664);
+            this.panel1.ResumeLayout(false);
+            this.palReport.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Container {
+    /// <summary>
+    /// Supplies a single grid container to the form framework and keeps it so later calls can reach
+    /// the same instance.
+    /// </summary>
+    public class EarningsDetailListContainerExtend : DALROTIA.TaxStar.Control.Common.IDataGridContainerExtend {
+        private DALROTIA.TaxStar.SBZS.Control.Common.Report.CertificateType certificateType;
+        private EarningsDetailListContainer[] dgContainers = new EarningsDetailListContainer[1];
+        public EarningsDetailListContainerExtend(DALROTIA.TaxStar.SBZS.Control.Common.Report.CertificateType certificateType) {
+            this.certificateType = certificateType;
+        }
+        public DALROTIA.TaxStar.Control.Common.Container.DataGridContainer[] GetContainer(DALROTIA.TaxStar.Control.Common.UIControlContainer controlContainer) {
+            dgContainers[0] = new EarningsDetailListContainer(controlContainer, "dgGridData", "btnSave", certificateType);
+            return dgContainers;
+        }
+
+        /// <summary>
+        /// Returns null until GetContainer(controlContainer) has run.
+        /// </summary>
+        public DeclaredReportDataGridContainer GetContainer() {
+            return dgContainers[0];
+        }
+
+        /// <summary>
+        /// Must be called after GetContainer(controlContainer), since element 0 is null before
+        /// that.
+        /// </summary>
+        public void SetControlContainerHelper(DALROTIA.TaxStar.Control.Common.UIControlContainerHelper controlContainerHelper) {
+            dgContainers[0].containerHelper = controlContainerHelper;
+        }
+    }
+}

@@ -1,0 +1,2068 @@
+using AppUI.Common;
+using AppUI.Delegate;
+using AppUI.ReportForm;
+using AppUI.TaxItem;
+using AppUI.TaxReport;
+using BLL;
+using DevComponents.DotNetBar;
+using Entity;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+namespace AppUI.DEMO
+{
+	public partial class SjscControl:UserControl
+	{
+		/// <summary>
+		/// Builds the annual corporate income tax return as one XML request and queues it for
+		/// sending. It reads the company settings, the schedules marked for filing (tb='1') and
+		/// local data files, fills one section object per schedule, serializes the request, wraps
+		/// it in the header and footer templates, writes Data\DataCz.xml and appends it to
+		/// serviceId and declarationBody.
+		/// </summary>
+		public  void BuildQysdsReportXml()
+		{
+			Inifiles = new Report.IniFiles(pathini);
+			Inifiles.ReadSections(StrCollectionsection);
+			decimal decimal_ = new BLL.CompanyInformation().GetModel().v201;
+			type = new BLL.CompanyInformation().GetComType(decimal_.ToString());
+			// Tax items are filtered to the shared ones (Freedom2 = '0') plus those for this
+			// company type. type comes from v201, and it also gates the type-specific schedules
+			// below.
+			string text = "(Freedom2='0'or Freedom2='" + type + "')";
+			listtaxitem = new BLL.TaxItem().GetListArrayAll(text);
+			Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
+			DataTable sbbd = new BLL.CompanyInformation().GetSbbd();
+			HXZGSB10071Request hXZGSB10071Request = new HXZGSB10071Request();
+			SBQysdsczzsNbbywbw sBQysdsczzsNbbywbw = new SBQysdsczzsNbbywbw();
+			SB287NbbBcqtxxVO sB287NbbBcqtxxVO = new SB287NbbBcqtxxVO();
+			// The tax period and registration number come from the shared
+			// CompanyInformation.Model.Instance, so that instance must be loaded before this runs.
+			sB287NbbBcqtxxVO.djxh = CompanyInformation.Model.Instance.djxh;
+			sB287NbbBcqtxxVO.skssqq = CompanyInformation.Model.Instance.skssqq;
+			sB287NbbBcqtxxVO.skssqz = CompanyInformation.Model.Instance.skssqz;
+			// initMbkstzLen starts at "0" and is raised after A106000 is filled, depending on the
+			// carryforward amounts.
+			sB287NbbBcqtxxVO.initMbkstzLen = "0";
+			sB287NbbBcqtxxVO.jshKjzyhndmbdkseNd1 = 0.0;
+			sB287NbbBcqtxxVO.sbsxDm1 = "11";
+			sB287NbbBcqtxxVO.zxbztzsuuid = "aaaaaaaaaaaaaaa";
+			hXZGSB10071Request.qtbcxx = sB287NbbBcqtxxVO;
+			CoverSection coverSection = new CoverSection();
+			MainFormSection mainSection = new MainFormSection();
+			GeneralRevenueSection generalRevenueSection = new GeneralRevenueSection();
+			ForeignRevenueSection foreignRevenueSection = new ForeignRevenueSection();
+			GeneralCostSection generalCostSection = new GeneralCostSection();
+			ForeignCostSection foreignCostSection = new ForeignCostSection();
+			PublicServiceSection publicServiceSection = new PublicServiceSection();
+			ExpenseShareSection expenseShareSection = new ExpenseShareSection();
+			AdjustmentItemSection adjustmentItemSection = new AdjustmentItemSection();
+			EquityTransferSection equityTransferSection = new EquityTransferSection();
+			AssetLossSection assetLossSection = new AssetLossSection();
+			InvestmentSection investmentSection = new InvestmentSection();
+			ProvisionSection provisionSection = new ProvisionSection();
+			Form105050Document form105050 = new Form105050Document();
+			Form105060Document form105060 = new Form105060Document();
+			Form105070Document form105070 = new Form105070Document();
+			Form105080Document form105080 = new Form105080Document();
+			Form105090Document form105090 = new Form105090Document();
+			Form105100Document form105100 = new Form105100Document();
+			Form105110Document form105110 = new Form105110Document();
+			Form105120Document form105120 = new Form105120Document();
+			Form106000Document form106000 = new Form106000Document();
+			Form107010Document form107010 = new Form107010Document();
+			Form107011Document form107011 = new Form107011Document();
+			Form107012Document form107012 = new Form107012Document();
+			Form107020Document form107020 = new Form107020Document();
+			Form107030Document form107030 = new Form107030Document();
+			Form107040Document form107040 = new Form107040Document();
+			Form107041Document form107041 = new Form107041Document();
+			Form107042Document form107042 = new Form107042Document();
+			Form107050Document form107050 = new Form107050Document();
+			Form108000Document form108000 = new Form108000Document();
+			Form108010Document form108010 = new Form108010Document();
+			Form108020Document form108020 = new Form108020Document();
+			Form108030Document form108030 = new Form108030Document();
+			Form109000Document form109000 = new Form109000Document();
+			Form109010Document form109010 = new Form109010Document();
+			CompanyBasicInfoForm qyjcxxbForm = new CompanyBasicInfoForm();
+			qyjcxxbForm.nsrsbh = model.v401;
+			qyjcxxbForm.nsrmc = model.v402;
+			qyjcxxbForm.skssqq = CompanyInformation.Model.Instance.skssqq;
+			qyjcxxbForm.skssqz = CompanyInformation.Model.Instance.skssqz;
+			qyjcxxbForm.fddbr = CompanyInformation.Model.Instance.djvo.fddbrxm;
+			qyjcxxbForm.kjzgmc = model.Kjzg;
+			qyjcxxbForm.sbrq1 = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.tbrq = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.SbsxDm1 = "11";
+			if (model.v101 != null)
+			{
+				// hznsqy codes follow the exact label text stored in v101. The branch-office case
+				// that pays by proportion is matched by prefix, so that label's wording may
+				// continue past the text checked. An unmatched label leaves hznsqy unset.
+				if (model.v101.ToString() == "总机构（跨省）——不适用《跨地区经营汇总纳税企业所得税征收管理办法》")
+				{
+					qyjcxxbForm.hznsqy = "2";
+				}
+				else if (model.v101.ToString() == "总机构（跨省）——适用《跨地区经营汇总纳税企业所得税征收管理办法》")
+				{
+					qyjcxxbForm.hznsqy = "1";
+				}
+				else if (model.v101.ToString() == "总机构（省内）")
+				{
+					qyjcxxbForm.hznsqy = "3";
+				}
+				else if (model.v101.ToString().Contains("分支机构（须进行完整年度纳税申报且按比例纳税"))
+				{
+					qyjcxxbForm.hznsqy = "4";
+				}
+				else if (model.v101.ToString() == "分支机构（须进行完整年度纳税申报但不就地缴纳）")
+				{
+					qyjcxxbForm.hznsqy = "5";
+				}
+				else if (model.v101.ToString() == "否")
+				{
+					qyjcxxbForm.hznsqy = "6";
+				}
+			}
+			qyjcxxbForm.sshyDm = model.v103;
+			qyjcxxbForm.zcze = Convert.ToDouble(model.v105);
+			qyjcxxbForm.cyrs = model.v104;
+			// This field works the other way from v106: "1" means "Y".
+			qyjcxxbForm.csgjfxzhjzhy = ((model.v107 == "1") ? "Y" : "N");
+			// The stored flags are inverted here: "0" in the model means "Y" in the return, and
+			// any other value means "N". The same rule applies to v202–v205 below.
+			qyjcxxbForm.sffylzz = ((Convert.ToString(model.v106) == "0") ? "Y" : "N");
+			qyjcxxbForm.czjwgljy = ((model.v108 == "1") ? "1" : "0");
+			qyjcxxbForm.ssgs = model.v109;
+			qyjcxxbForm.zmcsgqtzyw = ((model.v202 == "0") ? "Y" : "N");
+			// v201 picks one accounting-standard field. Values 1–5 become qykjzz "0"–"4", and
+			// values 8–13 become sydwkjzz "0"–"5". For example, v201 = 3 gives qykjzz "2", and
+			// v201 = 10 gives sydwkjzz "2". The other values set single flags, and any value
+			// outside 1–17 sets none.
+			if (model.v201 == 1m || model.v201 == 2m || model.v201 == 3m || model.v201 == 4m || model.v201 == 5m)
+			{
+				qyjcxxbForm.qykjzz = Convert.ToString(model.v201 - 1m);
+			}
+			if (model.v201 == 6m)
+			{
+				qyjcxxbForm.xqykjzz = "Y";
+			}
+			if (model.v201 == 7m)
+			{
+				qyjcxxbForm.qykjzd = "Y";
+			}
+			if (model.v201 == 8m || model.v201 == 9m || model.v201 == 10m || model.v201 == 11m || model.v201 == 12m || model.v201 == 13m)
+			{
+				qyjcxxbForm.sydwkjzz = Convert.ToString(model.v201 - 8m);
+			}
+			if (model.v201 == 14m)
+			{
+				qyjcxxbForm.mjfylzzkjzd = "Y";
+			}
+			if (model.v201 == 15m)
+			{
+				qyjcxxbForm.cjtjjzzkjzd = "0";
+			}
+			if (model.v201 == 16m)
+			{
+				qyjcxxbForm.nmzyhzscwkjzd = "0";
+			}
+			if (model.v201 == 17m)
+			{
+				qyjcxxbForm.kjzdqt = "Y";
+			}
+			qyjcxxbForm.fszcgqhztsxswclsx = ((model.v203 == "0") ? "Y" : "N");
+			qyjcxxbForm.fsfhbxzctzdynssx = ((model.v204 == "0") ? "Y" : "N");
+			qyjcxxbForm.fsjsrgdynssx = ((model.v205 == "0") ? "Y" : "N");
+			// fsqyczsx is built from the text of v206. "一般性税务处理" gives "0", and with "特殊性税务处理" as
+			// well it gives "0,1". "特殊性税务处理" alone gives "1". Any text containing "否" overrides
+			// these with "2". If nothing matches, the value stays empty.
+			string text2 = "";
+			if (model.v206.Contains("一般性税务处理"))
+			{
+				text2 = "0";
+				if (model.v206.Contains("特殊性税务处理"))
+				{
+					text2 += ",1";
+				}
+			}
+			else
+			{
+				if (model.v206.Contains("特殊性税务处理"))
+				{
+					text2 = "1";
+				}
+			}
+			if (model.v206.Contains("否"))
+			{
+				text2 = "2";
+			}
+			else
+			{
+				if (!string.IsNullOrEmpty(model.v206))
+				{
+					qyjcxxbForm.czkssj = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
+					qyjcxxbForm.czwcsj = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+				}
+			}
+			qyjcxxbForm.fsqyczsx = text2;
+			// Both dates are written here whatever v206 holds, so the assignment inside the branch
+			// above has no lasting effect of its own.
+			qyjcxxbForm.czkssj = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
+			qyjcxxbForm.czwcsj = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+			// v30112 and v30111 are code lists matched by substring. Each code present sets its
+			// own field, so several kinds of restructuring can be reported together.
+			if (model.v30112 != null && !string.IsNullOrEmpty(model.v30112))
+			{
+				if (model.v30112.Contains("01"))
+				{
+					qyjcxxbForm.flxsgb = "01";
+				}
+				if (model.v30112.Contains("02"))
+				{
+					qyjcxxbForm.zwcz = "02";
+					if (model.v30111.Contains("07"))
+					{
+						qyjcxxbForm.zwcz_zwr = "07";
+					}
+					if (model.v30111.Contains("08"))
+					{
+						qyjcxxbForm.zwcz_zwr = "08";
+					}
+				}
+				if (model.v30112.Contains("03"))
+				{
+					qyjcxxbForm.gqsg = "03";
+					if (model.v30111.Contains("09"))
+					{
+						qyjcxxbForm.gqsg_sgf = "09";
+					}
+					if (model.v30111.Contains("10"))
+					{
+						qyjcxxbForm.gqsg_zrf = "10";
+					}
+					if (model.v30111.Contains("11"))
+					{
+						qyjcxxbForm.gqsg_bsgqy = "11";
+					}
+				}
+				if (model.v30112.Contains("04"))
+				{
+					qyjcxxbForm.zcsg = "04";
+					if (model.v30111.Contains("12"))
+					{
+						qyjcxxbForm.zcsg_sgf = "12";
+					}
+					if (model.v30111.Contains("13"))
+					{
+						qyjcxxbForm.zcsg_zrf = "13";
+					}
+				}
+				if (model.v30112.Contains("05"))
+				{
+					qyjcxxbForm.gqsg = "05";
+					if (model.v30111.Contains("14"))
+					{
+						qyjcxxbForm.hb_hbqy = "14";
+					}
+					if (model.v30111.Contains("15"))
+					{
+						qyjcxxbForm.hb_bhbqy = "15";
+					}
+					if (model.v30111.Contains("16"))
+					{
+						qyjcxxbForm.hb_bhbqygd = "16";
+					}
+				}
+				if (model.v30112.Contains("06"))
+				{
+					qyjcxxbForm.fenl = "06";
+					if (model.v30111.Contains("17"))
+					{
+						qyjcxxbForm.fenl_flqy = "17";
+					}
+					if (model.v30111.Contains("18"))
+					{
+						qyjcxxbForm.fenl_bflqy = "18";
+					}
+					if (model.v30111.Contains("19"))
+					{
+						qyjcxxbForm.fenl_bflqygd = "19";
+					}
+				}
+			}
+			string text3 = "1";
+			// The version value starts as "1" and is passed through PublicMethod.GetQysdsndsbtbb
+			// before it is stored.
+			text3 = PublicMethod.GetQysdsndsbtbb(text3);
+			qyjcxxbForm.qysdsndsbtbb = text3;
+			qyjcxxbForm.dljbr = model.Jbr;
+			qyjcxxbForm.dljbrzyzjhm = model.Jbrzyzjhm;
+			qyjcxxbForm.dlsbrq = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.slrxm = "21300xtbs00";
+			qyjcxxbForm.slswjgDm = CompanyInformation.Model.Instance.djvo.zgswskfjDm;
+			qyjcxxbForm.slrq = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.tbbdqk = GetTbqk();
+			// v30154 is stored as a percentage and sent as a fraction. For example, 25 becomes
+			// 0.25.
+			qyjcxxbForm.jdyjbl = Convert.ToDouble(model.v30154) / 100.0;
+			A000000YwbdQyzygdjfhqkGrid1 equityGrid = new A000000YwbdQyzygdjfhqkGrid1();
+			coverSection.qyjcxxbForm = qyjcxxbForm;
+			DataSet dataSet = new DataSet();
+			string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Qyzygd.fr");
+			dataSet = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(path);
+			// The array is sized to the row count and filled in row order, so its length always
+			// equals the number of rows in Qyzygd.fr. A row with every column empty still gives an
+			// element with no values set.
+			if (dataSet.Tables[0] != null)
+			{
+				if (dataSet.Tables[0].Rows.Count > 0)
+				{
+					ProgressEquityRow[] array = new ProgressEquityRow[dataSet.Tables[0].Rows.Count];
+					int num = 0;
+					foreach (DataRow dataRow in dataSet.Tables[0].Rows)
+					{
+						ProgressEquityRow qyzygdjfhqkGridlbVo = new ProgressEquityRow();
+						if (dataRow["gdmc"] != null && !string.IsNullOrEmpty(dataRow["gdmc"].ToString()))
+						{
+							qyzygdjfhqkGridlbVo.gdmc = dataRow["gdmc"].ToString().Trim();
+						}
+						if (dataRow["sfzjzl"] != null && !string.IsNullOrEmpty(dataRow["sfzjzl"].ToString()))
+						{
+							// idTypes and countryCodes turn the stored display text into the
+							// authority's code values.
+							qyzygdjfhqkGridlbVo.sfzjzlDm = idTypes.Dm_sfzjlxDm(dataRow["sfzjzl"].ToString().Trim());
+						}
+						if (dataRow["zjhm"] != null && !string.IsNullOrEmpty(dataRow["zjhm"].ToString()))
+						{
+							qyzygdjfhqkGridlbVo.zjhm = dataRow["zjhm"].ToString().Trim();
+						}
+						if (dataRow["tzbl"] != null && !string.IsNullOrEmpty(dataRow["tzbl"].ToString()))
+						{
+							qyzygdjfhqkGridlbVo.tzbl = Convert.ToDouble(dataRow["tzbl"].ToString().Trim());
+							qyzygdjfhqkGridlbVo.tzblSpecified = true;
+						}
+						if (dataRow["dnje"] != null && !string.IsNullOrEmpty(dataRow["dnje"].ToString()))
+						{
+							qyzygdjfhqkGridlbVo.dnjyrfpdgxhldqyxtzsyje = Convert.ToDouble(dataRow["dnje"].ToString().Trim());
+						}
+						if (dataRow["gjdq"] != null && !string.IsNullOrEmpty(dataRow["gjdq"].ToString()))
+						{
+							qyzygdjfhqkGridlbVo.dnjyrfpdgxhldqyxtzsyjeSpecified = true;
+							qyzygdjfhqkGridlbVo.gjdqDm = countryCodes.Dm_gjhdqDm(dataRow["gjdq"].ToString().Trim()).Trim();
+						}
+						array[num] = qyzygdjfhqkGridlbVo;
+						num++;
+					}
+					equityGrid.qyzygdjfhqkGridlbVo = array;
+				}
+			}
+			coverSection.qyzygdjfhqkGrid = equityGrid;
+			sBQysdsczzsNbbywbw.A000000 = coverSection;
+			// Every schedule follows the same pattern. Its form is filled only when sbbd marks it
+			// with tb='1', but its section object is always assigned to the request. Schedules
+			// that are not filed are therefore serialized as empty section elements rather than
+			// being left out.
+			DataRow[] array2 = sbbd.Select("bdbh='A100000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				SB287ZbForm sB287ZbForm = new SB287ZbForm();
+				WriteReportFields(listtaxitem, sB287ZbForm, "SB287NbbBcqtxxVO");
+				mainSection.zbForm = sB287ZbForm;
+			}
+			sBQysdsczzsNbbywbw.A100000 = mainSection;
+			array2 = sbbd.Select("bdbh='A101010' and tb='1'");
+			// Revenue and cost schedules depend on the company type: "1" uses the general forms,
+			// "2" uses the financial forms and "3" uses the public-institution form. Only the one
+			// that matches type is filled, even if others are marked.
+			if (type == "1" && array2.Length > 0)
+			{
+				ybqysrmxbForm ybqysrmxbForm = new ybqysrmxbForm();
+				WriteReportFields(listtaxitem, ybqysrmxbForm, "ybqysrmxbVO");
+				generalRevenueSection.ybqysrmxbForm = ybqysrmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A101010 = generalRevenueSection;
+			array2 = sbbd.Select("bdbh='A101020' and tb='1'");
+			if (type == "2" && array2.Length > 0)
+			{
+				jrqysrmxbForm jrqysrmxbForm = new jrqysrmxbForm();
+				WriteReportFields(listtaxitem, jrqysrmxbForm, "jrqysrmxbVO");
+				foreignRevenueSection.jrqysrmxbForm = jrqysrmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A101020 = foreignRevenueSection;
+			array2 = sbbd.Select("bdbh='A102010' and tb='1'");
+			if (type == "1" && array2.Length > 0)
+			{
+				ybqycbzcmxbForm ybqycbzcmxbForm = new ybqycbzcmxbForm();
+				WriteReportFields(listtaxitem, ybqycbzcmxbForm, "ybqycbzcmxbVO");
+				generalCostSection.ybqycbzcmxbForm = ybqycbzcmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A102010 = generalCostSection;
+			array2 = sbbd.Select("bdbh='A102020' and tb='1'");
+			if (type == "2" && array2.Length > 0)
+			{
+				jrqyzcmxbForm jrqyzcmxbForm = new jrqyzcmxbForm();
+				WriteReportFields(listtaxitem, jrqyzcmxbForm, "jrqyzcmxbVO");
+				foreignCostSection.jrqyzcmxbForm = jrqyzcmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A102020 = foreignCostSection;
+			array2 = sbbd.Select("bdbh='A103000' and tb='1'");
+			if (type == "3" && array2.Length > 0)
+			{
+				sydwmjfykzzsrzcmxbForm sydwmjfykzzsrzcmxbForm = new sydwmjfykzzsrzcmxbForm();
+				WriteReportFields(listtaxitem, sydwmjfykzzsrzcmxbForm, "sydwmjfykzzsrzcMxbVO");
+				publicServiceSection.sydwmjfykzzsrzcmxbForm = sydwmjfykzzsrzcmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A103000 = publicServiceSection;
+			array2 = sbbd.Select("bdbh='A104000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				qjfymxbForm qjfymxbForm = new qjfymxbForm();
+				WriteReportFields(listtaxitem, qjfymxbForm, "qjfymxbVO");
+				expenseShareSection.qjfymxbForm = qjfymxbForm;
+			}
+			sBQysdsczzsNbbywbw.A104000 = expenseShareSection;
+			array2 = sbbd.Select("bdbh='A105000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				nstzxmmxbForm nstzxmmxbForm = new nstzxmmxbForm();
+				WriteReportFields(listtaxitem, nstzxmmxbForm, "nstzxmmxbVO");
+				adjustmentItemSection.nstzxmmxbForm = nstzxmmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105000 = adjustmentItemSection;
+			array2 = sbbd.Select("bdbh='A105010' and tb='1'");
+			if (array2.Length > 0)
+			{
+				stxshfdckfqytdywnstzmxbForm stxshfdckfqytdywnstzmxbForm = new stxshfdckfqytdywnstzmxbForm();
+				WriteReportFields(listtaxitem, stxshfdckfqytdywnstzmxbForm, "stxshfdckfqytdywnstzmxbVO");
+				equityTransferSection.stxshfdckfqytdywnstzmxbForm = stxshfdckfqytdywnstzmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105010 = equityTransferSection;
+			array2 = sbbd.Select("bdbh='A105020' and tb='1'");
+			if (array2.Length > 0)
+			{
+				waqzfszqrsrnstzmxbForm waqzfszqrsrnstzmxbForm = new waqzfszqrsrnstzmxbForm();
+				WriteReportFields(listtaxitem, waqzfszqrsrnstzmxbForm, "waqzfszqrsrnstzMxbVO");
+				assetLossSection.waqzfszqrsrnstzmxbForm = waqzfszqrsrnstzmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105020 = assetLossSection;
+			array2 = sbbd.Select("bdbh='A105030' and tb='1'");
+			if (array2.Length > 0)
+			{
+				tzsynstzmxbForm tzsynstzmxbForm = new tzsynstzmxbForm();
+				WriteReportFields(listtaxitem, tzsynstzmxbForm, "tzsynstzmxbVO");
+				investmentSection.tzsynstzmxbForm = tzsynstzmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105030 = investmentSection;
+			array2 = sbbd.Select("bdbh='A105040' and tb='1'");
+			if (array2.Length > 0)
+			{
+				zxytczxzjnstzmxbForm zxytczxzjnstzmxbForm = new zxytczxzjnstzmxbForm();
+				WriteReportFields(listtaxitem, zxytczxzjnstzmxbForm, "zxytczxzjnstzmxbVO");
+				provisionSection.zxytczxzjnstzmxbForm = zxytczxzjnstzmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105040 = provisionSection;
+			array2 = sbbd.Select("bdbh='A105050' and tb='1'");
+			if (array2.Length > 0)
+			{
+				ZgDetailForm zgxcnstzmxbForm = new ZgDetailForm();
+				WriteReportFields(listtaxitem, zgxcnstzmxbForm, "zgxcnstzmxbVO");
+				// This form also needs the tax year, and its uuid fields are sent empty.
+				zgxcnstzmxbForm.nd = CompanyInformation.Model.Instance.nd;
+				zgxcnstzmxbForm.sbuuid = "";
+				zgxcnstzmxbForm.uuid = "";
+				form105050.zgxcnstzmxbForm = zgxcnstzmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A105050 = form105050;
+			array2 = sbbd.Select("bdbh='A105060' and tb='1'");
+			if (array2.Length > 0)
+			{
+				GgDetailVO ggfhywxcfkndnstzmxbVO = new GgDetailVO();
+				WriteReportFields(listtaxitem, ggfhywxcfkndnstzmxbVO, "ggfhywxcfkndnstzmxbVO");
+				form105060.ggfhywxcfkndnstzMxbForm = ggfhywxcfkndnstzmxbVO;
+			}
+			sBQysdsczzsNbbywbw.A105060 = form105060;
+			array2 = sbbd.Select("bdbh='A105070' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form105070Grid a105070YwbdJzzcnstzMxbGrid = new Form105070Grid();
+				List<Entity.JzzcNstzmxb> listArray = new BLL.JzzcNstzmxb().GetListArray();
+				List<JzzcRowVO> list = new List<JzzcRowVO>();
+				foreach (Entity.JzzcNstzmxb current in listArray)
+				{
+					JzzcRowVO jzzcnstzmxbGridlbVO = new JzzcRowVO();
+					// The row number is parsed as Int64, so a non-numeric hc throws and stops the
+					// whole build.
+					jzzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(current.hc);
+					jzzcnstzmxbGridlbVO.ewbhmc = current.xm;
+					jzzcnstzmxbGridlbVO.ewbhgjz = current.Ewbhgjz;
+					jzzcnstzmxbGridlbVO.zzje = Convert.ToDouble(current.zzje);
+					jzzcnstzmxbGridlbVO.yqndjzkkcdjze = Convert.ToDouble(current.yqndjzkkcdjze);
+					jzzcnstzmxbGridlbVO.assgdjsdkcxe = Convert.ToDouble(current.assgdjsdkcxe);
+					jzzcnstzmxbGridlbVO.ssje = Convert.ToDouble(current.ssje);
+					jzzcnstzmxbGridlbVO.nstjje = Convert.ToDouble(current.nstjje);
+					jzzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(current.nstzje);
+					jzzcnstzmxbGridlbVO.kjzyhndkcdjze = Convert.ToDouble(current.kjzyhndkcdjze);
+					list.Add(jzzcnstzmxbGridlbVO);
+				}
+				a105070YwbdJzzcnstzMxbGrid.jzzcnstzmxbGridlb = list.ToArray();
+				form105070.jzzcnstzMxbGrid = a105070YwbdJzzcnstzMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A105070 = form105070;
+			array2 = sbbd.Select("bdbh='A105080' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form105080Grid a105080YwbdZczjtxqkjnstzMxbGrid = new Form105080Grid();
+				DataSet list2 = new BLL.EquBook().GetList();
+				List<ZczjRowVO> list3 = new List<ZczjRowVO>();
+				foreach (DataRow dataRow2 in list2.Tables[0].Rows)
+				{
+					// Rows without ewbhgjz are skipped, so only rows that carry a row key reach
+					// the grid.
+					if (dataRow2["ewbhgjz"] != null)
+					{
+						if (!string.IsNullOrEmpty(dataRow2["ewbhgjz"].ToString()))
+						{
+							ZczjRowVO zczjtxqkjnstzmxbGridlbVO = new ZczjRowVO();
+							zczjtxqkjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow2["xh"]);
+							if (dataRow2["EquName"] != null && !string.IsNullOrEmpty(dataRow2["EquName"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ewbhmc = dataRow2["EquName"].ToString();
+							}
+							zczjtxqkjnstzmxbGridlbVO.ewbhgjz = dataRow2["ewbhgjz"].ToString();
+							if (dataRow2["ZzjeZczzje"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeZczzje"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.zzjezczz = Convert.ToDouble(dataRow2["ZzjeZczzje"].ToString());
+							}
+							if (dataRow2["ZzjeBnzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeBnzjtxe"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.zzjebnzj = Convert.ToDouble(dataRow2["ZzjeBnzjtxe"].ToString());
+							}
+							if (dataRow2["ZzjeLjzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeLjzjtxe"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.zzjezcjs = Convert.ToDouble(dataRow2["ZzjeLjzjtxe"].ToString());
+							}
+							if (dataRow2["SsjeZcjsjc"] != null && !string.IsNullOrEmpty(dataRow2["SsjeZcjsjc"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ssjezcjs = Convert.ToDouble(dataRow2["SsjeZcjsjc"].ToString());
+							}
+							if (dataRow2["SsjeAssybgd"] != null && !string.IsNullOrEmpty(dataRow2["SsjeAssybgd"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ssjessgdzje = Convert.ToDouble(dataRow2["SsjeAssybgd"].ToString());
+							}
+							if (dataRow2["SsjeBnjszje"] != null && !string.IsNullOrEmpty(dataRow2["SsjeBnjszje"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ssjebnjszje = Convert.ToDouble(dataRow2["SsjeBnjszje"].ToString());
+							}
+							if (dataRow2["SsjeQz"] != null && !string.IsNullOrEmpty(dataRow2["SsjeQz"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ssje2014zje = Convert.ToDouble(dataRow2["SsjeQz"].ToString());
+							}
+							if (dataRow2["SsjeLjzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["SsjeLjzjtxe"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.ssjeljzje = Convert.ToDouble(dataRow2["SsjeLjzjtxe"].ToString());
+							}
+							if (dataRow2["Nstzje"] != null && !string.IsNullOrEmpty(dataRow2["Nstzje"].ToString()))
+							{
+								zczjtxqkjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow2["Nstzje"].ToString());
+							}
+							list3.Add(zczjtxqkjnstzmxbGridlbVO);
+						}
+					}
+				}
+				a105080YwbdZczjtxqkjnstzMxbGrid.zczjtxqkjnstzMxbGridlb = list3.ToArray();
+				form105080.zczjtxqkjnstzMxbGrid = a105080YwbdZczjtxqkjnstzMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A105080 = form105080;
+			array2 = sbbd.Select("bdbh='A105090' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form105090Grid a105090YwbdZcsssqkcjnstzMxbGrid = new Form105090Grid();
+				List<ZcsssqkcRowVO> list4 = new List<ZcsssqkcRowVO>();
+				DataSet list2 = new BLL.ZcsssqkcNstzmxb().GetList("");
+				foreach (DataRow dataRow3 in list2.Tables[0].Rows)
+				{
+					ZcsssqkcRowVO zcsssqkcjnstzmxbGridlbVO = new ZcsssqkcRowVO();
+					zcsssqkcjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow3["hc"]);
+					if (dataRow3["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow3["ewbhgjz"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.ewbhgjz = dataRow3["ewbhgjz"].ToString();
+					}
+					if (dataRow3["xm"] != null && !string.IsNullOrEmpty(dataRow3["xm"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.ewbhmc = dataRow3["xm"].ToString();
+					}
+					if (dataRow3["zzje"] != null && !string.IsNullOrEmpty(dataRow3["zzje"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.zzje = Convert.ToDouble(dataRow3["zzje"].ToString());
+					}
+					if (dataRow3["zcczsr"] != null && !string.IsNullOrEmpty(dataRow3["zcczsr"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.zcczsr = Convert.ToDouble(dataRow3["zcczsr"].ToString());
+					}
+					if (dataRow3["pcsr"] != null && !string.IsNullOrEmpty(dataRow3["pcsr"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.pcsr = Convert.ToDouble(dataRow3["pcsr"].ToString());
+					}
+					if (dataRow3["zcsjjc"] != null && !string.IsNullOrEmpty(dataRow3["zcsjjc"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.zcjsjc = Convert.ToDouble(dataRow3["zcsjjc"].ToString());
+					}
+					if (dataRow3["ssje"] != null && !string.IsNullOrEmpty(dataRow3["ssje"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.ssje = Convert.ToDouble(dataRow3["ssje"].ToString());
+					}
+					if (dataRow3["Nstzje"] != null && !string.IsNullOrEmpty(dataRow3["Nstzje"].ToString()))
+					{
+						zcsssqkcjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow3["nstzje"].ToString());
+					}
+					list4.Add(zcsssqkcjnstzmxbGridlbVO);
+				}
+				a105090YwbdZcsssqkcjnstzMxbGrid.zcsssqkcjnstzMxbGridlb = list4.ToArray();
+				form105090.zcsssqkcjnstzMxbGrid = a105090YwbdZcsssqkcjnstzMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A105090 = form105090;
+			array2 = sbbd.Select("bdbh='A105100' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form105100Grid a105100YwbdQyzcnstzMxbGrid = new Form105100Grid();
+				List<QyzcRowVO> list5 = new List<QyzcRowVO>();
+				DataSet list2 = new BLL.QyczNstzmxb().GetList("");
+				foreach (DataRow dataRow4 in list2.Tables[0].Rows)
+				{
+					QyzcRowVO qyzcnstzmxbGridlbVO = new QyzcRowVO();
+					qyzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow4["hc"]);
+					if (dataRow4["xm"] != null && !string.IsNullOrEmpty(dataRow4["xm"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.ewbhmc = dataRow4["xm"].ToString();
+					}
+					if (dataRow4["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow4["ewbhgjz"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.ewbhgjz = dataRow4["ewbhgjz"].ToString();
+					}
+					if (dataRow4["ybzzje"] != null && !string.IsNullOrEmpty(dataRow4["ybzzje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.ybzzje = Convert.ToDouble(dataRow4["ybzzje"].ToString());
+					}
+					if (dataRow4["ybssje"] != null && !string.IsNullOrEmpty(dataRow4["ybssje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.ybssje = Convert.ToDouble(dataRow4["ybssje"].ToString());
+					}
+					if (dataRow4["ybnstzje"] != null && !string.IsNullOrEmpty(dataRow4["ybnstzje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.ybnstzje = Convert.ToDouble(dataRow4["ybnstzje"].ToString());
+					}
+					if (dataRow4["tszzje"] != null && !string.IsNullOrEmpty(dataRow4["tszzje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.tszzje = Convert.ToDouble(dataRow4["tszzje"].ToString());
+					}
+					if (dataRow4["tsssje"] != null && !string.IsNullOrEmpty(dataRow4["tsssje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.tsssje = Convert.ToDouble(dataRow4["tsssje"].ToString());
+					}
+					if (dataRow4["tsnstzje"] != null && !string.IsNullOrEmpty(dataRow4["tsnstzje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.tsnstzje = Convert.ToDouble(dataRow4["tsnstzje"].ToString());
+					}
+					if (dataRow4["nstzje"] != null && !string.IsNullOrEmpty(dataRow4["nstzje"].ToString()))
+					{
+						qyzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow4["nstzje"].ToString());
+					}
+					list5.Add(qyzcnstzmxbGridlbVO);
+				}
+				a105100YwbdQyzcnstzMxbGrid.qyzcnstzMxbGridlb = list5.ToArray();
+				form105100.qyzcnstzMxbGrid = a105100YwbdQyzcnstzMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A105100 = form105100;
+			array2 = sbbd.Select("bdbh='A105110' and tb='1'");
+			if (array2.Length > 0)
+			{
+				ZcxbqDetailVO zcxbqnstzmxbVO = new ZcxbqDetailVO();
+				WriteReportFields(listtaxitem, zcxbqnstzmxbVO, "zcxbqnstzmxbVO");
+				form105110.zcxbqnstzMxbForm = zcxbqnstzmxbVO;
+			}
+			sBQysdsczzsNbbywbw.A105110 = form105110;
+			array2 = sbbd.Select("bdbh='A105120' and tb='1'");
+			if (type == "2" && array2.Length > 0)
+			{
+				Form105120Grid form105120Grid = new Form105120Grid();
+				List<TshyzbjRowVO> list6 = new List<TshyzbjRowVO>();
+				DataSet list2 = new BLL.TshyzbjNstzmxb().GetList("");
+				foreach (DataRow dataRow5 in list2.Tables[0].Rows)
+				{
+					TshyzbjRowVO tshyzbjnstzmxbGridlbVO = new TshyzbjRowVO();
+					tshyzbjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow5["hc"]);
+					if (dataRow5["xm"] != null && !string.IsNullOrEmpty(dataRow5["xm"].ToString()))
+					{
+						tshyzbjnstzmxbGridlbVO.ewbhmc = dataRow5["xm"].ToString();
+					}
+					if (dataRow5["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow5["ewbhgjz"].ToString()))
+					{
+						tshyzbjnstzmxbGridlbVO.ewbhgjz = dataRow5["ewbhgjz"].ToString();
+					}
+					if (dataRow5["zzje"] != null && !string.IsNullOrEmpty(dataRow5["zzje"].ToString()))
+					{
+						tshyzbjnstzmxbGridlbVO.zzje = Convert.ToDouble(dataRow5["zzje"].ToString());
+					}
+					if (dataRow5["ssje"] != null && !string.IsNullOrEmpty(dataRow5["ssje"].ToString()))
+					{
+						tshyzbjnstzmxbGridlbVO.ssje = Convert.ToDouble(dataRow5["ssje"].ToString());
+					}
+					if (dataRow5["nstzje"] != null && !string.IsNullOrEmpty(dataRow5["nstzje"].ToString()))
+					{
+						tshyzbjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow5["nstzje"].ToString());
+					}
+					list6.Add(tshyzbjnstzmxbGridlbVO);
+				}
+				form105120Grid.tshyzbjnstzMxbGridlb = list6.ToArray();
+				form105120.tshyzbjnstzMxbGrid = form105120Grid;
+			}
+			sBQysdsczzsNbbywbw.A105120 = form105120;
+			array2 = sbbd.Select("bdbh='A106000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				QysdsmbksmDetailVO qysdsmbksmxsbbVO = new QysdsmbksmDetailVO();
+				WriteReportFields(listtaxitem, qysdsmbksmxsbbVO, "qysdsmbksmxsbbForm");
+				form106000.qysdsmbksmxsbbForm = qysdsmbksmxsbbVO;
+			}
+			sBQysdsczzsNbbywbw.A106000 = form106000;
+			// initMbkstzLen comes from the first loss-carryforward column that is above zero,
+			// checked from kse2 through kse6, which give "5" down to "1". For example, kse2 = 0
+			// and kse3 = 1200.00 gives "4". If none is positive, or A106000 is not filed, it stays
+			// at the "0" set above.
+			if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm != null)
+			{
+				if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse2 > 0.0)
+				{
+					hXZGSB10071Request.qtbcxx.initMbkstzLen = "5";
+				}
+				else
+				{
+					if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse3 > 0.0)
+					{
+						hXZGSB10071Request.qtbcxx.initMbkstzLen = "4";
+					}
+					else
+					{
+						if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse4 > 0.0)
+						{
+							hXZGSB10071Request.qtbcxx.initMbkstzLen = "3";
+						}
+						else
+						{
+							if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse5 > 0.0)
+							{
+								hXZGSB10071Request.qtbcxx.initMbkstzLen = "2";
+							}
+							else
+							{
+								if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse6 > 0.0)
+								{
+									hXZGSB10071Request.qtbcxx.initMbkstzLen = "1";
+								}
+							}
+						}
+					}
+				}
+			}
+			array2 = sbbd.Select("bdbh='A107010' and tb='1'");
+			if (array2.Length > 0)
+			{
+				MsjjsrjjjkcyhmForm msjjsrjjjkcyhmxForm = new MsjjsrjjjkcyhmForm();
+				WriteReportFields(listtaxitem, msjjsrjjjkcyhmxForm, "msjjsrjjjkcyhmxbVO");
+				form107010.msjjsrjjjkcyhmxForm = msjjsrjjjkcyhmxForm;
+			}
+			sBQysdsczzsNbbywbw.A107010 = form107010;
+			array2 = sbbd.Select("bdbh='A107011' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form107011Grid a107011YwbdFhtjdjmqyzjdgxmxGrid = new Form107011Grid();
+				List<Entity.FHGxhlmxb> listArray2 = new BLL.FHGxhlmxb().GetListArray();
+				List<FhtjdjmqyzjdgxmRowVO> list7 = new List<FhtjdjmqyzjdgxmRowVO>();
+				foreach (Entity.FHGxhlmxb current2 in listArray2)
+				{
+					FhtjdjmqyzjdgxmRowVO fhtjdjmqyzjdgxmxGridlbVO = new FhtjdjmqyzjdgxmRowVO();
+					fhtjdjmqyzjdgxmxGridlbVO.btzqy = current2.Btzqy1;
+					fhtjdjmqyzjdgxmxGridlbVO.btzqyshxydm = current2.Btznsrshb;
+					fhtjdjmqyzjdgxmxGridlbVO.tzxz = current2.Tzxz2;
+					fhtjdjmqyzjdgxmxGridlbVO.tzcb = Convert.ToDouble(current2.Tzcb3);
+					fhtjdjmqyzjdgxmxGridlbVO.tzbl = Convert.ToDouble(current2.Tzbl4);
+					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjejdsj = current2.Btz5;
+					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjesyje = Convert.ToDouble(current2.Btz6);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeqssyzc = Convert.ToDouble(current2.Btq7);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeljwfplryygj = Convert.ToDouble(current2.Btq8);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeyqrgxsd = Convert.ToDouble(current2.Btq9);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjezc = Convert.ToDouble(current2.Ch10);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjejstzbl = Convert.ToDouble(current2.Ch11);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeshcstzcb = Convert.ToDouble(current2.Ch12);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeqdcgsh = Convert.ToDouble(current2.Ch13);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeljwfplryygj = Convert.ToDouble(current2.Ch14);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeyqrgxsd = Convert.ToDouble(current2.Ch15);
+					fhtjdjmqyzjdgxmxGridlbVO.hj = Convert.ToDouble(current2.Ch16);
+					list7.Add(fhtjdjmqyzjdgxmxGridlbVO);
+				}
+				a107011YwbdFhtjdjmqyzjdgxmxGrid.fhtjdjmqyzjdgxmxGridlb = list7.ToArray();
+				form107011.fhtjdjmqyzjdgxmxGrid = a107011YwbdFhtjdjmqyzjdgxmxGrid;
+				GptzhjForm gptzhjForm = new GptzhjForm();
+				gptzhjForm.gptzhgthghj = Convert.ToDouble(model.v30114);
+				gptzhjForm.gptzsgthghj = Convert.ToDouble(model.v30124);
+				gptzhjForm.hjje = Convert.ToDouble(model.v30134);
+				form107011.gptzhjForm = gptzhjForm;
+			}
+			sBQysdsczzsNbbywbw.A107011 = form107011;
+			array2 = sbbd.Select("bdbh='A107012' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form107012Grid a107012YwbdYffyjjkcyhmxbGrid = new Form107012Grid();
+				DataSet list2 = new BLL.YffyjjkcYhmxb().GetList("");
+				List<YffyjjkcyhmxbRowVO> list8 = new List<YffyjjkcyhmxbRowVO>();
+				foreach (DataRow dataRow6 in list2.Tables[0].Rows)
+				{
+					if (dataRow6["ewhxh"] != null)
+					{
+						if (!string.IsNullOrEmpty(dataRow6["ewhxh"].ToString()))
+						{
+							YffyjjkcyhmxbRowVO yffyjjkcyhmxbGridlbVO = new YffyjjkcyhmxbRowVO();
+							yffyjjkcyhmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow6["ewhxh"]);
+							if (dataRow6["key"] != null && !string.IsNullOrEmpty(dataRow6["key"].ToString()))
+							{
+								yffyjjkcyhmxbGridlbVO.ewbhmc = dataRow6["key"].ToString();
+							}
+							if (dataRow6["ewhgjz"] != null && !string.IsNullOrEmpty(dataRow6["ewhgjz"].ToString()))
+							{
+								yffyjjkcyhmxbGridlbVO.ewbhgjz = dataRow6["ewhgjz"].ToString();
+							}
+							if (dataRow6["values"] != null && !string.IsNullOrEmpty(dataRow6["values"].ToString()))
+							{
+								yffyjjkcyhmxbGridlbVO.yfhdfyje = Convert.ToDouble(dataRow6["values"].ToString());
+							}
+							list8.Add(yffyjjkcyhmxbGridlbVO);
+						}
+					}
+				}
+				a107012YwbdYffyjjkcyhmxbGrid.yffyjjkcyhmxbGridlb = list8.ToArray();
+				form107012.yffyjjkcyhmxbGrid = a107012YwbdYffyjjkcyhmxbGrid;
+				YffyjjkcyhjbxxVO yffyjjkcyhjbxxFormVO = new YffyjjkcyhjbxxVO();
+				// Rows with id 1, 2 and 3 are read by position [0], so all three must be present
+				// in the table. Row 1 maps its label to qylx_1 "1" or "2", and any other label
+				// leaves it unset.
+				DataRow[] array3 = list2.Tables[0].Select("id ='1'");
+				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()) && array3[0]["values"].ToString() == "一般企业")
+				{
+					yffyjjkcyhjbxxFormVO.qylx_1 = "1";
+				}
+				else
+				{
+					if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()) && array3[0]["values"].ToString() == "科技型中小企业")
+					{
+						yffyjjkcyhjbxxFormVO.qylx_1 = "2";
+					}
+				}
+				array3 = list2.Tables[0].Select("id ='2'");
+				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()))
+				{
+					yffyjjkcyhjbxxFormVO.kjqyzxqydjbh = array3[0]["values"].ToString();
+				}
+				array3 = list2.Tables[0].Select("id ='3'");
+				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()))
+				{
+					yffyjjkcyhjbxxFormVO.bnkxsyffyjjkcxmsl = Convert.ToInt64(array3[0]["values"]);
+				}
+				form107012.yffyjjkcyhjbxxForm = yffyjjkcyhjbxxFormVO;
+			}
+			sBQysdsczzsNbbywbw.A107012 = form107012;
+			array2 = sbbd.Select("bdbh='A107020' and tb='1'");
+			if (array2.Length > 0)
+			{
+				DataSet list2 = new BLL.Sdjmyhmxb().GetList("");
+				Form107020NlmfyxmGrid a107020YwbdNlmfyxmGrid = new Form107020NlmfyxmGrid();
+				List<XmRowVO> list9 = new List<XmRowVO>();
+				// The project rows for each category are picked by equclcode pairs: 100100/1002
+				// through 700100/7002, one pair per category. Rows named "小计" and rows without a
+				// project name are dropped, so only detail rows are sent. The category's label and
+				// key are stamped on every row.
+				DataRow[] array3 = list2.Tables[0].Select(" equclcode = '100100' or equclcode='1002' ");
+				for (int i = 0; i < array3.Length; i++)
+				{
+					DataRow dataRow7 = array3[i];
+					XmRowVO xmGridlbVO = new XmRowVO();
+					xmGridlbVO.ewbhmc = "一、农、林、牧、渔业项目";
+					xmGridlbVO.ewbhgjz = "nlmfyxmGrid";
+					if (dataRow7["xmmc"] != null && !string.IsNullOrEmpty(dataRow7["xmmc"].ToString()))
+					{
+						xmGridlbVO.xmmc = dataRow7["xmmc"].ToString();
+					}
+					if (dataRow7["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow7["yhsxmc"].ToString()))
+					{
+						xmGridlbVO.sdjmyhsxDm = GetTaxReliefCode(dataRow7["yhsxmc"].ToString().Trim());
+					}
+					// Only "免税" ("0") and "减半征收" ("1") are mapped. Any other wording leaves yhfs
+					// unset.
+					if (dataRow7["yhfs"] != null && !string.IsNullOrEmpty(dataRow7["yhfs"].ToString()) && dataRow7["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow7["yhfs"] != null && !string.IsNullOrEmpty(dataRow7["yhfs"].ToString()) && dataRow7["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO.yhfs = "1";
+						}
+					}
+					if (dataRow7["xmse"] != null && !string.IsNullOrEmpty(dataRow7["xmse"].ToString()))
+					{
+						// The column is named xmse, but its value is sent as project revenue
+						// (xmsr).
+						xmGridlbVO.xmsr = Convert.ToDouble(dataRow7["xmse"]);
+					}
+					if (dataRow7["xmcb"] != null && !string.IsNullOrEmpty(dataRow7["xmcb"].ToString()))
+					{
+						xmGridlbVO.xmcb = Convert.ToDouble(dataRow7["xmcb"]);
+					}
+					if (dataRow7["xgsf"] != null && !string.IsNullOrEmpty(dataRow7["xgsf"].ToString()))
+					{
+						xmGridlbVO.xgsf = Convert.ToDouble(dataRow7["xgsf"]);
+					}
+					if (dataRow7["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow7["yftqjfy"].ToString()))
+					{
+						xmGridlbVO.yftqjfy = Convert.ToDouble(dataRow7["yftqjfy"]);
+					}
+					if (dataRow7["nstze"] != null && !string.IsNullOrEmpty(dataRow7["nstze"].ToString()))
+					{
+						xmGridlbVO.nstze = Convert.ToDouble(dataRow7["nstze"]);
+					}
+					if (dataRow7["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow7["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO.msxmsde = Convert.ToDouble(dataRow7["xmsdemsxm"]);
+					}
+					if (dataRow7["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow7["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO.jbxmsde = Convert.ToDouble(dataRow7["xmsdejbxm"]);
+					}
+					if (dataRow7["jmsde"] != null && !string.IsNullOrEmpty(dataRow7["jmsde"].ToString()))
+					{
+						xmGridlbVO.jmsde = Convert.ToDouble(dataRow7["jmsde"]);
+					}
+					if (xmGridlbVO.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO.xmmc) && !(xmGridlbVO.xmmc == "小计"))
+					{
+						list9.Add(xmGridlbVO);
+					}
+				}
+				a107020YwbdNlmfyxmGrid.xmGridlb = list9.ToArray();
+				form107020.nlmfyxmGrid = a107020YwbdNlmfyxmGrid;
+				Form107020GjzdfzggjcssxmGrid infrastructureGrid = new Form107020GjzdfzggjcssxmGrid();
+				List<XmRowVO> list10 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '200100' or equclcode='2002' ");
+				for (int j = 0; j < array3.Length; j++)
+				{
+					DataRow dataRow8 = array3[j];
+					XmRowVO xmGridlbVO2 = new XmRowVO();
+					xmGridlbVO2.ewbhmc = "二、国家重点扶持的公共基础设施项目";
+					xmGridlbVO2.ewbhgjz = "gjzdfzggjcssxmGrid";
+					if (dataRow8["xmmc"] != null && !string.IsNullOrEmpty(dataRow8["xmmc"].ToString()))
+					{
+						xmGridlbVO2.xmmc = dataRow8["xmmc"].ToString();
+					}
+					if (dataRow8["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow8["yhsxmc"].ToString()))
+					{
+						xmGridlbVO2.sdjmyhsxDm = GetTaxReliefCode(dataRow8["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow8["yhfs"] != null && !string.IsNullOrEmpty(dataRow8["yhfs"].ToString()) && dataRow8["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO2.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow8["yhfs"] != null && !string.IsNullOrEmpty(dataRow8["yhfs"].ToString()) && dataRow8["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO2.yhfs = "1";
+						}
+					}
+					if (dataRow8["xmse"] != null && !string.IsNullOrEmpty(dataRow8["xmse"].ToString()))
+					{
+						xmGridlbVO2.xmsr = Convert.ToDouble(dataRow8["xmse"]);
+					}
+					if (dataRow8["xmcb"] != null && !string.IsNullOrEmpty(dataRow8["xmcb"].ToString()))
+					{
+						xmGridlbVO2.xmcb = Convert.ToDouble(dataRow8["xmcb"]);
+					}
+					if (dataRow8["xgsf"] != null && !string.IsNullOrEmpty(dataRow8["xgsf"].ToString()))
+					{
+						xmGridlbVO2.xgsf = Convert.ToDouble(dataRow8["xgsf"]);
+					}
+					if (dataRow8["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow8["yftqjfy"].ToString()))
+					{
+						xmGridlbVO2.yftqjfy = Convert.ToDouble(dataRow8["yftqjfy"]);
+					}
+					if (dataRow8["nstze"] != null && !string.IsNullOrEmpty(dataRow8["nstze"].ToString()))
+					{
+						xmGridlbVO2.nstze = Convert.ToDouble(dataRow8["nstze"]);
+					}
+					if (dataRow8["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow8["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO2.msxmsde = Convert.ToDouble(dataRow8["xmsdemsxm"]);
+					}
+					if (dataRow8["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow8["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO2.jbxmsde = Convert.ToDouble(dataRow8["xmsdejbxm"]);
+					}
+					if (dataRow8["jmsde"] != null && !string.IsNullOrEmpty(dataRow8["jmsde"].ToString()))
+					{
+						xmGridlbVO2.jmsde = Convert.ToDouble(dataRow8["jmsde"]);
+					}
+					if (xmGridlbVO2.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO2.xmmc) && !(xmGridlbVO2.xmmc == "小计"))
+					{
+						list10.Add(xmGridlbVO2);
+					}
+				}
+				infrastructureGrid.xmGridlb = list10.ToArray();
+				form107020.gjzdfzggjcssxmGrid = infrastructureGrid;
+				Form107020HjbhjnjsxmGrid environmentGrid = new Form107020HjbhjnjsxmGrid();
+				List<XmRowVO> list11 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '300100' or equclcode='3002' ");
+				for (int k = 0; k < array3.Length; k++)
+				{
+					DataRow dataRow9 = array3[k];
+					XmRowVO xmGridlbVO3 = new XmRowVO();
+					xmGridlbVO3.ewbhmc = "三、符合条件的环境保护、节能节水项目";
+					xmGridlbVO3.ewbhgjz = "hjbhjnjsxmGrid";
+					if (dataRow9["xmmc"] != null && !string.IsNullOrEmpty(dataRow9["xmmc"].ToString()))
+					{
+						xmGridlbVO3.xmmc = dataRow9["xmmc"].ToString();
+					}
+					if (dataRow9["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow9["yhsxmc"].ToString()))
+					{
+						xmGridlbVO3.sdjmyhsxDm = GetTaxReliefCode(dataRow9["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow9["yhfs"] != null && !string.IsNullOrEmpty(dataRow9["yhfs"].ToString()) && dataRow9["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO3.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow9["yhfs"] != null && !string.IsNullOrEmpty(dataRow9["yhfs"].ToString()) && dataRow9["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO3.yhfs = "1";
+						}
+					}
+					if (dataRow9["xmse"] != null && !string.IsNullOrEmpty(dataRow9["xmse"].ToString()))
+					{
+						xmGridlbVO3.xmsr = Convert.ToDouble(dataRow9["xmse"]);
+					}
+					if (dataRow9["xmcb"] != null && !string.IsNullOrEmpty(dataRow9["xmcb"].ToString()))
+					{
+						xmGridlbVO3.xmcb = Convert.ToDouble(dataRow9["xmcb"]);
+					}
+					if (dataRow9["xgsf"] != null && !string.IsNullOrEmpty(dataRow9["xgsf"].ToString()))
+					{
+						xmGridlbVO3.xgsf = Convert.ToDouble(dataRow9["xgsf"]);
+					}
+					if (dataRow9["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow9["yftqjfy"].ToString()))
+					{
+						xmGridlbVO3.yftqjfy = Convert.ToDouble(dataRow9["yftqjfy"]);
+					}
+					if (dataRow9["nstze"] != null && !string.IsNullOrEmpty(dataRow9["nstze"].ToString()))
+					{
+						xmGridlbVO3.nstze = Convert.ToDouble(dataRow9["nstze"]);
+					}
+					if (dataRow9["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow9["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO3.msxmsde = Convert.ToDouble(dataRow9["xmsdemsxm"]);
+					}
+					if (dataRow9["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow9["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO3.jbxmsde = Convert.ToDouble(dataRow9["xmsdejbxm"]);
+					}
+					if (dataRow9["jmsde"] != null && !string.IsNullOrEmpty(dataRow9["jmsde"].ToString()))
+					{
+						xmGridlbVO3.jmsde = Convert.ToDouble(dataRow9["jmsde"]);
+					}
+					if (xmGridlbVO3.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO3.xmmc) && !(xmGridlbVO3.xmmc == "小计"))
+					{
+						list11.Add(xmGridlbVO3);
+					}
+				}
+				environmentGrid.xmGridlb = list11.ToArray();
+				form107020.hjbhjnjsxmGrid = environmentGrid;
+				Form107020JszrxmGrid techTransferGrid = new Form107020JszrxmGrid();
+				List<XmRowVO> list12 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '400100' or equclcode='4002' ");
+				for (int l = 0; l < array3.Length; l++)
+				{
+					DataRow dataRow10 = array3[l];
+					XmRowVO xmGridlbVO4 = new XmRowVO();
+					xmGridlbVO4.ewbhmc = "四、符合条件的技术转让项目";
+					xmGridlbVO4.ewbhgjz = "jszrxmGrid";
+					if (dataRow10["xmmc"] != null && !string.IsNullOrEmpty(dataRow10["xmmc"].ToString()))
+					{
+						xmGridlbVO4.xmmc = dataRow10["xmmc"].ToString();
+					}
+					if (dataRow10["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow10["yhsxmc"].ToString()))
+					{
+						xmGridlbVO4.sdjmyhsxDm = GetTaxReliefCode(dataRow10["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow10["yhfs"] != null && !string.IsNullOrEmpty(dataRow10["yhfs"].ToString()) && dataRow10["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO4.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow10["yhfs"] != null && !string.IsNullOrEmpty(dataRow10["yhfs"].ToString()) && dataRow10["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO4.yhfs = "1";
+						}
+					}
+					if (dataRow10["xmse"] != null && !string.IsNullOrEmpty(dataRow10["xmse"].ToString()))
+					{
+						xmGridlbVO4.xmsr = Convert.ToDouble(dataRow10["xmse"]);
+					}
+					if (dataRow10["xmcb"] != null && !string.IsNullOrEmpty(dataRow10["xmcb"].ToString()))
+					{
+						xmGridlbVO4.xmcb = Convert.ToDouble(dataRow10["xmcb"]);
+					}
+					if (dataRow10["xgsf"] != null && !string.IsNullOrEmpty(dataRow10["xgsf"].ToString()))
+					{
+						xmGridlbVO4.xgsf = Convert.ToDouble(dataRow10["xgsf"]);
+					}
+					if (dataRow10["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow10["yftqjfy"].ToString()))
+					{
+						xmGridlbVO4.yftqjfy = Convert.ToDouble(dataRow10["yftqjfy"]);
+					}
+					if (dataRow10["nstze"] != null && !string.IsNullOrEmpty(dataRow10["nstze"].ToString()))
+					{
+						xmGridlbVO4.nstze = Convert.ToDouble(dataRow10["nstze"]);
+					}
+					if (dataRow10["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow10["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO4.msxmsde = Convert.ToDouble(dataRow10["xmsdemsxm"]);
+					}
+					if (dataRow10["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow10["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO4.jbxmsde = Convert.ToDouble(dataRow10["xmsdejbxm"]);
+					}
+					if (dataRow10["jmsde"] != null && !string.IsNullOrEmpty(dataRow10["jmsde"].ToString()))
+					{
+						xmGridlbVO4.jmsde = Convert.ToDouble(dataRow10["jmsde"]);
+					}
+					if (xmGridlbVO4.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO4.xmmc) && !(xmGridlbVO4.xmmc == "小计"))
+					{
+						list12.Add(xmGridlbVO4);
+					}
+				}
+				techTransferGrid.xmGridlb = list12.ToArray();
+				form107020.jszrxmGrid = techTransferGrid;
+				Form107020SsqjjzfzxmGrid cleanDevelopmentGrid = new Form107020SsqjjzfzxmGrid();
+				List<XmRowVO> list13 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '500100' or equclcode='5002' ");
+				for (int m = 0; m < array3.Length; m++)
+				{
+					DataRow dataRow11 = array3[m];
+					XmRowVO xmGridlbVO5 = new XmRowVO();
+					xmGridlbVO5.ewbhmc = "五、实施清洁机制发展项目";
+					xmGridlbVO5.ewbhgjz = "ssqjjzfzxmGrid";
+					if (dataRow11["xmmc"] != null && !string.IsNullOrEmpty(dataRow11["xmmc"].ToString()))
+					{
+						xmGridlbVO5.xmmc = dataRow11["xmmc"].ToString();
+					}
+					if (dataRow11["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow11["yhsxmc"].ToString()))
+					{
+						xmGridlbVO5.sdjmyhsxDm = GetTaxReliefCode(dataRow11["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow11["yhfs"] != null && !string.IsNullOrEmpty(dataRow11["yhfs"].ToString()) && dataRow11["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO5.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow11["yhfs"] != null && !string.IsNullOrEmpty(dataRow11["yhfs"].ToString()) && dataRow11["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO5.yhfs = "1";
+						}
+					}
+					if (dataRow11["xmse"] != null && !string.IsNullOrEmpty(dataRow11["xmse"].ToString()))
+					{
+						xmGridlbVO5.xmsr = Convert.ToDouble(dataRow11["xmse"]);
+					}
+					if (dataRow11["xmcb"] != null && !string.IsNullOrEmpty(dataRow11["xmcb"].ToString()))
+					{
+						xmGridlbVO5.xmcb = Convert.ToDouble(dataRow11["xmcb"]);
+					}
+					if (dataRow11["xgsf"] != null && !string.IsNullOrEmpty(dataRow11["xgsf"].ToString()))
+					{
+						xmGridlbVO5.xgsf = Convert.ToDouble(dataRow11["xgsf"]);
+					}
+					if (dataRow11["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow11["yftqjfy"].ToString()))
+					{
+						xmGridlbVO5.yftqjfy = Convert.ToDouble(dataRow11["yftqjfy"]);
+					}
+					if (dataRow11["nstze"] != null && !string.IsNullOrEmpty(dataRow11["nstze"].ToString()))
+					{
+						xmGridlbVO5.nstze = Convert.ToDouble(dataRow11["nstze"]);
+					}
+					if (dataRow11["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow11["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO5.msxmsde = Convert.ToDouble(dataRow11["xmsdemsxm"]);
+					}
+					if (dataRow11["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow11["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO5.jbxmsde = Convert.ToDouble(dataRow11["xmsdejbxm"]);
+					}
+					if (dataRow11["jmsde"] != null && !string.IsNullOrEmpty(dataRow11["jmsde"].ToString()))
+					{
+						xmGridlbVO5.jmsde = Convert.ToDouble(dataRow11["jmsde"]);
+					}
+					if (xmGridlbVO5.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO5.xmmc) && !(xmGridlbVO5.xmmc == "小计"))
+					{
+						list13.Add(xmGridlbVO5);
+					}
+				}
+				cleanDevelopmentGrid.xmGridlb = list13.ToArray();
+				form107020.ssqjjzfzxmGrid = cleanDevelopmentGrid;
+				Form107020NyglxmGrid energyManagementGrid = new Form107020NyglxmGrid();
+				List<XmRowVO> list14 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '600100' or equclcode='6002' ");
+				for (int n = 0; n < array3.Length; n++)
+				{
+					DataRow dataRow12 = array3[n];
+					XmRowVO xmGridlbVO6 = new XmRowVO();
+					xmGridlbVO6.ewbhmc = "六、符合条件的节能服务公司实施合同能源管理项目";
+					xmGridlbVO6.ewbhgjz = "nyglxmGrid";
+					if (dataRow12["xmmc"] != null && !string.IsNullOrEmpty(dataRow12["xmmc"].ToString()))
+					{
+						xmGridlbVO6.xmmc = dataRow12["xmmc"].ToString();
+					}
+					if (dataRow12["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow12["yhsxmc"].ToString()))
+					{
+						xmGridlbVO6.sdjmyhsxDm = GetTaxReliefCode(dataRow12["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow12["yhfs"] != null && !string.IsNullOrEmpty(dataRow12["yhfs"].ToString()) && dataRow12["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO6.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow12["yhfs"] != null && !string.IsNullOrEmpty(dataRow12["yhfs"].ToString()) && dataRow12["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO6.yhfs = "1";
+						}
+					}
+					if (dataRow12["xmse"] != null && !string.IsNullOrEmpty(dataRow12["xmse"].ToString()))
+					{
+						xmGridlbVO6.xmsr = Convert.ToDouble(dataRow12["xmse"]);
+					}
+					if (dataRow12["xmcb"] != null && !string.IsNullOrEmpty(dataRow12["xmcb"].ToString()))
+					{
+						xmGridlbVO6.xmcb = Convert.ToDouble(dataRow12["xmcb"]);
+					}
+					if (dataRow12["xgsf"] != null && !string.IsNullOrEmpty(dataRow12["xgsf"].ToString()))
+					{
+						xmGridlbVO6.xgsf = Convert.ToDouble(dataRow12["xgsf"]);
+					}
+					if (dataRow12["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow12["yftqjfy"].ToString()))
+					{
+						xmGridlbVO6.yftqjfy = Convert.ToDouble(dataRow12["yftqjfy"]);
+					}
+					if (dataRow12["nstze"] != null && !string.IsNullOrEmpty(dataRow12["nstze"].ToString()))
+					{
+						xmGridlbVO6.nstze = Convert.ToDouble(dataRow12["nstze"]);
+					}
+					if (dataRow12["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow12["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO6.msxmsde = Convert.ToDouble(dataRow12["xmsdemsxm"]);
+					}
+					if (dataRow12["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow12["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO6.jbxmsde = Convert.ToDouble(dataRow12["xmsdejbxm"]);
+					}
+					if (dataRow12["jmsde"] != null && !string.IsNullOrEmpty(dataRow12["jmsde"].ToString()))
+					{
+						xmGridlbVO6.jmsde = Convert.ToDouble(dataRow12["jmsde"]);
+					}
+					if (xmGridlbVO6.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO6.xmmc) && !(xmGridlbVO6.xmmc == "小计"))
+					{
+						list14.Add(xmGridlbVO6);
+					}
+				}
+				energyManagementGrid.xmGridlb = list14.ToArray();
+				form107020.nyglxmGrid = energyManagementGrid;
+				Form107020QtGrid otherGrid = new Form107020QtGrid();
+				List<XmRowVO> list15 = new List<XmRowVO>();
+				array3 = list2.Tables[0].Select(" equclcode = '700100' or equclcode='7002' ");
+				for (int num2 = 0; num2 < array3.Length; num2++)
+				{
+					DataRow dataRow13 = array3[num2];
+					XmRowVO xmGridlbVO7 = new XmRowVO();
+					xmGridlbVO7.ewbhmc = "七、其他";
+					xmGridlbVO7.ewbhgjz = "qtGrid";
+					if (dataRow13["xmmc"] != null && !string.IsNullOrEmpty(dataRow13["xmmc"].ToString()))
+					{
+						xmGridlbVO7.xmmc = dataRow13["xmmc"].ToString();
+					}
+					if (dataRow13["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow13["yhsxmc"].ToString()))
+					{
+						xmGridlbVO7.sdjmyhsxDm = GetTaxReliefCode(dataRow13["yhsxmc"].ToString().Trim());
+					}
+					if (dataRow13["yhfs"] != null && !string.IsNullOrEmpty(dataRow13["yhfs"].ToString()) && dataRow13["yhfs"].ToString() == "免税")
+					{
+						xmGridlbVO7.yhfs = "0";
+					}
+					else
+					{
+						if (dataRow13["yhfs"] != null && !string.IsNullOrEmpty(dataRow13["yhfs"].ToString()) && dataRow13["yhfs"].ToString() == "减半征收")
+						{
+							xmGridlbVO7.yhfs = "1";
+						}
+					}
+					if (dataRow13["xmse"] != null && !string.IsNullOrEmpty(dataRow13["xmse"].ToString()))
+					{
+						xmGridlbVO7.xmsr = Convert.ToDouble(dataRow13["xmse"]);
+					}
+					if (dataRow13["xmcb"] != null && !string.IsNullOrEmpty(dataRow13["xmcb"].ToString()))
+					{
+						xmGridlbVO7.xmcb = Convert.ToDouble(dataRow13["xmcb"]);
+					}
+					if (dataRow13["xgsf"] != null && !string.IsNullOrEmpty(dataRow13["xgsf"].ToString()))
+					{
+						xmGridlbVO7.xgsf = Convert.ToDouble(dataRow13["xgsf"]);
+					}
+					if (dataRow13["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow13["yftqjfy"].ToString()))
+					{
+						xmGridlbVO7.yftqjfy = Convert.ToDouble(dataRow13["yftqjfy"]);
+					}
+					if (dataRow13["nstze"] != null && !string.IsNullOrEmpty(dataRow13["nstze"].ToString()))
+					{
+						xmGridlbVO7.nstze = Convert.ToDouble(dataRow13["nstze"]);
+					}
+					if (dataRow13["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow13["xmsdemsxm"].ToString()))
+					{
+						xmGridlbVO7.msxmsde = Convert.ToDouble(dataRow13["xmsdemsxm"]);
+					}
+					if (dataRow13["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow13["xmsdejbxm"].ToString()))
+					{
+						xmGridlbVO7.jbxmsde = Convert.ToDouble(dataRow13["xmsdejbxm"]);
+					}
+					if (dataRow13["jmsde"] != null && !string.IsNullOrEmpty(dataRow13["jmsde"].ToString()))
+					{
+						xmGridlbVO7.jmsde = Convert.ToDouble(dataRow13["jmsde"]);
+					}
+					if (xmGridlbVO7.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO7.xmmc) && !(xmGridlbVO7.xmmc == "小计"))
+					{
+						list15.Add(xmGridlbVO7);
+					}
+				}
+				otherGrid.xmGridlb = list15.ToArray();
+				form107020.qtGrid = otherGrid;
+				SdjmyhmxbhjForm sdjmyhmxbhjForm = new SdjmyhmxbhjForm();
+				// The equclcode '800' row holds the totals. If it is missing, the totals form is
+				// sent with default values.
+				array3 = list2.Tables[0].Select(" equclcode = '800'");
+				if (array3.Length > 0)
+				{
+					sdjmyhmxbhjForm.xmsrhj = Convert.ToDouble(array3[0]["xmse"]);
+					sdjmyhmxbhjForm.xmcbhj = Convert.ToDouble(array3[0]["xmcb"]);
+					sdjmyhmxbhjForm.xgsfhj = Convert.ToDouble(array3[0]["xgsf"]);
+					sdjmyhmxbhjForm.yftqjfyhj = Convert.ToDouble(array3[0]["yftqjfy"]);
+					sdjmyhmxbhjForm.nstzehj = Convert.ToDouble(array3[0]["nstze"]);
+					sdjmyhmxbhjForm.msxmhj = Convert.ToDouble(array3[0]["xmsdemsxm"]);
+					sdjmyhmxbhjForm.jbxmhj = Convert.ToDouble(array3[0]["xmsdejbxm"]);
+					sdjmyhmxbhjForm.jmsdehj = Convert.ToDouble(array3[0]["jmsde"]);
+				}
+				form107020.sdjmyhmxbhjForm = sdjmyhmxbhjForm;
+			}
+			sBQysdsczzsNbbywbw.A107020 = form107020;
+			array2 = sbbd.Select("bdbh='A107030' and tb='1'");
+			if (array2.Length > 0)
+			{
+				dkynssdemxbFormVO dkynssdemxbFormVO = new dkynssdemxbFormVO();
+				WriteReportFields(listtaxitem, dkynssdemxbFormVO, "dkynssdemxbVONew");
+				form107030.dkynssdemxbForm = dkynssdemxbFormVO;
+			}
+			sBQysdsczzsNbbywbw.A107030 = form107030;
+			array2 = sbbd.Select("bdbh='A107040' and tb='1'");
+			if (array2.Length > 0)
+			{
+				JmsdsyhmxbForm jmsdsyhmxbForm = new JmsdsyhmxbForm();
+				WriteReportFields(listtaxitem, jmsdsyhmxbForm, "jmsdsyhmxbVONew");
+				// Clearing these Specified flags keeps the matching optional elements out of the
+				// serialized XML, whatever WriteReportFields filled in. jzfd is the only one
+				// forced in.
+				jmsdsyhmxbForm.tqxqgxjsqySpecified = false;
+				jmsdsyhmxbForm.szncxysSpecified = false;
+				jmsdsyhmxbForm.ncxylsdqmzsdsSpecified = false;
+				jmsdsyhmxbForm.ncxylddqmzsdsSpecified = false;
+				jmsdsyhmxbForm.xkxyldbwmdjcdlqySpecified = false;
+				jmsdsyhmxbForm.jcdljaslzsqysdsSpecified = false;
+				jmsdsyhmxbForm.tzejcdljaslzsqysdsSpecified = false;
+				jmsdsyhmxbForm.jcdldqjmqysdsSpecified = false;
+				jmsdsyhmxbForm.tzejcdldqjmqysdsSpecified = false;
+				jmsdsyhmxbForm.jcdlfzcsqySpecified = false;
+				jmsdsyhmxbForm.xbdqglcyqySpecified = false;
+				jmsdsyhmxbForm.xdfwhzqqySpecified = false;
+				jmsdsyhmxbForm.xsgdqyhqySpecified = false;
+				// qt1 is set to empty after the fill, so it never carries a value from the tax
+				// items.
+				jmsdsyhmxbForm.qt1 = "";
+				jmsdsyhmxbForm.jzmzlx = model.v30110;
+				jmsdsyhmxbForm.jzfd = Convert.ToDouble(model.v30144);
+				jmsdsyhmxbForm.jzfdSpecified = true;
+				form107040.jmsdsyhmxbForm = jmsdsyhmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A107040 = form107040;
+			array2 = sbbd.Select("bdbh='A107041' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form107041Grid a107041YwbdGxjsqyyhmxfyGrid = new Form107041Grid();
+				DataSet list2 = new BLL.TaxUserDetailService().GetList("");
+				List<GxjsqyyhmxfyRowVO> list16 = new List<GxjsqyyhmxfyRowVO>();
+				foreach (DataRow dataRow14 in list2.Tables[0].Rows)
+				{
+					// Only grid rows 15–30 go into the expense grid. The other rows are read one
+					// by one below as single fields, by their hc key.
+					if (Convert.ToInt64(dataRow14["hc"]) >= 15L && Convert.ToInt64(dataRow14["hc"]) <= 30L)
+					{
+						GxjsqyyhmxfyRowVO gxjsqyyhmxfyGridlbVO = new GxjsqyyhmxfyRowVO();
+						gxjsqyyhmxfyGridlbVO.ewbhxh = Convert.ToInt64(dataRow14["hc"]);
+						if (dataRow14["xname"] != null && !string.IsNullOrEmpty(dataRow14["xname"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.ewbhmc = dataRow14["xname"].ToString();
+						}
+						if (dataRow14["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow14["ewbhgjz"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.ewbhgjz = dataRow14["ewbhgjz"].ToString();
+						}
+						if (dataRow14["bnd"] != null && !string.IsNullOrEmpty(dataRow14["bnd"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.kffybnd = Convert.ToDouble(dataRow14["bnd"].ToString());
+						}
+						if (dataRow14["qynd"] != null && !string.IsNullOrEmpty(dataRow14["qynd"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.kffyqynd = Convert.ToDouble(dataRow14["qynd"].ToString());
+						}
+						if (dataRow14["qend"] != null && !string.IsNullOrEmpty(dataRow14["qend"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.kffyqend = Convert.ToDouble(dataRow14["qend"].ToString());
+						}
+						if (dataRow14["xvalue"] != null && !string.IsNullOrEmpty(dataRow14["xvalue"].ToString()))
+						{
+							gxjsqyyhmxfyGridlbVO.kffyhj = Convert.ToDouble(dataRow14["xvalue"].ToString());
+						}
+						list16.Add(gxjsqyyhmxfyGridlbVO);
+					}
+				}
+				a107041YwbdGxjsqyyhmxfyGrid.gxjsqyyhmxfyGridlb = list16.ToArray();
+				form107041.gxjsqyyhmxfyGrid = a107041YwbdGxjsqyyhmxfyGrid;
+				GxjsqyyhmxzbVO gxjsqyyhmxzbFormVO = new GxjsqyyhmxzbVO();
+				// Each of these hc keys is read with [0], so every listed row must be present, or
+				// indexing throws.
+				DataRow[] array3 = list2.Tables[0].Select(" hc='1'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.gxjsqyzsbh = array3[0]["xvalue"].ToString();
+				}
+				array3 = list2.Tables[0].Select(" hc='1.1'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.gxjsqyzsqdsj = array3[0]["xvalue"].ToString();
+				}
+				array3 = list2.Tables[0].Select(" hc='2.1'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.cpsygdfw = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='2.2'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.cpsygdfw2 = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='2.3'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.cpsygdfw3 = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='4'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bngxjscpsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='5'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.qzcpfwsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='6'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.jsxsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='7'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bnqyzsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='10'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bngxjscpsrzqyzsrbl = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='11'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bnkjrys = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='12'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bnzgzs = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='13'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bnkjryzqydnzgsbl = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='8'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.qzsrze = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='9'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.bzssr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='31'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.gjxyzdfcdgxjsqyjzqysds = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				array3 = list2.Tables[0].Select(" hc='32'");
+				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				{
+					gxjsqyyhmxzbFormVO.jjtqhpdxqxsldgxjsqydqjmse = Convert.ToDouble(array3[0]["xvalue"].ToString());
+				}
+				form107041.gxjsqyyhmxzbForm = gxjsqyyhmxzbFormVO;
+			}
+			sBQysdsczzsNbbywbw.A107041 = form107041;
+			array2 = sbbd.Select("bdbh='A107042' and tb='1'");
+			if (array2.Length > 0)
+			{
+				RjjcdlqyyhqkjmxbVO rjjcdlqyyhqkjmxbFormVO = new RjjcdlqyyhqkjmxbVO();
+				DataSet list2 = new BLL.Rjjcdlqyyhmxb().GetList("");
+				DataTable dataTable = list2.Tables[0];
+				DataRow[] array3 = dataTable.Select(" hc='11'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.qybnypjzgzrs = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='12'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.qdldhtgxdzyszgrs = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='13'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.yjkfryrs = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='14'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.qdldhtdzyszpjzgbl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='15'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.yfryzpjzgbl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='20'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.qysrze = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='21'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.fhtjxssr = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='22'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.fhtjsrzzsrbl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='23'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.zjsjkfsr = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='24'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.zjsjkfsrzbl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='26'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.xzbalysr = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='27'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.lyxssrzfhtjsrbl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='32'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.jmsje = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='1'");
+				// Row hc='1' carries the enterprise category in xm, its subtype in xmlx and the
+				// chosen relief in xvalues. The checks below turn these into codes, and where
+				// several checks match, the last one wins.
+				if (array3.Length > 0 && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				{
+					if (array3[0]["xm"].ToString() == "三、软件企业_一般软件")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sfrjqy = "1";
+					}
+					if (array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sfrjqy = "2";
+					}
+				}
+				array3 = dataTable.Select(" hc='1'");
+				if (array3.Length > 0 && array3[0]["xmlx"] != null && !string.IsNullOrEmpty(array3[0]["xmlx"].ToString()))
+				{
+					if (array3[0]["xmlx"].ToString() == "重点企业_大型")
+					{
+						rjjcdlqyyhqkjmxbFormVO.qylxDm = "1";
+					}
+					if (array3[0]["xmlx"].ToString() == "重点企业_领域")
+					{
+						rjjcdlqyyhqkjmxbFormVO.qylxDm = "2";
+					}
+					if (array3[0]["xmlx"].ToString() == "重点企业_出口")
+					{
+						rjjcdlqyyhqkjmxbFormVO.qylxDm = "3";
+					}
+				}
+				array3 = dataTable.Select(" hc='1'");
+				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()) && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				{
+					if (array3[0]["xmlx"] != null && !string.IsNullOrEmpty(array3[0]["xmlx"].ToString()))
+					{
+						// Production-enterprise codes 11–15 need xmlx as well as xm and the relief
+						// text. Design, software, packaging and materials codes need only xm and
+						// xvalues.
+						if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.8微米（含）")
+						{
+							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "11";
+						}
+						if (array3[0]["xvalues"].ToString().Contains("五免五减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.25微米")
+						{
+							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "12";
+						}
+						if (array3[0]["xvalues"].ToString().Contains("15%税率") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.25微米")
+						{
+							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "13";
+						}
+						if (array3[0]["xvalues"].ToString().Contains("五免五减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "投资额超过80亿元")
+						{
+							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "14";
+						}
+						if (array3[0]["xvalues"].ToString().Contains("15%税率") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "投资额超过80亿元")
+						{
+							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "15";
+						}
+					}
+					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "二、集成电路设计企业")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "21";
+					}
+					if (array3[0]["xvalues"].ToString().Contains("10%税率") && array3[0]["xm"].ToString() == "二、集成电路设计企业")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "22";
+					}
+					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && (array3[0]["xm"].ToString() == "三、软件企业_一般软件" || array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "31";
+					}
+					if (array3[0]["xvalues"].ToString().Contains("10%税率") && (array3[0]["xm"].ToString() == "三、软件企业_一般软件" || array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "32";
+					}
+					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "四、集成电路封装测试企业")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "41";
+					}
+					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && (array3[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业" || array3[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业"))
+					{
+						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "51";
+					}
+				}
+				array3 = dataTable.Select(" hc='1'");
+				if (array3.Length > 0 && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				{
+					if (array3[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sfzysbscqy = "1";
+					}
+					if (array3[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业")
+					{
+						rjjcdlqyyhqkjmxbFormVO.sfzysbscqy = "2";
+					}
+				}
+				array3 = dataTable.Select(" hc='2'");
+				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				{
+					rjjcdlqyyhqkjmxbFormVO.hlnd = array3[0]["xvalues"].ToString();
+				}
+				array3 = dataTable.Select(" hc='25'");
+				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				{
+					rjjcdlqyyhqkjmxbFormVO.sdssylyDm = array3[0]["xvalues"].ToString();
+				}
+				array3 = dataTable.Select(" hc='28'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzemy = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='29'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzermb = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='30'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.rjcksrzezbqyndsrzebl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='31'");
+				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				{
+					rjjcdlqyyhqkjmxbFormVO.cpsyml = array3[0]["xvalues"].ToString();
+				}
+				array3 = dataTable.Select(" hc='16'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.yffyze = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='17'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.jnqyyffyje = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='18'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.yffyzzebl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				array3 = dataTable.Select(" hc='19'");
+				if (array3.Length > 0)
+				{
+					rjjcdlqyyhqkjmxbFormVO.jnqyyffyzyfzebl = Convert.ToDouble(array3[0]["xvalues"]);
+				}
+				form107042.rjjcdlqyyhqkjmxbForm = rjjcdlqyyhqkjmxbFormVO;
+			}
+			sBQysdsczzsNbbywbw.A107042 = form107042;
+			array2 = sbbd.Select("bdbh='A107050' and tb='1'");
+			if (array2.Length > 0)
+			{
+				SedmyhmxbForm sedmyhmxbForm = new SedmyhmxbForm();
+				WriteReportFields(listtaxitem, sedmyhmxbForm, "SedmyhmxbForm");
+				form107050.sedmyhmxbForm = sedmyhmxbForm;
+			}
+			sBQysdsczzsNbbywbw.A107050 = form107050;
+			array2 = sbbd.Select("bdbh='A108000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form108000Grid a108000YwbdJwsdssdmMxbGrid = new Form108000Grid();
+				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
+				List<JwsdssdmmxbRowVO> list17 = new List<JwsdssdmmxbRowVO>();
+				foreach (Entity.JWSD current3 in listArray3)
+				{
+					Entity.JWSD jwsd = current3;
+					JwsdssdmmxbRowVO jwsdssdmmxbGridVO = new JwsdssdmmxbRowVO();
+					jwsdssdmmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
+					jwsdssdmmxbGridVO.jwsqsd = Convert.ToDouble(jwsd.jwsddmmx2);
+					jwsdssdmmxbGridVO.jwstzhsd = Convert.ToDouble(jwsd.jwsddmmx3);
+					jwsdssdmmxbGridVO.mbjwyqnks = Convert.ToDouble(jwsd.jwsddmmx4);
+					jwsdssdmmxbGridVO.jwynssde = Convert.ToDouble(jwsd.jwsddmmx5);
+					jwsdssdmmxbGridVO.djjnks = Convert.ToDouble(jwsd.jwsddmmx6);
+					jwsdssdmmxbGridVO.djjnkshjwyne = Convert.ToDouble(jwsd.jwsddmmx7);
+					jwsdssdmmxbGridVO.sl2 = Convert.ToDouble(jwsd.jwsddmmx8);
+					jwsdssdmmxbGridVO.jwsdynse1 = Convert.ToDouble(jwsd.jwsddmmx9);
+					jwsdssdmmxbGridVO.jwsdkdmse1 = Convert.ToDouble(jwsd.jwsddmmx10);
+					jwsdssdmmxbGridVO.jwsddmxe = Convert.ToDouble(jwsd.jwsddmmx11);
+					jwsdssdmmxbGridVO.bnkdmjwsdse = Convert.ToDouble(jwsd.jwsddmmx12);
+					jwsdssdmmxbGridVO.wcgjwdmxeye = Convert.ToDouble(jwsd.jwsddmmx13);
+					jwsdssdmmxbGridVO.kdmyqnwdmjwsde = Convert.ToDouble(jwsd.jwsddmmx14);
+					jwsdssdmmxbGridVO.jyjsdyldyewdme = Convert.ToDouble(jwsd.ady15);
+					jwsdssdmmxbGridVO.jyjsldyewdme = Convert.ToDouble(jwsd.a125j16);
+					jwsdssdmmxbGridVO.jyjsldewdme = Convert.ToDouble(jwsd.a25j17);
+					jwsdssdmmxbGridVO.jyjsxj = Convert.ToDouble(jwsd.axj18);
+					jwsdssdmmxbGridVO.jwsddmsehj = Convert.ToDouble(jwsd.jwsddmmx19);
+					// OffshoreIncomeType 1 or 2 sends method "2", 3 sends "1", and any other value
+					// sends an empty method.
+					if (model.OffshoreIncomeType == 1 || model.OffshoreIncomeType == 2)
+					{
+						jwsdssdmmxbGridVO.jwsdssdmfs = "2";
+					}
+					else
+					{
+						if (model.OffshoreIncomeType == 3)
+						{
+							jwsdssdmmxbGridVO.jwsdssdmfs = "1";
+						}
+						else
+						{
+							jwsdssdmmxbGridVO.jwsdssdmfs = "";
+						}
+					}
+					list17.Add(jwsdssdmmxbGridVO);
+				}
+				a108000YwbdJwsdssdmMxbGrid.jwsdssdmmxbgridVO = list17.ToArray();
+				form108000.jwsdssdmMxbGrid = a108000YwbdJwsdssdmMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A108000 = form108000;
+			array2 = sbbd.Select("bdbh='A108010' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form108010Grid a108010YwbdJwsdnstzhsdMxbGrid = new Form108010Grid();
+				List<JwsdnstzhsdmxbRowVO> list18 = new List<JwsdnstzhsdmxbRowVO>();
+				// A108000–A108030 each reload the same JWSD list and map different column groups
+				// from it, so they all have one row per country in the same order.
+				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current4 in listArray3)
+				{
+					Entity.JWSD jwsd = current4;
+					JwsdnstzhsdmxbRowVO jwsdnstzhsdmxbGridVO = new JwsdnstzhsdmxbRowVO();
+					jwsdnstzhsdmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
+					jwsdnstzhsdmxbGridVO.jwshfzjgyylr = Convert.ToDouble(jwsd.fzjg2);
+					jwsdnstzhsdmxbGridVO.jwshgxhltzsd = Convert.ToDouble(jwsd.gxhl3);
+					jwsdnstzhsdmxbGridVO.jwshlxsd = Convert.ToDouble(jwsd.lxsd4);
+					jwsdnstzhsdmxbGridVO.jwshzjsd = Convert.ToDouble(jwsd.zjsd5);
+					jwsdnstzhsdmxbGridVO.jwshtxqfysd = Convert.ToDouble(jwsd.txqs6);
+					jwsdnstzhsdmxbGridVO.jwshcczrsd = Convert.ToDouble(jwsd.cczr7);
+					jwsdnstzhsdmxbGridVO.jwshqtsd = Convert.ToDouble(jwsd.ttsd8);
+					jwsdnstzhsdmxbGridVO.jwshxj = Convert.ToDouble(jwsd.xj9);
+					jwsdnstzhsdmxbGridVO.jwsdkdmzjjn = Convert.ToDouble(jwsd.zjjndsdse10);
+					jwsdnstzhsdmxbGridVO.jwsdkdmjjfd = Convert.ToDouble(jwsd.jjfd11);
+					jwsdnstzhsdmxbGridVO.jwsdkdmxssrrdm = Convert.ToDouble(jwsd.xsss12);
+					jwsdnstzhsdmxbGridVO.jwsdkdmxj = Convert.ToDouble(jwsd.xj13);
+					jwsdnstzhsdmxbGridVO.jwsqsd = Convert.ToDouble(jwsd.jwsqsd14);
+					jwsdnstzhsdmxbGridVO.jwfzsrzctze = Convert.ToDouble(jwsd.jwfz15);
+					jwsdnstzhsdmxbGridVO.jwfztzftkccbfy = Convert.ToDouble(jwsd.jwfz16);
+					jwsdnstzhsdmxbGridVO.jwsdtzcbfyzc = Convert.ToDouble(jwsd.jwsd17);
+					jwsdnstzhsdmxbGridVO.jwsdtzhsd = Convert.ToDouble(jwsd.jwsd18);
+					list18.Add(jwsdnstzhsdmxbGridVO);
+				}
+				a108010YwbdJwsdnstzhsdMxbGrid.jwsdnstzhsdmxbgridVO = list18.ToArray();
+				form108010.jwsdnstzhsdMxbGrid = a108010YwbdJwsdnstzhsdMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A108010 = form108010;
+			array2 = sbbd.Select("bdbh='A108020' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form108020Grid a108020YwbdJwsdnstzhsdMxbGrid = new Form108020Grid();
+				List<JwfzjgmbksmxbRowVO> list19 = new List<JwfzjgmbksmxbRowVO>();
+				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current5 in listArray3)
+				{
+					Entity.JWSD jwsd = current5;
+					JwfzjgmbksmxbRowVO jwfzjgmbksmxbGridVO = new JwfzjgmbksmxbRowVO();
+					jwfzjgmbksmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
+					jwfzjgmbksmxbGridVO.yqndjzwmbfsjkse = Convert.ToDouble(jwsd.jwsz2);
+					jwfzjgmbksmxbGridVO.bnfsfsjkse = Convert.ToDouble(jwsd.jwsz3);
+					jwfzjgmbksmxbGridVO.bnmbyqfsjkse = Convert.ToDouble(jwsd.jwsz4);
+					jwfzjgmbksmxbGridVO.jzhndmbfsjkse = Convert.ToDouble(jwsd.jwsz5);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjkseqwn = Convert.ToDouble(jwsd.jwsz6);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjkseqsin = Convert.ToDouble(jwsd.jwsz7);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjkseqsann = Convert.ToDouble(jwsd.jwsz8);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjkseqen = Convert.ToDouble(jwsd.jwsz9);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjkseqyn = Convert.ToDouble(jwsd.jwsz10);
+					jwfzjgmbksmxbGridVO.yqjzwmbsjksexj = Convert.ToDouble(jwsd.jwsz11);
+					jwfzjgmbksmxbGridVO.bnfssjkse = Convert.ToDouble(jwsd.jwsz12);
+					jwfzjgmbksmxbGridVO.bnmbyqsjkse = Convert.ToDouble(jwsd.jwsz13);
+					jwfzjgmbksmxbGridVO.jzhndmbsjkseqsin = Convert.ToDouble(jwsd.jwsz14);
+					jwfzjgmbksmxbGridVO.jzhndmbsjkseqsann = Convert.ToDouble(jwsd.jwsz15);
+					jwfzjgmbksmxbGridVO.jzhndmbsjkseqen = Convert.ToDouble(jwsd.jwsz16);
+					jwfzjgmbksmxbGridVO.jzhndmbsjkseqyn = Convert.ToDouble(jwsd.jwsz17);
+					jwfzjgmbksmxbGridVO.jzhndmbsjksebn = Convert.ToDouble(jwsd.jwsz18);
+					jwfzjgmbksmxbGridVO.jzhndmbsjksexj = Convert.ToDouble(jwsd.jwsz19);
+					list19.Add(jwfzjgmbksmxbGridVO);
+				}
+				a108020YwbdJwsdnstzhsdMxbGrid.jwfzjgmbksmxbgridVO = list19.ToArray();
+				form108020.jwsdnstzhsdMxbGrid = a108020YwbdJwsdnstzhsdMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A108020 = form108020;
+			array2 = sbbd.Select("bdbh='A108030' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form108030Grid a108030YwbdKndjzdmjwsdsMxbGrid = new Form108030Grid();
+				List<KndjzdmjwsdsmxbRowVO> list20 = new List<KndjzdmjwsdsmxbRowVO>();
+				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current6 in listArray3)
+				{
+					Entity.JWSD jwsd = current6;
+					KndjzdmjwsdsmxbRowVO kndjzdmjwsdsmxbGridVO = new KndjzdmjwsdsmxbRowVO();
+					kndjzdmjwsdsmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
+					kndjzdmjwsdsmxbGridVO.qwnqwn = Convert.ToDouble(jwsd.kndj2);
+					kndjzdmjwsdsmxbGridVO.qwnqsin = Convert.ToDouble(jwsd.kndj3);
+					kndjzdmjwsdsmxbGridVO.qwnqsann = Convert.ToDouble(jwsd.kndj4);
+					kndjzdmjwsdsmxbGridVO.qwnqln = Convert.ToDouble(jwsd.kndj5);
+					kndjzdmjwsdsmxbGridVO.qwnqyn = Convert.ToDouble(jwsd.kndj6);
+					kndjzdmjwsdsmxbGridVO.qwnxj = Convert.ToDouble(jwsd.kndj7);
+					kndjzdmjwsdsmxbGridVO.bnqwn = Convert.ToDouble(jwsd.kndj8);
+					kndjzdmjwsdsmxbGridVO.bnqsin = Convert.ToDouble(jwsd.kndj9);
+					kndjzdmjwsdsmxbGridVO.bnqsann = Convert.ToDouble(jwsd.kndj10);
+					kndjzdmjwsdsmxbGridVO.bnqln = Convert.ToDouble(jwsd.kndj11);
+					kndjzdmjwsdsmxbGridVO.bnqyn = Convert.ToDouble(jwsd.kndj12);
+					kndjzdmjwsdsmxbGridVO.bnxj = Convert.ToDouble(jwsd.kndj13);
+					kndjzdmjwsdsmxbGridVO.jzqsin = Convert.ToDouble(jwsd.kndj14);
+					kndjzdmjwsdsmxbGridVO.jzqsann = Convert.ToDouble(jwsd.kndj15);
+					kndjzdmjwsdsmxbGridVO.jzqln = Convert.ToDouble(jwsd.kndj16);
+					kndjzdmjwsdsmxbGridVO.jzqyn = Convert.ToDouble(jwsd.kndj17);
+					kndjzdmjwsdsmxbGridVO.jbzn = Convert.ToDouble(jwsd.kndj18);
+					kndjzdmjwsdsmxbGridVO.jzxj = Convert.ToDouble(jwsd.kndj19);
+					list20.Add(kndjzdmjwsdsmxbGridVO);
+				}
+				a108030YwbdKndjzdmjwsdsMxbGrid.kndjzdmjwsdsmxbgridVO = list20.ToArray();
+				form108030.kndjzdmjwsdsMxbGrid = a108030YwbdKndjzdmjwsdsMxbGrid;
+			}
+			sBQysdsczzsNbbywbw.A108030 = form108030;
+			array2 = sbbd.Select("bdbh='A109000' and tb='1'");
+			if (array2.Length > 0)
+			{
+				KdqjyhznsqyndftVO kdqjyhznsqyndftFormVO = new KdqjyhznsqyndftVO();
+				WriteReportFields(listtaxitem, kdqjyhznsqyndftFormVO, "kdqjyhznsqyndftqysdmxbVO");
+				form109000.kdqjyhznsqyndftForm = kdqjyhznsqyndftFormVO;
+			}
+			sBQysdsczzsNbbywbw.A109000 = form109000;
+			array2 = sbbd.Select("bdbh='A109010' and tb='1'");
+			if (array2.Length > 0)
+			{
+				Form109010Grid a109010YwbdQysdshznsfzjgfzjgGrid = new Form109010Grid();
+				List<QysdshznsfzjgfzjgRowVO> list21 = new List<QysdshznsfzjgfzjgRowVO>();
+				List<Entity.Hzfzjgsdsfpb> listArray4 = new BLL.Hzfzjgsdsfpb().GetListArray("");
+				foreach (Entity.Hzfzjgsdsfpb current7 in listArray4)
+				{
+					QysdshznsfzjgfzjgRowVO qysdshznsfzjgfzjgGridlbVO = new QysdshznsfzjgfzjgRowVO();
+					// fzjglxlb is "zjg" when v101 is "0" or "1", and "dlbm" otherwise, including
+					// when v101 is null.
+					if (model.v101 != null)
+					{
+						if (model.v101 == "0" || model.v101 == "1")
+						{
+							qysdshznsfzjgfzjgGridlbVO.fzjglxlb = "zjg";
+						}
+						else
+						{
+							if (model.v101 == "0" || model.v101 == "1")
+							{
+								qysdshznsfzjgfzjgGridlbVO.fzjglxlb = "fzjg";
+							}
+							else
+							{
+								qysdshznsfzjgfzjgGridlbVO.fzjglxlb = "dlbm";
+							}
+						}
+					}
+					else
+					{
+						qysdshznsfzjgfzjgGridlbVO.fzjglxlb = "dlbm";
+					}
+					qysdshznsfzjgfzjgGridlbVO.fzjgmc = current7.Fzjgmc;
+					qysdshznsfzjgfzjgGridlbVO.fzjgnsrsbh = current7.Fzjgnsrsbh;
+					// These nullable amounts are read with .Value, so a row missing any of them
+					// throws.
+					qysdshznsfzjgfzjgGridlbVO.fzjgsrze = (double)current7.Yysr.Value;
+					qysdshznsfzjgfzjgGridlbVO.fzjggzze = (double)current7.Zgxc.Value;
+					qysdshznsfzjgfzjgGridlbVO.fzjgzcze = (double)current7.Zcze.Value;
+					qysdshznsfzjgfzjgGridlbVO.fpbl = (double)current7.Fpbl.Value;
+					qysdshznsfzjgfzjgGridlbVO.fpse = (double)current7.Fpsdse.Value;
+					list21.Add(qysdshznsfzjgfzjgGridlbVO);
+				}
+				a109010YwbdQysdshznsfzjgfzjgGrid.qysdshznsfzjgfzjgGridlb = list21.ToArray();
+				form109010.qysdshznsfzjgfzjgGrid = a109010YwbdQysdshznsfzjgfzjgGrid;
+				QysdshznsfzjgzjgVO qysdshznsfzjgzjgFromVO = new QysdshznsfzjgzjgVO();
+				qysdshznsfzjgzjgFromVO.zjgmc = model.v402;
+				qysdshznsfzjgzjgFromVO.zjgnsrsbh = model.v401;
+				// The total tax payable is taken from the stored value of tax item 33490.
+				decimal d = Convert.ToDecimal(new BLL.TaxItem().GetValueItem("33490"));
+				qysdshznsfzjgzjgFromVO.ynsdse = (double)d;
+				// Tax item 33490 is split 25% / 25% / 50%. Each share is rounded to 2 places with
+				// midpoints rounded away from zero. For example, d = 1000.01 gives 250.0025 →
+				// 250.00 for each quarter and 500.005 → 500.01 for the half. The rounded parts can
+				// therefore add up to a cent more or less than d.
+				qysdshznsfzjgzjgFromVO.zjgftsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.25m), 2, MidpointRounding.AwayFromZero);
+				qysdshznsfzjgzjgFromVO.zjgczjzfpsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.25m), 2, MidpointRounding.AwayFromZero);
+				qysdshznsfzjgzjgFromVO.fzjgftdsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.5m), 2, MidpointRounding.AwayFromZero);
+				form109010.qysdshznsfzjgzjgFrom = qysdshznsfzjgzjgFromVO;
+			}
+			sBQysdsczzsNbbywbw.A109010 = form109010;
+			hXZGSB10071Request.ywbw = sBQysdsczzsNbbywbw;
+			string text4 = PublicMethod.ObjectToXmlSerializer(hXZGSB10071Request);
+			string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Top2.xml");
+			string path3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Footer.xml");
+			string text5 = "";
+			string text6 = "";
+			// Data\Top2.xml and Data\Footer.xml must exist. Opening either one throws if it is
+			// missing, before anything is written or queued.
+			using (FileStream fileStream = new FileStream(path2, FileMode.Open, FileAccess.Read))
+			{
+				using (StreamReader streamReader = new StreamReader(fileStream))
+				{
+					// The header template has the placeholder "zgswksfj", which is replaced with
+					// the tax office code of the current registration.
+					text5 = streamReader.ReadToEnd().Replace("zgswksfj", CompanyInformation.Model.Instance.djvo.zgswskfjDm);
+				}
+			}
+			using (FileStream fileStream = new FileStream(path3, FileMode.Open, FileAccess.Read))
+			{
+				using (StreamReader streamReader = new StreamReader(fileStream))
+				{
+					text6 = streamReader.ReadToEnd();
+				}
+			}
+			// XmlSerializer names the root after the request class. The tax authority expects a
+			// taxML root with an xsi:type of HXZGSB10071Request, so the closing tag is renamed
+			// first and the xsd namespace declaration is dropped.
+			text4 = text4.Replace("</HXZGSB10071Request", "</taxML").Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
+			// The opening root tag gets the type, the schemaLocation and the default namespace the
+			// filing format requires. Without these the request cannot be checked against its
+			// schema.
+			text4 = text4.Replace("<HXZGSB10071Request", "<taxML xsi:type=\"HXZGSB10071Request\" xsi:schemaLocation=\"http://www.chinatax.gov.cn/dataspec/ TaxMLBw_HXZG_SB_10071_Request_V1.0.xsd\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
+			// Some classes carry a trailing "1" in their names to tell them apart from same-named
+			// types. The serializer prints those names as element names, so the suffix is stripped
+			// back to the names the schema expects.
+			text4 = text4.Replace("qyzygdjfhqkGridlbVo1", "qyzygdjfhqkGridlbVo").Replace("qyjcxxbForm1", "qyjcxxbForm").Replace("A000000Ywbd1", "A000000Ywbd").Replace("A000000YwbdQyzygdjfhqkGrid1", "A000000YwbdQyzygdjfhqkGrid");
+			// Line breaks are removed so the body can be joined straight onto the header and
+			// footer text, and so the whole declaration stays on one line in the '#'-separated
+			// batch.
+			text4 = text4.Replace("\r", "").Replace("\n", "");
+			text4 = text5 + text4;
+			// The header file can end with a byte order mark, which would then sit between the
+			// header and the taxML root. It is removed so the root follows the header directly.
+			// Any "21300wsbs00" is also rewritten to the same value that slrxm is set to above.
+			text4 = text4.Replace(">\ufeff<taxML", "><taxML").Replace("21300wsbs00", "21300xtbs00");
+			text4 += text6;
+			string path4 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
+			// UTF-8 is written without a byte order mark, so the file starts directly with the
+			// header text.
+			UTF8Encoding enc = new UTF8Encoding(false);
+			using (StreamWriter streamWriter = new StreamWriter(path4, false, enc))
+			{
+				streamWriter.WriteLine(text4);
+			}
+			// Entries in serviceId and declarationBody are separated by '#' and are paired by
+			// position. Each call must append to both, in the same order, or a service id ends up
+			// matched with the wrong declaration.
+			string rootName = "GT3/JMQYSDSCZZSNBSAVE/1.0";
+			this.serviceId = this.serviceId + rootName + "#";
+			this.declarationBody = this.declarationBody + text4 + "#";
+		}
+	}
+}

@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+using System.Xml.Serialization;
+
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.chinatax.gov.cn/dataspec/")]
+public class AssetTransfereeGrid {
+    
+    [System.Xml.Serialization.XmlElementAttribute("zcsgsrfMx", Order=0)]
+    public AssetTransfereeItem[] TransfereeItems;
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,13 @@
+using System;
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.chinatax.gov.cn/dataspec/")]
+public class HXZGSB10070ResponseKstlfpGrid {
+
+    [System.Xml.Serialization.XmlElementAttribute("kstlfpGridlb", Order = 0)]
+    public SB287SdsNbKstlfpxxVO[] kstlfpGridlb;
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="sdjmyhmxbhjForm", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+public class SdjmyhmxbhjForm {
+    
+    [System.Xml.Serialization.XmlElementAttribute("xmsrhj", Order=0)]
+    public double ProjectRevenueTotal;
+    
+    [System.Xml.Serialization.XmlElementAttribute("xmcbhj", Order=1)]
+    public double ProjectCostTotal;
+    
+    [System.Xml.Serialization.XmlElementAttribute("xgsfhj", Order=2)]
+    public double RelatedTaxTotal;
+    
+    [System.Xml.Serialization.XmlElementAttribute("yftqjfyhj", Order=3)]
+    public double PrepaidExpenseSum;
+    
+    [System.Xml.Serialization.XmlElementAttribute("nstzehj", Order=4)]
+    public double TaxableTotalSum;
+    
+    [System.Xml.Serialization.XmlElementAttribute("msxmhj", Order=5)]
+    public double ExemptProjectTotal;
+    
+    [System.Xml.Serialization.XmlElementAttribute("jbxmhj", Order=6)]
+    public double BasicProjectTotal;
+    
+    [System.Xml.Serialization.XmlElementAttribute("jmsdehj", Order=7)]
+    public double ReliefAmountSum;
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+
+
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(TypeName="yffyjjkcyhmxbGridlbVO", Namespace="http://www.chinatax.gov.cn/dataspec/")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+public class YffyjjkcyhmxbRowVO {
+    
+    [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
+    public long SerialNumber;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool SerialNumberSpecified;
+    
+    [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
+    public string ItemName;
+    
+    [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
+    public string ItemKeyword;
+    
+    [System.Xml.Serialization.XmlElementAttribute("yfhdfyje", Order=3)]
+    public double PrepaidDeductionAmount;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool PrepaidDeductionAmountSpecified;
+}
