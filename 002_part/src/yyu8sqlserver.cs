@@ -55,10 +55,10 @@ public class yyu8sqlserver:IAutoSearch
                 File.Copy(oldpath, newpath, true);
               
                 // Each statement runs inside the Access file and pulls a whole table from the
-                // local SQL Server database named by cp.ZtName through Jet's ODBC link; "select
+                // local SQL Server database named by cp.CwDbpath through Jet's ODBC link; "select
                 // into" creates the table, so it must not already exist in the copied template.
-                string code = "select * into code from code in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.ZtName + "]";
-                string GL_accsum = "select * into GL_accsum from  GL_accsum in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.ZtName + "]";
+                string code = "select * into code from code in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.CwDbpath + "]";
+                string GL_accsum = "select * into GL_accsum from  GL_accsum in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.CwDbpath + "]";
                 string GL_accvouch = "select" +
                                      "  DBILL_DATE ,"+
                                      "CSIGN ,"+
@@ -90,7 +90,7 @@ public class yyu8sqlserver:IAutoSearch
                                      ",COUTID " +
                                      " into GL_accvouch " +
                                      " from " +
-                                     " GL_accvouch in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.ZtName + "]";
+                                     " GL_accvouch in " + "[odbc] [odbc;Driver=sql server;Server=.;dataBase=" + this.cp.CwDbpath + "]";
                 lis.Add(code);
                 lis.Add(GL_accsum);
                 lis.Add(GL_accvouch);

@@ -4,6 +4,7 @@ namespace jujspaccesss
     using System.Collections.Generic;
     using System.Data;
     using System.Data.OleDb;
+    using OleDbConnection = Jet.OleDb.OleDbConnection;
     using System.IO;
 
     public class jujspaccess : 接口设计.IAutoSearch

@@ -10,9 +10,9 @@ namespace DAL
 	/// <summary>
 	/// 数据访问类:AssetTaxStore
 	/// </summary>
-	public class AssetTaxStore
+	public class Yjjsxfzc
 	{
-		public AssetTaxStore()
+		public Yjjsxfzc()
 		{}
 		#region  BasicMethod
 
@@ -36,7 +36,7 @@ namespace DAL
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public void Add(Entity.AssetTaxRecord model)
+		public void Add(Entity.Yjjsxfzc model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			StringBuilder strSql1=new StringBuilder();
@@ -88,7 +88,7 @@ namespace DAL
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public void Update(Entity.AssetTaxRecord model)
+		public void Update(Entity.Yjjsxfzc model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("update Yjjsxfzc set ");
@@ -156,12 +156,12 @@ namespace DAL
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.AssetTaxRecord> GetListArray()
+        public List<Entity.Yjjsxfzc> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,xh,zclb,zcje,srje,ssxe,tze ");
             strSql.Append(" FROM Yjjsxfzc ");
-            List<Entity.AssetTaxRecord> ListArray = new List<Entity.AssetTaxRecord>();
+            List<Entity.Yjjsxfzc> ListArray = new List<Entity.Yjjsxfzc>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -175,9 +175,9 @@ namespace DAL
         /// <summary>
         /// 对象实体绑定数据
         /// </summary>
-        public Entity.AssetTaxRecord ReaderBind(IDataReader dataReader)
+        public Entity.Yjjsxfzc ReaderBind(IDataReader dataReader)
         {
-            Entity.AssetTaxRecord model = new Entity.AssetTaxRecord();
+            Entity.Yjjsxfzc model = new Entity.Yjjsxfzc();
             object ogID = dataReader["ID"];
             if (ogID != null && ogID != DBNull.Value)
             {

@@ -11,7 +11,7 @@ namespace DAL
     /// <summary>
     /// 数据访问类:CellRecordStore
     /// </summary>
-    public class CellRecordStore
+    public class Rjjcdlqyyhmxb
     {
         public void UpdateJbxx(string classcode, string xvalue)
         {
@@ -59,7 +59,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.CellRecord model)
+        public void Update(Entity.Rjjcdlqyyhmxb model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update Rjjcdlqyyhmxb set ");
@@ -157,7 +157,7 @@ namespace DAL
         }
 
         //获取第一条数据
-        public Entity.CellRecord GetEntity()
+        public Entity.Rjjcdlqyyhmxb GetEntity()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,bz,xm,xmlx,xvalues,xsflag ");
@@ -165,7 +165,7 @@ namespace DAL
             // Always reads the row with ID 1. If it is absent, the returned record keeps its
             // default field values. If several rows matched, the last one read would win.
             strSql.Append(" where ID =1 ");
-            Entity.CellRecord ListArray = new Entity.CellRecord();
+            Entity.Rjjcdlqyyhmxb ListArray = new Entity.Rjjcdlqyyhmxb();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -181,7 +181,7 @@ namespace DAL
             return ListArray;
         }
 
-        public List<Entity.CellRecord> GetListArray(string XsFlag)
+        public List<Entity.Rjjcdlqyyhmxb> GetListArray(string XsFlag)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,bz,xm,xmlx,xvalues,xsflag,hc ");
@@ -196,7 +196,7 @@ namespace DAL
             {
                 strSql.Append(" where XsFlag in (" + JoinIntegers(XsFlag) + ")    order by ID");
             }
-            List<Entity.CellRecord> ListArray = new List<Entity.CellRecord>();
+            List<Entity.Rjjcdlqyyhmxb> ListArray = new List<Entity.Rjjcdlqyyhmxb>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -225,9 +225,9 @@ namespace DAL
         /// <summary>
         /// 对象实体绑定数据
         /// </summary>
-        public Entity.CellRecord ReaderBind(IDataReader dataReader)
+        public Entity.Rjjcdlqyyhmxb ReaderBind(IDataReader dataReader)
         {
-            Entity.CellRecord model = new Entity.CellRecord();
+            Entity.Rjjcdlqyyhmxb model = new Entity.Rjjcdlqyyhmxb();
             object ogId = dataReader["ID"];
             if (ogId != null && ogId != DBNull.Value)
             {

@@ -244,7 +244,7 @@ namespace DAL
         /// <param name="ysgxbmodel"></param>
         /// <param name="resobj"></param>
         /// <returns></returns>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             

@@ -621,7 +621,7 @@ namespace DAL
         /// <summary>
         /// 创建更新sql语句
         /// </summary>
-        public string CreateUpdateSql(Entity.TaxItemModel taxItemModel, object resobj)
+        public string CreateUpdateSql(Entity.ysgxb taxItemModel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             string sqlval = Convert.ToString(resobj);

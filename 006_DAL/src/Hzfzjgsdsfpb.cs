@@ -105,7 +105,7 @@ namespace DAL
         /// Builds, without running, an update of ValueItem on the TaxItem row for XMCode, with
         /// single quotes doubled. A null resobj becomes an empty string.
         /// </summary>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             string result = Convert.ToString(resobj);

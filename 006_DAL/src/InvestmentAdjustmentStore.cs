@@ -10,16 +10,16 @@ namespace DAL
 	/// <summary>
 	/// 数据访问类:InvestmentAdjustmentStore
 	/// </summary>
-	public class InvestmentAdjustmentStore
+	public class TzsyNstzmxb
 	{
-		public InvestmentAdjustmentStore()
+		public TzsyNstzmxb()
 		{}
 		#region  BasicMethod
 
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public void Add(Entity.InvestmentAdjustmentRecord model)
+		public void Add(Entity.TzsyNstzmxb model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			StringBuilder strSql1=new StringBuilder();
@@ -113,7 +113,7 @@ namespace DAL
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public void Update(Entity.InvestmentAdjustmentRecord model)
+		public void Update(Entity.TzsyNstzmxb model)
 		{
 			// Only the cy*, cz* and nstzje amounts are updated. hc, xm, ClassCode and XsFlag are
 			// never changed here.
@@ -198,12 +198,12 @@ namespace DAL
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.InvestmentAdjustmentRecord> GetListArray()
+        public List<Entity.TzsyNstzmxb> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,hc,xm,cyZzje,cySsje,cyNstzje,czKjcrCzsr,czSsjsCzsr,czZmjz,czJsjc,czKjcrCzsd,czSsjsCzsd,czNstzje,nstzje,ClassCode,XsFlag ");
             strSql.Append(" FROM TzsyNstzmxb ");
-            List<Entity.InvestmentAdjustmentRecord> ListArray = new List<Entity.InvestmentAdjustmentRecord>();
+            List<Entity.TzsyNstzmxb> ListArray = new List<Entity.TzsyNstzmxb>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -217,9 +217,9 @@ namespace DAL
         /// <summary>
         /// 对象实体绑定数据
         /// </summary>
-        public Entity.InvestmentAdjustmentRecord ReaderBind(IDataReader dataReader)
+        public Entity.TzsyNstzmxb ReaderBind(IDataReader dataReader)
         {
-            Entity.InvestmentAdjustmentRecord model = new Entity.InvestmentAdjustmentRecord();
+            Entity.TzsyNstzmxb model = new Entity.TzsyNstzmxb();
             object ogID = dataReader["ID"];
             if (ogID != null && ogID != DBNull.Value)
             {

@@ -11,9 +11,9 @@ namespace DAL
     /// <summary>
     /// 表名: lrsmhd 数据访问类
     /// </summary>
-    public class ItemDescriptionRepository
+    public class lrsmhd
     {
-        public ItemDescriptionRepository()
+        public lrsmhd()
         { }
         #region  成员方法
 
@@ -21,7 +21,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.ItemDescription model)
+        public void Update(Entity.lrsmhd model)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("update lrsmhd set ");

@@ -212,7 +212,7 @@ namespace DAL
         /// Convert.ToString, so a null resobj is stored as an empty string. The row is matched on
         /// the model's zbxmh.
         /// </summary>
-        public string CreateUpdateSql(TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             // The value is always written as quoted text, whatever type resobj has.

@@ -161,7 +161,7 @@ namespace DAL
         /// <param name="ysgxbmodel"></param>
         /// <param name="resobj"></param>
         /// <returns></returns>
-        public string CreateUpdateSql(TaxItemModel ysgxbmodel, Object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, Object resobj)
         {
 
             StringBuilder strSql = new StringBuilder();

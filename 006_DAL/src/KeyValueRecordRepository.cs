@@ -7,9 +7,9 @@ using Entity;
 using System.Data.OleDb;
 namespace DAL
 {
-    public class KeyValueRecordRepository
+    public class YffyjjkcYhmxb
     {
-        public KeyValueRecordRepository()
+        public YffyjjkcYhmxb()
         { }
         #region  成员方法
 
@@ -18,7 +18,7 @@ namespace DAL
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public bool Add(Entity.KeyValueRecord model)
+        public bool Add(Entity.YffyjjkcYhmxb model)
         {
             StringBuilder strSql = new StringBuilder();
             StringBuilder strSql1 = new StringBuilder();
@@ -55,7 +55,7 @@ namespace DAL
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.KeyValueRecord model)
+        public bool Update(Entity.YffyjjkcYhmxb model)
         {
             StringBuilder strSql = new StringBuilder();
             List<OleDbParameter> parameters = new List<OleDbParameter>();
@@ -117,9 +117,9 @@ namespace DAL
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        public Entity.KeyValueRecord DataRowToModel(DataRow row)
+        public Entity.YffyjjkcYhmxb DataRowToModel(DataRow row)
         {
-            Entity.KeyValueRecord model = new Entity.KeyValueRecord();
+            Entity.YffyjjkcYhmxb model = new Entity.YffyjjkcYhmxb();
             if (row != null)
             {
                 if (row["ID"] != null && row["ID"].ToString() != "")

@@ -159,7 +159,7 @@ namespace DAL
 
 			return model;
 		}
-		public string CreateUpdateSql(TaxItemModel ysgxbmodel, object resobj)
+		public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
 		{
 			StringBuilder sb = new StringBuilder();
 			// Single quotes are doubled so the text stays inside its SQL literal, e.g. O'Neil

@@ -20,7 +20,7 @@ namespace DAL
 		/// XMCode. The statement is not run here; the caller executes it. Single quotes are
 		/// doubled, so a value such as O'Neil ends up stored as O'Neil.
 		/// </summary>
-		public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+		public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             // Convert.ToString turns a null resobj into an empty string, so ValueItem is set to

@@ -2,7 +2,6 @@ namespace DAL {
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using System.Data.OleDb;
     using System.Text;
     using Entity;
     using Utility;

@@ -112,7 +112,7 @@ namespace DAL
         /// <param name="ysgxbmodel">yzgxb实体</param>
         /// <param name="resobj">最终结果值</param>
         /// <returns></returns>
-        public string CreateUpdateSql(Entity.TaxItemModel ysgxbmodel, object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel, object resobj)
         {
             StringBuilder strSql = new StringBuilder();
             string strresobj = Convert.ToString(resobj);

@@ -395,7 +395,7 @@ namespace DAL
 		#endregion  BasicMethod
 
         //生成一条SQL语句
-        public string CreateUpdateSql(TaxItemModel ysgxbmodel,object resobj)
+        public string CreateUpdateSql(Entity.ysgxb ysgxbmodel,object resobj)
         {
             StringBuilder strSql1 = new StringBuilder();
             string tempvaule = System.Convert.ToString(resobj);

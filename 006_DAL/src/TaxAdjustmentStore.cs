@@ -10,16 +10,16 @@ namespace DAL
 	/// <summary>
 	/// 数据访问类:TaxAdjustmentStore
 	/// </summary>
-	public class TaxAdjustmentStore
+	public class StxsFdcNstzmxb
 	{
-		public TaxAdjustmentStore()
+		public StxsFdcNstzmxb()
 		{}
 		#region  BasicMethod
 
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-		public void Add(Entity.TaxAdjustmentRecord model)
+		public void Add(Entity.StxsFdcNstzmxb model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			StringBuilder strSql1=new StringBuilder();
@@ -68,7 +68,7 @@ namespace DAL
 		/// <summary>
 		/// 更新一条数据
 		/// </summary>
-		public void Update(Entity.TaxAdjustmentRecord model)
+		public void Update(Entity.StxsFdcNstzmxb model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("update StxsFdcNstzmxb set ");
@@ -125,7 +125,7 @@ namespace DAL
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.TaxAdjustmentRecord> GetListArray(int XsFlag)
+        public List<Entity.StxsFdcNstzmxb> GetListArray(int XsFlag)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,hc,xm,ssje,nstzje,ClassCode,XsFlag ");
@@ -135,7 +135,7 @@ namespace DAL
                 strSql.Append(" FROM StxsFdcNstzmxb ");
             if (XsFlag == 1)
                 strSql.Append(" FROM StxsFdcNstzmxb where XsFlag=0 ");
-            List<Entity.TaxAdjustmentRecord> ListArray = new List<Entity.TaxAdjustmentRecord>();
+            List<Entity.StxsFdcNstzmxb> ListArray = new List<Entity.StxsFdcNstzmxb>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -148,12 +148,12 @@ namespace DAL
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.TaxAdjustmentRecord> GetListArray()
+        public List<Entity.StxsFdcNstzmxb> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,hc,xm,ssje,nstzje,ClassCode,XsFlag ");
             strSql.Append(" FROM StxsFdcNstzmxb ");
-            List<Entity.TaxAdjustmentRecord> ListArray = new List<Entity.TaxAdjustmentRecord>();
+            List<Entity.StxsFdcNstzmxb> ListArray = new List<Entity.StxsFdcNstzmxb>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -167,9 +167,9 @@ namespace DAL
         /// <summary>
         /// 对象实体绑定数据
         /// </summary>
-        public Entity.TaxAdjustmentRecord ReaderBind(IDataReader dataReader)
+        public Entity.StxsFdcNstzmxb ReaderBind(IDataReader dataReader)
         {
-            Entity.TaxAdjustmentRecord model = new Entity.TaxAdjustmentRecord();
+            Entity.StxsFdcNstzmxb model = new Entity.StxsFdcNstzmxb();
             object ogID = dataReader["ID"];
             if (ogID != null && ogID != DBNull.Value)
             {

@@ -6,16 +6,16 @@ using Utility;
 using System.Collections.Generic;
 namespace DAL
 {
-	public class TaxReturnRepository
+	public class Waqzfszqrsr
 	{
-		public TaxReturnRepository()
+		public Waqzfszqrsr()
 		{}
 		
 		/// <summary>
 		/// At least one field must be non-null. Otherwise strSql1 is empty, Remove(-1) throws, and
 		/// nothing is inserted.
 		/// </summary>
-		public void Add(Entity.TaxReturn model)
+		public void Add(Entity.Waqzfszqrsr model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			StringBuilder strSql1=new StringBuilder();
@@ -90,7 +90,7 @@ namespace DAL
 		/// update. At least one amount must be non-null, or LastIndexOf returns -1 and Remove
 		/// throws.
 		/// </summary>
-		public void Update(Entity.TaxReturn model)
+		public void Update(Entity.Waqzfszqrsr model)
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("update Waqzfszqrsr set ");
@@ -163,12 +163,12 @@ namespace DAL
 			return SqlHelper.Query(strSql.ToString());
 		}
 
-        public List<Entity.TaxReturn> GetListArray()
+        public List<Entity.Waqzfszqrsr> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select ID,hc,xm,htje,zzjeBn,zzjeLj,ssjeBn,ssjeLj,nstzje,ClassCode,XsFlag ");
             strSql.Append(" FROM Waqzfszqrsr ");
-            List<Entity.TaxReturn> l = new List<Entity.TaxReturn>();
+            List<Entity.Waqzfszqrsr> l = new List<Entity.Waqzfszqrsr>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dataReader.Read())
@@ -182,9 +182,9 @@ namespace DAL
         /// <summary>
         /// 对象实体绑定数据
         /// </summary>
-        public Entity.TaxReturn ReaderBind(IDataReader dataReader)
+        public Entity.Waqzfszqrsr ReaderBind(IDataReader dataReader)
         {
-            Entity.TaxReturn model = new Entity.TaxReturn();
+            Entity.Waqzfszqrsr model = new Entity.Waqzfszqrsr();
             object ojb;
             // A null ID leaves model.ID at its default.
             ojb = dataReader["ID"];

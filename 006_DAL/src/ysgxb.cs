@@ -19,7 +19,7 @@ namespace DAL
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.TaxItemModel> GetListArray(string strWhere)
+        public List<Entity.ysgxb> GetListArray(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select id,ssb,zdmc,zbxmh,flag,bz ");
@@ -28,7 +28,7 @@ namespace DAL
             {
                 strSql.Append(" where " + strWhere);
             }
-            List<Entity.TaxItemModel> list = new List<Entity.TaxItemModel>(); 
+            List<Entity.ysgxb> list = new List<Entity.ysgxb>(); 
             using (IDataReader dr = SqlHelper.ExecuteReader(strSql.ToString()))
             {
                 while (dr.Read())
@@ -44,9 +44,9 @@ namespace DAL
         /// <summary>
         /// 装载实体
         /// </summary>
-        public Entity.TaxItemModel ReaderBind(IDataReader dataReader)
+        public Entity.ysgxb ReaderBind(IDataReader dataReader)
         {
-            Entity.TaxItemModel model = new Entity.TaxItemModel();
+            Entity.ysgxb model = new Entity.ysgxb();
             object ojb;
             ojb = dataReader["id"];
             if (ojb != null && ojb != DBNull.Value)

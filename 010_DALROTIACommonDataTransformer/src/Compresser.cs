@@ -12,7 +12,7 @@ namespace DALROTIA.Common.DataTransformer
 	{
 		public static void CompressDataSetToFile(string fileName, String xmlFileName, DataSet ds)
 		{
-            ICSharpCode.SharpZipLib.Checksums.Crc32 crc = new  ICSharpCode.SharpZipLib.Checksums.Crc32(); 
+            ICSharpCode.SharpZipLib.Checksum.Crc32 crc = new  ICSharpCode.SharpZipLib.Checksum.Crc32(); 
 			ZipOutputStream s = null;
 			try
 			{

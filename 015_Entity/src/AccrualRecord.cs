@@ -6,7 +6,7 @@ namespace Entity
 	/// AccrualRecord:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-	public class AccrualRecord
+	public class YffyjjkcYhmxb
 	{
         /// <summary>
         /// ID and hc default to 0.
@@ -19,7 +19,7 @@ namespace Entity
         /// either one change the same value.
         /// </summary>
         public string _values;
-		public AccrualRecord()
+		public YffyjjkcYhmxb()
 		{}
 		#region Model
 

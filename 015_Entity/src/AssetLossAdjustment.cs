@@ -6,7 +6,7 @@ namespace Entity
 	/// AssetLossAdjustment:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-    public class AssetLossAdjustment
+    public class ZcsssqkcNstzmxb
 	{
 		private int _id; //id
 		/// <summary>
@@ -25,7 +25,7 @@ namespace Entity
 		private decimal _zcsjjc = 0; //zcsjjc
 		private decimal _ssje = 0; //ssje
 		private decimal _nstzje = 0; //nstzje
-		public AssetLossAdjustment()
+		public ZcsssqkcNstzmxb()
 		{}
 		#region Model
 
@@ -34,38 +34,38 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int RowNumber
+        public int hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
 
-		public string ItemName
+		public string xm
 		{
 			set{ _xm=value;}
 			get{return _xm;}
 		}
-		public decimal TotalAmount
+		public decimal zzje
 		{
 			set{ _zzje=value;}
 			get{return _zzje;}
 		}
-		public decimal AssetDisposalIncome
+		public decimal zcczsr
 		{
 			set{ _zcczsr=value;}
 			get{return _zcczsr;}
 		}
-		public decimal ReceivedIncome
+		public decimal pcsr
 		{
 			set{ _pcsr=value;}
 			get{return _pcsr;}
 		}
-		public decimal AssetResidualDeduction
+		public decimal zcsjjc
 		{
 			set{ _zcsjjc=value;}
 			get{return _zcsjjc;}
 		}
-		public decimal DeductibleAmount
+		public decimal ssje
 		{
 			set{ _ssje=value;}
 			get{return _ssje;}

@@ -6,7 +6,7 @@ namespace Entity
 	/// ConfigItem:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-	public class ConfigItem
+	public class csh
 	{
 		/// <summary>
 		/// The private fields keep short database column names while the properties expose readable
@@ -17,10 +17,10 @@ namespace Entity
 		private string _sx;
 		private string _zd;
 		private string _zhi;
-		public ConfigItem()
+		public csh()
 		{}
 		#region Model
-		public string ItemCode
+		public string bm
 		{
 			set{ _bm=value;}
 			get{return _bm;}
@@ -33,17 +33,17 @@ namespace Entity
 			set{ _id=value;}
 			get{return _id;}
 		}
-		public string ItemType
+		public string sx
 		{
 			set{ _sx=value;}
 			get{return _sx;}
 		}
-		public string FieldName
+		public string zd
 		{
 			set{ _zd=value;}
 			get{return _zd;}
 		}
-		public string FieldValue
+		public string zhi
 		{
 			set{ _zhi=value;}
 			get{return _zhi;}

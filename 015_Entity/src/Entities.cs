@@ -56,7 +56,7 @@ namespace Entity
     /// set.
     /// </summary>
     [Serializable]
-    public class QuestionItem
+    public class BBYH
     {
         #region Model
         private string _wtcode;
@@ -96,9 +96,9 @@ namespace Entity
     /// <summary>
     /// 软件检查列表
     /// </summary>
-    public class ItemDictionary
+    public class Zd_Rjjc
     {
-        public ItemDictionary()
+        public Zd_Rjjc()
         { }
         #region Model
         private int _id;
@@ -117,7 +117,7 @@ namespace Entity
             set { _code = value; }
             get { return _code; }
         }
-        public string ItemName
+        public string Xmmc
         {
             set { _xmmc = value; }
             get { return _xmmc; }
@@ -134,7 +134,7 @@ namespace Entity
     /// The same shape as ItemDictionary without the Id. It also has no [Serializable] attribute and
     /// no explicit constructor, and it gets the implicit parameterless one.
     /// </summary>
-    public class ItemDictionaryDetail
+    public class Zd_Rjjcbyxx
     {
         #region Model
         /// <summary>
@@ -146,7 +146,7 @@ namespace Entity
             set { _code = value; }
             get { return _code; }
         }
-        public string ItemName
+        public string Xmmc
         {
             set { _xmmc = value; }
             get { return _xmmc; }
@@ -181,7 +181,7 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string IdCardCode
+        public string SfzDm
         {
             set { _sfzdm = value; }
             get { return _sfzdm; }
@@ -189,22 +189,22 @@ namespace Entity
         /// <summary>
         /// 税费种父类
         /// </summary>
-        public string IdCardParentId
+        public string SfzPid
         {
             set { _sfzpid = value; }
             get { return _sfzpid; }
         }
-        public string IdCardName
+        public string SfzMc
         {
             set { _sfzmc = value; }
             get { return _sfzmc; }
         }
-        public string AppFlag
+        public string Yybz
         {
             set { _yybz = value; }
             get { return _yybz; }
         }
-        public string ValidFlag
+        public string Yxbz
         {
             set { _yxbz = value; }
             get { return _yxbz; }
@@ -217,9 +217,9 @@ namespace Entity
     /// 表A107040《减免所得税优惠明细表》实体类
     /// </summary>
     [Serializable]
-    public class PreferentialDetail2
+    public class Sdjmyhmxb
     {
-        public PreferentialDetail2()
+        public Sdjmyhmxb()
         { }
         #region Model
         private int _id;       
@@ -256,7 +256,7 @@ namespace Entity
             set { _equname = value; }
             get { return _equname; }
         }
-        public string ItemName
+        public string Xmmc
         {
             set { _xmmc = value; }
             get { return _xmmc; }
@@ -275,7 +275,7 @@ namespace Entity
         /// <summary>
         /// 优惠政策名称
         /// </summary>
-        public string PreferenceItemName
+        public string Yhsxmc
         {
             set { _yhsxmc = value; }
             get { return _yhsxmc; }
@@ -283,7 +283,7 @@ namespace Entity
         /// <summary>
         /// 优惠方式
         /// </summary>
-        public string PreferenceMethod
+        public string Yhfs
         {
             set { _yhfs = value; }
             get { return _yhfs; }
@@ -292,7 +292,7 @@ namespace Entity
         /// <summary>
         /// 项目所得额
         /// </summary>
-        public decimal? ProjectSales
+        public decimal? xmse
         {
             set { _xmse = value; }
             get { return _xmse; }
@@ -300,7 +300,7 @@ namespace Entity
         /// <summary>
         /// 项目成本
         /// </summary>
-        public decimal? ProjectCost
+        public decimal? xmcb
         {
             set { _xmcb = value; }
             get { return _xmcb; }
@@ -309,7 +309,7 @@ namespace Entity
         /// <summary>
         /// 项目收费
         /// </summary>
-        public decimal? ReducedTax
+        public decimal? xgsf
         {
             set { _xgsf = value; }
             get { return _xgsf; }
@@ -317,7 +317,7 @@ namespace Entity
         /// <summary>
         /// 以前年度弥补金额
         /// </summary>
-        public decimal? ProvisionalPaidFee
+        public decimal? yftqjfy
         {
             set { _yftqjfy = value; }
             get { return _yftqjfy; }
@@ -333,7 +333,7 @@ namespace Entity
         /// <summary>
         /// 项目所得额免税
         /// </summary>
-        public decimal? ExemptProjectReduction
+        public decimal? xmsdemsxm
         {
             set { _xmsdemsxm = value; }
             get { return _xmsdemsxm; }
@@ -341,7 +341,7 @@ namespace Entity
         /// <summary>
         ///  项目所得额减半
         /// </summary>
-        public decimal? BasicProjectReduction
+        public decimal? xmsdejbxm
         {
             set { _xmsdejbxm = value; }
             get { return _xmsdejbxm; }
@@ -362,9 +362,9 @@ namespace Entity
     /// Dividend schedule row. Every amount is decimal? and defaults to 0.
     /// </summary>
     [Serializable]
-    public class DividendDetail
+    public class FHGxhlmxb
     {
-        public DividendDetail()
+        public FHGxhlmxb()
         { }
         #region Model
         private int _id;
@@ -400,22 +400,22 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string InvesteeTaxpayerId
+        public string Btznsrshb
         {
             set { _btznsrshb = value; }
             get { return _btznsrshb; }
         }
-        public string InvesteeEnterprise
+        public string Btzqy1
         {
             set { _btzqy1 = value; }
             get { return _btzqy1; }
         }
-        public string InvestmentType
+        public string Tzxz2
         {
             set { _tzxz2 = value; }
             get { return _tzxz2; }
         }
-        public decimal? InvestmentCost
+        public decimal? Tzcb3
         {
             set { _tzcb3 = value; }
             get { return _tzcb3; }
@@ -424,77 +424,77 @@ namespace Entity
         /// A ratio stored as decimal?. Nothing here fixes its scale or range, so 0.3 and 30 are
         /// both accepted.
         /// </summary>
-        public decimal? InvestmentRatio
+        public decimal? Tzbl4
         {
             set { _tzbl4 = value; }
             get { return _tzbl4; }
         }
-        public string InvesteeField5
+        public string Btz5
         {
             set { _btz5 = value; }
             get { return _btz5; }
         }
-        public decimal? InvesteeProfit
+        public decimal? Btz6
         {
             set { _btz6 = value; }
             get { return _btz6; }
         }
-        public decimal? DividendReceived
+        public decimal? Btq7
         {
             set { _btq7 = value; }
             get { return _btq7; }
         }
-        public decimal? PeriodIncome
+        public decimal? bqszh
         {
             set { _bqszh = value; }
             get { return _bqszh; }
         }
-        public decimal? DividendField8
+        public decimal? Btq8
         {
             set { _btq8 = value; }
             get { return _btq8; }
         }
-        public decimal? DividendField9
+        public decimal? Btq9
         {
             set { _btq9 = value; }
             get { return _btq9; }
         }
-        public decimal? ExtraAmount10
+        public decimal? Ch10
         {
             set { _ch10 = value; }
             get { return _ch10; }
         }
-        public decimal? ExtraAmount11
+        public decimal? Ch11
         {
             set { _ch11 = value; }
             get { return _ch11; }
         }
-        public decimal? ExtraAmount12
+        public decimal? Ch12
         {
             set { _ch12 = value; }
             get { return _ch12; }
         }
-        public decimal? ExtraAmount13
+        public decimal? Ch13
         {
             set { _ch13 = value; }
             get { return _ch13; }
         }
-        public decimal? InvesteeKeyRatio
+        public decimal? btzqygjzh
         {
             set { _btzqygjzh = value; }
             get { return _btzqygjzh; }
         }
-        public decimal? ExtraAmount14
+        public decimal? Ch14
         {
             set { _ch14 = value; }
             get { return _ch14; }
         }
-        public decimal? ExtraAmount15
+        public decimal? Ch15
         {
             set { _ch15 = value; }
             get { return _ch15; }
         }
-        public decimal? ExtraAmount16
+        public decimal? Ch16
         {
             set { _ch16 = value; }
             get { return _ch16; }
@@ -540,9 +540,9 @@ namespace Entity
     /// 《固定资产加速折旧（扣除）明细》
     /// </summary>
     [Serializable]
-    public class EnterpriseTaxAdjustmentDetail
+    public class QyczNstzmxb
     {
-        public EnterpriseTaxAdjustmentDetail()
+        public QyczNstzmxb()
         { }
         #region Model
         private int _id;
@@ -574,12 +574,12 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int RowNumber
+        public int hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
@@ -587,7 +587,7 @@ namespace Entity
         /// <summary>
         /// 按正常税法规定计算的折旧额（或计算的摊销额）
         /// </summary>
-        public decimal GeneralTurnoverAmount
+        public decimal ybZzje
         {
             set { _ybzzje = value; }
             get { return _ybzzje; }
@@ -603,7 +603,7 @@ namespace Entity
         /// <summary>
         /// 纳税调整金额
         /// </summary>
-        public decimal GeneralTaxAdjustment
+        public decimal ybNstzje
         {
             set { _ybnstzje = value; }
             get { return _ybnstzje; }
@@ -662,9 +662,9 @@ namespace Entity
     /// 按年度税额抵免明细表
     /// </summary>
     [Serializable]
-    public class SpecialTaxAdjustmentDetail
+    public class TshyzbjNstzmxb
     {
-        public SpecialTaxAdjustmentDetail()
+        public TshyzbjNstzmxb()
         { }
         #region Model
         private int _id;
@@ -684,12 +684,12 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int RowNumber
+        public int hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
@@ -697,7 +697,7 @@ namespace Entity
         /// <summary>
         /// 按正常税法规定计算的折旧额（或计算的摊销额）
         /// </summary>
-        public decimal TurnoverAmount
+        public decimal zzje
         {
             set { _zzje = value; }
             get { return _zzje; }
@@ -705,7 +705,7 @@ namespace Entity
         /// <summary>
         /// 会计折旧金额（或摊销金额
         /// </summary>
-        public decimal TaxAmount
+        public decimal ssje
         {
             set { _ssje = value; }
             get { return _ssje; }
@@ -738,9 +738,9 @@ namespace Entity
     /// but each still starts at 0, so null appears only if it is assigned.
     /// </summary>
     [Serializable]
-    public class AssetTaxAdjustmentDetail
+    public class JzzcNstzmxb
     {
-        public AssetTaxAdjustmentDetail()
+        public JzzcNstzmxb()
         { }
         #region Model
         private int _id;
@@ -767,12 +767,12 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int? RowNumber
+        public int? hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
@@ -780,7 +780,7 @@ namespace Entity
         /// <summary>
         /// 按正常税法规定计算的折旧额（或计算的摊销额）
         /// </summary>
-        public decimal? TurnoverAmount
+        public decimal? zzje
         {
             set { _zzje = value; }
             get { return _zzje; }
@@ -788,7 +788,7 @@ namespace Entity
         /// <summary>
         /// 以前年度一次性准予扣除的折旧额
         /// </summary>
-        public decimal? PriorYearDeductionAmount
+        public decimal? yqndjzkkcdjze
         {
             set { _yqndjzkkcdjze = value; }
             get { return _yqndjzkkcdjze; }
@@ -796,7 +796,7 @@ namespace Entity
         /// <summary>
         /// 按小型微利企业固定资产一次性扣除额
         /// </summary>
-        public decimal? AssetDeductionAmount
+        public decimal? assgdjsdkcxe
         {
             set { _assgdjsdkcxe = value; }
             get { return _assgdjsdkcxe; }
@@ -804,7 +804,7 @@ namespace Entity
         /// <summary>
         /// 会计折旧金额（或摊销金额）
         /// </summary>
-        public decimal? TaxAmount
+        public decimal? ssje
         {
             set { _ssje = value; }
             get { return _ssje; }
@@ -828,7 +828,7 @@ namespace Entity
         /// <summary>
         /// 本年以前会计处理折旧（或摊销）的累积金额
         /// </summary>
-        public decimal? CurrentYearDeductionAmount
+        public decimal? kjzyhndkcdjze
         {
             set { _kjzyhndkcdjze = value; }
             get { return _kjzyhndkcdjze; }
@@ -838,7 +838,7 @@ namespace Entity
             set { _classcode = value; }
             get { return _classcode; }
         }
-        public string EwbKeyValue
+        public string Ewbhgjz
         {
             set { _ewbhgjz = value; }
             get { return _ewbhgjz; }
@@ -896,9 +896,9 @@ namespace Entity
     /// 境外收到分得的股息纳税调整源数据实体类
     /// </summary>
     [Serializable]
-    public class OverseasTaxCreditTable
+    public class JWSDFDLDK
     {
-        public OverseasTaxCreditTable()
+        public JWSDFDLDK()
         { }
         #region Model
         private int? _id;
@@ -941,7 +941,7 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string CalculationMethod
+        public string Dmfs
         {
             set { _dmfs = value; }
             get { return _dmfs; }
@@ -957,7 +957,7 @@ namespace Entity
         /// <summary>
         /// 境外所得
         /// </summary>
-        public decimal OverseasIncome
+        public decimal Jwsd
         {
             set { _jwsd = value; }
             get { return _jwsd; }
@@ -965,7 +965,7 @@ namespace Entity
         /// <summary>
         /// 境外应纳税所得额
         /// </summary>
-        public decimal OverseasAnnualTaxDue
+        public decimal Jwyjndsdsse
         {
             set { _jwyjndsdsse = value; }
             get { return _jwyjndsdsse; }
@@ -973,7 +973,7 @@ namespace Entity
         /// <summary>
         /// 境外所得换算为人民币
         /// </summary>
-        public decimal OverseasTaxWithheld
+        public decimal Jwsdhswhssd
         {
             set { _jwsdhswhssd = value; }
             get { return _jwsdhswhssd; }
@@ -981,7 +981,7 @@ namespace Entity
         /// <summary>
         /// 抵免以前年度未抵免
         /// </summary>
-        public decimal PriorYearCredit
+        public decimal Mbyqndks
         {
             set { _mbyqndks = value; }
             get { return _mbyqndks; }
@@ -989,7 +989,7 @@ namespace Entity
         /// <summary>
         /// 境外所得试算
         /// </summary>
-        public decimal ExemptIncome
+        public decimal Mssd
         {
             set { _mssd = value; }
             get { return _mssd; }
@@ -997,7 +997,7 @@ namespace Entity
         /// <summary>
         /// 抵免当年境外所得
         /// </summary>
-        public decimal OverseasExemptBase
+        public decimal Mbkqjwsd
         {
             set { _mbkqjwsd = value; }
             get { return _mbkqjwsd; }
@@ -1005,7 +1005,7 @@ namespace Entity
         /// <summary>
         /// 本年可抵免境外所得所得税额
         /// </summary>
-        public decimal DeductibleTax
+        public decimal Kmbjnks
         {
             set { _kmbjnks = value; }
             get { return _kmbjnks; }
@@ -1021,7 +1021,7 @@ namespace Entity
         /// <summary>
         /// 15 境外适用税率？
         /// </summary>
-        public decimal ProportionalRate
+        public decimal Zgfdsl
         {
             set { _zgfdsl = value; }
             get { return _zgfdsl; }
@@ -1029,7 +1029,7 @@ namespace Entity
         /// <summary>
         /// 境外实纳所得税额
         /// </summary>
-        public decimal OverseasTaxPayable
+        public decimal Jwsdynse
         {
             set { _jwsdynse = value; }
             get { return _jwsdynse; }
@@ -1037,7 +1037,7 @@ namespace Entity
         /// <summary>
         /// 境外所得已纳所得税额(17行大于15行时取15行 17行小于15行时取17行)
         /// </summary>
-        public decimal OverseasCreditAmount
+        public decimal Jwsdkdmse
         {
             set { _jwsdkdmse = value; }
             get { return _jwsdkdmse; }
@@ -1045,7 +1045,7 @@ namespace Entity
         /// <summary>
         /// 0境外各国税收抵免额(18行减19行减20行)
         /// </summary>
-        public decimal OverseasRefundAmount
+        public decimal Jwsdskcxe
         {
             set { _jwsdskcxe = value; }
             get { return _jwsdskcxe; }
@@ -1053,7 +1053,7 @@ namespace Entity
         /// <summary>
         /// 本年度境外所得税抵免额
         /// </summary>
-        public decimal CurrentYearCredit
+        public decimal Bnjwsddmse
         {
             set { _bnjwsddmse = value; }
             get { return _bnjwsddmse; }
@@ -1061,7 +1061,7 @@ namespace Entity
         /// <summary>
         /// 减：前五年境外所得无抵免限额的境外税额结余
         /// </summary>
-        public decimal UnusedRefundBalance
+        public decimal WCgjwsdskcxeye
         {
             set { _wcgjwsdskcxeye = value; }
             get { return _wcgjwsdskcxeye; }
@@ -1069,7 +1069,7 @@ namespace Entity
         /// <summary>
         /// 减：前五年境外所得有抵免限额的超限额的税额结余
         /// </summary>
-        public decimal UsedRefundBalance
+        public decimal Cgjwsdskcxeye
         {
             set { _cgjwsdskcxeye = value; }
             get { return _cgjwsdskcxeye; }
@@ -1077,7 +1077,7 @@ namespace Entity
         /// <summary>
         /// 本年可抵免以前年度未抵免的税额
         /// </summary>
-        public decimal CurrentYearDeductible
+        public decimal Bnkdkyqndsdse
         {
             set { _bnkdkyqndsdse = value; }
             get { return _bnkdkyqndsdse; }
@@ -1085,7 +1085,7 @@ namespace Entity
         /// <summary>
         /// 以前年度未抵免的税额
         /// </summary>
-        public decimal PriorYearOverseasQuota
+        public decimal Yqndjwsdwdme
         {
             set { _yqndjwsdwdme = value; }
             get { return _yqndjwsdwdme; }
@@ -1093,7 +1093,7 @@ namespace Entity
         /// <summary>
         /// 全五年境外所得预计可抵免税额的余额
         /// </summary>
-        public decimal PreviousOverseasBalance
+        public decimal Qwnjwsdyjskwdkye
         {
             set { _qwnjwsdyjskwdkye = value; }
             get { return _qwnjwsdyjskwdkye; }
@@ -1109,7 +1109,7 @@ namespace Entity
         /// <summary>
         /// 年度
         /// </summary>
-        public string Year
+        public string ND
         {
             set { _nd = value; }
             get { return _nd; }
@@ -1132,7 +1132,7 @@ namespace Entity
     /// 研发费用加计扣除 实体类  
     /// </summary>
     [Serializable]
-    public class ResearchExpenseTable
+    public class Yjjsxfzc
     {
 
         #region Model
@@ -1151,12 +1151,12 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int SequenceNumber
+        public int xh
         {
             set { _xh = value; }
             get { return _xh; }
         }
-        public string CategoryName
+        public string zclb
         {
             set { _zclb = value; }
             get { return _zclb; }
@@ -1164,7 +1164,7 @@ namespace Entity
         /// <summary>
         /// 研发活动费用金额
         /// </summary>
-        public decimal ExpenditureAmount
+        public decimal zcje
         {
             set { _zcje = value; }
             get { return _zcje; }
@@ -1172,7 +1172,7 @@ namespace Entity
         /// <summary>
         /// 其中：形成无形资产/固定资产金额
         /// </summary>
-        public decimal IncomeAmount
+        public decimal srje
         {
             set { _srje = value; }
             get { return _srje; }
@@ -1180,7 +1180,7 @@ namespace Entity
         /// <summary>
         /// 未形成无形资产/固定资产的本年金额
         /// </summary>
-        public decimal DeductibleAmount
+        public decimal ssxe
         {
             set { _ssxe = value; }
             get { return _ssxe; }
@@ -1188,7 +1188,7 @@ namespace Entity
         /// <summary>
         /// 本年费用化金额
         /// </summary>
-        public decimal InvestmentAmount
+        public decimal tze
         {
             set { _tze = value; }
             get { return _tze; }
@@ -1218,7 +1218,7 @@ namespace Entity
     /// its format is whatever the caller stores.
     /// </summary>
     [Serializable]
-    public class SmallEnterprise
+    public class XWQY
     {
         private string _clsj;
         /// <summary>
@@ -1234,7 +1234,7 @@ namespace Entity
         /// <summary>
         /// 优惠率
         /// </summary>
-        public decimal Proportion
+        public decimal Yhl
         {
             set { _Yhl = value; }
             get { return _Yhl; }
@@ -1242,7 +1242,7 @@ namespace Entity
         /// <summary>
         /// 权重级别
         /// </summary>
-        public decimal WeightedRatio
+        public decimal Qzjb
         {
             set { _qzjb = value; }
             get { return _qzjb; }
@@ -1332,12 +1332,12 @@ namespace Entity
             set { _formcode = value; }
             get { return _formcode; }
         }
-        public string KeyRelation
+        public string Gjgx
         {
             set { _gjgx = value; }
             get { return _gjgx; }
         }
-        public string Year
+        public string Nd
         {
             set { _nd = value; }
             get { return _nd; }
@@ -1352,7 +1352,7 @@ namespace Entity
             set { _valuereport = value; }
             get { return _valuereport; }
         }
-        public string InvestFlag
+        public string Tzflag
         {
             set { _tzflag = value; }
             get { return _tzflag; }
@@ -1362,7 +1362,7 @@ namespace Entity
             set { _jsflag = value; }
             get { return _jsflag; }
         }
-        public string StatusFlag
+        public string flag
         {
             set { _flag = value; }
             get { return _flag; }
@@ -1417,9 +1417,9 @@ namespace Entity
     /// Finance lease contract row. Non-nullable decimals and int flags all start at 0.
     /// </summary>
     [Serializable]
-    public class ContractIncomeDetail
+    public class Waqzfszqrsr
     {
-        public ContractIncomeDetail()
+        public Waqzfszqrsr()
         { }
         #region Model
         private int _id;
@@ -1442,12 +1442,12 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int RowNumber
+        public int hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
@@ -1455,7 +1455,7 @@ namespace Entity
         /// <summary>
         /// 融资租赁合同总额
         /// </summary>
-        public decimal ContractAmount
+        public decimal htje
         {
             set { _htje = value; }
             get { return _htje; }
@@ -1463,7 +1463,7 @@ namespace Entity
         /// <summary>
         /// 按税收规定本年可提取的折旧（或摊销）
         /// </summary>
-        public decimal TurnoverYear
+        public decimal zzjeBn
         {
             set { _zzjebn = value; }
             get { return _zzjebn; }
@@ -1471,7 +1471,7 @@ namespace Entity
         /// <summary>
         /// 按税法规定累计可提取的折旧（或摊销）
         /// </summary>
-        public decimal TurnoverCumulative
+        public decimal zzjeLj
         {
             set { _zzjelj = value; }
             get { return _zzjelj; }

@@ -65,7 +65,7 @@ namespace Entity
 		/// <summary>
 		/// 账面价值原值
 		/// </summary>
-		public decimal? ValueAddedTaxTotal
+		public decimal? ZzjeZczzje
 		{
 			set{ _zzjezczzje=value;}
 			get{return _zzjezczzje;}
@@ -73,7 +73,7 @@ namespace Entity
 		/// <summary>
 		/// 账面价值本年折旧金额
 		/// </summary>
-		public decimal? ValueAddedTaxPeriod
+		public decimal? ZzjeBnzjtxe
 		{
 			set{ _zzjebnzjtxe=value;}
 			get{return _zzjebnzjtxe;}
@@ -81,7 +81,7 @@ namespace Entity
 		/// <summary>
 		/// 账面价值累计折旧金额
 		/// </summary>
-		public decimal? ValueAddedTaxCumulative
+		public decimal? ZzjeLjzjtxe
 		{
 			set{ _zzjeljzjtxe=value;}
 			get{return _zzjeljzjtxe;}
@@ -89,7 +89,7 @@ namespace Entity
 		/// <summary>
 		/// 实收价值总价实存价
 		/// </summary>
-		public decimal? SalesBaseAmount
+		public decimal? SsjeZcjsjc
 		{
 			set{ _ssjezcjsjc=value;}
 			get{return _ssjezcjsjc;}
@@ -105,7 +105,7 @@ namespace Entity
 		/// <summary>
 		/// 实收价值本年计算折旧
 		/// </summary>
-		public decimal? CurrentPeriodAmount
+		public decimal? SsjeBnjszje
 		{
 			set{ _ssjebnjszje=value;}
 			get{return _ssjebnjszje;}
@@ -121,7 +121,7 @@ namespace Entity
 		/// <summary>
 		/// 实收价值累计折旧
 		/// </summary>
-		public decimal? CumulativeSalesAmount
+		public decimal? SsjeLjzjtxe
 		{
 			set{ _ssjeljzjtxe=value;}
 			get{return _ssjeljzjtxe;}

@@ -6,7 +6,7 @@ namespace Entity
     /// tb_gdzc_jszj表
     /// </summary>
     [Serializable]
-    public class FixedAssetDepreciation
+    public class GdzcJszj
     {
         /// <summary>
         /// The decimal columns are nullable but start at 0, so null appears only if a caller
@@ -88,121 +88,121 @@ namespace Entity
             set { _equclcode = value; }
             get { return _equclcode; }
         }
-        public string Industry
+        public string hy
         {
             set { this._hy = value; }
             get { return this._hy; }
         }
-        public decimal? BuildingOpeningValue
+        public decimal? FwjzYz
         {
             set { _fwjzyz = value; }
             get { return _fwjzyz; }
         }
 
-        public decimal? BuildingPeriodDepreciation
+        public decimal? FwjzBqzj
         {
             set { _fwjzbqzj = value; }
             get { return _fwjzbqzj; }
         }
 
-        public decimal? BuildingAccumulatedDepreciation
+        public decimal? FwjzLjzj
         {
             set { _fwjzljzj = value; }
             get { return _fwjzljzj; }
         }
 
-        public decimal? AuxiliaryOpeningValue
+        public decimal? FjhcYz
         {
             set { _fjhcyz = value; }
             get { return _fjhcyz; }
         }
 
-        public decimal? AuxiliaryPeriodDepreciation
+        public decimal? FjhcBqzj
         {
             set { _fjhcbqzj = value; }
             get { return _fjhcbqzj; }
         }
 
-        public decimal? AuxiliaryAccumulatedDepreciation
+        public decimal? FjhcLjzj
         {
             set { _fjhcljzj = value; }
             get { return _fjhcljzj; }
         }
 
-        public decimal? ProductionOpeningValue
+        public decimal? YscjYz
         {
             set { _yscjyz = value; }
             get { return _yscjyz; }
         }
 
-        public decimal? ProductionPeriodDepreciation
+        public decimal? YscjBqzj
         {
             set { _yscjbqzj = value; }
             get { return _yscjbqzj; }
         }
 
-        public decimal? ProductionAccumulatedDepreciation
+        public decimal? YscjLjzj
         {
             set { _yscjljzj = value; }
             get { return _yscjljzj; }
         }
 
-        public decimal? ServiceOpeningValue
+        public decimal? YwYz
         {
             set { _ywyz = value; }
             get { return _ywyz; }
         }
-        public decimal? ServicePeriodDepreciation
+        public decimal? YwBqzj
         {
             set { _ywbqzj = value; }
             get { return _ywbqzj; }
         }
-        public decimal? ServiceAccumulatedDepreciation
+        public decimal? YwLjzj
         {
             set { _ywljzj = value; }
             get { return _ywljzj; }
         }
-        public decimal? ElectronicEquipmentOpeningValue
+        public decimal? DzsbYz
         {
             set { _dzsbyz = value; }
             get { return _dzsbyz; }
         }
-        public decimal? ElectronicEquipmentPeriodDepreciation
+        public decimal? DzsbBqzj
         {
             set { _dzsbbqzj = value; }
             get { return _dzsbbqzj; }
         }
-        public decimal? ElectronicEquipmentAccumulatedDepreciation
+        public decimal? DzsbLjzj
         {
             set { _dzsbljzj = value; }
             get { return _dzsbljzj; }
         }
-        public decimal? OtherOpeningValue
+        public decimal? Qtyz11
         {
             set { _qtyz11 = value; }
             get { return _qtyz11; }
         }
-        public decimal? OtherDepreciationAmount
+        public decimal? Qtsszj12
         {
             set { _qtsszj12 = value; }
             get { return _qtsszj12; }
         }
-        public decimal? TotalOpeningValue
+        public decimal? Hjyz
         {
             set { _hjyz = value; }
             get { return _hjyz; }
         }
-        public decimal? DeductibleTotalAmount
+        public decimal? Kjzje14
         {
             set { _kjzje14 = value; }
             get { return _kjzje14; }
         }
-        public decimal? TotalPeriodDepreciationAssets
+        public decimal? Hjbqzjzczj
         {
             set { _hjbqzjzczj = value; }
             get { return _hjbqzjzczj; }
         }
-        public decimal? TaxDeductibleAmount
+        public decimal? Sszje16
         {
             set { _sszje16 = value; }
             get { return _sszje16; }
@@ -212,22 +212,22 @@ namespace Entity
             set { _nsjse17 = value; }
             get { return _nsjse17; }
         }
-        public decimal? CalculatedDepreciationDifference
+        public decimal? Jszjyhtje18
         {
             set { _jszjyhtje18 = value; }
             get { return _jszjyhtje18; }
         }
-        public decimal? TotalPeriodDepreciationTaxBasis
+        public decimal? Hjbqzjjszj
         {
             set { _hjbqzjjszj = value; }
             get { return _hjbqzjjszj; }
         }
-        public decimal? TotalAccumulatedDepreciationAssets
+        public decimal? Hjljzjzczj
         {
             set { _hjljzjzczj = value; }
             get { return _hjljzjzczj; }
         }
-        public decimal? TotalAccumulatedDepreciationTaxBasis
+        public decimal? Hjljzjjszj
         {
             set { _hjljzjjszj = value; }
             get { return _hjljzjjszj; }

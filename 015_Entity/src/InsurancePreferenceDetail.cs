@@ -6,7 +6,7 @@ namespace Entity
 	/// InsurancePreferenceDetail:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-    public class InsurancePreferenceDetail
+    public class JrbxYhmxb
 	{
 		/// <summary>
 		/// The row number is a string here, so "10" sorts before "2" when ordered as text.
@@ -20,7 +20,7 @@ namespace Entity
 		/// </summary>
 		private decimal _je = 0; //je
 		
-		public InsurancePreferenceDetail()
+		public JrbxYhmxb()
 		{}
 		#region Model
 
@@ -29,17 +29,17 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string RowNumber
+        public string hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
         }
-		public decimal Amount
+		public decimal je
 		{
 			set{ _je=value;}
 			get{return _je;}

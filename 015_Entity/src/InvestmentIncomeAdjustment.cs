@@ -6,7 +6,7 @@ namespace Entity
     /// InvestmentIncomeAdjustment:实体类(属性说明自动提取数据库字段的描述信息)
     /// </summary>
     [Serializable]
-    public class InvestmentIncomeAdjustment
+    public class TzsyNstzmxb
     {
         /// <summary>
         /// All amounts start at 0, so absent columns read as zero.
@@ -43,7 +43,7 @@ namespace Entity
         /// XsFlag defaults to 0.
         /// </summary>
         private int _xsflag = 0; //XsFlag
-        public InvestmentIncomeAdjustment()
+        public TzsyNstzmxb()
         { }
         #region Model
 
@@ -78,32 +78,32 @@ namespace Entity
             set { _cynstzje = value; }
             get { return _cynstzje; }
         }
-        public decimal ReserveAccountIncome
+        public decimal czKjcrCzsr
         {
             set { _czkjcrczsr = value; }
             get { return _czkjcrczsr; }
         }
-        public decimal TaxDeductedIncome
+        public decimal czSsjsCzsr
         {
             set { _czssjsczsr = value; }
             get { return _czssjsczsr; }
         }
-        public decimal NetBookValue
+        public decimal czZmjz
         {
             set { _czzmjz = value; }
             get { return _czzmjz; }
         }
-        public decimal CalculatedDeduction
+        public decimal czJsjc
         {
             set { _czjsjc = value; }
             get { return _czjsjc; }
         }
-        public decimal ReserveAccountExpense
+        public decimal czKjcrCzsd
         {
             set { _czkjcrczsd = value; }
             get { return _czkjcrczsd; }
         }
-        public decimal TaxDeductedExpense
+        public decimal czSsjsCzsd
         {
             set { _czssjsczsd = value; }
             get { return _czssjsczsd; }

@@ -6,7 +6,7 @@ namespace Entity
     /// OtherAmountRecord:实体类
     /// </summary>
     [Serializable]
-    public class OtherAmountRecord
+    public class Gjbqt
     {
         private int _id;  //id
         /// <summary>
@@ -18,7 +18,7 @@ namespace Entity
         /// OccurredAmount starts at 0, so an unset amount cannot be told apart from a real zero.
         /// </summary>
         private decimal _fse = 0;   //fse
-        public OtherAmountRecord()
+        public Gjbqt()
         { }
 
         #region Model
@@ -27,17 +27,17 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public string RowNumber
+        public string hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
         }
-        public decimal OccurredAmount
+        public decimal fse
         {
             set { _fse = value; }
             get { return _fse; }

@@ -6,7 +6,7 @@ namespace Entity
 	/// PreferentialDetail:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-    public class PreferentialDetail
+    public class GxjsqyYhmxb
 	{
 		private int _id; //id
 		private string _xname; //xname
@@ -27,7 +27,7 @@ namespace Entity
 		private decimal _bnd; //bnd
 		private decimal _qynd; //qynd
 		private decimal _qend; //qend
-		public PreferentialDetail()
+		public GxjsqyYhmxb()
 		{}
 		#region Model
 
@@ -36,7 +36,7 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public double RowNumber
+        public double hc
         {
             set { _hc = value; }
             get { return _hc; }
@@ -63,12 +63,12 @@ namespace Entity
             set { _xsflag = value; }
             get { return _xsflag; }
         }
-		public decimal CurrentYearAmount
+		public decimal Bnd
 		{
 			set{ _bnd=value;}
 			get{return _bnd;}
 		}
-		public decimal EnterpriseYearAmount
+		public decimal Qynd
 		{
 			set{ _qynd=value;}
 			get{return _qynd;}

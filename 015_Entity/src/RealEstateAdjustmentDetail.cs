@@ -6,7 +6,7 @@ namespace Entity
     /// RealEstateAdjustmentDetail:实体类(属性说明自动提取数据库字段的描述信息)
     /// </summary>
     [Serializable]
-    public class RealEstateAdjustmentDetail
+    public class StxsFdcNstzmxb
     {
         private int _id; //id
         /// <summary>
@@ -25,7 +25,7 @@ namespace Entity
         /// XsFlag defaults to 0.
         /// </summary>
         private int _xsflag = 0; //XsFlag
-        public RealEstateAdjustmentDetail()
+        public StxsFdcNstzmxb()
         { }
         #region Model
 
@@ -34,19 +34,19 @@ namespace Entity
             set { _id = value; }
             get { return _id; }
         }
-        public int RowNumber
+        public int hc
         {
             set { _hc = value; }
             get { return _hc; }
         }
 
 
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
         }
-        public decimal DeductibleAmount
+        public decimal ssje
         {
             set { _ssje = value; }
             get { return _ssje; }

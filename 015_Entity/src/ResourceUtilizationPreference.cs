@@ -6,7 +6,7 @@ namespace Entity
 	/// ResourceUtilizationPreference:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-    public class ResourceUtilizationPreference
+    public class ZhlyzrYhmxb
 	{
 		private int _id; //id
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Entity
 		/// </summary>
 		private decimal _zhlysrze = 0; //zhlySrze
 		private decimal _zhlyjjsr = 0; //zhlyJjsr
-		public ResourceUtilizationPreference()
+		public ZhlyzrYhmxb()
 		{}
 		#region Model
 
@@ -49,27 +49,27 @@ namespace Entity
             set { _hc = value; }
             get { return _hc; }
         }
-		public string ProductName
+		public string cpmc
 		{
 			set{ _cpmc=value;}
 			get{return _cpmc;}
 		}
-		public DateTime CertificateStartDate
+		public DateTime rdzsQdsj
 		{
 			set{ _rdzsqdsj=value;}
 			get{return _rdzsqdsj;}
 		}
-		public DateTime CertificateExpiryDate
+		public DateTime rdzsYxq
 		{
 			set{ _rdzsyxq=value;}
 			get{return _rdzsyxq;}
 		}
-		public string CertificateNumber
+		public string rdzsBh
 		{
 			set{ _rdzsbh=value;}
 			get{return _rdzsbh;}
 		}
-		public string PreferentialCategory
+		public string yhmlLb
 		{
 			set{ _yhmllb=value;}
 			get{return _yhmllb;}
@@ -79,22 +79,22 @@ namespace Entity
 			set{ _zhlyzy=value;}
 			get{return _zhlyzy;}
 		}
-		public decimal ResourceRatio
+		public decimal zhlyBl
 		{
 			set{ _zhlybl=value;}
 			get{return _zhlybl;}
 		}
-		public string PreferentialRemark
+		public string yhmlBz
 		{
 			set{ _yhmlbz=value;}
 			get{return _yhmlbz;}
 		}
-		public decimal TotalIncomeAmount
+		public decimal zhlySrze
 		{
 			set{ _zhlysrze=value;}
 			get{return _zhlysrze;}
 		}
-		public decimal DeductibleIncome
+		public decimal zhlyJjsr
 		{
 			set{ _zhlyjjsr=value;}
 			get{return _zhlyjjsr;}

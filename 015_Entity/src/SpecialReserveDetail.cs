@@ -6,7 +6,7 @@ namespace Entity
 	/// SpecialReserveDetail:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-    public class SpecialReserveDetail
+    public class Zxytczxzj
 	{
 		/// <summary>
 		/// Every numeric field defaults to 0, so a freshly built row reads as all zero rather than
@@ -45,7 +45,7 @@ namespace Entity
         private decimal _jyje = 0; //jyje
         private decimal _sjczje = 0; //sjczje
         private decimal _yjrje = 0; //yjrje
-        public SpecialReserveDetail()
+        public Zxytczxzj()
 		{}
 		#region Model
 
@@ -59,27 +59,27 @@ namespace Entity
             set { _hc = value; }
             get { return _hc; }
         }
-        public string ItemName
+        public string xm
         {
             set { _xm = value; }
             get { return _xm; }
         }
-        public int StartYear
+        public int qdnd
         {
             set { _qdnd = value; }
             get { return _qdnd; }
         }
-		public decimal ReserveBalance
+		public decimal czxzj
 		{
 			set{ _czxzj=value;}
 			get{return _czxzj;}
 		}
-		public decimal CurrentIncomeAmount
+		public decimal bzssrJe
 		{
 			set{ _bzssrje=value;}
 			get{return _bzssrje;}
 		}
-		public decimal PriorYearUsedAmount
+		public decimal jrbnsyJe
 		{
 			set{ _jrbnsyje=value;}
 			get{return _jrbnsyje;}
@@ -109,27 +109,27 @@ namespace Entity
 			set{ _ndzcje1=value;}
 			get{return _ndzcje1;}
 		}
-		public decimal AssetAmount
+		public decimal zcje
 		{
 			set{ _zcje=value;}
 			get{return _zcje;}
 		}
-		public decimal ExpenseOffsetAmount
+		public decimal fyhzcje
 		{
 			set{ _fyhzcje=value;}
 			get{return _fyhzcje;}
 		}
-        public decimal ReducedAmount
+        public decimal jyje
         {
             set { _jyje = value; }
             get { return _jyje; }
         }
-        public decimal ActualReserveAmount
+        public decimal sjczje
         {
             set { _sjczje = value; }
             get { return _sjczje; }
         }
-        public decimal ToBeIncludedAmount
+        public decimal yjrje
         {
             // ClassCode is declared last but its field sits among the others, so property order
             // does not follow the column order.

@@ -6,7 +6,7 @@ namespace Entity
 	/// TaxRelationMap:实体类(属性说明自动提取数据库字段的描述信息)
 	/// </summary>
     [Serializable]
-	public class TaxRelationMap
+	public class ysgxb
 	{
 		/// <summary>
 		/// Every member is a string or nullable, so any column may come back empty.
@@ -17,7 +17,7 @@ namespace Entity
 		private string _zbxmh;
 		private string _flag;
 		private string _bz;
-		public TaxRelationMap()
+		public ysgxb()
 		{}
 		#region Model
 		public int? id
@@ -25,12 +25,12 @@ namespace Entity
 			set{ _id=value;}
 			get{return _id;}
 		}
-		public string TaxCategory
+		public string ssb
 		{
 			set{ _ssb=value;}
 			get{return _ssb;}
 		}
-		public string FieldDisplayName
+		public string zdmc
 		{
 			set{ _zdmc=value;}
 			get{return _zdmc;}
@@ -39,7 +39,7 @@ namespace Entity
 		/// The indicator number is kept as text, so leading zeros survive and comparisons are
 		/// ordinal, not numeric.
 		/// </summary>
-		public string IndicatorNumber
+		public string zbxmh
 		{
 			set{ _zbxmh=value;}
 			get{return _zbxmh;}
@@ -52,7 +52,7 @@ namespace Entity
 			set{ _flag=value;}
 			get{return _flag;}
 		}
-		public string Remark
+		public string bz
 		{
 			set{ _bz=value;}
 			get{return _bz;}

@@ -1,7 +1,6 @@
 using System;
 
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.OwnerControl;
 using DALROTIA.TaxStar.Control.Common.Validator;
 
 using DALROTIA.TaxStar.SBZS.Control.Common;

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Runtime.Remoting;
-using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Report;

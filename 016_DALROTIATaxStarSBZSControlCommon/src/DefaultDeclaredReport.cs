@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Server_Info;
-using DJ_ADER;
-using JM.Controls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Facade;
@@ -10,11 +7,9 @@ using DALROTIA.TaxStar.SBZS.Interface.Report;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA;
-using DALROTIA.TaxStar.ZG.Common.Constants;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.ZG.Common.Utils;
-using AderControlsLibrary;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 {

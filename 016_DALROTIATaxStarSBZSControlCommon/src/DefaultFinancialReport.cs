@@ -3,7 +3,6 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 
-	using ServerInfoCom;
 
 	using DALROTIA.TaxStar.SBZS.Common;
 	using DALROTIA.TaxStar.SBZS.Report;
@@ -12,7 +11,6 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 
 	using DALROTIA.TaxStar.Control.Common;
 	using ZG = DALROTIA.TaxStar.ZG.Common;
-	using JMControl.DecSoft.SbMainCurve;
 
 	/// <summary>
 	/// 财务报表UserControl, 默认的申报表报表UserControl

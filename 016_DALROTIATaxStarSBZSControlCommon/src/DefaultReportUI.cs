@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using DALROTIA.TaxStar.Control.Common.Events;
 using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;

@@ -23,6 +23,11 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
         /// <summary>
         /// 没有报表类型
         /// </summary>
-        None
+        None,
+
+        /// <summary>
+        /// 年报
+        /// </summary>
+        Year
     }
 }

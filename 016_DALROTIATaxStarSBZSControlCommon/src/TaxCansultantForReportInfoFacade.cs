@@ -1,7 +1,6 @@
 using DALROTIA.TaxStar.SBZS.Common;
 using System.Data;
 
-using DALROTIA.TaxStar.ZG.Common.Constants;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.OwnerControl;
 using DALROTIA.TaxStar.SBZS.Facade;
 using DALROTIA.TaxStar.SBZS.Common.Configurations;
 using DALROTIA.TaxStar.SBZS.Common;

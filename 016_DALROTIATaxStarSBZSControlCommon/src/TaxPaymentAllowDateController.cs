@@ -2,7 +2,6 @@ using System;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common.Utils;
 using DALROTIA.TaxStar.SBZS.Common;
-using DALROTIA.TaxStar.ZG.Common.Constants;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 {

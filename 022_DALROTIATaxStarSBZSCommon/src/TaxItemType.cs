@@ -25,6 +25,10 @@ namespace DALROTIA.TaxStar.SBZS.Common
         /// <summary>
         /// 没收财务
         /// </summary>
-        Confiscate
+        Confiscate,
+        // Names the other version's OverdueTax reads, on the values OverdueJCTax gives them.
+        Tax = NaturalTax,
+        OverDueTax = LateFee,
+        OverdueAmerce = Amerce
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections.Generic;
 using Utility;
-using BLL.Interagency;
 using BLL.Interfaces;
 namespace BLL
 {
@@ -344,7 +343,7 @@ namespace BLL
             foreach (Entity.ysgxb model in listQuto)
             {
                 string src = "select sum(" + model.zdmc + ") from " + model.ssb + "";
-                object obj = Utility.SqlHelper.ExecuteScalar(src, new System.Data.OleDb.OleDbParameter[0]);
+                object obj = Utility.SqlHelper.ExecuteScalar(src, new OleDbParameter[0]);
 
 
                 // SUM returns NULL when the table has no rows or the column holds only nulls; in

@@ -6,12 +6,12 @@ using Entity;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// Business wrapper over the accrual data access. It also pushes column sums into tax items.
     /// </summary>
-    public class Accrual : Business.Interfaces.ItaxItemUpdate
+    public class Accrual : BLL.Interfaces.ItaxItemUpdate
     {
         #region 字段
         private readonly DAL.Accrual dal = new DAL.Accrual();
@@ -87,12 +87,12 @@ namespace Business
         // 保存到TaxItem 表
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess mappingDal = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb mappingDal = new DAL.ysgxb();
             // Only mappings whose source table is Accrual are summed here.
             string strWhere = "ssb='Accrual'";
             // 取得映射表中属于 Accrual 的字段
-            List<Entity.TaxItemMapping> list = mappingDal.GetListArray(strWhere);
-            foreach (Entity.TaxItemMapping model in list)
+            List<Entity.ysgxb> list = mappingDal.GetListArray(strWhere);
+            foreach (Entity.ysgxb model in list)
             {
                 #region 合计
                 // Column and table names come straight from mapping rows, so they must be valid

@@ -5,15 +5,15 @@ using System.Collections.Generic;
 using Entity;
 using Utility;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// AssetLossAdjustmentDetail
     /// </summary>
-    public class AssetLossAdjustmentDetail
+    public class ZcsssqkcNstzmxb
     {
         private readonly DAL.ZcsssqkcNstzmxb dal = new DAL.ZcsssqkcNstzmxb();
-        public AssetLossAdjustmentDetail()
+        public ZcsssqkcNstzmxb()
         { }
 
         /// <summary>
@@ -67,13 +67,13 @@ namespace Business
 
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess daltaxmap = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb daltaxmap = new DAL.ysgxb();
             string strWhere = " ssb='ZcsssqkcNstzmxb'";
-            System.Collections.Generic.List<Entity.TaxItemMapping> tableList = daltaxmap.GetListArray(strWhere);
+            System.Collections.Generic.List<Entity.ysgxb> tableList = daltaxmap.GetListArray(strWhere);
             // Each TaxItem here is a new instance, so the connection opened on this one is not the
             // one the updates below use, nor the one closed afterwards.
             new TaxItem().OpenConnection();
-            foreach (Entity.TaxItemMapping itemModle in tableList)
+            foreach (Entity.ysgxb itemModle in tableList)
             {
                  // Each mapping row reads field zdmc from the row whose ClassCode equals flag.
                  string strsql = "select " + itemModle.zdmc + " from " + itemModle.ssb + " where ClassCode='" + itemModle.flag + "'";

@@ -2,19 +2,19 @@ using System;
 using System.Data;
 using System.Collections.Generic;
  
-namespace Business
+namespace BLL
 { 
 	/// <summary>
 	/// AssetRecords
 	/// </summary>
-	public class AssetRecords
+	public class Yjjsxfzc
 	{
 		private readonly DAL.Yjjsxfzc dal=new DAL.Yjjsxfzc();
 /// <summary>
 /// Callers must fill ds before TaxItemUpdate, which reads only Tables[0].
 /// </summary>
 public DataSet ds = new DataSet();
-		public AssetRecords()
+		public Yjjsxfzc()
 		{}
 		#region  BasicMethod
 
@@ -92,11 +92,11 @@ throw new ArgumentNullException();
 /// </summary>
 public void TaxItemUpdate()
 {
-DAL.TaxItemMappingDataAccess dal = new DAL.TaxItemMappingDataAccess();
+DAL.ysgxb dal = new DAL.ysgxb();
 string strwhere = "ssb='Yjjsxfzc'";
-List<Entity.TaxItemMapping> models = dal.GetListArray(strwhere);
+List<Entity.ysgxb> models = dal.GetListArray(strwhere);
 new TaxItem().OpenConnection();
-foreach (Entity.TaxItemMapping model in models)
+foreach (Entity.ysgxb model in models)
 {
 // Rows of 100 and 250.5 give 350.5. With no rows or only nulls, the sum is DBNull and "0" is
 // written.

@@ -1,15 +1,15 @@
 using System;
 using System.Data;
 
-namespace Business
+namespace BLL
 {
 	/// <summary>
 	/// AssetTaxDetail
 	/// </summary>
-	public class AssetTaxDetail
+	public class ZcssNatzmxb
 	{
 		private readonly DAL.ZcssNatzmxb dal=new DAL.ZcssNatzmxb();
-		public AssetTaxDetail()
+		public ZcssNatzmxb()
 		{}
 		#region  BasicMethod
 
@@ -89,14 +89,14 @@ namespace Business
 
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess daltaxmap = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb daltaxmap = new DAL.ysgxb();
             string strWhere = "ssb='ZcssNatzmxb'";
-            System.Collections.Generic.List<Entity.TaxItemMapping> tableList = daltaxmap.GetListArray(strWhere);
+            System.Collections.Generic.List<Entity.ysgxb> tableList = daltaxmap.GetListArray(strWhere);
             DAL.TaxItem taxItem = new DAL.TaxItem();
             // One connection is opened for all updates in the loop and closed after it; an
             // exception inside the loop skips the close.
             taxItem.OpenConnection();
-            foreach (Entity.TaxItemMapping tableModle in tableList)
+            foreach (Entity.ysgxb tableModle in tableList)
             {
                 // A flag of "%" sums the whole column across the table with no filter.
                 if (tableModle.flag == "%")

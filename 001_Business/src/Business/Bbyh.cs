@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using Entity;
 
-namespace Business
+namespace BLL
 {
     public class Bbyh
     {
@@ -11,7 +11,7 @@ namespace Business
         /// <summary>
         /// Reads and updates client records through the client-record data access.
         /// </summary>
-        private readonly DAL.ClientRecordDal dal = new DAL.ClientRecordDal();
+        private readonly DAL.Bbyh dal = new DAL.Bbyh();
         #endregion
 
         #region 方法
@@ -19,7 +19,7 @@ namespace Business
         /// <summary>
         /// 获得版本用户数据列表
         /// </summary>
-        public List<Entity.ClientRecord> GetListArray()
+        public List<Entity.BBYH> GetListArray()
         {
             return dal.GetListArray();
         }
@@ -27,7 +27,7 @@ namespace Business
         /// <summary>
         /// 更新用户数据列表
         /// </summary>
-        public void Update(Entity.ClientRecord model)
+        public void Update(Entity.BBYH model)
         {
             // WTcode不能为空时
             if (model.Wtcode == null)

@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using Utility;
 using System.Windows.Forms;
-namespace Business
+namespace BLL
 {
 	/// <summary>
 	/// 下拉框数据用的

@@ -7,7 +7,7 @@ using System.Data;
 using System.Collections.Generic;
 
 
-namespace Business
+namespace BLL
 {
 /// <summary>
 /// Business layer for the single company profile: imports it from a prior return, translates
@@ -391,7 +391,7 @@ talmeNo = variables[key].ToString();
 if (!string.IsNullOrEmpty(talmeNo))
 {
 var dbfile = Path.Combine(talmeNo, "Tax.dat");
-Entity.CompanyInformation model = new Business.CompanyInformation().GetModel();
+Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
 if (model == null)
 {
 // hdfs mapping: IsCheckCompany false gives 1; otherwise hdfs 0 gives 2 and any other value gives
@@ -499,12 +499,12 @@ return dt;
 public void TaxItemUpdate()
 {
 Entity.CompanyInformation model = new Entity.CompanyInformation();
-model = new Business.CompanyInformation().GetModel();
+model = new BLL.CompanyInformation().GetModel();
 if (model == null)
 { return; }
 string strwhere = "ssb='CompanyInformation'";
-List<Entity.TaxItemMapping> all = new DAL.TaxItemMappingDataAccess().GetListArray(strwhere);
-foreach (Entity.TaxItemMapping item in all)
+List<Entity.ysgxb> all = new DAL.ysgxb().GetListArray(strwhere);
+foreach (Entity.ysgxb item in all)
 {
 string v = "0";
 switch (item.zdmc)

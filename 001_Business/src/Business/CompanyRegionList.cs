@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {	
 	/// <summary>
 	/// CompanyRegionList

@@ -1,4 +1,4 @@
-namespace Business
+namespace BLL
 {
 	/// <summary>
 	/// CompanyType

@@ -4,22 +4,22 @@ using System.Collections.Generic;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {	
 	/// <summary>
 	/// EnterpriseIncomeTaxDetail
 	/// </summary>
-	public class EnterpriseIncomeTaxDetail
+	public class GxjsqyYhmxb
 	{
-		private readonly DAL.EnterpriseIncomeTaxDetailDal dal=new DAL.EnterpriseIncomeTaxDetailDal();
-		public EnterpriseIncomeTaxDetail()
+		private readonly DAL.GxjsqyYhmxb dal=new DAL.GxjsqyYhmxb();
+		public GxjsqyYhmxb()
 		{}
         #region  BasicMethod
 
 		/// <summary>
 		/// 增加一条数据
 		/// </summary>
-        public void Add(Entity.EnterpriseIncomeTaxDetailEntity model)
+        public void Add(Entity.GxjsqyYhmxb model)
 		{
 			dal.Add(model);
 		}
@@ -35,7 +35,7 @@ namespace Business
         /// <summary>
 		/// 更新一条数据
 		/// </summary>
-        public void Update(Entity.EnterpriseIncomeTaxDetailEntity model)
+        public void Update(Entity.GxjsqyYhmxb model)
 		{
 			dal.Update(model);
 		}
@@ -71,7 +71,7 @@ namespace Business
 		/// <summary>
 		/// 得到一个对象实体集合
 		/// </summary>
-        public List<Entity.EnterpriseIncomeTaxDetailEntity> GetListArray(int XsFlag)
+        public List<Entity.GxjsqyYhmxb> GetListArray(int XsFlag)
 		{
             // XsFlag is handed on unchanged to choose which detail rows come back.
             return dal.GetListArray(XsFlag);
@@ -94,9 +94,9 @@ namespace Business
         {
             try
             {
-                DAL.TaxItemMappingDataAccess mydal = new DAL.TaxItemMappingDataAccess();
+                DAL.ysgxb mydal = new DAL.ysgxb();
                 string strwhere = "ssb='GxjsqyYhmxb'";
-                List<Entity.TaxItemMapping> listarr = mydal.GetListArray(strwhere);
+                List<Entity.ysgxb> listarr = mydal.GetListArray(strwhere);
 
                 //打开共享连接
                 TaxItem tx1 = new TaxItem();
@@ -104,7 +104,7 @@ namespace Business
                 // TaxItem instance afterwards, so open and close must stay paired around the loop.
                 tx1.OpenConnection();
 
-                foreach (Entity.TaxItemMapping sgxb in listarr)
+                foreach (Entity.ysgxb sgxb in listarr)
                 {
                     string strsql = "select  " + sgxb.zdmc + "  from " + sgxb.ssb + "  where ClassCode=? ";
                     // A null flag becomes an empty ClassCode, which then matches only rows with an

@@ -8,21 +8,21 @@ using System.Data.OleDb;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// EnterpriseTaxAdjustmentManager
     /// </summary>
-    public class EnterpriseTaxAdjustmentManager
+    public class QyczNstzmxb
     {
-        private readonly DAL.EnterpriseTaxAdjustmentRepository dal = new DAL.EnterpriseTaxAdjustmentRepository();
-        public EnterpriseTaxAdjustmentManager()
+        private readonly DAL.QyczNstzmxb dal = new DAL.QyczNstzmxb();
+        public QyczNstzmxb()
         { }
         #region 增加、修改
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public void Add(Entity.EnterpriseTaxAdjustment model)
+        public void Add(Entity.QyczNstzmxb model)
         {
             dal.Add(model);
         }
@@ -30,7 +30,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.EnterpriseTaxAdjustment model)
+        public void Update(Entity.QyczNstzmxb model)
         {
             dal.Update(model);
         }
@@ -52,7 +52,7 @@ namespace Business
         /// <summary>
         ///  获得数据列表list形式
         /// </summary>
-        public List<Entity.EnterpriseTaxAdjustment> GetListArray()
+        public List<Entity.QyczNstzmxb> GetListArray()
         {
             return dal.GetListArray();
         }
@@ -65,8 +65,8 @@ namespace Business
         public void chgAddSave(DataTable dt)
         {
 
-            Entity.EnterpriseTaxAdjustment model = new Entity.EnterpriseTaxAdjustment();
-            EnterpriseTaxAdjustmentManager bll = new EnterpriseTaxAdjustmentManager();
+            Entity.QyczNstzmxb model = new Entity.QyczNstzmxb();
+            QyczNstzmxb bll = new QyczNstzmxb();
             foreach (DataRow dr in dt.Rows)
             {
                 model.ID = Convert.ToInt32(dr["ID"]);
@@ -88,12 +88,12 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = " ssb='QyczNstzmxb'";//纳税调整表关系
-            List<TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);
+            List<Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);
             //更新数据
             new TaxItem().OpenConnection();
-            foreach (TaxItemMapping n in ysgxblist)
+            foreach (Entity.ysgxb n in ysgxblist)
             {
                 // The flag is passed as a parameter, and a null flag becomes an empty string.
                 // Table and column names still come from the mapping row itself.

@@ -1,14 +1,14 @@
 using System.Data;
 
-namespace Business
+namespace BLL
 {
 	/// <summary>
 	/// EnterpriseTypeCodes
 	/// </summary>
-	public class EnterpriseTypeCodes
+	public class dm_gy_gxjsqylx
 	{
 		private readonly DAL.dm_gy_gxjsqylx dal=new DAL.dm_gy_gxjsqylx();
-		public EnterpriseTypeCodes()
+		public dm_gy_gxjsqylx()
 		{}		
 		
 		/// <summary>

@@ -13,7 +13,7 @@ using Microsoft;
 
 
 
-namespace Business
+namespace BLL
 {
     /// <summary> 
     /// EquBook
@@ -227,9 +227,9 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = "ssb='EquBook'";
-            List<TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);//固定资产明细表
+            List<Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);//固定资产明细表
             DataTable dttaxitem = new EquBook().GetList().Tables[0];//固定资产明细表数据源
             //更新数据
             //此次更新是可以的更新只更新数据表中有的
@@ -240,7 +240,7 @@ namespace Business
             string strsql3 = "update taxitem set valueitem=0 where xmcode <= DMax('[zbxmh]','ysgxb','[ssb] = ''equbook''') and  xmcode >= DMin('[zbxmh]','ysgxb','[ssb] = ''equbook''')";
             //清除taxitem数据
             SqlHelper.ExecuteNonQueryOpenOnce(strsql3);
-            foreach (TaxItemMapping n in ysgxblist)
+            foreach (Entity.ysgxb n in ysgxblist)
             {
                 object obj;
                 // A flag longer than 4 characters is an exact class code; "%" sums the whole

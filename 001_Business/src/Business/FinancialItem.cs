@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// FinancialItem
     /// </summary>
-    public class FinancialItem
+    public class Gjbqt
     {
-        private readonly DAL.BalanceItemDal dal = new DAL.BalanceItemDal();
-        public FinancialItem()
+        private readonly DAL.Gjbqt dal = new DAL.Gjbqt();
+        public Gjbqt()
         { }
 
         #region  BasicMethod
@@ -20,7 +20,7 @@ namespace Business
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public void Add(Entity.BalanceItem model)
+        public void Add(Entity.Gjbqt model)
         {
             dal.Add(model);
         }
@@ -36,7 +36,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.BalanceItem model)
+        public void Update(Entity.Gjbqt model)
         {
             dal.Update(model);
         }
@@ -61,7 +61,7 @@ namespace Business
         /// <summary>
         /// 得到一个对象实体集合
         /// </summary>
-        public List<Entity.BalanceItem> GetListArray(string strWhere)
+        public List<Entity.Gjbqt> GetListArray(string strWhere)
         {
             return dal.GetListArray(strWhere);
         }
@@ -75,11 +75,11 @@ namespace Business
          /// </summary>
          public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess mydal = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb mydal = new DAL.ysgxb();
             string strwhere = "ssb='Gjbqt'";
-            List<Entity.TaxItemMapping> listarr = mydal.GetListArray(strwhere);
+            List<Entity.ysgxb> listarr = mydal.GetListArray(strwhere);
 
-            foreach (Entity.TaxItemMapping sgxb in listarr)
+            foreach (Entity.ysgxb sgxb in listarr)
             {
                 // Column and table names come from the mapping rows and are joined into the SQL
                 // text, so they must be valid identifiers.

@@ -2,19 +2,19 @@ using System.Collections.Generic;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {	
 	/// <summary>
 	/// FixedAssetCode
 	/// </summary>
-	public class FixedAssetCode
+	public class GdzcJszjCode
 	{
 		/// <summary>
 		/// Read-only list access to the fixed asset codes, passed straight through to the data
 		/// layer.
 		/// </summary>
-		private readonly DAL.FixedAssetCodeDal dal=new DAL.FixedAssetCodeDal();
-		public FixedAssetCode()
+		private readonly DAL.GdzcJszjCode dal=new DAL.GdzcJszjCode();
+		public GdzcJszjCode()
 		{}	 
 
         #region  ExtensionMethod
@@ -22,7 +22,7 @@ namespace Business
 		/// <summary>
 		/// 得到一个对象实体集合
 		/// </summary>
-        public List<Entity.FixedAssetCodeEntity> GetListArray()
+        public List<Entity.GdzcJszjCode> GetListArray()
 		{
             return dal.GetListArray();
 		}

@@ -5,16 +5,16 @@ using System.Data;
 using System.Data.OleDb;
 using Utility;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// 境外所得抵免计算处理
     /// </summary>	
-    public class ForeignTaxCreditService : Interfaces.ItaxItemUpdate
+    public class JWSDFDLDK : Interfaces.ItaxItemUpdate
     {
         private readonly DAL.JWSDFDLDK dal = new DAL.JWSDFDLDK();
 
-        public ForeignTaxCreditService()
+        public JWSDFDLDK()
         { }
         #region  BasicMethod
 
@@ -350,7 +350,7 @@ namespace Business
         {
             // A fresh instance reloads every stored row. sv's sign does not matter, because only
             // its absolute value caps the loss offset.
-            var list = new ForeignTaxCreditService().GetListArray();
+            var list = new JWSDFDLDK().GetListArray();
             try
             {
                 var rowNumber = list.Count;
@@ -484,7 +484,7 @@ namespace Business
                 new TaxItem().OpenConnection();
                 foreach (var model in list)
                 {
-                    new ForeignTaxCreditService().Update(model);
+                    new JWSDFDLDK().Update(model);
                 }
                 new TaxItem().CloseConnection();
             }
@@ -670,7 +670,7 @@ namespace Business
             // on DBNull.
             var model = new Entity.JWSDFDLDK();
             var list = new List<Entity.JWSDFDLDK>();
-            var bll = new ForeignTaxCreditService();
+            var bll = new JWSDFDLDK();
             foreach (DataRow row in dt.Rows)
             {
                 model.ID = Convert.ToInt32(row["ID"]);
@@ -706,7 +706,7 @@ namespace Business
         /// </summary>
         public void ResetTaxItems()
         {
-            var o = new DAL.TaxItemMappingDataAccess();
+            var o = new DAL.ysgxb();
             // This selects only the mapping entries whose return items come from this table.
             const string where = "ssb='JWSDFDLDK'";
             var tax = new TaxItem();
@@ -730,7 +730,7 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            var o = new DAL.TaxItemMappingDataAccess();
+            var o = new DAL.ysgxb();
             const string where = "ssb='JWSDFDLDK'";
             var list = o.GetListArray(where);
             var s = new List<string>();
@@ -829,7 +829,7 @@ namespace Business
         /// </summary>
         public void TaxItemUpdateSecond()
         {
-            var o = new DAL.TaxItemMappingDataAccess();
+            var o = new DAL.ysgxb();
             const string where = "ssb='JWSDFDLDK'";
             var list = o.GetListArray(where);
             var s = new List<string>();

@@ -1,7 +1,7 @@
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {	
 	/// <summary>
 	/// FormShuoming

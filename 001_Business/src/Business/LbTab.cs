@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// Passes the list request straight to the data layer.

@@ -9,22 +9,22 @@ using Entity;
 using DAL;
 
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// LossClassificationManager
     /// </summary>
-    public class LossClassificationManager
+    public class KuiSunHBFL
     {
         
-        private readonly DAL.LossClassificationRepository dal = new DAL.LossClassificationRepository();
-        public LossClassificationManager()
+        private readonly DAL.KuiSunHBFL dal = new DAL.KuiSunHBFL();
+        public KuiSunHBFL()
         { }
 
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.LossClassification model)
+        public bool Update(Entity.KuiSunHBFL model)
         {
             return dal.Update(model);
         }
@@ -33,9 +33,9 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = "ssb='KuiSunHBFL'";
-            List<TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);
+            List<Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);
             DataTable dttaxitem = this.GetList("").Tables[0];
             //更新数据
             //此次更新是可以的更新只更新数据表中有的
@@ -46,7 +46,7 @@ namespace Business
             string strsql3 = "update taxitem set valueitem=0 where xmcode <= DMax('[zbxmh]','ysgxb','[ssb] = ''KuiSunHBFL''') and  xmcode >= DMin('[zbxmh]','ysgxb','[ssb] = ''KuiSunHBFL''')";
             //清除taxitem数据
             SqlHelper.ExecuteNonQueryOpenOnce(strsql3);
-            foreach (TaxItemMapping n in ysgxblist)
+            foreach (Entity.ysgxb n in ysgxblist)
             {
                 object obj;
                 // A flag longer than 4 characters matches EquClCode exactly; "%" sums all rows; a
@@ -100,7 +100,7 @@ namespace Business
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.LossClassification> GetListArray(string strWhere)
+        public List<Entity.KuiSunHBFL> GetListArray(string strWhere)
         {
             DataSet ds = dal.GetList(strWhere);
             return DataTableToList(ds.Tables[0]);
@@ -110,13 +110,13 @@ namespace Business
         /// <summary>
         /// Rows the repository maps to null are skipped; an empty table gives an empty list.
         /// </summary>
-        public List<Entity.LossClassification> DataTableToList(DataTable dt)
+        public List<Entity.KuiSunHBFL> DataTableToList(DataTable dt)
         {
-            List<Entity.LossClassification> modelList = new List<Entity.LossClassification>();
+            List<Entity.KuiSunHBFL> modelList = new List<Entity.KuiSunHBFL>();
             int rowsCount = dt.Rows.Count;
             if (rowsCount > 0)
             {
-                Entity.LossClassification model;
+                Entity.KuiSunHBFL model;
                 for (int n = 0; n < rowsCount; n++)
                 {
                     model = dal.DataRowToModel(dt.Rows[n]);

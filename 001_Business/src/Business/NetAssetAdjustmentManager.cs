@@ -8,15 +8,15 @@ using System.Data.OleDb;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// NetAssetAdjustmentManager
     /// </summary>
-    public class NetAssetAdjustmentManager
+    public class JzzcNstzmxb
     {
-        private readonly DAL.NetAssetAdjustmentRepository dal = new DAL.NetAssetAdjustmentRepository();
-        public NetAssetAdjustmentManager()
+        private readonly DAL.JzzcNstzmxb dal = new DAL.JzzcNstzmxb();
+        public JzzcNstzmxb()
         { }
         #region  BasicMethod
 
@@ -32,7 +32,7 @@ namespace Business
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public void Add(Entity.NetAssetAdjustment model)
+        public void Add(Entity.JzzcNstzmxb model)
         {
             dal.Add(model);
         }
@@ -40,7 +40,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.NetAssetAdjustment model)
+        public void Update(Entity.JzzcNstzmxb model)
         {
              dal.Update(model);
         }
@@ -68,7 +68,7 @@ namespace Business
             return GetList("");
         }
 
-        public List<Entity.NetAssetAdjustment> GetListArray()
+        public List<Entity.JzzcNstzmxb> GetListArray()
         {
             return dal.GetListArray();
         }
@@ -80,11 +80,11 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = "ssb='JzzcNstzmxb'";
-            List<TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);
+            List<Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);
                 new TaxItem().OpenConnection();
-                foreach (TaxItemMapping n in ysgxblist)
+                foreach (Entity.ysgxb n in ysgxblist)
                 {
                     string sqlselect = "select  sum(" + n.zdmc + ") from " + n.ssb + " where ClassCode ='1001'";
                     object obj = SqlHelper.ExecuteScalar(sqlselect);

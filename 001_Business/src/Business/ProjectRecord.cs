@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {
-    public class ProjectRecord
+    public class lrsmhd
     {
-        private readonly DAL.ProjectRecordDal dal = new DAL.ProjectRecordDal();
-        public ProjectRecord()
+        private readonly DAL.lrsmhd dal = new DAL.lrsmhd();
+        public lrsmhd()
         {
 
         }
@@ -15,7 +15,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.ProjectRecordEntity model)
+        public void Update(Entity.lrsmhd model)
         {
             // Only the key is checked; a null xmcode throws ArgumentNullException before anything
             // reaches the data layer.

@@ -8,21 +8,21 @@ using System.Data.OleDb;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// ReconciliationDetailManager
     /// </summary>
-    public class ReconciliationDetailManager
+    public class FHGxhlmxb
     {
-        private readonly DAL.ReconciliationDetailRepository dal = new DAL.ReconciliationDetailRepository();
-        public ReconciliationDetailManager()
+        private readonly DAL.FHGxhlmxb dal = new DAL.FHGxhlmxb();
+        public FHGxhlmxb()
         { }
 
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public bool Add(Entity.ReconciliationDetail model)
+        public bool Add(Entity.FHGxhlmxb model)
         {
             return dal.Add(model);
         }
@@ -30,7 +30,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.ReconciliationDetail model)
+        public bool Update(Entity.FHGxhlmxb model)
         {
             return dal.Update(model);
         }
@@ -58,7 +58,7 @@ namespace Business
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.ReconciliationDetail> GetListArray()
+        public List<Entity.FHGxhlmxb> GetListArray()
         {
             DataSet ds = dal.GetList("");
             return DataTableToList(ds.Tables[0]);
@@ -68,13 +68,13 @@ namespace Business
         /// <summary>
         /// Rows the repository maps to null are skipped; an empty table gives an empty list.
         /// </summary>
-        public List<Entity.ReconciliationDetail> DataTableToList(DataTable dt)
+        public List<Entity.FHGxhlmxb> DataTableToList(DataTable dt)
         {
-            List<Entity.ReconciliationDetail> modelList = new List<Entity.ReconciliationDetail>();
+            List<Entity.FHGxhlmxb> modelList = new List<Entity.FHGxhlmxb>();
             int rowsCount = dt.Rows.Count;
             if (rowsCount > 0)
             {
-                Entity.ReconciliationDetail model;
+                Entity.FHGxhlmxb model;
                 for (int n = 0; n < rowsCount; n++)
                 {
                     model = dal.DataRowToModel(dt.Rows[n]);
@@ -102,13 +102,13 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = "ssb='FHGxhlmxb'";
-            List< TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);
+            List< Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);
 
             TaxItem taxitemupdate = new TaxItem();
             taxitemupdate.OpenConnection();
-            foreach (TaxItemMapping n in ysgxblist)
+            foreach (Entity.ysgxb n in ysgxblist)
             {
                 string sqlselect =  "select sum("+ n.zdmc+") from " + n.ssb;
                 object OBJ = SqlHelper.ExecuteScalar(sqlselect);

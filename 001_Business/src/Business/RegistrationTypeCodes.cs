@@ -1,15 +1,15 @@
 using System.Data;
 
 using Utility;
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// RegistrationTypeCodes
     /// </summary>
-    public class RegistrationTypeCodes
+    public class Dm_dj_djzclx
     {
         private readonly DAL.Dm_dj_djzclx dal = new DAL.Dm_dj_djzclx();
-        public RegistrationTypeCodes()
+        public Dm_dj_djzclx()
         { }
         public DataSet GetList()
         {

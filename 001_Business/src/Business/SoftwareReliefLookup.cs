@@ -4,15 +4,15 @@ using Utility;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// SoftwareReliefLookup
     /// </summary>
-    public class SoftwareReliefLookup
+    public class Zd_Rjjc
     {
         private readonly DAL.Zd_Rjjc dal = new DAL.Zd_Rjjc();
-        public SoftwareReliefLookup()
+        public Zd_Rjjc()
         { }
       
         public System.Collections.Generic.List<Entity.Zd_Rjjc> GetListArray()
@@ -25,7 +25,7 @@ namespace Business
         {
             // The relief category comes from the stored company information, so the returned list
             // depends on that record as well as pcode.
-            Entity.CompanyInformation model = new Business.CompanyInformation().GetModel();
+            Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
             string ji = model.Rjjcdl;
             return dal.GetListArray(pcode, ji);
         }

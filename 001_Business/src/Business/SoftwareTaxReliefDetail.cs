@@ -6,13 +6,13 @@ using Entity;
 using DAL;
 using Utility;
 
-namespace Business
+namespace BLL
 {
 
-    public class SoftwareTaxReliefDetail
+    public class Rjjcdlqyyhmxb
     {
         private readonly DAL.Rjjcdlqyyhmxb dal = new DAL.Rjjcdlqyyhmxb();
-        public SoftwareTaxReliefDetail()
+        public Rjjcdlqyyhmxb()
         { }
 
         /// <summary>
@@ -78,16 +78,16 @@ namespace Business
 
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess daltaxmap = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb daltaxmap = new DAL.ysgxb();
             string strWhere0 = "ssb='Rjjcdlqyyhmxb'";
             Entity.Rjjcdlqyyhmxb entity = this.GetEntity();
-            System.Collections.Generic.List<Entity.TaxItemMapping> tableList = daltaxmap.GetListArray(strWhere0);
+            System.Collections.Generic.List<Entity.ysgxb> tableList = daltaxmap.GetListArray(strWhere0);
             string strsql;
             string[] TaxItems;
             object obj;
             string GetCode;//最终结果指标代码
             decimal result;
-            foreach (Entity.TaxItemMapping itemModle in tableList)
+            foreach (Entity.ysgxb itemModle in tableList)
             {
                 strsql = "select " + itemModle.zdmc +
                     " from " + itemModle.ssb +

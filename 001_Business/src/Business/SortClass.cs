@@ -6,7 +6,7 @@ using System.Data.OleDb;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// SortClass

@@ -2,15 +2,15 @@ using System;
 using System.Data;
 using System.Collections.Generic;
  
-namespace Business
+namespace BLL
 { 
 /// <summary>
 /// Business wrapper over the ZgxcNstzmxb adjustment detail records.
 /// </summary>
-public class TaxAdjustmentRecords
+public class ZgxcNstzmxb
 {
 private readonly DAL.ZgxcNstzmxb dal=new DAL.ZgxcNstzmxb();
-public TaxAdjustmentRecords()
+public ZgxcNstzmxb()
 {}
 #region  BasicMethod
 
@@ -65,7 +65,7 @@ public void chgAddSave(DataTable dt)
 // One model instance is reused for every row, and each row is saved before the next overwrites it.
 // All six amount columns must be numeric, because an empty value makes Convert throw.
 Entity.ZgxcNstzmxb model = new Entity.ZgxcNstzmxb();
-TaxAdjustmentRecords bll = new TaxAdjustmentRecords();
+ZgxcNstzmxb bll = new ZgxcNstzmxb();
 foreach (DataRow dr in dt.Rows)
 {
 model.ID = Convert.ToInt32(dr["ID"]);
@@ -84,11 +84,11 @@ bll.Update(model);
 /// </summary>
 public void TaxItemUpdate()
 {
-DAL.TaxItemMappingDataAccess dal = new DAL.TaxItemMappingDataAccess();
+DAL.ysgxb dal = new DAL.ysgxb();
 string strwhere = " ssb='ZgxcNstzmxb'";
-List<Entity.TaxItemMapping> models = dal.GetListArray(strwhere);
+List<Entity.ysgxb> models = dal.GetListArray(strwhere);
 new TaxItem().OpenConnection();
-foreach (Entity.TaxItemMapping model in models)
+foreach (Entity.ysgxb model in models)
 {
 string classCode = Convert.ToString(model.flag) ?? "";
 // Column and table names go into the SQL unquoted, straight from the mapping table.

@@ -8,21 +8,21 @@ using System.Data.OleDb;
 using Entity;
 using DAL;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// TaxDetailManager
     /// </summary>
-    public class TaxDetailManager
+    public class Sdjmyhmxb
     {
-        private readonly DAL.TaxDetailRepository dal = new DAL.TaxDetailRepository();
-        public TaxDetailManager()
+        private readonly DAL.Sdjmyhmxb dal = new DAL.Sdjmyhmxb();
+        public Sdjmyhmxb()
         { }
 
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public bool Add(Entity.TaxDetail model)
+        public bool Add(Entity.Sdjmyhmxb model)
         {
             return dal.Add(model);
         }
@@ -30,7 +30,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.TaxDetail model)
+        public bool Update(Entity.Sdjmyhmxb model)
         {
             return dal.Update(model);
         }
@@ -56,7 +56,7 @@ namespace Business
         /// <summary>
         /// 得到一个对象实体
         /// </summary>
-        public Entity.TaxDetail GetModel(int id)
+        public Entity.Sdjmyhmxb GetModel(int id)
         {
 
             return dal.GetModel(id);
@@ -75,7 +75,7 @@ namespace Business
         /// <summary>
         /// 获得数据列表
         /// </summary>
-        public List<Entity.TaxDetail> GetListArray(string strWhere)
+        public List<Entity.Sdjmyhmxb> GetListArray(string strWhere)
         {
             DataSet ds = dal.GetList(strWhere);
             return DataTableToList(ds.Tables[0]);
@@ -86,13 +86,13 @@ namespace Business
         /// Converts each row through the repository and drops rows for which it returns null, so
         /// the list can be shorter than the table; an empty table gives an empty list.
         /// </summary>
-        public List<Entity.TaxDetail> DataTableToList(DataTable dt)
+        public List<Entity.Sdjmyhmxb> DataTableToList(DataTable dt)
         {
-            List<Entity.TaxDetail> modelList = new List<Entity.TaxDetail>();
+            List<Entity.Sdjmyhmxb> modelList = new List<Entity.Sdjmyhmxb>();
             int rowsCount = dt.Rows.Count;
             if (rowsCount > 0)
             {
-                Entity.TaxDetail model;
+                Entity.Sdjmyhmxb model;
                 for (int n = 0; n < rowsCount; n++)
                 {
                     model = dal.DataRowToModel(dt.Rows[n]);
@@ -119,10 +119,10 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            TaxItemMappingDataAccess ysgxbdal = new TaxItemMappingDataAccess();
+            DAL.ysgxb ysgxbdal = new DAL.ysgxb();
             string strsql = "ssb='Sdjmyhmxb'";//所得税优惠明细表
-            List<TaxItemMapping> ysgxblist = ysgxbdal.GetListArray(strsql);
-            DataTable dttaxitem = new TaxDetailManager().GetList("").Tables[0];
+            List<Entity.ysgxb> ysgxblist = ysgxbdal.GetListArray(strsql);
+            DataTable dttaxitem = new Sdjmyhmxb().GetList("").Tables[0];
             List<string> strList = new List<string>();
             new TaxItem().OpenConnection();
             // Zeroes every taxitem whose xmcode lies between the smallest and largest zbxmh mapped
@@ -131,7 +131,7 @@ namespace Business
             string strsql3 = "update taxitem set valueitem=0 where xmcode <= DMax('[zbxmh]','ysgxb','[ssb] = ''Sdjmyhmxb''') and  xmcode >= DMin('[zbxmh]','ysgxb','[ssb] = ''Sdjmyhmxb''')";
             //清除TAXItem数据
             SqlHelper.ExecuteNonQueryOpenOnce(strsql3);
-            foreach (TaxItemMapping n in ysgxblist)
+            foreach (Entity.ysgxb n in ysgxblist)
             {
                 object obj;
                 // A three-character flag is an exact class code to filter on; "%" means the whole

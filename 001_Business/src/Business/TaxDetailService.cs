@@ -4,21 +4,21 @@ using System.Collections.Generic;
 using Utility;
 using Entity;
 using System.Data.OleDb;
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// 付地处理表
     /// </summary>
-	public class TaxDetailService
+	public class StxsFdcNstzmxb
 	{
-		private readonly DAL.TaxDetailDataAccess dal=new DAL.TaxDetailDataAccess();
+		private readonly DAL.StxsFdcNstzmxb dal=new DAL.StxsFdcNstzmxb();
 
-		public TaxDetailService()
+		public StxsFdcNstzmxb()
 		{}
 		/// <summary>
 		/// 增加付地内容
 		/// </summary>
-		public void Add(Entity.TaxDetail2 model)
+		public void Add(Entity.StxsFdcNstzmxb model)
 		{
 			dal.Add(model);
 		}
@@ -26,7 +26,7 @@ namespace Business
 		/// <summary>
         /// 保存修改付地内容
 		/// </summary>
-		public void Update(Entity.TaxDetail2 model)
+		public void Update(Entity.StxsFdcNstzmxb model)
 		{
 			dal.Update(model);
 		}
@@ -57,7 +57,7 @@ namespace Business
 		/// <summary>
 		/// 获得数据列表
 		/// </summary>
-		public List<Entity.TaxDetail2> GetListArray(int XsFlag)
+		public List<Entity.StxsFdcNstzmxb> GetListArray(int XsFlag)
 		{
 			return dal.GetListArray(XsFlag);
 		}
@@ -70,11 +70,11 @@ namespace Business
         /// </summary>
         public void chgAddSave(DataTable dt)
         {
-            Entity.TaxDetail2 model = new Entity.TaxDetail2();
+            Entity.StxsFdcNstzmxb model = new Entity.StxsFdcNstzmxb();
 
-            List<Entity.TaxDetail2> list=new List<Entity.TaxDetail2>();
+            List<Entity.StxsFdcNstzmxb> list=new List<Entity.StxsFdcNstzmxb>();
 
-            TaxDetailService bll = new TaxDetailService();
+            StxsFdcNstzmxb bll = new StxsFdcNstzmxb();
 
             foreach (DataRow dr in dt.Rows)
             {
@@ -95,11 +95,11 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess ysg = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb ysg = new DAL.ysgxb();
             string strWhere = " ssb='StxsFdcNstzmxb'";
             
                  #region 取税源对应表里数据 
-            List<Entity.TaxItemMapping> list = ysg.GetListArray(strWhere);
+            List<Entity.ysgxb> list = ysg.GetListArray(strWhere);
             
             #endregion
 
@@ -109,7 +109,7 @@ namespace Business
             // CloseConnection is never reached.
             new TaxItem().OpenConnection();
 
-            foreach (Entity.TaxItemMapping ent in list)
+            foreach (Entity.ysgxb ent in list)
             {
                 // Column and table names come from the mapping row and cannot be passed as OLE DB
                 // parameters, so they are concatenated. Only ClassCode is bound, positionally

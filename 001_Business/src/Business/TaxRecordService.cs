@@ -5,15 +5,15 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Data.OleDb;
 using Utility;
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// TaxRecordService
     /// </summary>
-    public class TaxRecordService
+    public class JWSD
     {
-        private readonly DAL.TaxRecordDataAccess dal = new DAL.TaxRecordDataAccess();
-        public TaxRecordService()
+        private readonly DAL.JWSD dal = new DAL.JWSD();
+        public JWSD()
         { }
         #region BasicMethod
 
@@ -28,7 +28,7 @@ namespace Business
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public bool Add(Entity.TaxRecord model)
+        public bool Add(Entity.JWSD model)
         {
             return dal.Add(model);
         }
@@ -36,7 +36,7 @@ namespace Business
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public bool Update(Entity.TaxRecord model)
+        public bool Update(Entity.JWSD model)
         {
             return dal.Update(model);
         }
@@ -51,11 +51,11 @@ namespace Business
         }
         #endregion  BasicMethod
         #region  ExtensionMethod
-        public Entity.TaxRecord GetModel(int ID)
+        public Entity.JWSD GetModel(int ID)
         {
             return dal.GetModel(ID);
         }
-        public List<Entity.TaxRecord> GetListArray()
+        public List<Entity.JWSD> GetListArray()
         {
             return dal.GetListArray("");
         }
@@ -88,12 +88,12 @@ namespace Business
         /// </summary>
         public void WriteTaxItem()
         {
-            DAL.TaxItemMappingDataAccess bll = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb bll = new DAL.ysgxb();
             string @where = "ssb='jwsd'";
-            List<Entity.TaxItemMapping> lit = bll.GetListArray(@where);
+            List<Entity.ysgxb> lit = bll.GetListArray(@where);
             TaxItem tax = new TaxItem();
             tax.OpenConnection();
-            foreach (Entity.TaxItemMapping listAb in lit)
+            foreach (Entity.ysgxb listAb in lit)
             {
                 string valueSql = "select sum(" + listAb.zdmc +
                                   ") from " + listAb.ssb;
@@ -124,10 +124,10 @@ namespace Business
         /// </summary>
         public void CalculateTaxFields()
         {
-            Entity.CompanyInformation HighTech = new Business.CompanyInformation().GetModel();
-            jsClass jsclass = new Business.jsClass();
-            Business.TaxItem blltaxitem = new Business.TaxItem();
-            System.ComponentModel.BindingList<Entity.TaxRecord> jwsd = new System.ComponentModel.BindingList<Entity.TaxRecord>(new TaxRecordService().GetListArray());
+            Entity.CompanyInformation HighTech = new BLL.CompanyInformation().GetModel();
+            jsClass jsclass = new BLL.jsClass();
+            BLL.TaxItem blltaxitem = new BLL.TaxItem();
+            System.ComponentModel.BindingList<Entity.JWSD> jwsd = new System.ComponentModel.BindingList<Entity.JWSD>(new JWSD().GetListArray());
             if (jwsd.Count > 0)
             {
                 object jwjsfze = jsclass.result("10130-10140+10150-10160-10170");//计算金额、费用-职工奖励及福利
@@ -451,16 +451,16 @@ namespace Business
                     jwsd[i].jwsddmmx19 = jwsd[i].jwsddmmx12 + jwsd[i].jwsddmmx14 + jwsd[i].axj18;
                 }
             }
-            new Business.TaxItem().OpenConnection();
-            foreach (Entity.TaxRecord jwsdmodel in jwsd)
+            new BLL.TaxItem().OpenConnection();
+            foreach (Entity.JWSD jwsdmodel in jwsd)
             {
-                TaxRecordService jwbll = new TaxRecordService();
+                JWSD jwbll = new JWSD();
                 jwbll.Update(jwsdmodel);
             }
-            new Business.TaxItem().CloseConnection();
+            new BLL.TaxItem().CloseConnection();
         }
 
-        private static void jwfz3js( jsClass jsclass,TaxItem blltaxitem,BindingList<Entity.TaxRecord> jwsd ,decimal jwsd18abs,int i)
+        private static void jwfz3js( jsClass jsclass,TaxItem blltaxitem,BindingList<Entity.JWSD> jwsd ,decimal jwsd18abs,int i)
         {
             decimal djzs = Convert.ToDecimal(jsclass.result("10190").ToString());//10190为 减: 期初未分配利润
             decimal s;

@@ -3,7 +3,7 @@ using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
 using System.IO;
 
-namespace Business
+namespace BLL
 {
    public class Tool
    {

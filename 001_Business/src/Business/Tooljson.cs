@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
  
-namespace Business
+namespace BLL
 {
     public class Tooljson
     {

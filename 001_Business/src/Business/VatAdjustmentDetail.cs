@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using Utility;
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {	
 	/// <summary>
 	/// VatAdjustmentDetail
 	/// </summary>
-	public class VatAdjustmentDetail
+	public class TshyzbjNstzmxb
 	{
-		private readonly DAL.VatAdjustmentDetailDal dal=new DAL.VatAdjustmentDetailDal();
-        public VatAdjustmentDetail()
+		private readonly DAL.TshyzbjNstzmxb dal=new DAL.TshyzbjNstzmxb();
+        public TshyzbjNstzmxb()
 		{}
         #region  BasicMethod
         /// <summary>
@@ -27,14 +27,14 @@ namespace Business
         /// <summary>
         /// 增加一条数据
         /// </summary>
-        public void Add(Entity.VatAdjustmentDetailEntity model)
+        public void Add(Entity.TshyzbjNstzmxb model)
         {
             dal.Add(model);
         }
         /// <summary>
         /// 更新一条数据
         /// </summary>
-        public void Update(Entity.VatAdjustmentDetailEntity model)
+        public void Update(Entity.TshyzbjNstzmxb model)
         {
             dal.Update(model);
         }
@@ -52,7 +52,7 @@ namespace Business
         /// <summary>
         /// 得到一个对象实体集合
         /// </summary>
-        public List<Entity.VatAdjustmentDetailEntity> GetListArray()
+        public List<Entity.TshyzbjNstzmxb> GetListArray()
         {
             return dal.GetListArray();
         }
@@ -68,9 +68,9 @@ namespace Business
         {
             // One entity is reused for every row, so each Update must finish with it before the
             // next row overwrites its fields.
-            Entity.VatAdjustmentDetailEntity models = new Entity.VatAdjustmentDetailEntity();
-            List<Entity.VatAdjustmentDetailEntity> listarr = new List<Entity.VatAdjustmentDetailEntity>();
-            Business.VatAdjustmentDetail bllChangtax = new Business.VatAdjustmentDetail();
+            Entity.TshyzbjNstzmxb models = new Entity.TshyzbjNstzmxb();
+            List<Entity.TshyzbjNstzmxb> listarr = new List<Entity.TshyzbjNstzmxb>();
+            BLL.TshyzbjNstzmxb bllChangtax = new BLL.TshyzbjNstzmxb();
             foreach (DataRow dr in dt.Rows)
             {
                 // Every row needs ID, zzje, ssje and nstzje; a DBNull or text that is not a number
@@ -91,9 +91,9 @@ namespace Business
         /// </summary>
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess mydal = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb mydal = new DAL.ysgxb();
             string strwhere = " ssb='TshyzbjNstzmxb'";
-            List<Entity.TaxItemMapping> listarr = mydal.GetListArray(strwhere);
+            List<Entity.ysgxb> listarr = mydal.GetListArray(strwhere);
 
             //打开共享连接
             TaxItem tx1 = new TaxItem();
@@ -101,7 +101,7 @@ namespace Business
             // inside the loop leaves it open.
             tx1.OpenConnection();
 
-            foreach (Entity.TaxItemMapping sgxb in listarr)
+            foreach (Entity.ysgxb sgxb in listarr)
             {
                 string strsql = "select " + sgxb.zdmc + " from " + sgxb.ssb + " where ClassCode=?";
                 string classCode = sgxb.flag == null ? "" : sgxb.flag.ToString();

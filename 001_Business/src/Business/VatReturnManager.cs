@@ -3,22 +3,22 @@ using System.Collections.Generic;
 using System.Data;   
 using System.Data.OleDb;
 
-namespace Business
+namespace BLL
 {   
     /// <summary>
     /// VatReturnManager
     /// </summary>
-    public class VatReturnManager
+    public class Waqzfszqrsr
     {
-        private readonly DAL.VatReturnRepository dal=new DAL.VatReturnRepository();
-        public VatReturnManager()
+        private readonly DAL.Waqzfszqrsr dal=new DAL.Waqzfszqrsr();
+        public Waqzfszqrsr()
         {}
 
-        public void Add(Entity.VatReturn model)
+        public void Add(Entity.Waqzfszqrsr model)
         {
            dal.Add(model);
         }
-        public void Update(Entity.VatReturn model)
+        public void Update(Entity.Waqzfszqrsr model)
         {
             dal.Update(model);
         }
@@ -36,7 +36,7 @@ namespace Business
             return dal.GetList();
         }       	
         
-        public List<Entity.VatReturn> GetListArray()
+        public List<Entity.Waqzfszqrsr> GetListArray()
         {
             return dal.GetListArray();
         }
@@ -46,8 +46,8 @@ namespace Business
         {
             // One model instance is reused for every row; each iteration overwrites all its fields
             // before the update, so only the ID and these amount columns are written.
-            Entity.VatReturn model = new Entity.VatReturn();
-            VatReturnManager bll = new VatReturnManager();
+            Entity.Waqzfszqrsr model = new Entity.Waqzfszqrsr();
+            Waqzfszqrsr bll = new Waqzfszqrsr();
             // An empty table performs no updates; a null or DBNull cell makes the Convert calls
             // throw and stops the loop partway.
             foreach (DataRow dr in dt.Rows)
@@ -66,16 +66,16 @@ namespace Business
 
         public void TaxItemUpdate()
         {
-            DAL.TaxItemMappingDataAccess bll_ysgxb = new DAL.TaxItemMappingDataAccess();
+            DAL.ysgxb bll_ysgxb = new DAL.ysgxb();
             // Only mappings whose ssb value equals this literal are processed.
             string strWH = " ssb='Waqzfszqrsr'";
-            List<Entity.TaxItemMapping> listEnty = bll_ysgxb.GetListArray(strWH);
+            List<Entity.ysgxb> listEnty = bll_ysgxb.GetListArray(strWH);
             new TaxItem().OpenConnection();
             string strSql;
             object ob;
             decimal dm;
             string strSBcode;
-            foreach (Entity.TaxItemMapping eny in listEnty)
+            foreach (Entity.ysgxb eny in listEnty)
             {
                 if (eny.flag == "1005")//文化事业建设费=合计  取得合计项目
                 {

@@ -4,7 +4,7 @@ using System.Net;
 using Entity;
 using Utility;
 
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// Checks service reachability, company setup and wizard progress stored in StepFile.xml.
@@ -51,7 +51,7 @@ namespace Business
         {
             bool re = false;
             // Setup counts as done whenever GetModel returns a record, whatever its fields hold.
-            Entity.CompanyInformation model = new Business.CompanyInformation().GetModel();
+            Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
             if (model != null)
             {
                 re = true;
@@ -74,7 +74,7 @@ namespace Business
             ds.ReadXml(filename);
             decimal total = 0;
             //判断税控盘是否授权
-            Entity.CompanyInformation models = new Business.CompanyInformation().GetModel();
+            Entity.CompanyInformation models = new BLL.CompanyInformation().GetModel();
             if (models != null)
             {
                 string table = "Taxitem";

@@ -1,5 +1,5 @@
 using System;
-namespace Business
+namespace BLL
 {
     /// <summary>
     /// 业务逻辑类userpower 。

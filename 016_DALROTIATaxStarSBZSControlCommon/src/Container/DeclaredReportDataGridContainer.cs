@@ -5,9 +5,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.Common.Validator;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Tables;
-using DALROTIA.TaxStar.SBZS.Control.Common.Validator;
-using DALROTIA.TaxStar.Control.Common.Utils;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.Container
 {

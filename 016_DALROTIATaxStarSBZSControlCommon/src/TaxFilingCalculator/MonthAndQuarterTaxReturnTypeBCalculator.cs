@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Facade;
-using DALROTIA.TaxStar.SBZS.Control.Configuration;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator

@@ -10,13 +10,8 @@ using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Interface.SBZS;
-using DALROTIA.TaxStar.SBZS.Control.Common.Validator;
-using DALROTIA.TaxStar.SBZS.Common.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA;
-using DALROTIA.TaxStar.Control.Common.Reporter;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Tables;
-using DALROTIA.TaxStar.Control.Common.Utils;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 {

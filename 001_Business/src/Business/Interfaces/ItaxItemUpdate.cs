@@ -1,4 +1,4 @@
-namespace Business.Interfaces
+namespace BLL.Interfaces
 {
     /// <summary>
     /// Implemented by schedules that can push their totals into the summary tax items.

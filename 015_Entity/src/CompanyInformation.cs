@@ -1,0 +1,129 @@
+using System;
+
+namespace Entity
+{
+	/// <summary>
+	/// CompanyInformation:实体类, a row of table CompanyInformation (written from the columns its data access class reads and writes)
+	/// </summary>
+	[Serializable]
+	public class CompanyInformation
+	{
+		public string Rjjcdl { get; set; }
+		public int ID { get; set; }
+		public string Jsjbm { get; set; }
+		public string v402 { get; set; }
+		public DateTime CompanyBeginTime { get; set; }
+		public DateTime CompanyEndTime { get; set; }
+		public string v403 { get; set; }
+		public string v401 { get; set; }
+		public string Sbfs { get; set; }
+		public string v101 { get; set; }
+		public decimal v102 { get; set; }
+		public string v103 { get; set; }
+		public int v104 { get; set; }
+		public decimal v105 { get; set; }
+		public int v106 { get; set; }
+		public string v107 { get; set; }
+		public string v108 { get; set; }
+		public string v109 { get; set; }
+		public decimal v201 { get; set; }
+		public string v202 { get; set; }
+		public string v203 { get; set; }
+		public string v204 { get; set; }
+		public string v205 { get; set; }
+		public string v206 { get; set; }
+		public string v207 { get; set; }
+		public string v208 { get; set; }
+		public string v209 { get; set; }
+		public string v30110 { get; set; }
+		public string v30111 { get; set; }
+		public string v30112 { get; set; }
+		public string v30113 { get; set; }
+		public decimal v30114 { get; set; }
+		public string v30115 { get; set; }
+		public string v30120 { get; set; }
+		public string v30121 { get; set; }
+		public string v30122 { get; set; }
+		public string v30123 { get; set; }
+		public decimal v30124 { get; set; }
+		public string v30125 { get; set; }
+		public string v30130 { get; set; }
+		public string v30131 { get; set; }
+		public string v30132 { get; set; }
+		public string v30133 { get; set; }
+		public decimal v30134 { get; set; }
+		public string v30135 { get; set; }
+		public string v30140 { get; set; }
+		public string v30141 { get; set; }
+		public string v30142 { get; set; }
+		public string v30143 { get; set; }
+		public decimal v30144 { get; set; }
+		public string v30145 { get; set; }
+		public string v30150 { get; set; }
+		public string v30151 { get; set; }
+		public string v30152 { get; set; }
+		public string v30153 { get; set; }
+		public decimal v30154 { get; set; }
+		public string v30155 { get; set; }
+		public string v30211 { get; set; }
+		public string v30212 { get; set; }
+		public string v30213 { get; set; }
+		public decimal v30214 { get; set; }
+		public decimal v30215 { get; set; }
+		public string v30216 { get; set; }
+		public string v30221 { get; set; }
+		public string v30222 { get; set; }
+		public string v30223 { get; set; }
+		public decimal v30224 { get; set; }
+		public decimal v30225 { get; set; }
+		public string v30226 { get; set; }
+		public string v30231 { get; set; }
+		public string v30232 { get; set; }
+		public string v30233 { get; set; }
+		public decimal v30234 { get; set; }
+		public decimal v30235 { get; set; }
+		public string v30236 { get; set; }
+		public string v30241 { get; set; }
+		public string v30242 { get; set; }
+		public string v30243 { get; set; }
+		public decimal v30244 { get; set; }
+		public decimal v30245 { get; set; }
+		public string v30246 { get; set; }
+		public string v30251 { get; set; }
+		public string v30252 { get; set; }
+		public string v30253 { get; set; }
+		public decimal v30254 { get; set; }
+		public decimal v30255 { get; set; }
+		public string v30256 { get; set; }
+		public decimal PrepaidIncomeTax { get; set; }
+		public decimal UnpaidThisYear { get; set; }
+		public string Hytype { get; set; }
+		public decimal BeforeRemainMoney { get; set; }
+		public string hdfs { get; set; }
+		public string IsHighTechnology { get; set; }
+		public decimal AccSystem { get; set; }
+		public string Name { get; set; }
+		public string UnitCode { get; set; }
+		public bool IsCheckCompany { get; set; }
+		public int Type_Code { get; set; }
+		public int CompanyRegionList { get; set; }
+		public bool IsCurrentPeriodInto { get; set; }
+		public int OffshoreIncomeType { get; set; }
+		public bool IsSmallProfit { get; set; }
+		public string TaxRate { get; set; }
+		public decimal EnroCapital { get; set; }
+		public int WORKERtotal { get; set; }
+		public string MergerRate { get; set; }
+		public decimal TotalAssets { get; set; }
+		public string CheckCollectionCalculat { get; set; }
+		public string AdvancePaymentType { get; set; }
+		public string BankinfoCalculat { get; set; }
+		public string IsBranchLock { get; set; }
+		public string Kjzg { get; set; }
+		public string czkssj { get; set; }
+		public string czwcsj { get; set; }
+		public string Jbr { get; set; }
+		public string Jbrzyzjhm { get; set; }
+		public string SYNDJLX { get; set; }
+	}
+}

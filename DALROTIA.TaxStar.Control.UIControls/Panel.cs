@@ -1,0 +1,16 @@
+namespace DALROTIA.TaxStar.Control.UIControls
+{
+	/// <summary>
+	/// 报表的容器面板
+	/// </summary>
+	public class Panel : System.Windows.Forms.Panel
+	{
+	}
+
+	/// <summary>
+	/// 分组框
+	/// </summary>
+	public class GroupBox : System.Windows.Forms.GroupBox
+	{
+	}
+}
