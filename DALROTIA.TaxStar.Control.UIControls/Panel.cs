@@ -3,7 +3,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 	/// <summary>
 	/// 报表的容器面板
 	/// </summary>
-	public class Panel : System.Windows.Forms.Panel
+	public class Panel : DALROTIA.CommonControls.Panel
 	{
 	}
 

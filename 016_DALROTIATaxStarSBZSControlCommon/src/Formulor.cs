@@ -5,6 +5,7 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 using AderEvaluator;
+using TextBox = System.Windows.Forms.TextBox;
 
 namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 {

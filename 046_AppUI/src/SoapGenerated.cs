@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System;
 using System.Web.Services.Protocols;
 using System.ComponentModel;
+using HXZG.Business.ExtendSB;
 
 
 [System.Xml.Serialization.XmlIncludeAttribute(typeof(CorporateTaxBusinessData))]

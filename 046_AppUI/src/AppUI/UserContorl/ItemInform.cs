@@ -7,15 +7,13 @@ using System.Data;
 using DALROTIA.Common.DataTransformer;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
-using AppUI.UserSet;
 using System.Security.Principal;
 using Entity;
-using Entity.GengXin;
 using BLL;
 
 namespace AppUI.UserContorl
 {
-    public partial class ItemInform : UserControl
+    public partial class ItemInform : System.Windows.Forms.UserControl
     {
         private IContainer components = null;
         private string xmcode = string.Empty;
