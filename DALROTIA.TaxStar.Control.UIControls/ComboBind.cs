@@ -35,7 +35,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 		public object Value
 		{
 			get { return SelectedIndex < 0 || SelectedValue == null ? "" : SelectedValue; }
-			set { SelectedIndex = ComboBoxNotInput.FindValue(this, value); }
+			set { ComboBoxNotInput.SelectIndex(this, ComboBoxNotInput.FindValue(this, value)); }
 		}
 
 		public void Bind(DataView dv, string displayName, string valueName)

@@ -28,6 +28,14 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
         /// <summary>
         /// 年报
         /// </summary>
-        Year
+        Year,
+
+        /// <summary>
+        /// 以下为房地产项目(ZENTANIA)报表所用类别
+        /// </summary>
+        FieldTaxPayers,
+        JADTInfo,
+        DJSB,
+        Normal
     }
 }

@@ -18,7 +18,7 @@ public class DeclarationItemVo
     public string LevySubitemCode;
 
     [System.Xml.Serialization.XmlElementAttribute("hyDm", IsNullable=true, Order=3)]
-    public string IndustryCode;
+    public string hyDm;
 
     [System.Xml.Serialization.XmlElementAttribute("nsqxDm", IsNullable=true, Order=4)]
     public string TaxpayerScopeCode;
@@ -81,10 +81,10 @@ public class DeclarationItemVo
     public string TaxAuthorityCode;
 
     [System.Xml.Serialization.XmlElementAttribute("zgswskfjDm", IsNullable=true, Order=24)]
-    public string SupervisorTaxOfficeCode;
+    public string zgswskfjDm;
 
     [System.Xml.Serialization.XmlElementAttribute("swjgDm", IsNullable=true, Order=25)]
-    public string TaxOfficeCode;
+    public string swjgDm;
 
     [System.Xml.Serialization.XmlElementAttribute("yjse1", IsNullable=true, Order=26)]
     public string PrepaidTaxFirst;

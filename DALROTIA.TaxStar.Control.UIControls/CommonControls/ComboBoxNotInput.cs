@@ -8,8 +8,9 @@ using System.Windows.Forms;
 namespace DALROTIA.CommonControls
 {
 	/// <summary>
-	/// (DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput由它派生)只能选择不能输入的代码下拉框。Bind绑定代码表，Value为选中行的代码(未选中时为"")；
-	/// Link让另一个下拉框只显示代码表中column列等于本框代码的行
+	/// 只能选择不能输入的代码下拉框(DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput由它派生)。
+	/// Bind绑定代码表，Value为选中行的代码(未选中时为"")；Link让另一个下拉框只显示代码表中
+	/// column列等于本框代码的行
 	/// </summary>
 	public class ComboBoxNotInput : ComboBox
 	{
@@ -37,7 +38,7 @@ namespace DALROTIA.CommonControls
 		public object Value
 		{
 			get { return SelectedIndex < 0 || SelectedValue == null ? "" : SelectedValue; }
-			set { SelectedIndex = FindValue(this, value); }
+			set { SelectIndex(this, FindValue(this, value)); }
 		}
 
 		public void Bind(DataView dv, string displayName, string valueName)
@@ -57,6 +58,16 @@ namespace DALROTIA.CommonControls
 		{
 			_links[child] = column;
 			FilterLinks(_links, Value);
+		}
+
+		/// <summary>
+		/// 绑定了数据源的下拉框第一次设-1时会回到第0项，所以-1要设两次
+		/// </summary>
+		internal static void SelectIndex(ComboBox box, int index)
+		{
+			box.SelectedIndex = index;
+			if (index < 0)
+				box.SelectedIndex = -1;
 		}
 
 		/// <summary>

@@ -23,6 +23,7 @@ namespace Jet.OleDb
         }
 
         private static readonly Regex OtherDb = new Regex(@"\[\s*;\s*database\s*=\s*([^\]]*?)\s*\]\s*\.\s*", RegexOptions.IgnoreCase);
+        private static readonly Regex OdbcIn = new Regex(@"(\S+)\s+in\s*\[odbc\]\s*\[odbc;[^\]]*?\bdatabase\s*=\s*([^;\]]*)[^\]]*\]", RegexOptions.IgnoreCase);
         private static readonly Regex SelectInto = new Regex(@"^\s*select\s+(.*?)\binto\s*(\S+?)\s+from\b", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         private static readonly Regex SheetRange = new Regex(@"\[([^\]\$]+)\$[A-Za-z]+\d*:[A-Za-z]+\d*\]");
         private static readonly Regex Domain = new Regex(@"\b(DMax|DMin|DSum|DCount|DAvg|DLookup)\s*\(\s*'((?:[^']|'')*)'\s*,\s*'((?:[^']|'')*)'\s*(?:,\s*'((?:[^']|'')*)'\s*)?\)", RegexOptions.IgnoreCase);
@@ -36,6 +37,13 @@ namespace Jet.OleDb
                 string name = connection.Attach(m.Groups[1].Value);
                 attached.Add(name);
                 return name + ".";
+            });
+            // "T in [odbc] [odbc;...;dataBase=X]": table T of database X on the local SQL Server (its stand-in's file)
+            sql = OdbcIn.Replace(sql, m =>
+            {
+                string name = connection.Attach(SqlServerStandIn.Server.DbFile(m.Groups[2].Value.Trim()) ?? throw new OleDbException("ODBC--connection to 'sql server' failed."));
+                attached.Add(name);
+                return name + "." + m.Groups[1].Value;
             });
             Match into = SelectInto.Match(sql);
             if (into.Success)
@@ -76,6 +84,10 @@ namespace Jet.OleDb
                     sb.Append(lit);
                     i = j;
                 }
+                else if (c == '+' && (Near(sql, i, -1) == '\'' || Near(sql, i, 1) == '\''))
+                {
+                    sb.Append("||"); // Jet joins a string with "+"
+                }
                 else if (c == '?')
                 {
                     sb.Append("@p").Append(count++);
@@ -103,6 +115,13 @@ namespace Jet.OleDb
                 else sb.Append(c);
             }
             return sb.ToString();
+        }
+
+        /// <summary>The first non-blank character before (step -1) or after (step 1) position i.</summary>
+        private static char Near(string s, int i, int step)
+        {
+            do i += step; while (i >= 0 && i < s.Length && char.IsWhiteSpace(s[i]));
+            return i >= 0 && i < s.Length ? s[i] : ' ';
         }
 
         private static bool Null(object o) { return o == null || o is DBNull; }

@@ -16,6 +16,7 @@ namespace Jet.OleDb
         internal SqliteConnection Inner;
         internal OleDbTransaction CurrentTransaction;
         private int attached;
+        private readonly Dictionary<string, string> files = new Dictionary<string, string>();
 
         public OleDbConnection() { }
         public OleDbConnection(string connectionString) { ConnectionString = connectionString; }
@@ -128,18 +129,23 @@ namespace Jet.OleDb
         /// <summary>Attaches another database file for "[;database=path].Table" and returns its schema name.</summary>
         internal string Attach(string path)
         {
+            path = LocalPath(path);
+            foreach (var f in files) if (f.Value == path) return f.Key;
             string name = "jetdb" + (++attached);
             using (var cmd = Inner.CreateCommand())
             {
                 cmd.CommandText = "ATTACH DATABASE @f AS " + name;
-                cmd.Parameters.Add(new SqliteParameter("@f", LocalPath(path)));
+                cmd.Parameters.Add(new SqliteParameter("@f", path));
                 cmd.ExecuteNonQuery();
             }
+            files[name] = path;
             return name;
         }
 
+        /// <summary>Detaches a file; inside a transaction (where SQLite can't) it stays attached until the transaction ends.</summary>
         internal void Detach(string name)
         {
+            if (CurrentTransaction != null || !files.Remove(name)) return;
             using (var cmd = Inner.CreateCommand())
             {
                 cmd.CommandText = "DETACH DATABASE " + name;
@@ -166,7 +172,15 @@ namespace Jet.OleDb
                 Inner.Dispose();
                 Inner = null;
                 CurrentTransaction = null;
+                files.Clear();
             }
+        }
+
+        internal void Ended(OleDbTransaction transaction)
+        {
+            if (CurrentTransaction != transaction) return;
+            CurrentTransaction = null;
+            foreach (string name in new List<string>(files.Keys)) Detach(name);
         }
 
         public new OleDbTransaction BeginTransaction()
@@ -228,13 +242,13 @@ namespace Jet.OleDb
         public override void Commit()
         {
             Inner.Commit();
-            if (connection.CurrentTransaction == this) connection.CurrentTransaction = null;
+            connection.Ended(this);
         }
 
         public override void Rollback()
         {
             Inner.Rollback();
-            if (connection.CurrentTransaction == this) connection.CurrentTransaction = null;
+            connection.Ended(this);
         }
 
         protected override void Dispose(bool disposing)
@@ -242,7 +256,7 @@ namespace Jet.OleDb
             if (disposing)
             {
                 Inner.Dispose();
-                if (connection.CurrentTransaction == this) connection.CurrentTransaction = null;
+                connection.Ended(this);
             }
             base.Dispose(disposing);
         }

@@ -86,5 +86,19 @@ namespace Framework.Tests
 				Assert.Null(_server.Saved);
 			}
 		}
+
+		[Fact]
+		public void GridRowWithEmptyRequiredFieldIsRefused()
+		{
+			using (frmNew form = new frmNew())
+			{
+				TestReport ui = Open(form);
+				ShowMessageFactory.Instance = _messages;
+				AddRow(ui, "", "10.00");
+
+				Assert.Equal(1, ui.dgGridData.DataSource.Count);
+				Assert.Equal("项目不能为空", _messages.Messages[_messages.Messages.Count - 1]);
+			}
+		}
 	}
 }

@@ -58,6 +58,7 @@ namespace Framework.Tests
 			config.EventControlName = "txtJe";
 			TaxReturnParenthesisReportConst constant = new TaxReturnParenthesisReportConst();
 			constant.SUMCOLUMNNAMES = new string[] { "JE" };
+			constant.NOT_EMPTY_CONTROL_INDEXS = new int[] { 1 };
 			dataGridContainerExtend = new TaxReturnParenthesisReportContainerExtend(config, constant);
 			base.Init();
 		}

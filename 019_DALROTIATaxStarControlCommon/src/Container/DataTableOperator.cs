@@ -9,6 +9,16 @@ namespace DALROTIA.TaxStar.Control.Common.Container
 	{
 		protected DataView _dv;
 		protected bool _allowDelete = true;
+		protected bool _minValueIsZero = false;
+
+		/// <summary>
+		/// 为true时合计只计大于0的值
+		/// </summary>
+		public bool MinValueIsZero
+		{
+			get { return _minValueIsZero; }
+			set { _minValueIsZero = value; }
+		}
 
 		public virtual void Init(DataView dv)
 		{

@@ -12,7 +12,6 @@ namespace DALROTIA.TaxStar.Control.Common.Container
 
 		protected string[] _summColumnsName;
 		protected DataGrid _dg;
-		private bool _minValueIsZero = false;
 		private DataTable _dt;
 		private bool _adding = false;
 
@@ -26,15 +25,6 @@ namespace DALROTIA.TaxStar.Control.Common.Container
 			_summColumnsName = summColumnsName;
 			_dg = dg;
 			_allowDelete = allowDelete;
-		}
-
-		/// <summary>
-		/// 为true时只合计大于0的值
-		/// </summary>
-		public bool MinValueIsZero
-		{
-			get { return _minValueIsZero; }
-			set { _minValueIsZero = value; }
 		}
 
 		public override void Init(DataView dv)

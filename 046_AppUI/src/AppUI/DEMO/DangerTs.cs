@@ -51,7 +51,7 @@ namespace AppUI.DEMO
         /// HYDL_DM and gm).
         /// </summary>
         private DataSet dtdata;
-        List<TaxItem> listtaxitem = new List<TaxItem>();
+        List<Entity.TaxItem> listtaxitem = new List<Entity.TaxItem>();
         string loadpath = "";
         string fcxmlpath;
         /// <summary>
@@ -629,7 +629,7 @@ namespace AppUI.DEMO
 
             // FindAll(...)[0] throws when listtaxitem has no 13310 entry. The constructor's
             // Freedom2 filter decides which items are present.
-            TaxItem taxitem_13310 = listtaxitem.FindAll(p => p.XMCode == "13310")[0];
+            Entity.TaxItem taxitem_13310 = listtaxitem.FindAll(p => p.XMCode == "13310")[0];
             decimal? valueitem_13310 = taxitem_13310.ValueItem;
             //表样1的纳税调整项目金额=A100000 第17行-A100000零行-(A100000 第1行+A100000 第14行 第2列）*5%+A100000 第13行
             decimal zb_11250 = (new BLL.TaxItem().GetGsvalue(listtaxitem, "-11250-(10010+14140)*0.05+13290"));
@@ -684,13 +684,13 @@ namespace AppUI.DEMO
                 decimal? zyywsr = 0, yywsr = 0, lrze = 0, yysjjfj = 0;
                 decimal? cwyysr = 0, cwyywsr = 0, cwlrze = 0, cwyysjjfj = 0;
                 // Each FindAll(...)[0] throws when the item is missing from listtaxitem.
-                TaxItem taxitem_10010 = listtaxitem.FindAll(p => p.XMCode == "10010")[0];
+                Entity.TaxItem taxitem_10010 = listtaxitem.FindAll(p => p.XMCode == "10010")[0];
                 zyywsr = taxitem_10010.ValueItem;
-                TaxItem taxitem_10110 = listtaxitem.FindAll(p => p.XMCode == "10110")[0];
+                Entity.TaxItem taxitem_10110 = listtaxitem.FindAll(p => p.XMCode == "10110")[0];
                 yywsr = taxitem_10110.ValueItem;
-                TaxItem taxitem_10130 = listtaxitem.FindAll(p => p.XMCode == "10130")[0];
+                Entity.TaxItem taxitem_10130 = listtaxitem.FindAll(p => p.XMCode == "10130")[0];
                 lrze = taxitem_10130.ValueItem;
-                TaxItem taxitem_10030 = listtaxitem.FindAll(p => p.XMCode == "10030")[0];
+                Entity.TaxItem taxitem_10030 = listtaxitem.FindAll(p => p.XMCode == "10030")[0];
                 yysjjfj = taxitem_10030.ValueItem;
                 // Only the nd='2016' statement row is used. When that row is absent, the statement
                 // figures stay 0, so each difference equals the negative of the return figure.
@@ -867,9 +867,9 @@ namespace AppUI.DEMO
         private string ZB02031(DataTable fx)
         {
             string strZB02031 = string.Empty;
-            TaxItem taxitem_12720 = listtaxitem.FindAll(p => p.XMCode == "12720")[0];
+            Entity.TaxItem taxitem_12720 = listtaxitem.FindAll(p => p.XMCode == "12720")[0];
             decimal? zysdbzc = taxitem_12720.ValueItem;
-            TaxItem taxitem_13350 = listtaxitem.FindAll(p => p.XMCode == "13350")[0];
+            Entity.TaxItem taxitem_13350 = listtaxitem.FindAll(p => p.XMCode == "13350")[0];
             decimal? zysdbzcydjgsebwzc = taxitem_13350.ValueItem;
             var x = fx.NewRow();
 
@@ -1356,11 +1356,11 @@ namespace AppUI.DEMO
         /// <param name="fx"></param>
         private void ZB01005(DataTable fx)
         {
-            TaxItem taxitem_17630 = listtaxitem.FindAll(p => p.XMCode == "17630")[0];
+            Entity.TaxItem taxitem_17630 = listtaxitem.FindAll(p => p.XMCode == "17630")[0];
             decimal? A100Ln_29919 = taxitem_17630.ValueItem;
-            TaxItem taxitem_11110 = listtaxitem.FindAll(p => p.XMCode == "11110")[0];
+            Entity.TaxItem taxitem_11110 = listtaxitem.FindAll(p => p.XMCode == "11110")[0];
             decimal? gzxj = taxitem_11110.ValueItem;
-            TaxItem taxitem_11090 = listtaxitem.FindAll(p => p.XMCode == "11090")[0];
+            Entity.TaxItem taxitem_11090 = listtaxitem.FindAll(p => p.XMCode == "11090")[0];
             decimal? A100Ln_1 = taxitem_11090.ValueItem;
             // All three must be exactly 0. A null value fails the test and gives the all-clear
             // line.

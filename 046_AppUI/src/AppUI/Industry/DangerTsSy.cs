@@ -33,7 +33,7 @@ namespace AppUI.Industry
         private int rowyysrbdl = 61;	//营业收入变动率提示
         private int rowqjfybdl = 68;	//期间费用变动率提示
         private int page = 45;//文字提示数
-        private List<TaxItem> listtaxitem = new List<TaxItem>();
+        private List<Entity.TaxItem> listtaxitem = new List<Entity.TaxItem>();
         string loadpath = "";
         private decimal? yysrbdl2016 = 0;
         private decimal? yycbbdl2016 = 0;

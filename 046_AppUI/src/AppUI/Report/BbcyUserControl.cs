@@ -21,7 +21,7 @@ namespace AppUI.Report
     /// <summary>
     /// 报表主界面
     /// </summary>
-    public partial class BbcyUserControl : UserControl
+    public partial class BbcyUserControl : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Required designer variable.
@@ -398,7 +398,7 @@ namespace AppUI.Report
             {
                 // The rows are used by position. The table needs at least 34 rows, and from row 16
                 // on, rows 16–30 fill sheet rows 20–34.
-                DataTable dt = new BLL.TaxUserDetailService().GetList("").Tables[0];
+                DataTable dt = new BLL.GxjsqyYhmxb().GetList("").Tables[0];
                 fpSpread1.Sheets[i].Cells[3, 3].Text = dt.Rows[0]["xvalue"].ToString();
                 fpSpread1.Sheets[i].Cells[3, 9].Text = dt.Rows[1]["xvalue"].ToString();
                 fpSpread1.Sheets[i].Cells[6, 3].Text = dt.Rows[2]["xvalue"].ToString();
@@ -1226,14 +1226,14 @@ namespace AppUI.Report
             if (cominfor.v206.Contains("一般性税务处理"))
             {
                 str = str.Replace("□一般性税务处理", "√一般性税务处理");
-                fpSpread1.Sheets[2].Cells[27, 2].Text = cominfor.czkssj.ToString("yyyy年MM月dd日"); ;
-                fpSpread1.Sheets[2].Cells[27, 13].Text = cominfor.czwcsj.ToString("yyyy年MM月dd日"); ;
+                fpSpread1.Sheets[2].Cells[27, 2].Text = Convert.ToDateTime(cominfor.czkssj).ToString("yyyy年MM月dd日"); ;
+                fpSpread1.Sheets[2].Cells[27, 13].Text = Convert.ToDateTime(cominfor.czwcsj).ToString("yyyy年MM月dd日"); ;
             }
             if (cominfor.v206.Contains("特殊性税务处理"))
             {
                 str = str.Replace("□特殊性税务处理", "√特殊性税务处理");
-                fpSpread1.Sheets[2].Cells[27, 2].Text = cominfor.czkssj.ToString("yyyy年MM月dd日"); 
-                fpSpread1.Sheets[2].Cells[27, 13].Text = cominfor.czwcsj.ToString("yyyy年MM月dd日");
+                fpSpread1.Sheets[2].Cells[27, 2].Text = Convert.ToDateTime(cominfor.czkssj).ToString("yyyy年MM月dd日"); 
+                fpSpread1.Sheets[2].Cells[27, 13].Text = Convert.ToDateTime(cominfor.czwcsj).ToString("yyyy年MM月dd日");
             }
             if (cominfor.v206.Contains("否"))
             {

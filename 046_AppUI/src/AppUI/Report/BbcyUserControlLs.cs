@@ -20,7 +20,7 @@ namespace AppUI.Report
     /// Screen that shows a company's stored annual return history for 2015 or 2016 in the return
     /// sheets loaded from the Excel template, with a tree of forms for navigation.
     /// </summary>
-    public class BbcyUserControlLs : UserControl
+    public class BbcyUserControlLs : System.Windows.Forms.UserControl
     {
         private SplitContainer splitContainer2;
         private SplitContainer splitContainer5;

@@ -1,5 +1,4 @@
 using System;
-using DALROTIA.AppUI;
 using System.IO;
 using NPOI.HSSF.Util;
 using NPOI.HSSF.UserModel;
@@ -31,7 +30,7 @@ namespace AppUI.Report
         /// <summary>
         /// COMPANYINFOR中数据
         /// </summary>
-        private CompanyInformation cominfor;
+        private Entity.CompanyInformation cominfor;
 
         /// <summary>
         /// INI文件配置类
@@ -125,7 +124,7 @@ namespace AppUI.Report
             {
                 // The value is written only when item 2026 has a value. The sheet is recalculated
                 // on open.
-                HSSFSheet sheet = hssfworkbook.GetSheetAt(17);
+                HSSFSheet sheet = (HSSFSheet)hssfworkbook.GetSheetAt(17);
                 sheet.ForceFormulaRecalculation = true;
                 sheet.GetRow(10).GetCell(2).SetCellValue(value);
             }
@@ -141,7 +140,7 @@ namespace AppUI.Report
             #endregion
 
             #region A107012研发费用加计扣除优惠明细表
-            HSSFSheet sheet3 = hssfworkbook.GetSheetAt(9);
+            HSSFSheet sheet3 = (HSSFSheet)hssfworkbook.GetSheetAt(9);
             // The value in row 48, column 2 is rounded to a whole number. Convert.ToInt32 rounds
             // halves to even, so 12.6 becomes 13 and 12.5 becomes 12.
             string t6 = sheet3.GetRow(48).GetCell(2).ToString();
@@ -167,7 +166,7 @@ namespace AppUI.Report
             #endregion
 
             #region A107040资产折旧摊销及纳税调整明细表
-            HSSFSheet sheet2 = hssfworkbook.GetSheetAt(8);
+            HSSFSheet sheet2 = (HSSFSheet)hssfworkbook.GetSheetAt(8);
 
 
             // The base year in row index 12 sets the labels for the six rows above and including
@@ -232,7 +231,7 @@ namespace AppUI.Report
             #endregion
 
             #region 投资收益明细
-            HSSFSheet sheet4 = hssfworkbook.GetSheetAt(15);
+            HSSFSheet sheet4 = (HSSFSheet)hssfworkbook.GetSheetAt(15);
             // These cells are parsed and re-printed so they hold normalized numeric text. An empty
             // or non-numeric cell throws here.
             sheet4.GetRow(18).GetCell(2).SetCellValue(Convert.ToString(Convert.ToDouble(sheet4.GetRow(18).GetCell(2).ToString())));
@@ -354,7 +353,7 @@ namespace AppUI.Report
             // the matching type: AccSystem below 2 maps to 1, exactly 2 maps to 2, and anything
             // higher maps to 3.
             string where = "(Freedom2='0'or Freedom2='" + itAcctype + "')";
-            List<TaxItem> itemList = new BLL.TaxItem().GetListArrayAll(where);
+            List<Entity.TaxItem> itemList = new BLL.TaxItem().GetListArrayAll(where);
             StringCollection tt = new StringCollection();
             NameValueCollection nameinfor = new NameValueCollection();
             // Section j of the INI file fills sheet j, so the order of the sections must match the
@@ -383,8 +382,8 @@ namespace AppUI.Report
                         }
                         // The target row and cell must already exist in the template. A coordinate
                         // outside it throws.
-                        HSSFSheet sheet = hssfworkbook.GetSheetAt(j);
-                        HSSFCell rows = sheet.GetRow(row).Cells[cell];
+                        HSSFSheet sheet = (HSSFSheet)hssfworkbook.GetSheetAt(j);
+                        HSSFCell rows = (HSSFCell)sheet.GetRow(row).Cells[cell];
                         sheet.GetRow(row).GetCell(cell).SetCellValue(money.ToString("0.00"));
                     }
             }
@@ -395,7 +394,7 @@ namespace AppUI.Report
         /// </summary>
         private void MainBook()
         {
-            HSSFSheet mainsheet = hssfworkbook.GetSheetAt(0);
+            HSSFSheet mainsheet = (HSSFSheet)hssfworkbook.GetSheetAt(0);
             mainsheet.ForceFormulaRecalculation = true;
             mainsheet.GetRow(1).GetCell(3).SetCellValue(cominfor.CompanyBeginTime.ToShortDateString() + "至" + cominfor.CompanyEndTime.ToShortDateString());//报表所属年度
             mainsheet.GetRow(2).GetCell(3).SetCellValue(cominfor.Name);//企业名称
@@ -413,7 +412,7 @@ namespace AppUI.Report
         private void GetGdqyh()
         {
             List<TaxPreference> preference = new BLL.TaxPreference().GetListArray();
-            HSSFSheet gdsheet = hssfworkbook.GetSheetAt(16);
+            HSSFSheet gdsheet = (HSSFSheet)hssfworkbook.GetSheetAt(16);
             // Preference amounts fill column 6 in order, starting at row index 6. The sheet is
             // recalculated on open so its formulas pick up these values.
             for (int i = 0; i < preference.Count; i++)
@@ -432,7 +431,7 @@ namespace AppUI.Report
         {
             List<OthProce> othprelist = new BLL.OthProce().GetListArray();
             int beginRowIndex = 3;
-            HSSFSheet othsheet = hssfworkbook.GetSheetAt(19);
+            HSSFSheet othsheet = (HSSFSheet)hssfworkbook.GetSheetAt(19);
             int lastrow = othsheet.PhysicalNumberOfRows;
             // This grows the template so that it has one data row for each record. The template's
             // data block starts at row index 2 and is followed by two closing rows. For example, a
@@ -462,7 +461,7 @@ namespace AppUI.Report
             int bottlineRow = 11;
             int insertRowindirectCount = 0;
             int lastRowNum = 0;
-            HSSFSheet sheets = hssfworkbook.GetSheetAt(10);
+            HSSFSheet sheets = (HSSFSheet)hssfworkbook.GetSheetAt(10);
             if (jwsdType == 1)
             {
                 lastRowNum = 11;
@@ -614,7 +613,7 @@ namespace AppUI.Report
                     sheets.GetRow(bottlineRow - 1).GetCell(17).SetCellValue(jWSDDLDKListwo[jwsd].Dldke.ToString("0.00"));
                     insertRowindirectCount++;
                     bottlineRow++;
-                    sheets.Protect = false;
+                    sheets.ProtectSheet(null);
                 }
             }
 
@@ -649,14 +648,13 @@ namespace AppUI.Report
                 // The first pass reads starRow and creates starRow + 1. Later passes read the row
                 // just created, so every new row copies the same template layout.
                 starRow = starRow + 1;
-                sourceRow = sheet.GetRow(starRow);
-                targetRow = sheet.CreateRow(starRow + 1);
+                sourceRow = (HSSFRow)sheet.GetRow(starRow);
+                targetRow = (HSSFRow)sheet.CreateRow(starRow + 1);
                 targetRow.HeightInPoints = sourceRow.HeightInPoints;
                 for (short j = sourceRow.FirstCellNum; j < sourceRow.LastCellNum; j++)
                 {
-                    sourceCell = sourceRow.GetCell(j);
-                    targetCell = targetRow.CreateCell(j);
-                    targetCell.Encoding = sourceCell.Encoding;
+                    sourceCell = (HSSFCell)sourceRow.GetCell(j);
+                    targetCell = (HSSFCell)targetRow.CreateCell(j);
                     targetCell.CellStyle = sourceCell.CellStyle;
                     targetCell.SetCellType(sourceCell.CellType);
                 }

@@ -49,7 +49,7 @@ namespace AppUI.Report
             // Returns false when no company is set up. In that case the user is also shown a
             // message.
             bool blset = false;
-            Entity.CompanyInformation net = new CompanyInformation().GetModel();
+            Entity.CompanyInformation net = new BLL.CompanyInformation().GetModel();
             // A zero v201 counts as company information that has not been set up.
             if (net == null || net.v201 == 0)
             {
@@ -274,7 +274,7 @@ namespace AppUI.Report
                 // opened.
                 decimal bm = new BLL.CompanyInformation().GetModel().v201;
 
-                string industry = new CompanyInformation().GetComType(bm.ToString());
+                string industry = new BLL.CompanyInformation().GetComType(bm.ToString());
 
                 BLL.zd_zlzjzl bll = new zd_zlzjzl();
                 List<Entity.zd_zlzjzl> list = bll.GetListArray(industry);

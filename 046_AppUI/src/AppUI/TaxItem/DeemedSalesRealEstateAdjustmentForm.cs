@@ -14,7 +14,7 @@ namespace AppUI.TaxItem
         private System.ComponentModel.IContainer components = null;
 
         public int xsFlag = 0;
-        private BindingList<Entity.DeemedSalesEntity> stxsModes = null;
+        private BindingList<Entity.StxsFdcNstzmxb> stxsModes = null;
 
         public DeemedSalesRealEstateAdjustmentForm()
         {
@@ -28,7 +28,7 @@ namespace AppUI.TaxItem
         {
             // xsFlag has to be set before the form loads, because it selects which rows are
             // fetched.
-            stxsModes = new BindingList<Entity.DeemedSalesEntity>((IList<Entity.DeemedSalesEntity>)new BLL.DeemedSalesService().GetListArray(xsFlag));
+            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
             dgvStxs.DataSource = stxsModes;
             GetDgvCellEdit();
         }
@@ -44,23 +44,23 @@ namespace AppUI.TaxItem
             try
             {
                 new BLL.TaxItem().OpenConnection();
-                foreach (Entity.DeemedSalesEntity item in stxsModes)
+                foreach (Entity.StxsFdcNstzmxb item in stxsModes)
                 {
                     // An ID above zero marks a stored row to update. Anything else is inserted.
                     if (item.ID > 0)
                     {
-                        BLL.DeemedSalesService bll = new BLL.DeemedSalesService();
+                        BLL.StxsFdcNstzmxb bll = new BLL.StxsFdcNstzmxb();
                         bll.Update(item);
                     }
                     else
                     {
-                        BLL.DeemedSalesService bll = new BLL.DeemedSalesService();
+                        BLL.StxsFdcNstzmxb bll = new BLL.StxsFdcNstzmxb();
                         bll.Add(item);
                     }
                 }
                 new BLL.TaxItem().CloseConnection();
                 // Rebinding to a fresh database read lets the next save see the stored rows' IDs.
-                stxsModes = new BindingList<Entity.DeemedSalesEntity>((IList<Entity.DeemedSalesEntity>)new BLL.DeemedSalesService().GetListArray(xsFlag));
+                stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
                 dgvStxs.DataSource = stxsModes;
                 // Read-only flags and colours are set per row, so they must be applied again after
                 // each rebinding.
@@ -174,7 +174,7 @@ namespace AppUI.TaxItem
 
         private void btn_Cancel_Click_1(object sender, EventArgs e)
         {
-            stxsModes = new BindingList<Entity.DeemedSalesEntity>((IList<Entity.DeemedSalesEntity>)new BLL.DeemedSalesService().GetListArray(xsFlag));
+            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
             dgvStxs.DataSource = stxsModes;
             GetDgvCellEdit();
         }
@@ -188,7 +188,7 @@ namespace AppUI.TaxItem
 
         protected override void Write_TaxItem()
         {
-            new BLL.DeemedSalesService().TaxItemUpdate();
+            new BLL.StxsFdcNstzmxb().TaxItemUpdate();
         }
 
         protected override void Dispose(bool disposing)

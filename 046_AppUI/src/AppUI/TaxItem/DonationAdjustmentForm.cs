@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DevComponents.DotNetBar;
 using SE;
 using FarPoint.Win.Spread;
 using Utility;
@@ -38,7 +37,7 @@ namespace AppUI.TaxItem
         private SE.NumDataGridViewColumn kjzyhndkcdjze;
 
         private System.ComponentModel.IContainer components = null;
-        public BindingList<Entity.DonationEntry> jzzcModes = null;
+        public BindingList<Entity.JzzcNstzmxb> jzzcModes = null;
 
         ///<summary>
         ///本年按税收规定计算的扣除限额
@@ -58,7 +57,7 @@ namespace AppUI.TaxItem
             dgvJzzc.AutoGenerateColumns = false;
             // Every later step indexes rows 0 to 7 directly, so this list must come back with at
             // least eight rows.
-            jzzcModes = new BindingList<Entity.DonationEntry>(new BLL.DonationRepository().GetListArray());
+            jzzcModes = new BindingList<Entity.JzzcNstzmxb>(new BLL.JzzcNstzmxb().GetListArray());
             dgvJzzc.DataSource = jzzcModes;
             MainGrid = dgvJzzc;
             //计算1-4区间段的本年按税收规定计算的扣除限额
@@ -83,7 +82,7 @@ namespace AppUI.TaxItem
         #region 添加行
         protected override void AddData()
         {
-            Entity.DonationEntry j = new Entity.DonationEntry();
+            Entity.JzzcNstzmxb j = new Entity.JzzcNstzmxb();
             int hc = 1;
             if (dgvJzzc.Rows.Count > 0)
             {
@@ -105,7 +104,7 @@ namespace AppUI.TaxItem
         /// </summary>
         private void getHJvalue()
         {
-            Entity.DonationEntry jzzcHJ = new Entity.DonationEntry();
+            Entity.JzzcNstzmxb jzzcHJ = new Entity.JzzcNstzmxb();
             // Row 0 adds back its whole book amount. Row 1's tax amount equals its book amount.
             // For rows 4 and 5, the amount carried to later years is the carried-in amount minus
             // the amount deducted now.
@@ -144,7 +143,7 @@ namespace AppUI.TaxItem
                 jzzcModes[2].nstjje = jzzcModes[3].nstjje = jzzcModes[4].nstjje = jzzcModes[5].nstjje = 0;
             }
             //合计行
-            foreach (Entity.DonationEntry jzzcHJ1 in jzzcModes)
+            foreach (Entity.JzzcNstzmxb jzzcHJ1 in jzzcModes)
             {
                 if (jzzcHJ1.hc == 3)
                 {
@@ -224,7 +223,7 @@ namespace AppUI.TaxItem
             }
             dgvJzzc.Refresh();
         }
-        private void AddHj(Entity.DonationEntry jzzcHJ)
+        private void AddHj(Entity.JzzcNstzmxb jzzcHJ)
         {
         }
         #endregion
@@ -237,22 +236,22 @@ namespace AppUI.TaxItem
             try
             {
                 new BLL.TaxItem().OpenConnection();
-                foreach (Entity.DonationEntry j in jzzcModes)
+                foreach (Entity.JzzcNstzmxb j in jzzcModes)
                 {
                     // An ID of 0 marks a row not yet stored, so it is added, not updated.
                     if (j.ID != 0)
                     {
-                        new BLL.DonationRepository().Update(j);
+                        new BLL.JzzcNstzmxb().Update(j);
                     }
                     else
                     {
-                        new BLL.DonationRepository().Add(j);
+                        new BLL.JzzcNstzmxb().Add(j);
                     }
                 }
                 new BLL.TaxItem().CloseConnection();
                 // The grid is rebound to the stored rows and recomputed, so it shows what was
                 // saved.
-                jzzcModes = new BindingList<Entity.DonationEntry>(new BLL.DonationRepository().GetListArray());
+                jzzcModes = new BindingList<Entity.JzzcNstzmxb>(new BLL.JzzcNstzmxb().GetListArray());
                 dgvJzzc.DataSource = jzzcModes;
                 getHJvalue();
                 if (jzzcModes[6].ssje != 0 || jzzcModes[6].ssje == null)
@@ -298,7 +297,7 @@ namespace AppUI.TaxItem
                         // a repository call.
                         if (dgvJzzc.CurrentRow.Cells["ID"].Value != null)
                         {
-                            new BLL.DonationRepository().Delete(Convert.ToInt32(dgvJzzc.CurrentRow.Cells["ID"].Value));
+                            new BLL.JzzcNstzmxb().Delete(Convert.ToInt32(dgvJzzc.CurrentRow.Cells["ID"].Value));
                         }
                         jzzcModes.RemoveAt(dgvJzzc.CurrentRow.Index);
                         getHJvalue();
@@ -318,7 +317,7 @@ namespace AppUI.TaxItem
         {
             // All unsaved edits are discarded by reloading from the repository.
             jzzcModes.Clear();
-            jzzcModes = new BindingList<Entity.DonationEntry>(new BLL.DonationRepository().GetListArray());
+            jzzcModes = new BindingList<Entity.JzzcNstzmxb>(new BLL.JzzcNstzmxb().GetListArray());
             dgvJzzc.DataSource = jzzcModes;
             getHJvalue();
         }
@@ -342,7 +341,7 @@ namespace AppUI.TaxItem
         #region Write_TaxItem
         protected override void Write_TaxItem()
         {
-            new BLL.DonationRepository().TaxItemUpdate();
+            new BLL.JzzcNstzmxb().TaxItemUpdate();
         }
         #endregion
 

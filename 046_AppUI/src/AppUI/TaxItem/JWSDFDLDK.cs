@@ -6,12 +6,9 @@ using System.Windows.Forms;
 using Entity;
 using BLL;
 using AppUI.Interface;
-using NPOI.SS.UserModel;
-using NPOI.HSSF.UserModel;
-using sjcj;
 namespace AppUI.TaxItem
 {
-    public partial class JWSDFDLDK : AppUI.TaxItemBaseForm,IResult
+    public partial class JWSDFDLDK : TaxItemBaseForm,IResult
     {
         private BindingList<Entity.JWSDFDLDK> jwsdFdldkDir = null;
         private BindingList<Entity.JWSDFDLDK> jwsdFdldkMed = null;

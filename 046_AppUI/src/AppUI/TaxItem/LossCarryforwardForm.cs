@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DevComponents.DotNetBar;
-using DevExpress.XtraEditors;
 using AppUI.Report;
 using System.Drawing;
 using FarPoint.Win.Spread;

@@ -6,7 +6,7 @@ using System.ComponentModel;
 
 namespace AppUI.TaxItem
 {
-    public partial class OthOpExp : AppUI.TaxItemBaseForm
+    public partial class OthOpExp : TaxItemBaseForm
     {
         BindingList<Entity.OthOpExp> othOpExp = null;
         public OthOpExp()

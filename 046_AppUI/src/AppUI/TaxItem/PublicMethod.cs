@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Entity;
 using System.Data;
-using DevExpress.XtraEditors.Repository;
 using BSE.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;
@@ -14,19 +13,14 @@ using System.Web;
 using System.Net;
 using System.Xml;
 using AppUI.CompanyInformation;
-using DevExpress.XtraEditors.Controls;
 using System.Net.Configuration;
 using System.Reflection;
 using System.Xml.Serialization;
 using System.Diagnostics;
 using BLL;
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.DXErrorProvider;
 using AppUI.DEMO;
 using System.Security.Cryptography;
-using ETaxStarTaxGold3Client;
 using System;
-using DevExpress.XtraCharts; 
 using FarPoint.Win.Spread;
 namespace AppUI.TaxItem
 {

@@ -16,7 +16,7 @@ namespace AppUI.TaxItem
     public partial class RdDeductionDetailForm : TaxItemBaseForm
     {
         private DataRow[] drs = null;
-        private BindingList<Entity.RdDeductionEntry> YffyjjkcyhmxbList = null;
+        private BindingList<Entity.YffyjjkcYhmxb> YffyjjkcyhmxbList = null;
         private DataSet dskjxqy = new DataSet();
         private Entity.CompanyInformation com = new Entity.CompanyInformation();
         /// <summary>
@@ -36,7 +36,7 @@ namespace AppUI.TaxItem
         /// </summary>
         private void Dgv_DataSource()
         {
-            YffyjjkcyhmxbList = new BindingList<Entity.RdDeductionEntry>(new BLL.RdDeductionService().GetListArray(""));
+            YffyjjkcyhmxbList = new BindingList<Entity.YffyjjkcYhmxb>(new BLL.YffyjjkcYhmxb().GetListArray(""));
             dgvYffyjjkcYhmxb.AutoGenerateColumns = false;
             dgvYffyjjkcYhmxb.DataSource = YffyjjkcyhmxbList;
         }
@@ -86,7 +86,7 @@ namespace AppUI.TaxItem
                 new BLL.TaxItem().OpenConnection();
                 foreach (var v in YffyjjkcyhmxbList)
                 {
-                    new BLL.RdDeductionService().Update(v);
+                    new BLL.YffyjjkcYhmxb().Update(v);
                 }
                 new BLL.TaxItem().CloseConnection();
                 // Rebinding recreates the grid rows, so the combo cell and the read-only styling
@@ -279,7 +279,7 @@ namespace AppUI.TaxItem
             // Discarding edits reloads every row from storage, then reapplies the combo cell and
             // the styling.
             YffyjjkcyhmxbList.Clear();
-            YffyjjkcyhmxbList = new BindingList<Entity.RdDeductionEntry>(new BLL.RdDeductionService().GetListArray(""));
+            YffyjjkcyhmxbList = new BindingList<Entity.YffyjjkcYhmxb>(new BLL.YffyjjkcYhmxb().GetListArray(""));
             dgvYffyjjkcYhmxb.DataSource = YffyjjkcyhmxbList;
             showCombox();
             SetReadonly();
@@ -407,7 +407,7 @@ namespace AppUI.TaxItem
         /// </summary>
         protected override void Write_TaxItem()
         {
-            new BLL.RdDeductionService().TaxItemUpdate();
+            new BLL.YffyjjkcYhmxb().TaxItemUpdate();
         }
 
         private void dgvYffyjjkcYhmxb_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)

@@ -18,7 +18,7 @@ namespace AppUI.TaxItem
             dgvsdjm.Dock = DockStyle.Fill;
             Name = "Sdjmyhmxb";
             Text = "所得减免优惠明细表";
-            othEarning = new BindingList<Entity.ReliefItem>(new BLL.ReliefItemService().GetListArray(""));
+            othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
             ((DataGridView)dgvsdjm).DataSource = othEarning;
             value10390 = Math.Round(Convert.ToDecimal(new BLL.jsClass().result("10390").ToString()), 2, MidpointRounding.AwayFromZero);
             GetResultValue();
@@ -57,7 +57,7 @@ namespace AppUI.TaxItem
             close = true;
             try
             {
-                foreach (Entity.ReliefItem PE1 in othEarning)
+                foreach (Entity.Sdjmyhmxb PE1 in othEarning)
                 {
                     // A null jmsde fails the > 0 test, so only subtotal rows with a positive
                     // relief are passed on. The loop stops at the first 4-character row without
@@ -104,24 +104,24 @@ namespace AppUI.TaxItem
             {
                 new BLL.TaxItem().OpenConnection();
 
-                foreach (Entity.ReliefItem sdjmyhmxb in othEarning)
+                foreach (Entity.Sdjmyhmxb sdjmyhmxb in othEarning)
                 {
                     // An id of 0 marks a row added on this screen that is not yet stored, so it is
                     // inserted. Any other id is updated.
                     if (sdjmyhmxb.id != 0)
                     {
-                        new BLL.ReliefItemService().Update(sdjmyhmxb);
+                        new BLL.Sdjmyhmxb().Update(sdjmyhmxb);
                     }
                     else
                     {
 
-                        new BLL.ReliefItemService().Add(sdjmyhmxb);
+                        new BLL.Sdjmyhmxb().Add(sdjmyhmxb);
                     }
                 }
                 new BLL.TaxItem().CloseConnection();
                 // Reloading after the write gives newly inserted rows their stored ids. Without
                 // it, the next save would insert them again.
-                othEarning = new BindingList<Entity.ReliefItem>(new BLL.ReliefItemService().GetListArray(""));
+                othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
                 ((DataGridView)dgvsdjm).DataSource = othEarning;
                 GetResultValue();
             }
@@ -148,7 +148,7 @@ namespace AppUI.TaxItem
             //从数据库重新加载数据
             othEarning.Clear();
             // Reloading from the store drops every unsaved edit, including added and removed rows.
-            othEarning = new BindingList<Entity.ReliefItem>(new BLL.ReliefItemService().GetListArray(""));
+            othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
             ((DataGridView)dgvsdjm).DataSource = othEarning;
             GetResultValue();
         }
@@ -169,7 +169,7 @@ namespace AppUI.TaxItem
 
         protected override void Write_TaxItem()
         {
-            new BLL.ReliefItemService().TaxItemUpdate();
+            new BLL.Sdjmyhmxb().TaxItemUpdate();
         }
 
         public void GetResultValue()
@@ -640,7 +640,7 @@ namespace AppUI.TaxItem
         {
             // This rebinds the stored values without recalculating, so derived cells show what was
             // saved.
-            othEarning = new BindingList<Entity.ReliefItem>(new BLL.ReliefItemService().GetListArray(""));
+            othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
             ((DataGridView)dgvsdjm).DataSource = othEarning;
         }
 
@@ -730,7 +730,7 @@ namespace AppUI.TaxItem
             }
         }
 
-        BindingList<Entity.ReliefItem> othEarning = null;
+        BindingList<Entity.Sdjmyhmxb> othEarning = null;
         decimal value10390 = 0;
 
         #region 添加，删除
@@ -836,7 +836,7 @@ namespace AppUI.TaxItem
                         // then dropped from the list in both cases.
                         if (dgvsdjm.CurrentRow.Cells["ID"].Value != null)
                         {
-                            new BLL.ReliefItemService().Delete(Convert.ToInt32(dgvsdjm.CurrentRow.Cells["ID"].Value));//删除数据库记录
+                            new BLL.Sdjmyhmxb().Delete(Convert.ToInt32(dgvsdjm.CurrentRow.Cells["ID"].Value));//删除数据库记录
                         }
                         othEarning.RemoveAt(dgvsdjm.CurrentRow.Index);
                     }
@@ -855,7 +855,7 @@ namespace AppUI.TaxItem
             // The new row's code is the first three characters plus "100". For example, "2002" and
             // "200100" both give "200100", so the new row joins that category's bucket.
             string EquClCode = othEarning[RowIndex].EquClCode.Substring(0, 3) + "100";
-            Entity.ReliefItem PE1 = new Entity.ReliefItem();
+            Entity.Sdjmyhmxb PE1 = new Entity.Sdjmyhmxb();
             PE1.EquClCode = EquClCode;
             PE1.Yhfs = "免税";
             // Clicking a subtotal row inserts the new row above it. Clicking a detail row inserts
@@ -873,7 +873,7 @@ namespace AppUI.TaxItem
 
         private void ReliefDetailForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            foreach (Entity.ReliefItem PE1 in othEarning)
+            foreach (Entity.Sdjmyhmxb PE1 in othEarning)
             {
                 // This only warns on the first row with a blank project name. The close is not
                 // cancelled.

@@ -252,7 +252,7 @@ namespace AppUI.TaxItem
         private SE.NumDataGridViewColumn nstzje;
         private System.Windows.Forms.DataGridViewTextBoxColumn ClassCode;
 
-        BindingList<Entity.TaxAdjustmentRow> waqzModes = null;
+        BindingList<Entity.Waqzfszqrsr> waqzModes = null;
 
         public RevenueAccrualAdjustmentForm()
         {
@@ -272,7 +272,7 @@ namespace AppUI.TaxItem
         }
         private void RevenueAccrualAdjustmentForm_Load(object sender, EventArgs e)
         {
-            waqzModes = new BindingList<Entity.TaxAdjustmentRow>(new BLL.TaxAdjustmentRowService().GetListArray());
+            waqzModes = new BindingList<Entity.Waqzfszqrsr>(new BLL.Waqzfszqrsr().GetListArray());
 
             dgvwazq.DataSource = waqzModes;
             // The lock rules are applied per row, so they can only run once binding has created
@@ -397,19 +397,19 @@ namespace AppUI.TaxItem
             try
             {
                 new BLL.TaxItem().OpenConnection();
-                foreach (Entity.TaxAdjustmentRow m in waqzModes)
+                foreach (Entity.Waqzfszqrsr m in waqzModes)
                 {
                     // A positive ID means the row already exists in the database. Any other ID is
                     // inserted as a new row.
                     if (m.ID > 0)
-                        new BLL.TaxAdjustmentRowService().Update(m);
+                        new BLL.Waqzfszqrsr().Update(m);
                     else
-                        new BLL.TaxAdjustmentRowService().Add(m);
+                        new BLL.Waqzfszqrsr().Add(m);
                 }
                 new BLL.TaxItem().CloseConnection();
                 // Reloading picks up the saved state. Rebinding creates new rows without their
                 // styles, so GetDgvCellEdit must run again.
-                waqzModes = new BindingList<Entity.TaxAdjustmentRow>(new BLL.TaxAdjustmentRowService().GetListArray());
+                waqzModes = new BindingList<Entity.Waqzfszqrsr>(new BLL.Waqzfszqrsr().GetListArray());
                 dgvwazq.DataSource = waqzModes;
                 GetDgvCellEdit();
             }
@@ -427,14 +427,14 @@ namespace AppUI.TaxItem
         }
         protected override void Write_TaxItem()
         {
-            new BLL.TaxAdjustmentRowService().TaxItemUpdate();
+            new BLL.Waqzfszqrsr().TaxItemUpdate();
         }
         /// <summary>
         /// Reloads from the database, which drops every unsaved edit.
         /// </summary>
         private void btn_Cancel_Click_1(object sender, EventArgs e)
         {
-            waqzModes = new BindingList<Entity.TaxAdjustmentRow>(new BLL.TaxAdjustmentRowService().GetListArray());
+            waqzModes = new BindingList<Entity.Waqzfszqrsr>(new BLL.Waqzfszqrsr().GetListArray());
 
             dgvwazq.DataSource = waqzModes;
             GetDgvCellEdit();

@@ -6,7 +6,7 @@ namespace AppUI.TaxItem
 {
     public partial class TshyzbjNstzmxb : TaxItemBaseForm
     {
-        System.ComponentModel.BindingList<Entity.ReserveAdjustEntity> Modes = null;
+        System.ComponentModel.BindingList<Entity.TshyzbjNstzmxb> Modes = null;
 
         public TshyzbjNstzmxb()
         {
@@ -18,7 +18,7 @@ namespace AppUI.TaxItem
 
         private void TshyzbjNstzmxb_Load(object sender, EventArgs e)
         {
-            Modes = new System.ComponentModel.BindingList<Entity.ReserveAdjustEntity>(new BLL.ReserveAdjustService().GetListArray());
+            Modes = new System.ComponentModel.BindingList<Entity.TshyzbjNstzmxb>(new BLL.TshyzbjNstzmxb().GetListArray());
             dgvTshy.DataSource = Modes;
             GetDgvCellEdit();    
         }
@@ -33,17 +33,17 @@ namespace AppUI.TaxItem
             {
                 new BLL.TaxItem().OpenConnection();//开启统一连接
 
-                foreach (Entity.ReserveAdjustEntity mode in Modes)
+                foreach (Entity.TshyzbjNstzmxb mode in Modes)
                 {
                     // A row with ID 0 has never been stored and is inserted; any other row is
                     // updated.
                     if (mode.ID != 0)
                     {
-                        new BLL.ReserveAdjustService().Update(mode);
+                        new BLL.TshyzbjNstzmxb().Update(mode);
                     }
                     else
                     {
-                        new BLL.ReserveAdjustService().Add(mode);
+                        new BLL.TshyzbjNstzmxb().Add(mode);
                     }
                 }
 
@@ -51,7 +51,7 @@ namespace AppUI.TaxItem
 
                 // Reloading after saving picks up the IDs of inserted rows, and the locking has to
                 // be reapplied to the new rows.
-                Modes = new System.ComponentModel.BindingList<Entity.ReserveAdjustEntity>(new BLL.ReserveAdjustService().GetListArray());
+                Modes = new System.ComponentModel.BindingList<Entity.TshyzbjNstzmxb>(new BLL.TshyzbjNstzmxb().GetListArray());
                 dgvTshy.DataSource = Modes;
                 GetDgvCellEdit();
 
@@ -80,7 +80,7 @@ namespace AppUI.TaxItem
 
         private void btn_Cancel_Click_1(object sender, EventArgs e)
         {
-            Modes = new System.ComponentModel.BindingList<Entity.ReserveAdjustEntity>(new BLL.ReserveAdjustService().GetListArray());
+            Modes = new System.ComponentModel.BindingList<Entity.TshyzbjNstzmxb>(new BLL.TshyzbjNstzmxb().GetListArray());
             dgvTshy.DataSource = Modes;
             GetDgvCellEdit();
         }
@@ -197,7 +197,7 @@ namespace AppUI.TaxItem
         /// </summary>
         protected override void Write_TaxItem()
         {
-            new BLL.ReserveAdjustService().TaxItemUpdate();//数据更新
+            new BLL.TshyzbjNstzmxb().TaxItemUpdate();//数据更新
         }
     }
 }

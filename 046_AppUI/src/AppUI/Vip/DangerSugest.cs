@@ -8,7 +8,7 @@ namespace AppUI.Vip
 {
     public partial class DangerSugest : Form
     {
-        private pgcx bllpg = new pgcx();
+        private BLL.TaxItem bllpg = new BLL.TaxItem();
         public DangerSugest()
         {
             InitializeComponent();

@@ -12,15 +12,10 @@ using System.Security.Cryptography;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 
-using DevComponents.DotNetBar;
 
 using BLL;
-using BLL.WebDeclare;
 using Utility;
-using XMLHelper;
 
-using AppUI.Commons;
-using AppUI.BaoSongDec;
 namespace AppUI.WebDeclare
 {
     partial class FbData

@@ -14,7 +14,7 @@ namespace AppUI.WebDeclare
         /// detail from compi, and returns them in a new DataSet. Fresh tables are created on every
         /// call, so no state carries over between calls.
         /// </summary>
-        public DataSet BuildEnterpriseInfoDataSet(string jsjdm)
+        public DataSet T33Q2(string jsjdm)
         {
             // The country table is loaded relative to the application base directory, not the
             // working directory, so the path resolves the same whatever folder the process starts
@@ -624,7 +624,7 @@ namespace AppUI.WebDeclare
                 // CompanyType is read once and reused for the C4 lookups of all five rows. Its
                 // first table needs name and Code columns. The query runs even when none of those
                 // rows is filled.
-                CompanyInformation cif = new CompanyInformation();
+                WebDeclareClient cif = new WebDeclareClient();
                 string sqlstr1 = "select * from CompanyType";
                 DataSet custds = SqlHelper.Query(sqlstr1);
                 // Rows L1 to L5 are written only when their first field is non-empty. If the first

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.IO;
+using AppUI.Report;
 
 using System.Data;
 using BLL;
@@ -13,7 +14,7 @@ namespace AppUI.WebDeclare
     partial class ReadIni
     {
         //第三季度申报
-        public DataSet BuildQuarter3DataSet(string jsjdm)
+        public DataSet T33Q3(string jsjdm)
         {
             // Builds one table per section of the 23Q3.INI template, in the order the sections
             // appear in the file. SBZL, biao and COMMON each get a fresh table and one filled row.
@@ -170,7 +171,7 @@ namespace AppUI.WebDeclare
         }
 
         //第四季度申报
-        public DataSet BuildQuarter4DataSet(string jsjdm)
+        public DataSet T33Q4(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q4.INI and fills the biao section
             // into the financial income detail table.
@@ -300,7 +301,7 @@ namespace AppUI.WebDeclare
         }
 
         //第五季度申报
-        public DataSet BuildQuarter5DataSet(string jsjdm)
+        public DataSet T33Q5(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q5.INI and fills the biao section
             // into the general cost detail table.
@@ -428,7 +429,7 @@ namespace AppUI.WebDeclare
         }
 
         //第六季度申报
-        public DataSet BuildQuarter6DataSet(string jsjdm)
+        public DataSet T33Q6(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q6.INI and fills the biao section
             // into the financial expense detail table.
@@ -556,7 +557,7 @@ namespace AppUI.WebDeclare
         }
 
         //第七季度申报
-        public DataSet BuildQuarter7DataSet(string jsjdm)
+        public DataSet T33Q7(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q7.INI and fills the biao section
             // into the expense detail table.
@@ -684,7 +685,7 @@ namespace AppUI.WebDeclare
         }
 
         //第八季度申报
-        public DataSet BuildQuarter8DataSet(string jsjdm)
+        public DataSet T33Q8(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q8.INI and fills the biao section
             // into the SB_SB_QYSDS_QJFYMXB_2014 table.
@@ -816,7 +817,7 @@ namespace AppUI.WebDeclare
         }
 
         //第九季度申报
-         public DataSet BuildQuarter9DataSet(string jsjdm)
+         public DataSet T33Q9(string jsjdm)
         {
             // Same steps as BuildQuarter3DataSet, but reads 23Q9.INI and fills the biao section
             // into the SB_SB_QYSDS_NSTZXMMXB_2014 table.

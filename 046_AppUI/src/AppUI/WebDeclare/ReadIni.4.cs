@@ -5,7 +5,7 @@ using System.Data;
 using Entity;
 using BLL;
 using System.IO;
-using AppUI.SB.Resource;
+using AppUI.Report;
 using System.Collections.Specialized;
 
 namespace AppUI.WebDeclare
@@ -17,7 +17,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildReport23QN(string jsjdm)
+        public DataSet T33QN(string jsjdm)
         {
             // One table is built for each recognised section of 23QN.INI (SBZL, biao and COMMON).
             // Tables are added to the data set in the order the sections appear in the file.
@@ -192,7 +192,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildReport23QO(string jsjdm)
+        public DataSet T33QO(string jsjdm)
         {
             // This follows the same section scheme as BuildReport23QN. The biao section also
             // derives carry columns, totals and year labels from the looked-up items.
@@ -700,7 +700,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildReport23QP(string jsjdm)
+        public DataSet T33QP(string jsjdm)
         {
             // This follows the same section scheme as BuildReport23QN, with one code in biao that
             // depends on the taxpayer type.
@@ -856,7 +856,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildReport23QQ(string jsjdm)
+        public DataSet T33QQ(string jsjdm)
         {
             // This follows the same section scheme. biao yields a single header row, and a
             // separate detail table with one row per investment record is appended after all
@@ -911,8 +911,8 @@ namespace AppUI.WebDeclare
                     // go into the detail table.
                     dr["DJRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dt.Rows.Add(dr);
-                    InvestmentHoldingTable fhgLists = new InvestmentHoldingTable();
-                    DataSet FHGList = fhgLists.GetAllList();
+                    BLL.FHGxhlmxb fhgLists = new BLL.FHGxhlmxb();
+                    DataSet FHGList = fhgLists.GetList("");
                     // When GetAllList returns no table, the detail table stays empty but is still
                     // added.
                     if (FHGList.Tables.Count > 0)

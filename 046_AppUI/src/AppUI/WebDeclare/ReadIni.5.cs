@@ -7,6 +7,7 @@ namespace AppUI.WebDeclare
     using System.Collections.Specialized;
     using System.Data;
     using System.IO;
+    using AppUI.Report;
 
     internal partial class ReadIni
     {
@@ -16,7 +17,7 @@ namespace AppUI.WebDeclare
         /// added after the loop, so it is always the last table, and it is empty when there is no
         /// biao section or no stored records.
         /// </summary>
-        public DataSet BuildQrDeclaration(string jsjdm)
+        public DataSet T33QR(string jsjdm)
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
@@ -176,7 +177,7 @@ namespace AppUI.WebDeclare
         /// row whose amounts are looked up by item code among the stored tax items. This form has
         /// no detail table.
         /// </summary>
-        public DataSet BuildQsDeclaration(string jsjdm)
+        public DataSet T33QS(string jsjdm)
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
@@ -334,7 +335,7 @@ namespace AppUI.WebDeclare
         /// BuildQrDeclaration: the biao section yields a one-row main table, and the stored
         /// YffyjjkcYhmxb records fill a detail table that is added last.
         /// </summary>
-        public DataSet BuildQtDeclaration(string jsjdm)
+        public DataSet T33QT(string jsjdm)
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
@@ -482,7 +483,7 @@ namespace AppUI.WebDeclare
         /// biao key is treated specially: every key goes through the item lookup, so each one must
         /// name a column and each value must match an item code.
         /// </summary>
-        public DataSet BuildQuDeclaration(string jsjdm)
+        public DataSet T33QU(string jsjdm)
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
@@ -612,7 +613,7 @@ namespace AppUI.WebDeclare
         /// every biao key is looked up as an item code, so every key must be a column and every
         /// value a code present among the selected items.
         /// </summary>
-        public DataSet BuildQvDeclaration(string jsjdm)
+        public DataSet T33QV(string jsjdm)
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();

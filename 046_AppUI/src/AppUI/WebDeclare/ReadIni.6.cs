@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.IO;
+using AppUI.Report;
 using Entity;
 using BLL;
 
@@ -15,7 +16,7 @@ namespace AppUI.WebDeclare
         //读取33YB纳税年度企业所得税年度纳税申报表
         //</summary>
         //<param name="Jsjdm">EI开发机构代码</param>
-        public System.Data.DataSet BuildForeignIncomeTaxSet(string jsjdm)
+        public System.Data.DataSet T33YB(string jsjdm)
         {
 
             // Builds one table per section in the order the sections appear in 23YB.INI, then
@@ -81,7 +82,7 @@ namespace AppUI.WebDeclare
                     dr["TBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dtImport.Rows.Add(dr);
 
-                    BLL.CountryCodeService bllJwsd = new BLL.CountryCodeService();
+                    BLL.JWSD bllJwsd = new BLL.JWSD();
                     DataSet ds1 = bllJwsd.GetListAndGjdm("");
                     // When the service returns no table, the detail table stays empty but is still
                     // appended after the loop.
@@ -188,7 +189,7 @@ namespace AppUI.WebDeclare
         //读取33YC纳税年度企业所得税年度纳税申报表
         //</summary>
         //<param name="Jsjdm">EI开发机构代码</param>
-        public DataSet BuildForeignTaxCreditSet(string jsjdm)
+        public DataSet T33YC(string jsjdm)
         {
 
             // Same layout as the foreign income set, read from 23YC.INI, with the foreign tax
@@ -244,7 +245,7 @@ namespace AppUI.WebDeclare
                     dr["TBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dtImport.Rows.Add(dr);
 
-                    BLL.CountryCodeService bllJwsd = new BLL.CountryCodeService();
+                    BLL.JWSD bllJwsd = new BLL.JWSD();
                     DataSet ds1 = bllJwsd.GetListAndGjdm("");
                     if (ds1.Tables.Count > 0)
                     {
@@ -337,7 +338,7 @@ namespace AppUI.WebDeclare
         //读取33YD纳税年度企业所得税年度纳税申报表
         //</summary>
         //<param name="Jsjdm">EI开发机构代码</param>
-        public DataSet BuildCrossYearTaxSet(string jsjdm)
+        public DataSet T33YD(string jsjdm)
         {
 
             // Same layout as the foreign income set, read from 23YD.INI, with the carryover detail
@@ -392,7 +393,7 @@ namespace AppUI.WebDeclare
                     dr["TBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                     dtImport.Rows.Add(dr);
 
-                    BLL.CountryCodeService bllJwsd = new BLL.CountryCodeService();
+                    BLL.JWSD bllJwsd = new BLL.JWSD();
                     DataSet ds1 = bllJwsd.GetListAndGjdm("");
                     if (ds1.Tables.Count > 0)
                     {
@@ -483,7 +484,7 @@ namespace AppUI.WebDeclare
         //读取33YE纳税年度企业所得税年度纳税申报表
         //</summary>
         //<param name="Jsjdm">EI开发机构代码</param>
-        public DataSet BuildAnnualApportionedTaxSet(string jsjdm)
+        public DataSet T33YE(string jsjdm)
         {
 
             // Read from 23YE.INI. Unlike the other three sets, no detail table is appended: the

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using AppUI.Report;
 using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.Security;
@@ -22,7 +23,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildIniReturnDataSet(string jsjdm)
+        public DataSet T33YF(string jsjdm)
         {
             DataSet ds = new DataSet();
             List<Entity.TaxItem> itemList = ReadTaxItem();//调用TaxItemManager2012类记载TaxItem.ini文件数据
@@ -185,7 +186,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildDeclarationFlagTables(string jsjdm)
+        public DataSet T33YG(string jsjdm)
         {
             FbData fb = new FbData();
             DataTable dt1 = fb.CreateTaxReturnSheetTable();//声明附加上我写的表，以免加载不出来。
@@ -257,7 +258,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet BuildAnnualCoverDataSet(string jsjdm)
+        public DataSet T33YH(string jsjdm)
         {
             DataSet ds = new DataSet();
             FbData fb = new FbData();

@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data;
 using System.IO;
+using AppUI.Report;
 using System.Windows.Forms;
 
 #endregion Using Directives
@@ -39,7 +40,7 @@ namespace AppUI.WebDeclare
        /// </summary>
        /// <param name="jsjdm"></param>
        /// <returns></returns>
-        public DataSet Build2317Declaration(string jsjdm)
+        public DataSet T3317(string jsjdm)
         {
             //获取公司信息
             Entity.CompanyInformation compi = new BLL.CompanyInformation().GetModel();
@@ -200,7 +201,7 @@ namespace AppUI.WebDeclare
                             if (key == "SSHY")//查询企业信息表
                             {
                                 // Hytype 0 maps to "01"; every other value maps to "02".
-                                dr[key] = compi.Hytype == 0 ? "01" : "02";
+                                dr[key] = compi.Hytype == "0" ? "01" : "02";
                             }
                             if (key == "CYRS")//查询企业信息表
                             {
@@ -388,7 +389,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet Build23A0Declaration(string jsjdm)
+        public DataSet T33A0(string jsjdm)
         {
             DataSet ds = new DataSet();//数据集
             List<Entity.TaxItem> lsItems = this.ReadTaxItem();
@@ -612,7 +613,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet Build23Q0Declaration(string jsjdm)
+        public DataSet T33Q0(string jsjdm)
         {
             DataSet ds = new DataSet();//数据集
             List<Entity.TaxItem> lsItems = this.ReadTaxItem();
@@ -743,7 +744,7 @@ namespace AppUI.WebDeclare
         /// </summary>
         /// <param name="jsjdm"></param>
         /// <returns></returns>
-        public DataSet Build23Q1Declaration(string jsjdm)
+        public DataSet T33Q1(string jsjdm)
         {
             DataSet ds = new DataSet();//数据集
             List<Entity.TaxItem> lsItems = this.ReadTaxItem();

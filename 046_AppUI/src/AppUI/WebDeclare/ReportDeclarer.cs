@@ -6,7 +6,6 @@ using Entity;
 using DALROTIA.Common.DataTransformer;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
 using System.Collections;
-using MozBar;
 using System.Windows.Forms;
 using System.Xml;
 using ETaxStarTaxGold3Client;

@@ -39,6 +39,14 @@ namespace AppUI.WebDeclare
                 return new BLL.SfzzlTable().GetSfzDm(str);
             }
         }
+
+        /// <summary>
+        /// Writes the code of an ID document type, given by its name, into column col of dr.
+        /// </summary>
+        public void GetJmsfzcom(System.Data.DataRow dr, string col, string name)
+        {
+            dr[col] = GetIdTypeName(name);
+        }
         #endregion
 
 

@@ -11,6 +11,7 @@ using System.Web.UI.HtmlControls;
 using BLL;
 using Entity;
 using System.IO;
+using AppUI.Report;
 
 namespace AppUI.WebDeclare
 {
@@ -448,7 +449,7 @@ namespace AppUI.WebDeclare
                                 if (key == "ND6")
                                 {
                                     // ND6 is a year, so any fraction is dropped.
-                                    DataRowdata[key] = Math.Floor(Listip[k].ValueItem);
+                                    DataRowdata[key] = Math.Floor((decimal)Listip[k].ValueItem);
                                     v_ND6 = Convert.ToDouble(Listip[k].ValueItem);
                                 }
                                 else if (key == "JE1")
@@ -786,7 +787,7 @@ namespace AppUI.WebDeclare
                                     // ND columns hold years, so any fraction is dropped.
                                     if (key == "ND1" || key == "ND2" || key == "ND3" || key == "ND4" || key == "ND5")
                                     {
-                                        DataRowdata[key] = Math.Floor(Listip[k].ValueItem);
+                                        DataRowdata[key] = Math.Floor((decimal)Listip[k].ValueItem);
                                     }
                                     else
                                     {

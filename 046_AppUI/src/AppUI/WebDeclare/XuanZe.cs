@@ -26,10 +26,10 @@ namespace AppUI.WebDeclare
             // The filing report configuration has to be set up here, before the export path calls
             // Check on the merged COMMON table.
             FilingReportTypeConfiguration.SetUp(new LocalFinanciaReportCommonOperatorWrap().GetMainFilingReportConfig());
-            jsjdm = new CompanyInformation().GetModel().Jsjbm;
+            jsjdm = new BLL.CompanyInformation().GetModel().Jsjbm;
             // The seeding below runs between this open and the CloseConnection at the end of the
             // constructor.
-            new TaxItem().OpenConnection();
+            new BLL.TaxItem().OpenConnection();
             // Type 1 seeds only JWSDFDLDK, type 2 seeds only JWSDDLDK, and any other value seeds
             // both. A default row is added only when its list is empty, so reopening the dialog
             // adds no duplicates.
@@ -76,7 +76,7 @@ namespace AppUI.WebDeclare
                     new BLL.JWSDDLDK().Add(model2);
                 }
             }
-			new TaxItem().CloseConnection();
+			new BLL.TaxItem().CloseConnection();
 
         }
         /// 互联网申报
@@ -158,7 +158,7 @@ namespace AppUI.WebDeclare
                                     {
                                         beginInvokeThread.Abort();
                                     }
-                                    ToFr to = new ToFr();
+                                    ReportDeclarer to = new ReportDeclarer();
                                     to.ReadFR();
                                 }
                                 else
@@ -177,7 +177,7 @@ namespace AppUI.WebDeclare
                                 {
                                     beginInvokeThread.Abort();
                                 }
-                                ToFr to = new ToFr();
+                                ReportDeclarer to = new ReportDeclarer();
                                 to.ReadFR();
                             }
                         }
@@ -195,7 +195,7 @@ namespace AppUI.WebDeclare
             if (radioButton_U.Checked)
             {
                 // 填写申报提示信息
-                ToFr to = new ToFr();
+                ReportDeclarer to = new ReportDeclarer();
                 to.ReadFRSM();
 
                 // The current directory is saved here and restored in the outer finally.

@@ -1,0 +1,86 @@
+using System;
+using System.Windows.Forms;
+using WeifenLuo.WinFormsUI.Docking;
+using AppUI.CompanyInformation;
+
+namespace AppUI.TaxItem
+{
+    /// <summary>
+    /// 数据采集: the tree of the annual return's schedules for the company's accounting system
+    /// (table zd_zlzjzl); a double-click opens the schedule's data-entry form.
+    /// </summary>
+    public class CollectInfo : DockContent
+    {
+        /// <summary>Schedule code and the form that fills it.</summary>
+        private static readonly string[,] forms =
+        {
+            { "A105010", "DeemedSalesRealEstateAdjustmentForm" }, { "A105020", "RevenueAccrualAdjustmentForm" },
+            { "A105030", "InvestmentIncomeAdjustForm" }, { "A105040", "SpecialFundAdjustForm" },
+            { "A105050", "ZgxcNstzmxb" }, { "A105070", "DonationAdjustmentForm" },
+            { "A105090", "ZcsssqkcNstzmxb" }, { "A105100", "QyczNstzmxb" },
+            { "A105120", "TshyzbjNstzmxb" }, { "A106000", "LossCarryforwardForm" },
+            { "A107012", "RdDeductionDetailForm" }, { "A107020", "ReliefDetailForm" },
+            { "A108010", "JWSDDLDK" }, { "A108020", "JWSDFDLDK" }
+        };
+
+        protected TreeView tree = new TreeView();
+
+        public CollectInfo()
+        {
+            Name = "CollectInfo";
+            Text = "数据采集";
+            tree.Dock = DockStyle.Fill;
+            tree.NodeMouseDoubleClick += tree_NodeMouseDoubleClick;
+            Controls.Add(tree);
+            Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
+            string type = company == null || company.AccSystem < 2 ? "1" : company.AccSystem.ToString("0");
+            BLL.zd_zlzjzl bll = new BLL.zd_zlzjzl();
+            bll.tradeTree(bll.GetListArray(type), tree);
+        }
+
+        private void tree_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            Form form = CreateForm((string)e.Node.Tag);
+            if (form == null)
+            {
+                MessageBox.Show("本表由报表自动生成，无需采集", "协同软件");
+            }
+            else if (form is DockContent)
+            {
+                ((DockContent)form).Show(Model.Instance.dockPanel);
+            }
+            else
+            {
+                form.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// The data-entry form of a schedule, or null where the schedule has none.
+        /// </summary>
+        public static Form CreateForm(string code)
+        {
+            for (int i = 0; i < forms.GetLength(0); i++)
+            {
+                if (forms[i, 0] == code)
+                {
+                    Type t = typeof(CollectInfo).Assembly.GetType("AppUI.TaxItem." + forms[i, 1]);
+                    return t == null ? null : (Form)Activator.CreateInstance(t);
+                }
+            }
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// 数据采集 of a company whose tax is assessed (核定征收): the same tree, kept apart under its
+    /// own name.
+    /// </summary>
+    public class CollectInfohd : CollectInfo
+    {
+        public CollectInfohd()
+        {
+            Name = "RatepayingBBook";
+        }
+    }
+}
