@@ -1295,7 +1295,7 @@ CREATE TABLE [userpower] (
   [UserBh] VARCHAR(255) COLLATE JET,
   [UserName] VARCHAR(255) COLLATE JET,
   [UserPassword] VARCHAR(255) COLLATE JET,
-  [UserID] INT
+  [UserID] INTEGER PRIMARY KEY AUTOINCREMENT
 );
 CREATE TABLE [Waqzfszqrsr] (
   [ID] INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -1473,3 +1473,7 @@ INSERT INTO [GdzcJszjCode] ([EquClCode],[EquClName]) VALUES ('01','房屋、建�
 INSERT INTO [ZcssNatzmxbCode] ([EquClCode],[EquClName]) VALUES ('01','现金及银行存款损失'),('02','应收及预付款项坏账损失'),('03','存货损失'),('04','固定资产损失'),('05','无形资产损失');
 INSERT INTO [SortClass] ([SortCode],[SortName]) VALUES ('01','交易性金融资产'),('02','衍生金融工具'),('03','投资性房地产');
 INSERT INTO [csh] ([bm],[zd],[zhi],[sx]) VALUES ('KuiSun','kvalue','0','0'),('KuiSun','jg','0','0'),('KuiSun','jg1','0','0'),('KuiSun','jg2','0','0'),('KuiSun','jg3','0','0'),('KuiSun','jg4','0','0'),('KuiSun','jg5','0','0'),('TaxItem','ValueItem','0','1');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('10010','营业收入','A100000','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('10020','营业成本','A100000','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('10130','利润总额','A100000','10010-10020',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('1026','投资收益','','',0,'1','0');

@@ -47,6 +47,15 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 
         protected string ZLZJZL;
 
+        /// <summary>
+        /// 资料种类代码的另一名称，即ZLZJZL
+        /// </summary>
+        protected string ReportCode
+        {
+            get { return ZLZJZL; }
+            set { ZLZJZL = value; }
+        }
+
         protected DALROTIA.TaxStar.Control.UIControls.Panel ReportPanel;
         protected System.Windows.Forms.TextBox TaxPayerIDTextBox;
         public System.Windows.Forms.Control FirstReportControl;

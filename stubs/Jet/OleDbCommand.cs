@@ -117,8 +117,9 @@ namespace Jet.OleDb
             var cmd = Build(names);
             try
             {
-                return new OleDbDataReader(cmd.ExecuteReader(behavior & ~CommandBehavior.CloseConnection), cmd,
-                    (behavior & CommandBehavior.CloseConnection) != 0 ? connection : null);
+                var inner = cmd.ExecuteReader(behavior & ~CommandBehavior.CloseConnection);
+                if (inner.FieldCount == 0) DetachAll(names); // a write statement has run: its files go now, its reader is empty
+                return new OleDbDataReader(inner, cmd, (behavior & CommandBehavior.CloseConnection) != 0 ? connection : null);
             }
             catch (SqliteException e)
             {

@@ -23,6 +23,14 @@ namespace DALROTIA.TaxStar.Control.Common.Wrap
 		}
 
 		/// <summary>
+		/// 界面打印模板所在的地址(配置项ControlUrl)
+		/// </summary>
+		public string getControlURL(string controlName)
+		{
+			return getURI("ControlUrl");
+		}
+
+		/// <summary>
 		/// 当前税务人员信息(SWJG_DM,SWJG_MC,SWBM_DM,SWRYBH,SWRYMC)，一行
 		/// </summary>
 		public DataTable getUserInfo()
@@ -58,6 +66,14 @@ namespace DALROTIA.TaxStar.Control.Common.Wrap
 		public string GetSWJGScope()
 		{
 			return getUserInfo().Rows[0]["SWJG_DM"].ToString();
+		}
+
+		/// <summary>
+		/// 本人可查的其他税务机关范围(行过滤条件，配置项SWJGScope)，没有配置时返回null
+		/// </summary>
+		public string getSWJGScop(bool includeSubordinate)
+		{
+			return ConfigurationManager.AppSettings["SWJGScope"];
 		}
 
 		/// <summary>

@@ -5,22 +5,17 @@ using System.Reflection;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Query;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.Common.Wrap;
-using ServerInfoCom;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control;
 using DALROTIA.TaxStar.YHSCX.Common;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
-using ResultData = DALROTIA.TaxStar.SBZS.Control.Common.Report.ResultData;
 using Configuration = DALROTIA.TaxStar.SBZS.Control.Common.Report.Configuration;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Configuration;
 using DALROTIA.TaxStar.SBZS.Interface;
-using DALROTIA.TaxStar.SBZS.Control.ZSSK;
-using DALROTIA.TaxStar.Control.Query;
 
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller

@@ -10,15 +10,11 @@ using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 
-using DALROTIA.TaxStar.Control.Common.Container.Items;
 using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Utilities.UIControls;
-using DALROTIA.TaxStar.Control.Common.Utilities.Effector;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Configuration;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.Control.Global;
 using DALROTIA.TaxStar.SBZS.Report;
 using DALROTIA.TaxStar.WBXX.Interface.Biz;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control;
@@ -50,7 +46,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             UIConfiguration uIConfiguration = UIConfigurationFactory.GetUIConfigration(reportCommonOperator, userControl.GetType().FullName);
             this._container = new UIControlContainer((userControl as IFunctionControlWrap));
             this._container.Init();
-            this._containerHelper = new UIControlContainerHelper((userControl as IFunctionControlWrap), new string[0], null, uIConfiguration, showMessage, (IUIControlContainer)this._container);
+            this._containerHelper = new UIControlContainerHelper((userControl as IFunctionControlWrap), new string[0], null, uIConfiguration, showMessage, this._container);
             this._containerHelper.Init();
             // The preview object is created only when that switch is on, so previewphoto stays
             // null otherwise.

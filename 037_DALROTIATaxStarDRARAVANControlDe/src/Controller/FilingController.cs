@@ -9,15 +9,12 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common;
-using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.SBZS.Report;
-using DALROTIA.TaxStar.SBZS.Common.Configuration;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control;
 using DALROTIA.Common.DataTransformer;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Configuration;
-using DALROTIA.TaxStar.SBZS.Control.ZSSK;
 using DALROTIA.TaxStar.SBZS.Report.Utils;
 using DALROTIA.TaxStar.WBXX.Interface.Biz;
 

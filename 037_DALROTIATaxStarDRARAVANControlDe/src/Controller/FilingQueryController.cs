@@ -7,7 +7,6 @@ using DALROTIA.TaxStar.SBZS.Interface.Report;
 using System.Reflection;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Configuration;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.SBZS.Interface.SBZS;
 
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller

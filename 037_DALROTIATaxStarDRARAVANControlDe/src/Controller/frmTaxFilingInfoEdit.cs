@@ -503,8 +503,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			YSKM=cobYSKM.SelectedValue;
-			YSFPBL=cobYSFPBL.SelectedValue;
+			YSKM=Convert.ToString(cobYSKM.SelectedValue);
+			YSFPBL=Convert.ToString(cobYSFPBL.SelectedValue);
 
 			int i=dgYhxm.CurrentRowIndex;
 			DataView dv=(DataView)dgYhxm.DataSource;

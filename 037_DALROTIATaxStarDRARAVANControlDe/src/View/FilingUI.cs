@@ -658,8 +658,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
         {
             if (cobDeclaredReportType.DataSource != null && cobDeclaredReportType.SelectedValue != null)
             {
-                if ((!DALROTIA.TaxStar.SBZS.Facade.TaxFilingAppenderInfoHelper.IsReportAllowMore(cobDeclaredReportType.SelectedValue))
-                    && (FileHasBeenCreated(cobDeclaredReportType.SelectedValue)))
+                if ((!DALROTIA.TaxStar.SBZS.Facade.TaxFilingAppenderInfoHelper.IsReportAllowMore(Convert.ToString(cobDeclaredReportType.SelectedValue)))
+                    && (FileHasBeenCreated(Convert.ToString(cobDeclaredReportType.SelectedValue))))
                 {
                     new ShowMessageFactory().GetInstance().Show("该报表尚未申报，不允许再次创建，请先申报！");
                     return;
@@ -712,7 +712,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 }
                 try
                 {
-                    _controller.ShowUserControl(cobDeclaredReportType.SelectedValue, cobDeclaredReportType.SelectedText);
+                    _controller.ShowUserControl(Convert.ToString(cobDeclaredReportType.SelectedValue), cobDeclaredReportType.SelectedText);
                 }
                 catch (Exception ex)
                 {

@@ -7,8 +7,6 @@ using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Model;
-using DALROTIA.TaxStar.Control.Common.Model;
 using DALROTIA.TaxStar.Control.UIControls.Util;
 using System.IO;
 using System.Threading;

@@ -7,6 +7,7 @@ using AppUI.WebDeclare;
 using AppUI.TaxItem;
 using System.IO;
 using AppUI.CompanyInformation;
+using Utility;
 
 namespace AppUI
 {

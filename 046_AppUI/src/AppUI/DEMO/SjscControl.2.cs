@@ -7,10 +7,8 @@ using FarPoint.Win;
 using FarPoint.Win.Spread.CellType;
 using System.ComponentModel;
 using FarPoint.Win.Spread;
-using AppUI.SPBG.fslx;
 using AppUI.CompanyInformation;
 using AppUI.WebDeclare;
-using EIWebServiceHelper;
 using Utility;
 using AppUI.Report;
 using AppUI.TaxItem;
@@ -19,7 +17,7 @@ using DALROTIA.Common.DataTransformer;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
    #region 根据名称获取证件类型代码
         private void FillIdCardTypeCode(EquityHoldingRow c001, string sfzjlxmc)

@@ -1,10 +1,5 @@
-using AppUI.Common;
-using AppUI.Delegate;
-using AppUI.ReportForm;
 using AppUI.TaxItem;
-using AppUI.TaxReport;
 using BLL;
-using DevComponents.DotNetBar;
 using Entity;
 using System;
 using System.Collections.Generic;
@@ -14,7 +9,7 @@ using System.Text;
 using System.Windows.Forms;
 namespace AppUI.DEMO
 {
-	public partial class SjscControl:UserControl
+	public partial class SjscControl : System.Windows.Forms.UserControl
 	{
 		/// <summary>
 		/// Builds the annual corporate income tax return as one XML request and queues it for

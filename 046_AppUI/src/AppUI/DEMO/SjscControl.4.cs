@@ -16,7 +16,7 @@ using System.Xml.Serialization;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
         public string GetCompanyTypeCode(string dmname)
         {

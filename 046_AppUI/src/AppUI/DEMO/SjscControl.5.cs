@@ -5,26 +5,14 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using AppUI.TaxItem;
-using Classes;
-using DataRule.BLL.QYSDSJMSSB;
 using DALROTIA.Common.DataTransformer;
 using System.Text;
-using AppUI.EITaxReport.Service;
-using AppUI.CompanyInformation.Dao;
-using DevExpress.XtraEditors;
-using AppUI.CompanyInformation.Model;
-using AppUI.TaxItem.PublicClasses;
+using AppUI.CompanyInformation;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
-using AppUI.CompanyInformation.Helper;
-using QYSDSJMSSBZcsbGrid;
-using QYSDSJMSSBZcsbzbGrid;
-using P600020257;
-using AppUI.Common;
-using HelpTools.Helper;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
         private void btnglyw_Click(object sender, EventArgs e)
         {

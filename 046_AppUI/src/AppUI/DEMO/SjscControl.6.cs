@@ -5,22 +5,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Win.Spread.DrawingSpace;
 using FarPoint.Win.Spread.Model;
 using System.IO;
 using DALROTIA.Common.DataTransformer;
 using AppUI.CompanyInformation;
 using BLL;
 using AppUI.Report;
-using AppUI.HiddenWindow;
 using AppUI.Industry;
-using AppUI.djsb;
-using AppUI.ini;
 using AppUI.WebDeclare;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {
         #region --企业所得税年度纳税申报表--
 

@@ -6,26 +6,21 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using AppUI.CompanyInformation;
-using AppUI.Nsrsb;
 using DALROTIA.Common.DataTransformer;
 using AppUI.WebDeclare;
 using Entity;
 using BLL;
-using AppUI.DevHelper;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
 using AppUI.TaxItem;
 using System.IO;
 using System.Xml.Serialization;
-using AppUI.Run;
 using AppUI.Report;
-using ETaxStarTaxGold3Client;
-using SysManage.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace AppUI.DEMO
 {
-    public partial class SjscControl : UserControl
+    public partial class SjscControl : System.Windows.Forms.UserControl
     {       
         #region 变量定义
         List<Entity.TaxItem> listtaxitem;

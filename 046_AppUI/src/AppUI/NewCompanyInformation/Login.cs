@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using BLL;
 using Entity;
+using AppUI.CompanyInformation;
 
 namespace AppUI.NewCompanyInformation
 {

@@ -19,6 +19,7 @@ using System.Xml.Serialization;
 using System.Diagnostics;
 using BLL;
 using AppUI.DEMO;
+using Tool = AppUI.DEMO.Tool;
 using System.Security.Cryptography;
 using System;
 using FarPoint.Win.Spread;

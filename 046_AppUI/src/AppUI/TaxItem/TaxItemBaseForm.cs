@@ -31,11 +31,11 @@ namespace AppUI.TaxItem
         {
             splitContainerA = new SplitContainer();
             splitContainerB = new SplitContainer();
-            btn_Save = NewButton("保存", 20);
-            btn_Cancel = NewButton("取消", 96);
-            btn_Back = NewButton("返回", 172);
-            btn_Ad = NewButton("增加行", 248);
-            btn_Delete = NewButton("删除行", 324);
+            btn_Save = NewButton("btn_Save", "保存", 20);
+            btn_Cancel = NewButton("btn_Cancel", "取消", 96);
+            btn_Back = NewButton("btn_Back", "返回", 172);
+            btn_Ad = NewButton("btn_Ad", "增加行", 248);
+            btn_Delete = NewButton("btn_Delete", "删除行", 324);
             itemInfo1 = new ItemInform();
             splitContainerA.SuspendLayout();
             splitContainerB.SuspendLayout();
@@ -67,9 +67,9 @@ namespace AppUI.TaxItem
             ResumeLayout(false);
         }
 
-        private static SE.SeButton NewButton(string text, int x)
+        private static SE.SeButton NewButton(string name, string text, int x)
         {
-            return new SE.SeButton { Text = text, Location = new Point(x, 16), Size = new Size(70, 25) };
+            return new SE.SeButton { Name = name, Text = text, Location = new Point(x, 16), Size = new Size(70, 25) };
         }
 
         protected override void OnLoad(EventArgs e)

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using FarPoint.Win.Spread;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace AppUI.Tests
+{
+    /// <summary>The annual return: its sheets, recalculation, history returns, Excel export and risk screens.</summary>
+    public class ReportTests
+    {
+        private static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>A fresh Tax.dat with one company, a donation schedule and the revenue and cost items.</summary>
+        private static void Company()
+        {
+            Utility.SqlHelper.CloseConnection();
+            foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
+                File.Delete(Path.Combine(Dir, f));
+            BLL.Updatsql.ExcuteSql(Dir);
+            new BLL.CompanyInformation().Update(new Entity.CompanyInformation
+            {
+                v401 = "911301000000000001", v402 = "甲公司", Name = "甲公司", v403 = "2023", v201 = 1, AccSystem = 2, IsCheckCompany = true,
+                v101 = "否", v103 = "制造业", v206 = "否", v30111 = "", v30112 = "", Kjzg = "李四", Jbr = "",
+                CompanyBeginTime = new DateTime(2023, 1, 1), CompanyEndTime = new DateTime(2023, 12, 31)
+            });
+            new BLL.JzzcNstzmxb().Add(new Entity.JzzcNstzmxb { hc = 1, xm = "一、非货币性资产捐赠", zzje = 20000m, yqndjzkkcdjze = 0m, assgdjsdkcxe = 0m, ssje = 12000m, nstzje = 8000m, nstjje = 0m, kjzyhndkcdjze = 0m });
+            new BLL.OthProce().Add(new Entity.OthProce { ProName = "罚款支出", ProClass = "调增", ProAdd = 3000m });
+            new BLL.TaxItem().Update("10010", 1000000m);
+            new BLL.TaxItem().Update("10020", 600000m);
+        }
+
+        /// <summary>Runs the action while message boxes are answered and other modal windows are handed to onForm.</summary>
+        private static List<string> Dialogs(Action action, DialogResult answer, Action<Form> onForm = null)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        shown.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.DialogResult = answer;
+                    }
+                    else if (onForm != null && f.Modal && !(f is AppUI.Report.Form2))
+                        onForm(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Dispose(); }
+            return shown;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            return default(T);
+        }
+
+        private static SheetView Sheet(FpSpread sp, string code)
+        {
+            for (int i = 0; i < sp.Sheets.Count; i++)
+                if (sp.Sheets[i].SheetName.StartsWith(code)) return sp.Sheets[i];
+            return null;
+        }
+
+        /// <summary>The home panel recalculates and opens the return in the main window (a company checked by the tax office).</summary>
+        private static FpSpread OpenReturn(Form main)
+        {
+            new BLL.jsClass().Begin(new ProgressBar());
+            var report = new AppUI.Report.HDReport();
+            List<string> boxes = Dialogs(() => { report.Show(AppUI.CompanyInformation.Model.Instance.dockPanel); Application.DoEvents(); }, DialogResult.OK);
+            Assert.Empty(boxes);
+            return report.bbcyUserControl1.fpSpread1;
+        }
+
+        [Fact]
+        public void ReturnSheets_ShowScheduleValues_AndRecalculatedTotal()
+        {
+            Company();
+            using (var main = new AppUI.DEMO.Form2())
+            {
+                main.Show();
+                FpSpread sp = OpenReturn(main);
+                SheetView a100 = Sheet(sp, "A100000");
+                Assert.Equal("1000000.00", a100.Cells[4, 3].Text);
+                Assert.Equal("400000.00", a100.Cells[6, 3].Text);
+                SheetView donation = Sheet(sp, "A105070");
+                Assert.Equal("20000.00", donation.Cells[4, 2].Text);
+                Assert.Equal("8000.00", donation.Cells[4, 6].Text);
+
+                // a changed revenue changes the profit total after the recalculation
+                new BLL.TaxItem().Update("10010", 1500000m);
+                sp = OpenReturn(main);
+                Assert.Equal("900000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+            }
+        }
+
+        [Fact]
+        public void HistoryReturn_LoadsTheFiledReturnFromItsFrFile()
+        {
+            Company();
+            using (var his = new AppUI.Report.HisTaxReport())
+            {
+                his.Show();
+                Application.DoEvents();
+                FpSpread sp = Field<FpSpread>(his, "fpSpread1");
+                Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
+                Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+                Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
+            }
+        }
+
+        [Fact]
+        public void ExcelExport_WritesTheReturnValues()
+        {
+            Company();
+            new BLL.jsClass().Begin(new ProgressBar());
+            string file = Path.Combine(Dir, "export.xls");
+            File.Delete(file);
+            Assert.Empty(Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK));
+
+            HSSFWorkbook wb;
+            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            var main = wb.GetSheet("A100000中华人民共和国企业所得税年度纳税申报表（A类）");
+            Assert.Equal("1000000.00", main.GetRow(4).GetCell(3).StringCellValue);
+            Assert.Equal("400000.00", main.GetRow(6).GetCell(3).StringCellValue);
+            Assert.Equal("罚款支出", wb.GetSheet("表20").GetRow(2).GetCell(0).StringCellValue);
+        }
+    }
+}
