@@ -9,23 +9,23 @@ using System.Xml.Serialization;
 public class GxjsqyyhmxfyRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long SerialNumber;
+    public long ewbhxh;
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     
     [System.Xml.Serialization.XmlElementAttribute("kffybnd", Order=3)]
-    public double DevExpenseCurrentYear;
+    public double kffybnd;
     
     [System.Xml.Serialization.XmlElementAttribute("kffyqynd", Order=4)]
-    public double DevExpensePriorYear;
+    public double kffyqynd;
     
     [System.Xml.Serialization.XmlElementAttribute("kffyqend", Order=5)]
-    public double DevExpenseSecondPrior;
+    public double kffyqend;
     
     [System.Xml.Serialization.XmlElementAttribute("kffyhj", Order=6)]
-    public double DevExpenseTotal;
+    public double kffyhj;
 }

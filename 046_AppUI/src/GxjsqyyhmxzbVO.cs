@@ -9,55 +9,55 @@ using System.Xml.Serialization;
 public class GxjsqyyhmxzbVO {
     
     [System.Xml.Serialization.XmlElementAttribute("gxjsqyzsbh", Order=0)]
-    public string HighTechCertNumber;
+    public string gxjsqyzsbh;
     
     [System.Xml.Serialization.XmlElementAttribute("gxjsqyzsqdsj", Order=1)]
-    public string HighTechCertDate;
+    public string gxjsqyzsqdsj;
     
     [System.Xml.Serialization.XmlElementAttribute("cpsygdfw", Order=2)]
-    public string ProductServiceScope;
+    public string cpsygdfw;
     
     [System.Xml.Serialization.XmlElementAttribute("bngxjscpsr", Order=3)]
-    public double CurrentHighTechRevenue;
+    public double bngxjscpsr;
     
     [System.Xml.Serialization.XmlElementAttribute("qzcpfwsr", Order=4)]
-    public double IncludedProductServiceRevenue;
+    public double qzcpfwsr;
     
     [System.Xml.Serialization.XmlElementAttribute("jsxsr", Order=5)]
-    public double NetRevenue;
+    public double jsxsr;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqyzsr", Order=6)]
-    public double CurrentEnterpriseRevenue;
+    public double bnqyzsr;
     
     [System.Xml.Serialization.XmlElementAttribute("bngxjscpsrzqyzsrbl", Order=7)]
-    public double HighTechRevenueRatio;
+    public double bngxjscpsrzqyzsrbl;
     
     [System.Xml.Serialization.XmlElementAttribute("bnkjrys", Order=8)]
-    public double CurrentRdStaffCount;
+    public double bnkjrys;
     
     [System.Xml.Serialization.XmlElementAttribute("bnzgzs", Order=9)]
-    public double CurrentTotalStaffCount;
+    public double bnzgzs;
     
     [System.Xml.Serialization.XmlElementAttribute("bnkjryzqydnzgsbl", Order=10)]
-    public double RdStaffRatio;
+    public double bnkjryzqydnzgsbl;
     
     [System.Xml.Serialization.XmlElementAttribute("cpsygdfw2", Order=11)]
-    public string ProductServiceScope2;
+    public string cpsygdfw2;
     
     [System.Xml.Serialization.XmlElementAttribute("cpsygdfw3", Order=12)]
-    public string ProductServiceScope3;
+    public string cpsygdfw3;
     
     [System.Xml.Serialization.XmlElementAttribute("qzsrze", Order=13)]
-    public double IncludedRevenueTotal;
+    public double qzsrze;
     
     [System.Xml.Serialization.XmlElementAttribute("bzssr", Order=14)]
-    public double TaxExemptRevenue;
+    public double bzssr;
     
     [System.Xml.Serialization.XmlElementAttribute("gjxyzdfcdgxjsqyjzqysds", Order=15)]
-    public double LocalHighTechEnterpriseTax;
+    public double gjxyzdfcdgxjsqyjzqysds;
     
     [System.Xml.Serialization.XmlElementAttribute("jjtqhpdxqxsldgxjsqydqjmse", Order=16)]
-    public double EconomicCooperationReductionAmount;
+    public double jjtqhpdxqxsldgxjsqydqjmse;
     
     [System.Xml.Serialization.XmlElementAttribute("yffyzzebl", Order=17)]
     public double HighTechPrepaidRatio;

@@ -11,19 +11,19 @@ public class ProgressEquityRow {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gdmc", Order=0)]
-    public string ShareholderName;
+    public string gdmc;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("sfzjzlDm", Order=1)]
-    public string IdTypeCode;
+    public string sfzjzlDm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zjhm", Order=2)]
-    public string IdNumber;
+    public string zjhm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("tzbl", Order=3)]
-    public double InvestmentRatio;
+    public double tzbl;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -38,7 +38,7 @@ public class ProgressEquityRow {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("dnjyrfpdgxhldqyxtzsyje", Order=4)]
-    public double CapitalInvestmentAmount;
+    public double dnjyrfpdgxhldqyxtzsyje;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -46,7 +46,7 @@ public class ProgressEquityRow {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gjdqDm", Order=5)]
-    public string CountryCode;
+    public string gjdqDm;
 }
 
 /// <remarks/>
@@ -59,43 +59,43 @@ public class BasicInfoForm2 {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("nsrsbh", Order=0)]
-    public string TaxpayerId;
+    public string nsrsbh;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("nsrmc", Order=1)]
-    public string TaxpayerName;
+    public string nsrmc;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("skssqq", Order=2)]
-    public string TaxPeriodStart;
+    public string skssqq;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("skssqz", Order=3)]
-    public string TaxPeriodEnd;
+    public string skssqz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fddbr", Order=4)]
-    public string LegalRepresentative;
+    public string fddbr;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("kjzgmc", Order=5)]
-    public string AccountingSupervisorName;
+    public string kjzgmc;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("sbrq1", Order=6)]
-    public string DeclarationDate;
+    public string sbrq1;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("tbrq", Order=7)]
-    public string FilingDate;
+    public string tbrq;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("SbsxDm1", Order=8)]
-    public string DeclarationItemCode;
+    public string SbsxDm1;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("hznsqy", Order=9)]
-    public string IsMixedTaxpayer;
+    public string hznsqy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=10)]
@@ -103,7 +103,7 @@ public class BasicInfoForm2 {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zcze", Order=11)]
-    public double TotalAssets;
+    public double zcze;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=12)]
@@ -111,143 +111,143 @@ public class BasicInfoForm2 {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("csgjfxzhjzhy", Order=13)]
-    public string OverseasInvestmentFlag;
+    public string csgjfxzhjzhy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("sffylzz", Order=14)]
-    public string IsForeignFundedTaxpayer;
+    public string sffylzz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("czjwgljy", Order=15)]
-    public string ForeignRelatedTransactionFlag;
+    public string czjwgljy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("ssgs", Order=16)]
-    public string ListedCompanyFlag;
+    public string ssgs;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zmcsgqtzyw", Order=17)]
-    public string OtherEquityInvestmentFlag;
+    public string zmcsgqtzyw;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qykjzz", Order=18)]
-    public string EnterpriseAccountingStandard;
+    public string qykjzz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("xqykjzz", Order=19)]
-    public string OtherEnterpriseAccountingStandard;
+    public string xqykjzz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qykjzd", Order=20)]
-    public string EnterpriseAccountingPolicy;
+    public string qykjzd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("sydwkjzz", Order=21)]
-    public string PublicInstitutionAccountingStandard;
+    public string sydwkjzz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("mjfylzzkjzd", Order=22)]
-    public string ForeignFundedAccountingPolicy;
+    public string mjfylzzkjzd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("cjtjjzzkjzd", Order=23)]
-    public string SmallBusinessAccountingPolicy;
+    public string cjtjjzzkjzd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("nmzyhzscwkjzd", Order=24)]
-    public string DomesticBusinessAccountingPolicy;
+    public string nmzyhzscwkjzd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("kjzdqt", Order=25)]
-    public string OtherAccountingPolicy;
+    public string kjzdqt;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fszcgqhztsxswclsx", Order=26)]
-    public string EquityTransferTaxTreatment;
+    public string fszcgqhztsxswclsx;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fsfhbxzctzdynssx", Order=27)]
-    public string CapitalAssetImpairmentTaxTreatment;
+    public string fsfhbxzctzdynssx;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fsjsrgdynssx", Order=28)]
-    public string RecognitionTaxTreatment;
+    public string fsjsrgdynssx;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fsqyczsx", Order=29)]
-    public string EnterpriseCapitalTaxTreatment;
+    public string fsqyczsx;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("czkssj", Order=30)]
-    public string ReportStartTime;
+    public string czkssj;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("czwcsj", Order=31)]
-    public string ReportEndTime;
+    public string czwcsj;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("flxsgb", Order=32)]
-    public string LegalFormCode;
+    public string flxsgb;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zwcz_zwr", Order=33)]
-    public string DebtorName;
+    public string zwcz_zwr;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zwcz_zqr", Order=34)]
-    public string CreditorName;
+    public string zwcz_zqr;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zwcz", Order=35)]
-    public string DebtRestructuring;
+    public string zwcz;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gqsg_bsgqy", Order=36)]
-    public string EquityAcquisitionTargetEnterprise;
+    public string gqsg_bsgqy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gqsg_zrf", Order=37)]
-    public string EquityAcquisitionTransferor;
+    public string gqsg_zrf;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gqsg_sgf", Order=38)]
-    public string EquityAcquisitionAcquirer;
+    public string gqsg_sgf;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("gqsg", Order=39)]
-    public string EquityAcquisition;
+    public string gqsg;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zcsg_zrf", Order=40)]
-    public string AssetAcquisitionTransferor;
+    public string zcsg_zrf;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zcsg_sgf", Order=41)]
-    public string AssetAcquisitionAcquirer;
+    public string zcsg_sgf;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("zcsg", Order=42)]
-    public string AssetAcquisition;
+    public string zcsg;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("hb_bhbqygd", Order=43)]
-    public string MergerAbsorbedEnterpriseShareholders;
+    public string hb_bhbqygd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("hb_bhbqy", Order=44)]
-    public string MergerAbsorbedEnterprise;
+    public string hb_bhbqy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("hb_hbqy", Order=45)]
-    public string MergerAbsorbingEnterprise;
+    public string hb_hbqy;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("hb", Order=46)]
-    public string Merger;
+    public string hb;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("fenl_bflqygd", Order=47)]
-    public string DemergerSplitEnterpriseShareholders;
+    public string fenl_bflqygd;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Order=48)]
@@ -263,39 +263,39 @@ public class BasicInfoForm2 {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qysdsndsbtbb", Order=51)]
-    public string EnterpriseIncomeTaxAnnualFormFlag;
+    public string qysdsndsbtbb;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("dljbr", Order=52)]
-    public string AgentName;
+    public string dljbr;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("dljbrzyzjhm", Order=53)]
-    public string AgentIdNumber;
+    public string dljbrzyzjhm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("dlsbrq", Order=54)]
-    public string AgentDeclarationDate;
+    public string dlsbrq;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("slrxm", Order=55)]
-    public string AcceptorName;
+    public string slrxm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("slswjgDm", Order=56)]
-    public string AcceptingTaxOfficeCode;
+    public string slswjgDm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("slrq", Order=57)]
-    public string AcceptanceDate;
+    public string slrq;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("tbbdqk", Order=58)]
-    public string DeclarationStatus;
+    public string tbbdqk;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("jdyjbl", Order=59)]
-    public double QuarterlyPrepaymentRatio;
+    public double jdyjbl;
 }
 
 /// <remarks/>
@@ -308,7 +308,7 @@ public class ProgressEquityGrid {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qyzygdjfhqkGridlbVo", Order=0)]
-    public ProgressEquityRow[] Items;
+    public ProgressEquityRow[] qyzygdjfhqkGridlbVo;
 }
 
 /// <remarks/>
@@ -321,11 +321,11 @@ public class HXZGSB10067Request : taxDoc {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("nsrxxJhVO", Order=0)]
-    public TaxpayerInfoRequest TaxpayerInfo;
+    public TaxpayerInfoRequest nsrxxJhVO;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("A000000", Order=1)]
-    public ProgressReportBody BusinessData;
+    public ProgressReportBody A000000;
 }
 
 /// <remarks/>
@@ -338,9 +338,9 @@ public class ProgressReportBody : taxDoc {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qyjcxxbForm", Order=0)]
-    public BasicInfoForm2 BasicInfo;
+    public BasicInfoForm2 qyjcxxbForm;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("qyzygdjfhqkGrid", Order=1)]
-    public ProgressEquityGrid ShareholderGrid;
+    public ProgressEquityGrid qyzygdjfhqkGrid;
 }

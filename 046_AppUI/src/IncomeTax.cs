@@ -16,11 +16,11 @@ using System.Data.Common;
 public class YffyjjkcyhjbxxVO
 {
     [System.Xml.Serialization.XmlElementAttribute("qylx_1", Order=0)]
-    public string EnterpriseType;
+    public string qylx_1;
     [System.Xml.Serialization.XmlElementAttribute("kjqyzxqydjbh", Order = 1)]
-    public string EnterpriseRegistrationNo;
+    public string kjqyzxqydjbh;
     [System.Xml.Serialization.XmlElementAttribute("bnkxsyffyjjkcxmsl", Order=2)]
-    public long RdDeductionItemCount;
+    public long bnkxsyffyjjkcxmsl;
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool RdDeductionItemCountSpecified;
 }
@@ -32,11 +32,11 @@ public class YffyjjkcyhjbxxVO
 public class GptzhjForm
 {
     [System.Xml.Serialization.XmlElementAttribute("hjje", Order = 0)]
-    public double TotalAmount;
+    public double hjje;
     [System.Xml.Serialization.XmlElementAttribute("gptzhgthghj", Order = 1)]
-    public double HgtInvestmentTotal;
+    public double gptzhgthghj;
     [System.Xml.Serialization.XmlElementAttribute("gptzsgthghj", Order = 2)]
-    public double SgtInvestmentTotal;
+    public double gptzsgthghj;
 }
 [System.Xml.Serialization.XmlTypeAttribute(TypeName = "fhtjdjmqyzjdgxmxGridlbVO", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -46,39 +46,39 @@ public class GptzhjForm
 public class FhtjdjmqyzjdgxmRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("btzqy", Order = 0)]
-    public string InvesteeName;
+    public string btzqy;
     [System.Xml.Serialization.XmlElementAttribute("btzqyshxydm", Order = 1)]
-    public string InvesteeCreditCode;
+    public string btzqyshxydm;
     [System.Xml.Serialization.XmlElementAttribute("tzxz", Order = 2)]
-    public string InvestmentType;
+    public string tzxz;
     [System.Xml.Serialization.XmlElementAttribute("tzcb", Order = 3)]
-    public double InvestmentCost;
+    public double tzcb;
     [System.Xml.Serialization.XmlElementAttribute("tzbl", Order = 4)]
-    public double InvestmentRatio;
+    public double tzbl;
     [System.Xml.Serialization.XmlElementAttribute("btzlrfpqrjejdsj", Order = 5)]
-    public string InvesteeDividendDate;
+    public string btzlrfpqrjejdsj;
     [System.Xml.Serialization.XmlElementAttribute("btzlrfpqrjesyje", Order = 6)]
-    public double InvesteeDividendRemainingAmount;
+    public double btzlrfpqrjesyje;
     [System.Xml.Serialization.XmlElementAttribute("btzqsqrjeqssyzc", Order = 7)]
-    public double InvesteeOpeningRetainedAmount;
+    public double btzqsqrjeqssyzc;
     [System.Xml.Serialization.XmlElementAttribute("btzqsqrjeljwfplryygj", Order = 8)]
-    public double InvesteeAccumulatedUnallocatedProfit;
+    public double btzqsqrjeljwfplryygj;
     [System.Xml.Serialization.XmlElementAttribute("btzqsqrjeyqrgxsd", Order = 9)]
-    public double InvesteeExpectedRecognitionAmount;
+    public double btzqsqrjeyqrgxsd;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjezc", Order = 10)]
-    public double HeldInvestmentBalance;
+    public double chjstzqrjezc;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjejstzbl", Order = 11)]
-    public double HeldInvestmentRatio;
+    public double chjstzqrjejstzbl;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjeshcstzcb", Order = 12)]
-    public double HeldInvestmentRecoveredCost;
+    public double chjstzqrjeshcstzcb;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjeqdcgsh", Order = 13)]
-    public double HeldInvestmentAcquisitionIncome;
+    public double chjstzqrjeqdcgsh;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjeljwfplryygj", Order = 14)]
-    public double HeldInvestmentAccumulatedUnallocated;
+    public double chjstzqrjeljwfplryygj;
     [System.Xml.Serialization.XmlElementAttribute("chjstzqrjeyqrgxsd", Order = 15)]
-    public double HeldInvestmentExpectedRecognition;
+    public double chjstzqrjeyqrgxsd;
     [System.Xml.Serialization.XmlElementAttribute("hj", Order = 16)]
-    public double GrandTotal;
+    public double hj;
 }
 [System.Xml.Serialization.XmlTypeAttribute(TypeName = "msjjsrjjjkcyhmxForm", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -358,13 +358,13 @@ public class QysdsmbksmDetailVO
 public class TshyzbjRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long RowNumber;
+    public long ewbhxh;
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     [System.Xml.Serialization.XmlElementAttribute("zzje", Order=3)]
-    public double VatAmount;
+    public double zzje;
     [System.Xml.Serialization.XmlElementAttribute(Order=4)]
     public double ssje;
     [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
@@ -434,23 +434,23 @@ public class ZcxbqDetailVO
 public class QyzcRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long RowNumber;
+    public long ewbhxh;
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     [System.Xml.Serialization.XmlElementAttribute("ybzzje", Order=3)]
-    public double NormalVatAmount;
+    public double ybzzje;
     [System.Xml.Serialization.XmlElementAttribute("ybssje", Order=4)]
-    public double NormalIncomeAmount;
+    public double ybssje;
     [System.Xml.Serialization.XmlElementAttribute("ybnstzje", Order=5)]
-    public double NormalTaxAdjustment;
+    public double ybnstzje;
     [System.Xml.Serialization.XmlElementAttribute("tszzje", Order=6)]
-    public double SpecialVatAmount;
+    public double tszzje;
     [System.Xml.Serialization.XmlElementAttribute(Order=7)]
     public double tsssje;
     [System.Xml.Serialization.XmlElementAttribute("tsnstzje", Order=8)]
-    public double SpecialTaxAdjustment;
+    public double tsnstzje;
     [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
     public double nstzje;
 }
@@ -462,19 +462,19 @@ public class QyzcRowVO
 public class ZcsssqkcRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long RowNumber;
+    public long ewbhxh;
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     [System.Xml.Serialization.XmlElementAttribute("zzje", Order=3)]
-    public double VatAmount;
+    public double zzje;
     [System.Xml.Serialization.XmlElementAttribute("zcczsr", Order=4)]
-    public double AssetDisposalIncome;
+    public double zcczsr;
     [System.Xml.Serialization.XmlElementAttribute("pcsr", Order=5)]
-    public double CompensationIncome;
+    public double pcsr;
     [System.Xml.Serialization.XmlElementAttribute("zcjsjc", Order=6)]
-    public double DepreciationAdjustment;
+    public double zcjsjc;
     [System.Xml.Serialization.XmlElementAttribute(Order=7)]
     public double ssje;
     [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
@@ -488,27 +488,27 @@ public class ZcsssqkcRowVO
 public class ZczjRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long RowNumber;
+    public long ewbhxh;
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     [System.Xml.Serialization.XmlElementAttribute("zzjezczz", Order=3)]
-    public double VatProvisionAssetTransfer;
+    public double zzjezczz;
     [System.Xml.Serialization.XmlElementAttribute("zzjebnzj", Order=4)]
-    public double VatProvisionCurrentYear;
+    public double zzjebnzj;
     [System.Xml.Serialization.XmlElementAttribute("zzjezcjs", Order=5)]
-    public double VatProvisionAssetCalc;
+    public double zzjezcjs;
     [System.Xml.Serialization.XmlElementAttribute("ssjezcjs", Order=6)]
-    public double IncomeProvisionAssetCalc;
+    public double ssjezcjs;
     [System.Xml.Serialization.XmlElementAttribute("ssjessgdzje", Order=7)]
-    public double IncomeProvisionFixedAsset;
+    public double ssjessgdzje;
     [System.Xml.Serialization.XmlElementAttribute("ssjebnjszje", Order=8)]
-    public double IncomeProvisionCurrentIncome;
+    public double ssjebnjszje;
     [System.Xml.Serialization.XmlElementAttribute(Order=9)]
     public double ssje2014zje;
     [System.Xml.Serialization.XmlElementAttribute("ssjeljzje", Order=10)]
-    public double IncomeProvisionAccumulated;
+    public double ssjeljzje;
     [System.Xml.Serialization.XmlElementAttribute(Order = 11)]
     public double nstzje;
 }
@@ -520,17 +520,17 @@ public class ZczjRowVO
 public class JzzcRowVO
 {
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long RowNumber;
+    public long ewbhxh;
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     [System.Xml.Serialization.XmlElementAttribute("zzje", Order=3)]
-    public double VatAmount;
+    public double zzje;
     [System.Xml.Serialization.XmlElementAttribute("yqndjzkkcdjze", Order=4)]
-    public double PriorYearImpairmentDeduction;
+    public double yqndjzkkcdjze;
     [System.Xml.Serialization.XmlElementAttribute("assgdjsdkcxe", Order=5)]
-    public double FixedAssetDeductionBalance;
+    public double assgdjsdkcxe;
     [System.Xml.Serialization.XmlElementAttribute(Order=6)]
     public double ssje;
     [System.Xml.Serialization.XmlElementAttribute(Order=7)]
@@ -538,7 +538,7 @@ public class JzzcRowVO
     [System.Xml.Serialization.XmlElementAttribute(Order=8)]
     public double nstjje;
     [System.Xml.Serialization.XmlElementAttribute("kjzyhndkcdjze", Order = 9)]
-    public double CarryoverDeductionAmount;
+    public double kjzyhndkcdjze;
 }
 [System.Xml.Serialization.XmlTypeAttribute(TypeName = "ggfhywxcfkndnstzmxbVO", Namespace = "http://www.chinatax.gov.cn/dataspec/")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]

@@ -177,7 +177,7 @@ public class JmsdsyhmxbForm {
     public bool RuralGovernmentEnterpriseSpecified;
     
     [System.Xml.Serialization.XmlElementAttribute("qt1", Order=28)]
-    public string OtherCategoryLabel;
+    public string qt1;
     
     [System.Xml.Serialization.XmlElementAttribute("qt", Order=29)]
     public double OtherAmount;
@@ -216,10 +216,10 @@ public class JmsdsyhmxbForm {
     public bool OtherIndustryQuaternarySpecified;
     
     [System.Xml.Serialization.XmlElementAttribute("jzmzlx", Order=35)]
-    public string ReliefTypeLabel;
+    public string jzmzlx;
     
     [System.Xml.Serialization.XmlElementAttribute("jzfd", Order=36)]
-    public double ReliefAmount;
+    public double jzfd;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool ReliefAmountSpecified;

@@ -9,62 +9,62 @@ using System.Xml.Serialization;
 public class JwsdssdmmxbRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("gjdq", Order=0)]
-    public string CountryCode;
+    public string gjdq;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsqsd", Order=1)]
-    public double OverseasIncomeAmount;
+    public double jwsqsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwstzhsd", Order=2)]
-    public double OverseasInvestmentIncome;
+    public double jwstzhsd;
     
     [System.Xml.Serialization.XmlElementAttribute("mbjwyqnks", Order=3)]
-    public double TargetOverseasTaxPayable;
+    public double mbjwyqnks;
     
     [System.Xml.Serialization.XmlElementAttribute("jwynssde", Order=4)]
-    public double OverseasTaxableIncome;
+    public double jwynssde;
     
     [System.Xml.Serialization.XmlElementAttribute("djjnks", Order=5)]
-    public double PaidTaxAmount;
+    public double djjnks;
     
     [System.Xml.Serialization.XmlElementAttribute("djjnkshjwyne", Order=6)]
-    public double PaidTaxOverseasQuota;
+    public double djjnkshjwyne;
     
     [System.Xml.Serialization.XmlElementAttribute("sl2", Order=7)]
-    public double TaxRate2;
+    public double sl2;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdynse1", Order=8)]
-    public double OverseasTaxPayable;
+    public double jwsdynse1;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdkdmse1", Order=9)]
-    public double OverseasDeductibleAmount;
+    public double jwsdkdmse1;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsddmxe", Order=10)]
-    public double OverseasDeductionLimit;
+    public double jwsddmxe;
     
     [System.Xml.Serialization.XmlElementAttribute("bnkdmjwsdse", Order=11)]
-    public double CurrentYearDeductibleOverseas;
+    public double bnkdmjwsdse;
     
     [System.Xml.Serialization.XmlElementAttribute("wcgjwdmxeye", Order=12)]
-    public double UnusedDeductionBalance;
+    public double wcgjwdmxeye;
     
     [System.Xml.Serialization.XmlElementAttribute("kdmyqnwdmjwsde", Order=13)]
-    public double DeductionCarriedForward;
+    public double kdmyqnwdmjwsde;
     
     [System.Xml.Serialization.XmlElementAttribute("jyjsdyldyewdme", Order=14)]
-    public double ReliefQuotaCurrent;
+    public double jyjsdyldyewdme;
     
     [System.Xml.Serialization.XmlElementAttribute("jyjsldyewdme", Order=15)]
-    public double ReliefQuotaPrevious;
+    public double jyjsldyewdme;
     
     [System.Xml.Serialization.XmlElementAttribute("jyjsldewdme", Order=16)]
-    public double ReliefQuotaBalance;
+    public double jyjsldewdme;
     
     [System.Xml.Serialization.XmlElementAttribute("jyjsxj", Order=17)]
-    public double ReliefSubtotal;
+    public double jyjsxj;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsddmsehj", Order=18)]
-    public double OverseasDeductionTotal;
+    public double jwsddmsehj;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdssdmfs", Order=19)]
-    public string OverseasDeductionMethod;
+    public string jwsdssdmfs;
 }

@@ -9,26 +9,26 @@ using System.Xml.Serialization;
 public class SdjmyhmxbhjForm {
     
     [System.Xml.Serialization.XmlElementAttribute("xmsrhj", Order=0)]
-    public double ProjectRevenueTotal;
+    public double xmsrhj;
     
     [System.Xml.Serialization.XmlElementAttribute("xmcbhj", Order=1)]
-    public double ProjectCostTotal;
+    public double xmcbhj;
     
     [System.Xml.Serialization.XmlElementAttribute("xgsfhj", Order=2)]
-    public double RelatedTaxTotal;
+    public double xgsfhj;
     
     [System.Xml.Serialization.XmlElementAttribute("yftqjfyhj", Order=3)]
-    public double PrepaidExpenseSum;
+    public double yftqjfyhj;
     
     [System.Xml.Serialization.XmlElementAttribute("nstzehj", Order=4)]
-    public double TaxableTotalSum;
+    public double nstzehj;
     
     [System.Xml.Serialization.XmlElementAttribute("msxmhj", Order=5)]
-    public double ExemptProjectTotal;
+    public double msxmhj;
     
     [System.Xml.Serialization.XmlElementAttribute("jbxmhj", Order=6)]
-    public double BasicProjectTotal;
+    public double jbxmhj;
     
     [System.Xml.Serialization.XmlElementAttribute("jmsdehj", Order=7)]
-    public double ReliefAmountSum;
+    public double jmsdehj;
 }

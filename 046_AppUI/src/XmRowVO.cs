@@ -9,41 +9,41 @@ using System.Xml.Serialization;
 public class XmRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=0)]
-    public string ItemName;
+    public string ewbhmc;
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=1)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     
     [System.Xml.Serialization.XmlElementAttribute("xmmc", Order=2)]
-    public string ProjectName;
+    public string xmmc;
     
     [System.Xml.Serialization.XmlElementAttribute("sdjmyhsxDm", Order=3)]
-    public string ReliefItemCode;
+    public string sdjmyhsxDm;
     
     [System.Xml.Serialization.XmlElementAttribute("yhfs", Order=4)]
-    public string PreferentialMethod;
+    public string yhfs;
     
     [System.Xml.Serialization.XmlElementAttribute("xmsr", Order=5)]
-    public double ProjectRevenue;
+    public double xmsr;
     
     [System.Xml.Serialization.XmlElementAttribute("xmcb", Order=6)]
-    public double ProjectCost;
+    public double xmcb;
     
     [System.Xml.Serialization.XmlElementAttribute("xgsf", Order=7)]
-    public double RelatedTax;
+    public double xgsf;
     
     [System.Xml.Serialization.XmlElementAttribute("yftqjfy", Order=8)]
-    public double PrepaidExpense;
+    public double yftqjfy;
     
     [System.Xml.Serialization.XmlElementAttribute("nstze", Order=9)]
-    public double TaxAdjustmentAmount;
+    public double nstze;
     
     [System.Xml.Serialization.XmlElementAttribute("msxmsde", Order=10)]
-    public double ExemptProjectIncome;
+    public double msxmsde;
     
     [System.Xml.Serialization.XmlElementAttribute("jbxmsde", Order=11)]
-    public double BasicProjectIncome;
+    public double jbxmsde;
     
     [System.Xml.Serialization.XmlElementAttribute("jmsde", Order=12)]
-    public double ReliefIncomeAmount;
+    public double jmsde;
 }

@@ -9,19 +9,19 @@ using System.Xml.Serialization;
 public class YffyjjkcyhmxbRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhxh", Order=0)]
-    public long SerialNumber;
+    public long ewbhxh;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool SerialNumberSpecified;
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhmc", Order=1)]
-    public string ItemName;
+    public string ewbhmc;
     
     [System.Xml.Serialization.XmlElementAttribute("ewbhgjz", Order=2)]
-    public string ItemKeyword;
+    public string ewbhgjz;
     
     [System.Xml.Serialization.XmlElementAttribute("yfhdfyje", Order=3)]
-    public double PrepaidDeductionAmount;
+    public double yfhdfyje;
     
     [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool PrepaidDeductionAmountSpecified;

@@ -203,16 +203,16 @@ public class ZgDetailForm {
     public double TotalAdjustmentAmount;
     
     [System.Xml.Serialization.XmlElementAttribute("nd", Order=65)]
-    public string Year;
+    public string nd;
     
     [System.Xml.Serialization.XmlElementAttribute("djxh", Order=66)]
     public string RegistrationNumber;
     
     [System.Xml.Serialization.XmlElementAttribute("sbuuid", Order=67)]
-    public string DeclarationUuid;
+    public string sbuuid;
     
     [System.Xml.Serialization.XmlElementAttribute("uuid", Order=68)]
-    public string Uuid;
+    public string uuid;
     
     [System.Xml.Serialization.XmlElementAttribute("hjndkce", Order=69)]
     public double TotalAnnualDeduction;

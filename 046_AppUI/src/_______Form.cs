@@ -470,22 +470,22 @@ public class TaxEvasionChangeShareholdingGrid {
 public class QysdshznsfzjgzjgVO {
     
     [System.Xml.Serialization.XmlElementAttribute("zjgmc", Order=0)]
-    public string HeadOfficeName;
+    public string zjgmc;
     
     [System.Xml.Serialization.XmlElementAttribute("zjgnsrsbh", Order=1)]
-    public string HeadOfficeTaxId;
+    public string zjgnsrsbh;
     
     [System.Xml.Serialization.XmlElementAttribute("ynsdse", Order=2)]
-    public double PayableIncomeTax;
+    public double ynsdse;
     
     [System.Xml.Serialization.XmlElementAttribute("zjgftsdse", Order=3)]
-    public double HeadOfficeAllocatedTax;
+    public double zjgftsdse;
     
     [System.Xml.Serialization.XmlElementAttribute("zjgczjzfpsdse", Order=4)]
-    public double HeadOfficeCapitalAllocatedTax;
+    public double zjgczjzfpsdse;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjgftdsdse", Order=5)]
-    public double BranchAllocatedTax;
+    public double fzjgftdsdse;
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -499,22 +499,22 @@ public class QysdshznsfzjgfzjgRowVO {
     public string BranchRegistrationNo;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjgnsrsbh", Order=1)]
-    public string BranchTaxId;
+    public string fzjgnsrsbh;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjgmc", Order=2)]
-    public string BranchName;
+    public string fzjgmc;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjgsrze", Order=3)]
-    public double BranchRevenue;
+    public double fzjgsrze;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjggzze", Order=4)]
-    public double BranchPayroll;
+    public double fzjggzze;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjgzcze", Order=5)]
-    public double BranchAssets;
+    public double fzjgzcze;
     
     [System.Xml.Serialization.XmlElementAttribute("fpbl", Order=6)]
-    public double AllocationRatio;
+    public double fpbl;
     
     [System.Xml.Serialization.XmlElementAttribute(Order=7)]
     public double fpse;
@@ -529,7 +529,7 @@ public class QysdshznsfzjgfzjgRowVO {
     public string PreferentialReliefFlag;
     
     [System.Xml.Serialization.XmlElementAttribute("fzjglxlb", Order=11)]
-    public string BranchType;
+    public string fzjglxlb;
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -650,61 +650,61 @@ public class KdqjyhznsqyndftVO {
 public class KndjzdmjwsdsmxbRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("gjdq", Order=0)]
-    public string CountryRegion;
+    public string gjdq;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnqwn", Order=1)]
-    public double PriorYearOverallAmount;
+    public double qwnqwn;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnqsin", Order=2)]
-    public double PriorYearSinceAmount;
+    public double qwnqsin;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnqsann", Order=3)]
-    public double PriorYearSinceAnnual;
+    public double qwnqsann;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnqln", Order=4)]
-    public double PriorYearLastAmount;
+    public double qwnqln;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnqyn", Order=5)]
-    public double PriorYearRemainingAmount;
+    public double qwnqyn;
     
     [System.Xml.Serialization.XmlElementAttribute("qwnxj", Order=6)]
-    public double PriorYearSubtotal;
+    public double qwnxj;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqwn", Order=7)]
-    public double CurrentYearOverallAmount;
+    public double bnqwn;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqsin", Order=8)]
-    public double CurrentYearSinceAmount;
+    public double bnqsin;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqsann", Order=9)]
-    public double CurrentYearSinceAnnual;
+    public double bnqsann;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqln", Order=10)]
-    public double CurrentYearLastAmount;
+    public double bnqln;
     
     [System.Xml.Serialization.XmlElementAttribute("bnqyn", Order=11)]
-    public double CurrentYearRemainingAmount;
+    public double bnqyn;
     
     [System.Xml.Serialization.XmlElementAttribute("bnxj", Order=12)]
-    public double CurrentYearSubtotal;
+    public double bnxj;
     
     [System.Xml.Serialization.XmlElementAttribute("jzqsin", Order=13)]
-    public double RecentSinceAmount;
+    public double jzqsin;
     
     [System.Xml.Serialization.XmlElementAttribute("jzqsann", Order=14)]
-    public double RecentSinceAnnual;
+    public double jzqsann;
     
     [System.Xml.Serialization.XmlElementAttribute("jzqln", Order=15)]
-    public double RecentLastAmount;
+    public double jzqln;
     
     [System.Xml.Serialization.XmlElementAttribute("jzqyn", Order=16)]
-    public double RecentRemainingAmount;
+    public double jzqyn;
     
     [System.Xml.Serialization.XmlElementAttribute("jbzn", Order=17)]
-    public double BasicTotal;
+    public double jbzn;
     
     [System.Xml.Serialization.XmlElementAttribute("jzxj", Order=18)]
-    public double RecentSubtotal;
+    public double jzxj;
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -715,61 +715,61 @@ public class KndjzdmjwsdsmxbRowVO {
 public class JwfzjgmbksmxbRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("gjdq", Order=0)]
-    public string CountryRegion;
+    public string gjdq;
     
     [System.Xml.Serialization.XmlElementAttribute("yqndjzwmbfsjkse", Order=1)]
-    public double PriorYearTargetSpecialTax;
+    public double yqndjzwmbfsjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("bnfsfsjkse", Order=2)]
-    public double CurrentYearSpecialTax;
+    public double bnfsfsjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("bnmbyqfsjkse", Order=3)]
-    public double CurrentTargetPriorTax;
+    public double bnmbyqfsjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbfsjkse", Order=4)]
-    public double RecentTargetSpecialTax;
+    public double jzhndmbfsjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjkseqwn", Order=5)]
-    public double PriorTargetOverallTax;
+    public double yqjzwmbsjkseqwn;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjkseqsin", Order=6)]
-    public double PriorTargetSinceTax;
+    public double yqjzwmbsjkseqsin;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjkseqsann", Order=7)]
-    public double PriorTargetSinceAnnualTax;
+    public double yqjzwmbsjkseqsann;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjkseqen", Order=8)]
-    public double PriorTargetLastTax;
+    public double yqjzwmbsjkseqen;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjkseqyn", Order=9)]
-    public double PriorTargetRemainingTax;
+    public double yqjzwmbsjkseqyn;
     
     [System.Xml.Serialization.XmlElementAttribute("yqjzwmbsjksexj", Order=10)]
-    public double PriorTargetSubtotal;
+    public double yqjzwmbsjksexj;
     
     [System.Xml.Serialization.XmlElementAttribute("bnfssjkse", Order=11)]
-    public double CurrentYearTaxPaid;
+    public double bnfssjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("bnmbyqsjkse", Order=12)]
-    public double CurrentTargetTaxPaid;
+    public double bnmbyqsjkse;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjkseqsin", Order=13)]
-    public double RecentTargetSinceTax;
+    public double jzhndmbsjkseqsin;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjkseqsann", Order=14)]
-    public double RecentTargetSinceAnnualTax;
+    public double jzhndmbsjkseqsann;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjkseqen", Order=15)]
-    public double RecentTargetLastTax;
+    public double jzhndmbsjkseqen;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjkseqyn", Order=16)]
-    public double RecentTargetRemainingTax;
+    public double jzhndmbsjkseqyn;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjksebn", Order=17)]
-    public double RecentTargetCurrentTax;
+    public double jzhndmbsjksebn;
     
     [System.Xml.Serialization.XmlElementAttribute("jzhndmbsjksexj", Order=18)]
-    public double RecentTargetSubtotal;
+    public double jzhndmbsjksexj;
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
@@ -780,56 +780,56 @@ public class JwfzjgmbksmxbRowVO {
 public class JwsdnstzhsdmxbRowVO {
     
     [System.Xml.Serialization.XmlElementAttribute("gjdq", Order=0)]
-    public string CountryRegion;
+    public string gjdq;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshfzjgyylr", Order=1)]
-    public double OverseasBranchOperatingIncome;
+    public double jwshfzjgyylr;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshgxhltzsd", Order=2)]
-    public double OverseasDividendIncome;
+    public double jwshgxhltzsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshlxsd", Order=3)]
-    public double OverseasInterestIncome;
+    public double jwshlxsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshzjsd", Order=4)]
-    public double OverseasRoyaltyIncome;
+    public double jwshzjsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshtxqfysd", Order=5)]
-    public double OverseasProvisionIncome;
+    public double jwshtxqfysd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshcczrsd", Order=6)]
-    public double OverseasTransferIncome;
+    public double jwshcczrsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshqtsd", Order=7)]
-    public double OverseasOtherIncome;
+    public double jwshqtsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwshxj", Order=8)]
-    public double OverseasSubtotal;
+    public double jwshxj;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdkdmzjjn", Order=9)]
-    public double OverseasCreditPrincipal;
+    public double jwsdkdmzjjn;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdkdmjjfd", Order=10)]
-    public double OverseasCreditInterest;
+    public double jwsdkdmjjfd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdkdmxssrrdm", Order=11)]
-    public double OverseasCreditRevenueAmount;
+    public double jwsdkdmxssrrdm;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdkdmxj", Order=12)]
-    public double OverseasCreditSubtotal;
+    public double jwsdkdmxj;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsqsd", Order=13)]
-    public double OverseasEquityIncome;
+    public double jwsqsd;
     
     [System.Xml.Serialization.XmlElementAttribute("jwfzsrzctze", Order=14)]
-    public double BranchIncomeAssetTotal;
+    public double jwfzsrzctze;
     
     [System.Xml.Serialization.XmlElementAttribute("jwfztzftkccbfy", Order=15)]
-    public double BranchInvestmentCostDeduction;
+    public double jwfztzftkccbfy;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdtzcbfyzc", Order=16)]
-    public double OverseasInvestmentCostAsset;
+    public double jwsdtzcbfyzc;
     
     [System.Xml.Serialization.XmlElementAttribute("jwsdtzhsd", Order=17)]
-    public double OverseasInvestmentIncome;
+    public double jwsdtzhsd;
 }

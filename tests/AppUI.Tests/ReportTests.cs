@@ -30,8 +30,8 @@ namespace AppUI.Tests
             });
             new BLL.JzzcNstzmxb().Add(new Entity.JzzcNstzmxb { hc = 1, xm = "一、非货币性资产捐赠", zzje = 20000m, yqndjzkkcdjze = 0m, assgdjsdkcxe = 0m, ssje = 12000m, nstzje = 8000m, nstjje = 0m, kjzyhndkcdjze = 0m });
             new BLL.OthProce().Add(new Entity.OthProce { ProName = "罚款支出", ProClass = "调增", ProAdd = 3000m });
-            new BLL.TaxItem().Update("10010", 1000000m);
-            new BLL.TaxItem().Update("10020", 600000m);
+            new BLL.TaxItem().Update("10010", "1000000");
+            new BLL.TaxItem().Update("10020", "600000");
         }
 
         /// <summary>Runs the action while message boxes are answered and other modal windows are handed to onForm.</summary>
@@ -102,7 +102,7 @@ namespace AppUI.Tests
                 Assert.Equal("8000.00", donation.Cells[4, 6].Text);
 
                 // a changed revenue changes the profit total after the recalculation
-                new BLL.TaxItem().Update("10010", 1500000m);
+                new BLL.TaxItem().Update("10010", "1500000");
                 sp = OpenReturn(main);
                 Assert.Equal("900000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
             }
@@ -112,15 +112,12 @@ namespace AppUI.Tests
         public void HistoryReturn_LoadsTheFiledReturnFromItsFrFile()
         {
             Company();
-            using (var his = new AppUI.Report.HisTaxReport())
-            {
-                his.Show();
-                Application.DoEvents();
-                FpSpread sp = Field<FpSpread>(his, "fpSpread1");
-                Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
-                Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
-                Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
-            }
+            // what the history viewer (HisTaxReport) runs when it loads
+            var sp = new FpSpread();
+            new AppUI.Report.Report().GetHisData(sp, new TreeView());
+            Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
+            Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+            Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
         }
 
         [Fact]

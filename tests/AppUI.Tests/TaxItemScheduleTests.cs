@@ -40,20 +40,6 @@ namespace AppUI.Tests
             grid.EndEdit();
         }
 
-        /// <summary>Closes the message box the schedule shows (Enter on the box in front).</summary>
-        private static void AnswerMessageBox()
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
-            {
-                timer.Stop();
-                Form box = Form.ActiveForm;
-                if (box != null)
-                    box.Close();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void Gjb_AddRowsTypeAmountsSave_TotalInTaxItem()
         {
@@ -77,9 +63,40 @@ namespace AppUI.Tests
                 Assert.Equal(1500.50m, new BLL.TaxItem().GetValueItemD("10500"));
 
                 // a non-number is refused: the cell keeps its amount
-                AnswerMessageBox();
                 Type(grid, 1, "fse", "abc");
                 Assert.Equal(300m, Convert.ToDecimal(grid.Rows[1].Cells["fse"].Value));
+            }
+        }
+
+        [Fact]
+        public void OthProce_AmountsGiveIncreases_BackClosesSavesAndWrites()
+        {
+            Fresh();
+            Map("OthProce", "ProAdd", "10600");
+            using (Form main = new Form())
+            {
+                DockPanel panel = new DockPanel { Dock = DockStyle.Fill };
+                main.Controls.Add(panel);
+                main.Show();
+                AppUI.TaxItem.OthProce form = new AppUI.TaxItem.OthProce();
+                form.Show(panel);
+                Find<Button>(form, "btn_Ad").PerformClick();
+                Find<Button>(form, "btn_Ad").PerformClick();
+                DataGridView grid = Find<DataGridView>(form, "dgvOthProce");
+                grid.Rows[0].Cells["ProClass"].Value = "收入类调整项目";
+                Type(grid, 0, "ProAccVal", "100");
+                Type(grid, 0, "ProTaxVal", "150");
+                grid.Rows[1].Cells["ProClass"].Value = "扣除类调整项目";
+                Type(grid, 1, "ProAccVal", "80");
+                Type(grid, 1, "ProTaxVal", "50");
+                // income: tax above book is an increase; deduction: book above tax is one
+                Assert.Equal(50m, Convert.ToDecimal(grid.Rows[0].Cells["ProAdd"].Value));
+                Assert.Equal(30m, Convert.ToDecimal(grid.Rows[1].Cells["ProAdd"].Value));
+
+                Find<Button>(form, "btn_Back").PerformClick();
+
+                Assert.Equal(2, new BLL.OthProce().GetListArray().Count);
+                Assert.Equal(80m, new BLL.TaxItem().GetValueItemD("10600"));
             }
         }
     }

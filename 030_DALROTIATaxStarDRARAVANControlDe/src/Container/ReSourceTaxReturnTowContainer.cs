@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 
-using DALROTIA.TaxStar.ZG.Common.DalrotiaConstDictionary;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 
 using DALROTIA.TaxStar.Control.UIControls;

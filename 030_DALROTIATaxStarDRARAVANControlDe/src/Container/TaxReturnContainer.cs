@@ -2,16 +2,10 @@ using System;
 using System.Data;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
-using DALROTIA.TaxStar.Control.Common.Event;
-using DALROTIA.TaxStar.Control.Dao;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.ZG.Common.Config;
-using DALROTIA.TaxStar.ZG.Common.Context;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.DRARAVAN.Common.Account;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.TaxStar.DRARAVAN.Control.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 {

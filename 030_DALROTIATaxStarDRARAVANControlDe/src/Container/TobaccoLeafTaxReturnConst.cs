@@ -3,13 +3,8 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Container;
-using ServerInfoCom;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.ZG.Common;
-using ServerInfoCom.Core;
-using ServerInfoCom.Message;
-using DALROTIA.TaxStar.SBZS.Common.BaseType;
-using DALROTIA.TaxStar.SBZS.Common.Enumeration;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 {

@@ -1,9 +1,7 @@
 using System;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.ZG.Common.EventHandlerRelated;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
-using DALROTIA.TaxStar.Control.Common.Handler;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container

@@ -37,16 +37,16 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
             DateTimePiter dtpSkzzrq = (DateTimePiter)_container.GetUIControlWithName("dtpSkzzrq");
             // Only a start after the end fails here. Equal dates fail below, since a month's first
             // day is never its last day.
-            if (dtpSkqsrq.Value > dtpSkzzrq.Value)
+            if (Convert.ToDateTime(dtpSkqsrq.Value) > Convert.ToDateTime(dtpSkzzrq.Value))
             {
                 throw new ApplicationException("税款终止日期必须大于税款起始日期");
             }
             // The period may span months and years, but it must start on the 1st.
-            if (dtpSkqsrq.Value.Day != 1)
+            if (Convert.ToDateTime(dtpSkqsrq.Value).Day != 1)
             {
                 throw new ApplicationException("税款起始日期必须为当月1号");
             }
-            if (!IsMonthEnd(dtpSkzzrq.Value))
+            if (!IsMonthEnd(Convert.ToDateTime(dtpSkzzrq.Value)))
             {
                 throw new ApplicationException("税款终止日期必须为当月最后一天");
             }

@@ -861,7 +861,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
             if (cobXmbh.DataSource != null && cobXmbh.SelectedValue != null)
             {
                 txtXmbh.Text = cobXmbh.SelectedText;
-                txtGcxmmc.Text = cobXmbh.SelectedValue;
+                txtGcxmmc.Text = Convert.ToString(cobXmbh.SelectedValue);
             }
         }
 

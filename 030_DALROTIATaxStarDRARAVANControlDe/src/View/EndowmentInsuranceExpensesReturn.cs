@@ -8,7 +8,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Common;
 using System.Data;
 using DALROTIA.TaxStar.Control.Common.Wrap;
-using BaseClient;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 {

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Class;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Money;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller;

@@ -10,7 +10,6 @@ using System.Runtime.Remoting.Messaging;
 using DALROTIA.TaxStar.Client;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Wrap;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Event;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
@@ -1349,7 +1348,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                 //================================
 
                 new DeclareReportInit(this._taxCansultantForReportInfo)
-                     .SetDefaultDateValue("13", this.cobZSPM.SelectedValue, "101", this.dtpTbrq, this.dtpSkqsrq, this.dtpSkzzrq);
+                     .SetDefaultDateValue("13", Convert.ToString(this.cobZSPM.SelectedValue), "101", this.dtpTbrq, this.dtpSkqsrq, this.dtpSkzzrq);
 
                 if (this._dataOperator.IsEIClient) {
                     this.btnCsyhws.Visible = false;

@@ -15,7 +15,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 	using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
 	using DALROTIA.TaxStar.SBZS.Common;
 	using DALROTIA.TaxStar.Control.Common.Wrap;
-    using WFZT.Etax366.Help;
 
 
 	/// <summary>

@@ -9,9 +9,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller;
 using DALROTIA.TaxStar.Control.Common.Controller;
-using DALROTIA.TaxStar.SBZS.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using BaseClient;
 using DALROTIA.TaxStar.ZG.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View

@@ -6,7 +6,6 @@ using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.DeclaredReport;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.Control.Common;
 

@@ -2,27 +2,15 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.Common.ExClass;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Reports;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Container;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Reports;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Reports;
-using DALROTIA.Report;
-using DALROTIA.TaxStar.DRARAVAN.Interface;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.SBZS.Application.Common;
-using DALROTIA.TaxStar.SBZS.Void.Interface.Common.Reports;
 using DALROTIA.TaxStar.SBZS.Control.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Data.SBData;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.ZG.Common.YearCheck;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
-using DALROTIA.TaxStar.ZG.Common.Collections;
 
-using DotNetMessage = DALROTIA.TaxStar.Control.UIControls.MessageBoxHelper;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 {

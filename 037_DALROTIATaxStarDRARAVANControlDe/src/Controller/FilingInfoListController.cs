@@ -1,5 +1,167 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.SBZS.Common;
+using DataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
+
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 {
-    public class FilingInfoListController { public FilingInfoListController(object a, object b, object c, object d){} public System.Data.DataTable dtYqsb; public void AddTaxFilingInfo(){} public System.Data.DataSet GetResult(System.Data.DataSet ds){return null;} public void Init(System.Data.DataSet a, System.DateTime b, System.Data.DataTable c){} public void Merge(System.Data.DataTable a, string b, string c){} public void Refresh(){} }
+    /// <summary>
+    /// 申报信息列表控制器：把各文书的税款信息(SB_SBB_SKXX)汇成待申报的税款(SB_SBZS)，显示在dgTaxFiling上
+    /// </summary>
+    public class FilingInfoListController
+    {
+        private DataSet _calculateConfig;
+        private DataGrid _dgTaxFiling;
+        private DataSet _codeTables;
+        private IDerateInfo _derateInfo;
+        private DataTable _dtFiling;
+        private DateTime _sbrq;
+        private DataTable _userInfo;
+        private string _nsrbh = "";
+
+        /// <summary>
+        /// 逾期申报信息(GL_BIZYQ)，没有时为null
+        /// </summary>
+        public DataTable dtYqsb = null;
+
+        public FilingInfoListController(DataSet calculateConfig, DataGrid dgTaxFiling, DataSet codeTables, IDerateInfo derateInfo)
+        {
+            _calculateConfig = calculateConfig;
+            _dgTaxFiling = dgTaxFiling;
+            _codeTables = codeTables;
+            _derateInfo = derateInfo;
+        }
+
+        /// <summary>
+        /// 以纳税人的文书数据初始化列表
+        /// </summary>
+        public void Init(DataSet dsReport, DateTime sbrq, DataTable userInfo)
+        {
+            _sbrq = sbrq;
+            _userInfo = userInfo;
+            _nsrbh = dsReport.Tables.Contains("DJ_NSRXX") && dsReport.Tables["DJ_NSRXX"].Rows.Count > 0 ? dsReport.Tables["DJ_NSRXX"].Rows[0]["NSRBH"].ToString() : "";
+            _dtFiling = BuildFilingTable();
+            if (dsReport.Tables.Contains("SB_SBB_SKXX"))
+            {
+                foreach (DataRow row in dsReport.Tables["SB_SBB_SKXX"].Rows)
+                    AddFilingRow(row);
+            }
+            _dgTaxFiling.DataSource = _dtFiling.DefaultView;
+        }
+
+        /// <summary>
+        /// 一张文书保存后，用它的税款信息替换列表中该文书原有的行
+        /// </summary>
+        public void Merge(DataTable dt, string zlid, string zlzjzldm)
+        {
+            for (int i = _dtFiling.Rows.Count - 1; i >= 0; i--)
+            {
+                if (_dtFiling.Rows[i]["ZLID"].ToString() == zlid)
+                    _dtFiling.Rows.RemoveAt(i);
+            }
+            foreach (DataRow row in dt.Rows)
+                AddFilingRow(row)["ZLZJZL_DM"] = zlzjzldm;
+        }
+
+        /// <summary>
+        /// 为当前行选择预算科目、预算分配比例和减免项目
+        /// </summary>
+        public void AddTaxFilingInfo()
+        {
+            if (_dgTaxFiling.DataSource == null || _dgTaxFiling.CurrentRowIndex < 0 || _dgTaxFiling.CurrentRowIndex >= _dgTaxFiling.DataSource.Count)
+                return;
+            DataRow row = _dgTaxFiling.DataSource[_dgTaxFiling.CurrentRowIndex].Row;
+            frmTaxFilingInfoEdit frm = new frmTaxFilingInfoEdit();
+            frm.dmDs = _codeTables;
+            frm.ZSXM_DM = row["ZSXM_DM"].ToString();
+            frm.YSKM = row["YSKM_DM"].ToString();
+            frm.YSFPBL = row["YSFPBL_DM"].ToString();
+            double jmse = Convert.ToDouble(row["JMSE"] == DBNull.Value ? 0 : row["JMSE"]);
+            frm.IsShowDerate = jmse > 0;
+            frm.AllMoney = jmse;
+            if (jmse > 0 && _nsrbh != "")
+                frm.DataSource = _derateInfo.GetTaxDerateInfo(_nsrbh);
+            if (frm.ShowDialog() == DialogResult.Yes)
+            {
+                row["YSKM_DM"] = frm.YSKM;
+                row["YSFPBL_DM"] = frm.YSFPBL;
+            }
+            frm.Dispose();
+        }
+
+        /// <summary>
+        /// 申报时提交的税款(SB_SBZS)，附带纳税人的附加信息
+        /// </summary>
+        public DataSet GetResult(DataSet appendInfo)
+        {
+            DataSet ds = new DataSet();
+            DataTable dt = _dtFiling.Copy();
+            dt.TableName = "SB_SBZS";
+            dt.Columns.Remove("ZLZJZL_DM");
+            ds.Tables.Add(dt);
+            if (appendInfo != null)
+            {
+                foreach (DataTable t in appendInfo.Tables)
+                {
+                    if (!ds.Tables.Contains(t.TableName))
+                        ds.Tables.Add(t.Copy());
+                }
+            }
+            return ds;
+        }
+
+        public void Refresh()
+        {
+            if (_dtFiling != null)
+                _dtFiling.Clear();
+            _dgTaxFiling.DataSource = null;
+            dtYqsb = null;
+            _nsrbh = "";
+        }
+
+        private DataTable BuildFilingTable()
+        {
+            DataTable dt = new DataTable("SB_SBZS");
+            foreach (string name in new string[] { "ZLID", "ZLZJZL_DM", "SBLX_DM", "ZSXM_DM", "ZSPM_DM", "YSKM_DM", "YSFPBL_DM", "SKQSRQ", "SKZZRQ", "SBRQ", "LRR_DM", "SWJG_DM", "NSRBH" })
+                dt.Columns.Add(name);
+            foreach (string name in new string[] { "JSYJ", "SL", "YNSE", "JMSE", "SNSE" })
+                dt.Columns.Add(name, typeof(decimal));
+            return dt;
+        }
+
+        private DataRow AddFilingRow(DataRow skxx)
+        {
+            DataRow row = _dtFiling.NewRow();
+            foreach (DataColumn col in _dtFiling.Columns)
+            {
+                if (skxx.Table.Columns.Contains(col.ColumnName) && skxx[col.ColumnName] != DBNull.Value)
+                    row[col] = col.DataType == typeof(decimal) ? (object)Convert.ToDecimal(skxx[col.ColumnName]) : skxx[col.ColumnName].ToString();
+            }
+            decimal ynse = row["YNSE"] == DBNull.Value ? 0 : (decimal)row["YNSE"];
+            decimal jmse = row["JMSE"] == DBNull.Value ? 0 : (decimal)row["JMSE"];
+            row["SNSE"] = ynse - jmse;
+            row["YSKM_DM"] = FirstCode("ZD_YSKM", "YSKM_DM", "ZSXM_DM='" + row["ZSXM_DM"] + "'");
+            row["YSFPBL_DM"] = FirstCode("ZD_YSFPBL", "YSFPBL_DM", "");
+            row["SBRQ"] = _sbrq.ToString("yyyy-MM-dd");
+            row["NSRBH"] = _nsrbh;
+            if (_userInfo != null && _userInfo.Rows.Count > 0)
+            {
+                row["LRR_DM"] = _userInfo.Rows[0]["SWRYBH"].ToString();
+                row["SWJG_DM"] = _userInfo.Rows[0]["SWJG_DM"].ToString();
+            }
+            _dtFiling.Rows.Add(row);
+            return row;
+        }
+
+        private string FirstCode(string table, string column, string filter)
+        {
+            if (_codeTables == null || !_codeTables.Tables.Contains(table) || !_codeTables.Tables[table].Columns.Contains(column))
+                return "";
+            if (!_codeTables.Tables[table].Columns.Contains("ZSXM_DM"))
+                filter = "";
+            DataRow[] rows = _codeTables.Tables[table].Select(filter);
+            return rows.Length > 0 ? rows[0][column].ToString() : "";
+        }
+    }
 }
-namespace DALROTIA.TaxStar.YHSCX.Common { public class DZDACtrl { public object datagrid, usercontrol; public string dzdaWebService; public int iCol; public void datagridBindMyEvent(){} public void datagridinit(){} } }

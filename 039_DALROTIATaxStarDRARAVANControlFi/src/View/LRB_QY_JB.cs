@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using JmCommunication;
-using JmNewXmlMessage;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using ServerInfoCom;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Properties;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View
 {

@@ -1,11 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ClassLibrary2;
-using DALROTIA.TaxStar.Common;
-using DALROTIA.TaxStar.Common.ReportHelper;
-using DALROTIA.TaxStar.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 

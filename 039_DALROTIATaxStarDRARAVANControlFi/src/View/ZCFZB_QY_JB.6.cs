@@ -2,7 +2,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 #endregion
@@ -10,6 +9,8 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View
 {
 	using Control = System.Windows.Forms.Control;
+	using Label = System.Windows.Forms.Label;
+	using TextBox = System.Windows.Forms.TextBox;
 
 	public partial class ZCFZB_QY_JB : DefaultFinancialQuarterReport
 	{

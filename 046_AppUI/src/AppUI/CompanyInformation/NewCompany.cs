@@ -50,7 +50,7 @@ namespace AppUI.CompanyInformation
         private bool oldcheckcompany = true;
         private string oldAdvancePaymentType = "0";
         private string oldBankinfoCalculat = "0";
-        private bool oldIsBranchLock = true;
+        private string oldIsBranchLock = "True";
 
         protected override void Dispose(bool disposing)
         {
@@ -1073,7 +1073,7 @@ namespace AppUI.CompanyInformation
                     seComboBox_Hb.SelectedIndex = 1;
                     txtMergerRate.Enabled = false;
                 }
-                if (comInfo.IsHighTechnology)
+                if (comInfo.IsHighTechnology == "1")
                 {
                     comboBox_Gx.SelectedIndex = 0;
                 }
@@ -1107,11 +1107,11 @@ namespace AppUI.CompanyInformation
                 // TaxRate is stored as a fraction and shown as a percentage, so 0.1 is shown as
                 // 10.
                 textBox_Cess.Text = Convert.ToString(Convert.ToDecimal(comInfo.TaxRate) * 100);
-                if (comInfo.Hytype == 0)
+                if (comInfo.Hytype == "0")
                 {
                     secomboBox_C_Qylx.SelectedItem = "工业企业";
                 }
-                if (comInfo.Hytype == 1)
+                if (comInfo.Hytype == "1")
                 {
                     secomboBox_C_Qylx.SelectedItem = "其他企业";
                 }
@@ -1129,12 +1129,12 @@ namespace AppUI.CompanyInformation
                 {
                     sbblxsecom.SelectedIndex = 2;
                 }
-                else if (comInfo.hdfs == 0 && comInfo.IsCheckCompany)
+                else if (comInfo.hdfs == "0" && comInfo.IsCheckCompany)
                 {
                     sbblxsecom.SelectedIndex = 3;
                     textBox_Cess.Enabled = true;
                 }
-                else if (comInfo.hdfs == 1 && comInfo.IsCheckCompany)
+                else if (comInfo.hdfs == "1" && comInfo.IsCheckCompany)
                 {
                     sbblxsecom.SelectedIndex = 4;
                     textBox_Cess.Enabled = true;
@@ -1398,7 +1398,7 @@ namespace AppUI.CompanyInformation
             foreach (Entity.CompanyTrade crl in lr)
             {
                 TreeNode tn = new TreeNode();
-                if (crl.Pid == 0)
+                if (crl.Pid == "0")
                 {
                     tn.Text = crl.Code + "   " + crl.Name;
                     tn.Tag = crl.ID;
@@ -1567,11 +1567,11 @@ namespace AppUI.CompanyInformation
                 #endregion
                 if (secomboBox_C_Qylx.Text == "工业企业")
                 {
-                    comInfo.Hytype = 0;
+                    comInfo.Hytype = "0";
                 }
                 if (secomboBox_C_Qylx.Text == "其他企业")
                 {
-                    comInfo.Hytype = 1;
+                    comInfo.Hytype = "1";
                 }
                 // The return-type index maps to AccSystem 1 through 5. Indexes 3 and 4 are the
                 // core-rate types, where hdfs 0 means by total income and 1 means by cost.
@@ -1592,13 +1592,13 @@ namespace AppUI.CompanyInformation
                 }
                 else if (sbblxsecom.SelectedIndex == 3)
                 {
-                    comInfo.hdfs = 0;
+                    comInfo.hdfs = "0";
                     comInfo.IsCheckCompany = true;
                     comInfo.AccSystem = 4;
                 }
                 else if (sbblxsecom.SelectedIndex == 4)
                 {
-                    comInfo.hdfs = 1;
+                    comInfo.hdfs = "1";
                     comInfo.IsCheckCompany = true;
                     comInfo.AccSystem = 5;
                 }
@@ -1612,11 +1612,11 @@ namespace AppUI.CompanyInformation
                 }
                 if (comboBox_Gx.Text == "是")
                 {
-                    comInfo.IsHighTechnology = true;
+                    comInfo.IsHighTechnology = "1";
                 }
                 if (comboBox_Gx.Text == "否")
                 {
-                    comInfo.IsHighTechnology = false;
+                    comInfo.IsHighTechnology = "0";
                 }
                 if (comboBox_Jwsd.Text == "无境外所得")
                 {

@@ -13,6 +13,7 @@ using System.Reflection;
 using AppUI.WebDeclare;
 using AppUI.Online;
 using AppUI.NPrepay;
+using AppUI.CompanyInformation;
 
 namespace AppUI.NewCompanyInformation
 {

@@ -37,6 +37,7 @@ namespace AppUI.Properties {
         internal static System.Drawing.Bitmap btn6 { get { return Get("btn6"); } }
         internal static System.Drawing.Bitmap btn60 { get { return Get("btn60"); } }
         internal static System.Drawing.Bitmap but10 { get { return Get("but10"); } }
+        internal static System.Drawing.Bitmap butstart { get { return Get("butstart"); } }
         internal static System.Drawing.Bitmap butsqsx1 { get { return Get("butsqsx1"); } }
         internal static System.Drawing.Bitmap butsqsx10 { get { return Get("butsqsx10"); } }
         internal static System.Drawing.Bitmap close { get { return Get("close"); } }

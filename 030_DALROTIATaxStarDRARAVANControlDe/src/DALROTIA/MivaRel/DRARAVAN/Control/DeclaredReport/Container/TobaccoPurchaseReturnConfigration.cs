@@ -1,6 +1,6 @@
-using DALROTIA.MivaRel.Control.Common.Container;
+using DALROTIA.TaxStar.Control.Common.Container;
 
-namespace DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.Container
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 {
     /// <summary>
     /// 烟叶收购情况填报表（附表3）

@@ -1,7 +1,7 @@
-using DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report.Container;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 
-namespace DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.Container
+namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 {
     /// <summary>
     /// 烟叶收购情况填报表（附表3）
