@@ -1,20 +1,9 @@
 #region 引用
-using DALROTIA.TaxStar.Control.Common.Const;
-using DALROTIA.TaxStar.Control.Common.Office.Excel;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Comparer;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Template;
-using DALROTIA.TaxStar.Control.Common.Event;
-using DALROTIA.TaxStar.Control.Schema;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Const.Tip;
-using DALROTIA.TaxStar.DBCommon;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises2014.Localization;
-using DALROTIA.TaxStar.Control.Report.Template;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Windows.Forms;
 using System.Drawing;
-using DALROTIA.TaxStar.Control.UIControls.TaxReport;
 #endregion
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises2014.View {
     /// <summary>

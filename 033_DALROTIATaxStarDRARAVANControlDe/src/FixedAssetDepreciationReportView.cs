@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

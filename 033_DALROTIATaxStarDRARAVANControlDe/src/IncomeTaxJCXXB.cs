@@ -1,5 +1,4 @@
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Class;
 using System;
 using System.Windows.Forms;
 

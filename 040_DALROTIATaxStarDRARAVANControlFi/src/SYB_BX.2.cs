@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using DALROTIA.TaxStar.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

@@ -1,11 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.TaxPurgController;
-using DALROTIA.TaxStar.Control.Common.Validation;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.TaxEnum;
-using DALROTIA.TaxStar.SBZS.Control.Common.Precontrol;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
 {

@@ -13,4 +13,11 @@ public class TaxRegistrationVo
     public string zgswskfjDm;
     public string fddbrxm;
     public string jdxzDm;
+    public string zgswjmc;
+    public string jyfw;
+    public string djzclxDm;
+    public string zczb;
+    public string bsrxm;
+    public string bsryddh;
+    public string cwfzrxm;
 }

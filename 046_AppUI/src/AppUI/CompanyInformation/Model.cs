@@ -19,7 +19,7 @@ namespace AppUI.CompanyInformation
         public string key;
         public string userid;
         public string client_id;
-        public string jsurl;
+        public string jsurl = System.Configuration.ConfigurationManager.AppSettings["jsurl"];
         public string nd;
         public string djxh;
         public string fwqtime;

@@ -1,12 +1,12 @@
 using System;
 using System.Windows.Forms;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report;
-using DALROTIA.MivaRel.Control.Common;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.MivaRel.Control.UIControls;
 
-namespace DALROTIA.MivaRel.TaxGold3.Control.FinancialReport.Controller
+namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 {
-    class FinancialReport061008002Checker : DALROTIA.MivaRel.SBZS.Control.Common.Report.ReportChecker
+    class FinancialReport061008002Checker : DALROTIA.TaxStar.SBZS.Control.Common.Report.ReportChecker
     {
         private string _zlzjzl;
         private IUIControlContainer _container;

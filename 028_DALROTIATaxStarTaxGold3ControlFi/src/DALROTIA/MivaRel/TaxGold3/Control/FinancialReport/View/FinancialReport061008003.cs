@@ -1,17 +1,17 @@
 using System;
 using System.Windows.Forms;
-using DALROTIA.MivaRel.Control.Common;
+using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.MivaRel.Control.UIControls;
 using DALROTIA.MivaRel.SBZS.Control.Common.View;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 
-namespace DALROTIA.MivaRel.TaxGold3.Control.FinancialReport.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
     /// <summary>
     /// 现金流量表(1.60.1.8.3)（财务会计制度）
     /// </summary>
-    public partial class FinancialReport061008003 : global::DALROTIA.MivaRel.SBZS.Control.Common.Report.DefaultFinancialReport
+    public partial class FinancialReport061008003 : global::DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialReport
     {
         protected override void Init()
         {

@@ -1,4 +1,4 @@
-namespace DALROTIA.MivaRel.TaxGold3.Control.FinancialReport.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
     partial class FinancialReport061008009 
     {

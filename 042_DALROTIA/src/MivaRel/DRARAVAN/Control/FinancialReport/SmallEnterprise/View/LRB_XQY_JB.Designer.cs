@@ -1,8 +1,8 @@
 using DALROTIA.MivaRel.Control.UIControls;
 
-namespace DALROTIA.MivaRel.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {
-	public partial class LRB_XQY_JB : DALROTIA.MivaRel.SBZS.Control.Common.Report.DefaultFinancialQuarterReport
+	public partial class LRB_XQY_JB : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialQuarterReport
 	{
 		#region 构件设计器生成的代码
 		/// <summary> 

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace DALROTIA.MivaRel.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {
     public partial class ZCFZB_XQY_JB
     {

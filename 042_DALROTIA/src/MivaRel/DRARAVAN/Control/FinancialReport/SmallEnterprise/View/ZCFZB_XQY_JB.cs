@@ -2,8 +2,8 @@ using System.Windows.Forms;
 
 using DALROTIA.MivaRel.Control.UIControls;
 using ServerInfo;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report;
-namespace DALROTIA.MivaRel.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {
     public partial class ZCFZB_XQY_JB : DefaultFinancialQuarterReport
     {

@@ -1,10 +1,10 @@
-namespace DALROTIA.MivaRel.DRARAVAN.Control.FinancialReport.Banking.View
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View
 {
 	using System.Drawing;
 	using System.Windows.Forms;
 
 	using DALROTIA.MivaRel.Control.UIControls;
-	using DALROTIA.MivaRel.SBZS.Control.Common.Report;
+	using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 	/// <summary>
 	/// 资产负债表（金融业适用）

@@ -1,4 +1,4 @@
-namespace DALROTIA.MivaRel.DRARAVAN.Control.FinancialReport.Insurance.View
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
 {
     public partial class ZCFZB_BX_JB
     {
