@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View {
 	public partial class SYB_JR : DefaultFinancialReport {

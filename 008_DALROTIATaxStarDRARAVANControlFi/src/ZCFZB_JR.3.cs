@@ -1,21 +1,12 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using DALROTIA.Report.Manager;
-using DALROTIA.Report.Spreadsheet;
-using DALROTIA.Report.Library;
-using cfgRegister.NetBusiness;
 
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.QueryCondition;
-using DALROTIA.TaxStar.SBZS.Control.Common.DataWrap;
 
-using DALROTIA.TaxStar.Control.Common.DateFunction;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.CommonFunction;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.DataValidation;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View
 {

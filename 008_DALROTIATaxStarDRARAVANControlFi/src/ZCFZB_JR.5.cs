@@ -2,12 +2,11 @@ using System;
 using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.UIControlValueValidater;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.Controller;
 
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View
 {

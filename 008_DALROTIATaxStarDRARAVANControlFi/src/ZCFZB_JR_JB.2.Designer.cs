@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using ServerInfoCom;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.ColumnData;
-using DALROTIA.TaxStar.Control.UIControls.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View
 {

@@ -3,14 +3,7 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.Report.ExcelView;
-using DALROTIA.Report.ExcelCommon;
-using CalsaTix.Report.Table;
-using DALROTIA.TaxStar.Component;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.DataGridViewColumn;
-using CalsaTix.Report.Table.Core;
-using SolvaRia.SoftComponent.Imp;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View
 {

@@ -5,13 +5,9 @@ using System.Windows.Forms;
 
 
 
-using DALROTIA.ComponentModel.Document;
 
 using DALROTIA.CommonControls;
-using ServerInfoCom;
-using DALROTIA.TaxStar.Sbzs.StaticData;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.ZQ;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.ZQ.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;

@@ -25,26 +25,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 
         #region 组件设计器生成的代码
 
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.InitializeComponentPart2();
-            //
-            // SYZQYBDB_ZQ
-            //
-            this.Controls.Add(this.palReport);
-            var location = new System.Drawing.Point(0, 0);
-            this.Location = location;
-            this.Name = "SYZQYBDB_ZQ";
-            this.VersionName = "13版";
-            this.ResumeLayout(false);
-
-        }
-
         private void InitializeComponentPart2()
         {
             this.palReport.Controls.Add(this.txtL31C13);

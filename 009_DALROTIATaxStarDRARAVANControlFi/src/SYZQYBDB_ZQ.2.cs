@@ -6,7 +6,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
   using System.Drawing;
   using System.Windows.Forms;
 
-  public class SYZQYBDB_ZQ : DefaultFinancialReport
+  public partial class SYZQYBDB_ZQ : DefaultFinancialReport
   {
     /// <summary>
     /// Cells step 66 px across and 21 down, so neighbouring borders overlap.

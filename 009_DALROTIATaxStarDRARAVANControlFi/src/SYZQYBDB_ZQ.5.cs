@@ -1,25 +1,12 @@
 using System;
 using System.Windows.Forms;
 
-using DALROTIA.Report;
-using DALROTIA.Report.Attribute;//报表自定义属性命名空间
-using DALROTIA.Report.Section;
-using DALROTIA.Report.Paragraph;
-using DALROTIA.Report.Control;
-using DALROTIA.Report.Util;
 
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using Dalrotia.Component.DataManager.Impl;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Facade;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Model;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Base;
 
 
-using DALROTIA.Report.ExtendControls;
-using DALROTIA.TaxStar.DRARAVAN.Control.Common.Facade;
-using DALROTIA.TaxStar.FinancialReportNew.Common.Model;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {

@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.ZQ.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {

@@ -4,6 +4,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {
 	public partial class SYZQYBDB_ZQ : DefaultFinancialReport
 	{
+		public SYZQYBDB_ZQ()
+		{
+			InitializeComponent();
+		}
+
 		protected override void Init()
 		{
 		    base.TableName = new string[] { "SB_SBZL", "SB_CW_QYBDB_ZQ_NEW" };

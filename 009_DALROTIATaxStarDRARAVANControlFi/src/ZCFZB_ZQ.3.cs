@@ -3,15 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DALROTIA.CommonControls;
-using DALROTIA.TaxStar.DBOperation;
-using DALROTIA.TaxStar.BillModel;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.UIControl.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.Component;
-using DALROTIA.Component.IStarFrame;
-using ServerInfoCom;
-using DALROTIA.JM.Windows.Controls.Ctrls;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {

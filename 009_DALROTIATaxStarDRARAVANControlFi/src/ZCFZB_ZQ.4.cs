@@ -1,18 +1,9 @@
 using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.DataInterface;
-using DALROTIA.TaxStar.Control.Common.FormIntelligent;
-using DALROTIA.TaxStar.Control.Common.FormulaCalculate;
-using DALROTIA.TaxStar.Control.Common.VoucherReport;
-using DALROTIA.TaxStar.Control.Common.VoucherReport.ExcelProvider;
-using DALROTIA.TaxStar.Control.Common.VoucherReport.VoucherReportFormulaCalculate;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultControl;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultControl.DataInterface;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.VoucherReport;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.ZQ.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {

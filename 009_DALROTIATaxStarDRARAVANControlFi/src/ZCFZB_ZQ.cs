@@ -1,13 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Model;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Business;
 
 
-using DALROTIA.TaxStar.Business;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.FinacialCommand;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {
     public partial class ZCFZB_ZQ : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialReport

@@ -1,5 +1,4 @@
 using System;
-using DALROTIA.TaxStar.Control.Common.Data;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
@@ -12,7 +11,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
         /// </summary>
         public override DALROTIA.TaxStar.SBZS.Control.Common.Report.ReportChecker GetChecker(DALROTIA.TaxStar.Control.Common.IUIControlContainer container)
         {
-            return new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.ZQ.Controller.ZCFZBChecker(this.CurrentReportTable,container);
+            return new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller.ZCFZBChecker(this.ZLZJZL,container);
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Interface;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
 {

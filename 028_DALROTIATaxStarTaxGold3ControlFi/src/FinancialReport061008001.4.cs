@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using System.Drawing;
 
-using DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Presenter;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Interface;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {

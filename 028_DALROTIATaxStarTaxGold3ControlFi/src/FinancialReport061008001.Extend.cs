@@ -1,5 +1,4 @@
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.PagePlugIn;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

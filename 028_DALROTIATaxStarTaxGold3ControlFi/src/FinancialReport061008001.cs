@@ -2,8 +2,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.QueryCondition;
-using JMReports;
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using HangAedit;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

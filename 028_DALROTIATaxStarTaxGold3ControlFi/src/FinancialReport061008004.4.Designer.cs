@@ -2,7 +2,6 @@ using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using ServerInfo;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.Common;
 using JM_Ctrls;
-using ServerInfoCom;
 
 using DALROTIA.TaxStar.TaxGold3.Control;
 

@@ -2,24 +2,12 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar;
 using System.ComponentModel;
 using System.Drawing;
-using ServerInfoCom;
 
-using DALROTIA.TaxStar.TaxGold3.Control.Van;
-using DALROTIA.TaxStar.TaxGold3.Control.VanPrint;
 
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.BaseView;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Setting;
-using DALROTIA.TaxStar.Control.BaseModel;
 
-using DALROTIA.TaxStar.SBZS.Control.Common.ReportFramework;
-using DALROTIA.TaxStar.SBZS.Control.Common.Financial;
-using DALROTIA.TaxStar.SBZS.Control.Common.Financial.CollectionData;
 
-using DALROTIA.TaxStar.TaxGold3.Control.Report.Model;
-using DALROTIA.TaxStar.TaxGold3.Control.Report.View;
-using DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Model;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View

@@ -1,16 +1,12 @@
 #region 引用命名空间
 using System.ComponentModel;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.Structure;
 using System.Windows.Forms;
 
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using ServerInfo;
 using DALROTIA.TaxStar.Control.Common;
 using System.Data.SqlClient;
-using DALROTIA.TaxStar.Control.UIControls.Tips;
-using DALROTIA.TaxStar.Control.UIControls.Others;
 
 #endregion 引用命名空间
 

@@ -5,10 +5,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 	using Microsoft.Win32;
 	using System.ComponentModel;
 	using System.Drawing;
-	using DALROTIA.TaxStar.SBZS.Control.Common.Report.Common;
-	using DALROTIA.TaxStar.SBZS.Control.Common.Print;
-	using DALROTIA.TaxStar.SBZS.Control.Common.Tree;
-	using DALROTIA.TaxStar.SBZS.Control.Common.Print.Enum;
 	using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 	public partial class FinancialReport061008009 : DefaultFinancialReport

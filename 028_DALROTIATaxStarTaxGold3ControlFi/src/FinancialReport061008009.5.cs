@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.UIControls.Grid;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;

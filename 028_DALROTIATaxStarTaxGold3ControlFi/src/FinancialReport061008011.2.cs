@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 
 using System.Data.SqlClient;
 
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common;
-using DALROTIA.TaxStar.TaxGold3.Control.Common; 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.BizObject;
 using DALROTIA.TaxStar.Control.Common; 
 using DALROTIA.TaxStar.Control.UIControls;
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.PublicClass_Base;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common;//for TaxStar
 

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Control.Common.DataControl.DataControlForTax;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.ConstDefine;
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
     public partial class FinancialReport061008031 : DefaultFinancialReport

@@ -2,18 +2,9 @@
 
 using System.Drawing;
 using System.Windows.Forms;
-using HA.TaxStar.Frame.UserManager;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Control.Common.Commons;
-using DALROTIA.TaxStar.SBZS.Control.Common.Core.Entity;
-using DALROTIA.TaxStar.SBZS.Control.Common.Core.EntityBase;
-using DALROTIA.TaxStar.SBZS.Control.Common.Core.EntityHelper;
-using DALROTIA.TaxStar.SBZS.Control.Common.DataHandle;
-using DALROTIA.TaxStar.SBZS.Control.Common.MainForm;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Type;
-using DALROTIA.TaxStar.SBZS.DataRequest.Common;
 using JM_Ctrls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Tools;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using Label = DALROTIA.TaxStar.Control.UIControls.Label;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using Report.Utility;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using System.Drawing;
 
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Data;
-using DALROTIA.TaxStar.Control.Common.Data.DataType;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {

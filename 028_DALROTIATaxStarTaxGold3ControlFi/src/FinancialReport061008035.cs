@@ -2,14 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using JM_Ctrls;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.UIControls.ResourceManager;
-using DALROTIA.TaxStar.Control.Common.Data;
-using DALROTIA.TaxStar.Control.Common.Report;
-using DALROTIA.TaxStar.Control.Common.Service;
-using DALROTIA.TaxStar.SBZS.Control.Common.Class;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.ReportData;
-using server;
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
 	/// <summary>

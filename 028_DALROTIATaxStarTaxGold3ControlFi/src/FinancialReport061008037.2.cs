@@ -11,7 +11,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
     /// Entry form for the 8037 financial statement; the base report class handles saving, exit and
     /// refresh.
     /// </summary>
-    public class FinancialReport061008037 : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialReport
+    public partial class FinancialReport061008037 : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialReport
     {
         private Panel palReport;
         private TextBoxJE txtL2C1;

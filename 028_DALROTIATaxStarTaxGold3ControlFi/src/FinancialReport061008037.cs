@@ -9,7 +9,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
     public partial class FinancialReport061008037 : DefaultFinancialReport
 	{
         private Panel palMain;
-        private Panel palReport;
         private Label Label11;
         private Label Label31;
         private Label Label32;
@@ -25,7 +24,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         /// </summary>
         private Label Label51;
         private Label Label52;
-        private TextBoxJE txtL2C1;
         private TextBoxJE txtL2C2;
         private Label Label61;
         private Label Label62;
@@ -83,9 +81,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         private Label Label192;
         private TextBoxJE txtL16C1;
         private TextBoxJE txtL16C2;
-        private Button btnRef;
-        private Button btnExit;
-        private Button btnSave;
         private Label label3;
         private Label label4;
         private Label label5;
@@ -182,18 +177,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         private TextBoxJE txtL39C1;
         private TextBoxJE txtL39C2;
         private Label label1;
-        private DateTimePiter dtpSsqz;
         private Label label21;
         private TextBoxChar txtNsrsbh;
-        private DateTimePiter dtpSsqq;
         private Label labTaxPayerName;
-        private TextBoxChar txtTaxPayerName;
         private Label label2;
         private Label label64;
         private DateTimePiter dtpBzsj;
         private TextBoxChar txtBSQ;
         private TextBoxChar txtDlrmc;
-        private TextBoxJSJDM txtTaxPayerID;
         private Label labTaxPayerID;
 
 		/// <summary> 

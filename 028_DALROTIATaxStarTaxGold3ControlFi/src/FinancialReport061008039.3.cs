@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.DataEditForm.DataUtility;
-using DALROTIA.TaxStar.Control.Common.DataEditForm.IndLaw;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View

@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {
-    using DALROTIA.TaxStar.Control.Common.Report;
 
     /// <summary>
     /// 资产负债表_年报（适用执行企业会计准则的保险公司）

@@ -7,7 +7,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
     /// <summary>
     /// 内容摘要: 小企业会计准则财务会计报告格式表《小企业会计准则执行情况统计表》类
     /// </summary>
-    public class FinancialReport061008041 : DefaultFinancialReport
+    public partial class FinancialReport061008041 : DefaultFinancialReport
     {
         #region 成员变量
         private DALROTIA.TaxStar.Control.UIControls.Panel palReport;

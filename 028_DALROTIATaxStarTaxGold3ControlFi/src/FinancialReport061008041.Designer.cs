@@ -3,7 +3,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
     public partial class FinancialReport061008041 : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultFinancialReport
     {
         private DALROTIA.TaxStar.Control.UIControls.Panel palMain;
-        private DALROTIA.TaxStar.Control.UIControls.Panel palReport;
         private DALROTIA.TaxStar.Control.UIControls.Label Label11;
         private DALROTIA.TaxStar.Control.UIControls.Label Label31;
         private DALROTIA.TaxStar.Control.UIControls.Label Label32;
@@ -11,7 +10,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         private DALROTIA.TaxStar.Control.UIControls.Label Label34;
         private DALROTIA.TaxStar.Control.UIControls.Label Label41;
         private DALROTIA.TaxStar.Control.UIControls.Label Label42;
-        private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL1C1;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL1C2;
         private DALROTIA.TaxStar.Control.UIControls.Label Label51;
         private DALROTIA.TaxStar.Control.UIControls.Label Label52;
@@ -73,9 +71,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         private DALROTIA.TaxStar.Control.UIControls.Label Label192;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL16C1;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL16C2;
-        private DALROTIA.TaxStar.Control.UIControls.Button btnRef;
-        private DALROTIA.TaxStar.Control.UIControls.Button btnExit;
-        private DALROTIA.TaxStar.Control.UIControls.Button btnSave;
         private DALROTIA.TaxStar.Control.UIControls.Label label3;
         private DALROTIA.TaxStar.Control.UIControls.Label label4;
         private DALROTIA.TaxStar.Control.UIControls.Label label5;
@@ -171,19 +166,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
         private DALROTIA.TaxStar.Control.UIControls.Label label59;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL39C1;
         private DALROTIA.TaxStar.Control.UIControls.Label label1;
-        private DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpSsqz;
         private DALROTIA.TaxStar.Control.UIControls.Label label21;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtNsrsbh;
-        private DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpSsqq;
         private DALROTIA.TaxStar.Control.UIControls.Label labTaxPayerID;
         private DALROTIA.TaxStar.Control.UIControls.Label labTaxPayerName;
-        private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtTaxPayerName;
         private DALROTIA.TaxStar.Control.UIControls.Label label2;
         private DALROTIA.TaxStar.Control.UIControls.Label label20;
         private DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpBzsj;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtBSQ;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtDlrmc;
-        private DALROTIA.TaxStar.Control.UIControls.TextBoxJSJDM txtTaxPayerID;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtL39C2;
 
         /// <summary> 

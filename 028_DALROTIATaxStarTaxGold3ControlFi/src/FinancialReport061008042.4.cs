@@ -3,7 +3,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 	#region 引用命名空间
 	using System.Drawing;
 	using System.Windows.Forms;
-	using DALROTIA.TaxStar.Control.Common.Report;
 	using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 	using DALROTIA.TaxStar.Control.UIControls;
 	#endregion	

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 
-using DALROTIA.TaxStar.FW.Const;
-using DALROTIA.TaxStar.FW.Data;
 using DALROTIA.TaxStar.Control.UIControls;
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
 {

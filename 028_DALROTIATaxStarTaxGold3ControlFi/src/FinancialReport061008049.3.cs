@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using DALROTIA.TaxStar.Control.Common.DataModel;
-using DALROTIA.TaxStar.Control.Common.Report;
-using DALROTIA.TaxStar.Control.Common.Data;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
  

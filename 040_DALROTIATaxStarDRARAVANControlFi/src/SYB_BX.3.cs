@@ -32,7 +32,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
         public override ReportChecker GetChecker(DALROTIA.TaxStar.Control.Common.IUIControlContainer container)
         {
             // The checker is given the same report type code that Init assigned.
-            return new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.Controller.LRBChecker(this.ZLZJZL,container);
+            return new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller.LRBChecker(this.ZLZJZL,container);
         }
     }
 }

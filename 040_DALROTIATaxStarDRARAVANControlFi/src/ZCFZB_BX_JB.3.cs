@@ -3,6 +3,8 @@ using System.Drawing;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
+using Label = System.Windows.Forms.Label;
+using TextBox = System.Windows.Forms.TextBox;
 
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View

@@ -3,7 +3,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
     // Control fields the InitializeComponent parts create and no piece declares.
     public partial class ZCFZB_BX_JB
     {
-        private System.Drawing.SizeF AutoScaleDimensions;
         private DALROTIA.TaxStar.Control.UIControls.Label Label11;
         private DALROTIA.TaxStar.Control.UIControls.Label Label21;
         private DALROTIA.TaxStar.Control.UIControls.Label Label31;
@@ -198,7 +197,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
         private DALROTIA.TaxStar.Control.UIControls.Label Label452;
         private DALROTIA.TaxStar.Control.UIControls.Label Label455;
         private DALROTIA.TaxStar.Control.UIControls.Label Label456;
-        private System.Drawing.Size Size;
         private DALROTIA.TaxStar.Control.UIControls.Button btnExit;
         private DALROTIA.TaxStar.Control.UIControls.Button btnRef;
         private DALROTIA.TaxStar.Control.UIControls.Button btnSave;

@@ -337,7 +337,9 @@ namespace TaxStarServer
         #region 财务报表导入 (TRAS)
         public DataSet Get_Tras_Report(string yearAndMonth)
         {
-            return Tables("select * from SB_TRAS_SBZL where substr(DRRQ, 1, 7) = '" + yearAndMonth.Substring(0, 4) + "-" + yearAndMonth.Substring(4, 2) + "'", "SB_TRAS_SBZL");
+            DataSet ds = new DataSet();
+            ds.Tables.Add(db.Select("SB_TRAS_SBZL", "select * from SB_TRAS_SBZL where substr(DRRQ, 1, 7) = @p0", yearAndMonth.Substring(0, 4) + "-" + yearAndMonth.Substring(4, 2)));
+            return ds;
         }
 
         public DataSet Get_Tras_Nsr(string jsjdm)
@@ -361,7 +363,8 @@ namespace TaxStarServer
 
         public DataSet Get_CWB_and_SSB(string id, string nsrbh, string swjg_dm)
         {
-            return Report(id, db.Select("T", "select ZLZJZL_DM from SB_SBZL where ID = @p0", id).Rows.Count > 0 ? db.Select("T", "select ZLZJZL_DM from SB_SBZL where ID = @p0", id).Rows[0][0].ToString() : "", false);
+            DataTable zl = Get_SBZL(id);
+            return Report(id, zl.Rows.Count > 0 ? zl.Rows[0]["ZLZJZL_DM"].ToString() : "", false);
         }
 
         public string Get_CwbAutoExcute_nd(string nsrbh, string nd, string jd, string lbid) { return ""; }
@@ -415,7 +418,9 @@ namespace TaxStarServer
 
         public DataSet GetBIMSData(string nsrbh, string swjg_dm, string rdlb_dm)
         {
-            return Tables("select * from BIMS_RD where NSRBH = '" + nsrbh.Replace("'", "''") + "'", "BIMS_RD");
+            DataSet ds = new DataSet();
+            ds.Tables.Add(GetRdInfo(nsrbh));
+            return ds;
         }
 
         public bool CancelBIMSReportInfo(string bimsId)

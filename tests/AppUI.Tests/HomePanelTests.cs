@@ -148,7 +148,9 @@ namespace AppUI.Tests
         public void ItemHelp_ShowsTheLineDescription()
         {
             Fresh();
-            var help = new AppUI.UserContorl.ItemInform();
+            AppUI.UserContorl.ItemInform help = null;
+            // With no company yet the panel first asks for the base information.
+            Assert.Contains("请先填写基础信息", Answering(() => help = new AppUI.UserContorl.ItemInform()));
             help.setXMCode("A105050");
             Assert.StartsWith("填报纳税人职工薪酬", Find<RichTextBox>(help, "DescriptionBox").Text);
         }

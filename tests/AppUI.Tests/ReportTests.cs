@@ -109,15 +109,31 @@ namespace AppUI.Tests
         }
 
         [Fact]
-        public void HistoryReturn_LoadsTheFiledReturnFromItsFrFile()
+        public void HistoryReturns_LoadFromTheirFrFiles()
         {
             Company();
-            // what the history viewer (HisTaxReport) runs when it loads
-            var sp = new FpSpread();
-            new AppUI.Report.Report().GetHisData(sp, new TreeView());
-            Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
-            Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
-            Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
+            using (var his = new AppUI.Report.HisTaxReport())
+            {
+                his.Show();
+                FpSpread sp = Field<FpSpread>(his, "fpSpread1");
+                Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
+                Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+                Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
+            }
+            // the 2015/2016 returns, filed under the company's registration number (djxh)
+            AppUI.CompanyInformation.Model.Instance.djxh = "10113101000012345";
+            using (var host = new Form())
+            {
+                var ls = new AppUI.Report.BbcyUserControlLs();
+                host.Controls.Add(ls);
+                host.Show();
+                Assert.Equal(3, ls.treeList.Nodes.Count);
+                Assert.Equal("750000.00", Sheet(ls.fpSpread1, "A100000").Cells[4, 3].Text);
+                Assert.Equal("制造业", Sheet(ls.fpSpread1, "A000000").Cells[9, 3].Text);
+                Assert.Equal("慈善总会", Sheet(ls.fpSpread1, "A105070").Cells[5, 1].Text);
+                Field<ComboBox>(ls, "cbbnd").SelectedIndex = 1;
+                Assert.Equal("700000.00", Sheet(ls.fpSpread1, "A100000").Cells[4, 3].Text);
+            }
         }
 
         [Fact]
@@ -135,6 +151,99 @@ namespace AppUI.Tests
             Assert.Equal("1000000.00", main.GetRow(4).GetCell(3).StringCellValue);
             Assert.Equal("400000.00", main.GetRow(6).GetCell(3).StringCellValue);
             Assert.Equal("罚款支出", wb.GetSheet("表20").GetRow(2).GetCell(0).StringCellValue);
+        }
+        private static List<string> Findings(FpSpread sp, int from, int to)
+        {
+            var found = new List<string>();
+            for (int r = from; r < to; r++)
+                if (sp.Sheets[0].Cells[r, 0].Text != "") found.Add(sp.Sheets[0].Cells[r, 0].Text);
+            return found;
+        }
+
+        [Fact]
+        public void CheckWindow_OffersTheCheckReport_WhoseRiskPointFollowsTheItem()
+        {
+            Company();
+            new BLL.jsClass().Begin(new ProgressBar());
+            var hidden = new List<bool>();
+            string adjustment = null;
+            Action run = () =>
+            {
+                var boxes = Dialogs(() => { using (var r = new AppUI.NPrepay.TaxReports()) { r.Show(); Application.DoEvents(); } }, DialogResult.Yes, f =>
+                {
+                    FpSpread sp = Field<FpSpread>(f, "fpSpread1");
+                    hidden.Add(!sp.Sheets[0].Rows[3].Visible);
+                    adjustment = sp.Sheets[2].Cells[2, 1].Text + sp.Sheets[2].Cells[2, 3].Text;
+                    f.Close();
+                });
+                Assert.Equal(new[] { "是否立即查看查验报告" }, boxes);
+            };
+            run();
+            // investment income (1026) is 0: the risk point "投资收益为零" stays shown
+            new BLL.TaxItem().Update("1026", "5000");
+            run();
+            Assert.Equal(new[] { false, true }, hidden);
+            Assert.Equal("罚款支出3000.00", adjustment);
+        }
+
+        [Fact]
+        public void RiskReport_FlagsTheRevenueChangeAgainstTheFiledYears()
+        {
+            Company();
+            new BLL.jsClass().Begin(new ProgressBar());
+            using (var f = new AppUI.DEMO.DangerTs())
+            {
+                f.Show();
+                // 2016 is the current return: revenue 1,000,000 against 800,000 filed for 2015
+                Assert.Equal("1000000", f.fpSpread1.Sheets[0].Cells[8, 1].Text);
+                Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率异常"));
+            }
+            new BLL.TaxItem().Update("10010", "850000");
+            using (var f = new AppUI.DEMO.DangerTs())
+            {
+                f.Show();
+                Assert.DoesNotContain(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率异常"));
+                Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率<营业成本变动率"));
+            }
+            using (var sy = new AppUI.Industry.DangerTsSy())
+            {
+                sy.Show();
+                Assert.Equal("C", Field<string>(sy, "hydl"));
+            }
+        }
+
+        [Fact]
+        public void LogicCheck_AsksForTheExpenseScheduleWhileRevenueIsFiled()
+        {
+            Company();
+            const string rule = "A100000第1行营业收入+第2行营业成本＞0时，则《期间费用明细表A104000》必录";
+            using (var f = new AppUI.Report.DangerYJ())
+                Assert.Contains(Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>(), r => (string)r["TS"] == rule && (string)r["TJ"] == "高");
+            new BLL.TaxItem().Update("10010", "0");
+            new BLL.TaxItem().Update("10020", "0");
+            using (var f = new AppUI.Report.DangerYJ())
+                Assert.Empty(Field<System.Data.DataTable>(f, "fxtbale").Rows);
+        }
+
+        [Fact]
+        public void RiskLevel_FollowsTheProfitAgainstEarlierYears()
+        {
+            Company();
+            new BLL.TaxItem().Update("10001", "500000");
+            new BLL.TaxItem().Update("10004", "200000");
+            using (var f = new AppUI.Vip.DangerSugest())
+            {
+                f.Show();
+                Assert.Equal("风险等级：中", Field<Label>(f, "label1").Text);
+                Assert.Equal("2011年可能存在企业多列成本费用、扩大税前扣除范围等问题", Field<RichTextBox>(f, "richTextBox1").Text);
+            }
+            new BLL.TaxItem().Update("10004", "480000");
+            new BLL.TaxItem().Update("10007", "450000");
+            using (var f = new AppUI.Vip.DangerSugest())
+            {
+                f.Show();
+                Assert.Equal("风险等级：没有风险", Field<Label>(f, "label1").Text);
+            }
         }
     }
 }

@@ -166,7 +166,7 @@ namespace DALROTIA.TaxStar.Control.Common.Container
 		/// <summary>
 		/// 表格显示数据集中对应表的数据
 		/// </summary>
-		internal void ShowData(DataSet ds)
+		public void ShowData(DataSet ds)
 		{
 			DataTable dt = _dataGrid.DataSource.Table;
 			dt.Rows.Clear();

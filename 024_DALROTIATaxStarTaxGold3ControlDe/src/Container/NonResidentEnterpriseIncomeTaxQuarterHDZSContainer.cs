@@ -10,7 +10,6 @@ using System.Security.Permissions;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Operator;
 using JM_Ctrls;
 using DALROTIA.TaxStar.ZG.Common;
 

@@ -3,10 +3,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Control.Common.Interface.Vo;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Vo;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Vo;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Container
 {

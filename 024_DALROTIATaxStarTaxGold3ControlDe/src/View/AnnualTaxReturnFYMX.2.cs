@@ -1,15 +1,12 @@
 using System.Windows.Forms;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Common.Report;
-using DALROTIA.TaxStar.SBZS.Common.Declare;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.Control.Common;
 using JM_Ctrls;
 using DALROTIA.TaxStar.Control.UIControls;
-using ServerInfoCom;
 using System.Drawing;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

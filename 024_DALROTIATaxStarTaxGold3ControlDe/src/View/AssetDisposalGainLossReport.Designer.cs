@@ -1,6 +1,4 @@
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.DictProvider;
-using DALROTIA.TaxStar.ZG.Common.DictProvider.ViewProvider.ViewHelper;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using System.ComponentModel;
 using System.Data.SqlTypes;
@@ -9,7 +7,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.SBZS.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.CommonControls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common;
@@ -12,7 +11,7 @@ using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.C
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Controller;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Common;
+using GatherPaytaxBranchAllotment2012ContainerExtend = DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.Container.GatherPaytaxBranchAllotment2012ContainerExtend;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

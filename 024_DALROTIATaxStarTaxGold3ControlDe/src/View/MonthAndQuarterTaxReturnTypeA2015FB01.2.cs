@@ -2,15 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Common.BLL;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Xml.Linq;
 using DALROTIA.TaxStar.SBZS.Common;
-using DALROTIA.TaxStar.Control.Common.Specialized;
-using DALROTIA.TaxStar.Control.DbImplement;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.EntityClass.ZXSB;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

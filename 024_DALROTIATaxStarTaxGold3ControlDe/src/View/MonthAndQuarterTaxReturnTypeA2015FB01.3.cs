@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.Util.Data;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.LogicEngine;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Controller;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

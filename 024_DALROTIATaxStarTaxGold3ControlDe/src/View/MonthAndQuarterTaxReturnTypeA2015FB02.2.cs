@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
 using DALROTIA.CommonControls;
-using DALROTIA.Skin.Controls;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Framework;
-using DALROTIA.TaxStar.SBZS.Common.Define;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.CacheData;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises;
-using ufw;
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {
     /// <summary>

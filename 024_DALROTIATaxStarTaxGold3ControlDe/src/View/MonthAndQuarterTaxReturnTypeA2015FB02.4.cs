@@ -2,13 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.CommonControls;
-using DALROTIA.TaxStar.Framework;
-using BaseClient;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Factory;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Implemented;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Model;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Model.Table;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

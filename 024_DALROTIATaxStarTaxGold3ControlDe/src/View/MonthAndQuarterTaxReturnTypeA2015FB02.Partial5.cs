@@ -3,12 +3,9 @@
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Common.SBBLibaray;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.DRARAVAN.Interface.YJSB;
-using ServerInfoPlatform;
 
 #endregion
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Controller;
-using DALROTIA.TaxStar.DRARAVAN.Common;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.ZG.Common;

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.DataViewer;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Wrap;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Controller;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Controller;
 using DALROTIA.TaxStar.Control.Common.Wrap;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View

@@ -2,23 +2,15 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.Common.ComponentCollect;
-using DALROTIA.TaxStar.Control.Common.Core.Common;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.Control.Common.Service;
-using DALROTIA.TaxStar.Control.Common.Static;
 using DALROTIA.TaxStar.Control.Common.Wrap;
-using DALROTIA.TaxStar.Control.DataStore.MemoryData;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Interface.YGZInterface;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Common;
-using ServerInfoCom;
-using DALROTIA.TaxStar.Control.Common.Data;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View
@@ -58,7 +50,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             // This dereferences taxPaymentFoundationMode, so it must be non-null when Init runs.
             // Otherwise a NullReferenceException is thrown before base.Init() is reached.
             dataGridContainerExtend = new NonResidentEnterpriseIncomeTaxQuarterHDZSContainerExtend(
-                 this, _taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL
+                 null, _taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL
             );
 
             base.Init();

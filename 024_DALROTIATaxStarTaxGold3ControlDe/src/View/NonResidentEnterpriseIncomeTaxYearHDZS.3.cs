@@ -4,10 +4,7 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Common.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using JM.SecurityControl.Controls;
-using DALROTIA.TaxStar.Common;
 
 
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;

@@ -8,7 +8,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
     using DALROTIA.TaxStar.Control.Common;
     using DALROTIA.TaxStar.Control.Common.Wrap;
     using DALROTIA.TaxStar.Control.UIControls;
-    using DALROTIA.TaxStar.Control.UIControls.Report;
     using DALROTIA.TaxStar.SBZS.Common;
     using DALROTIA.TaxStar.SBZS.Interface.YGZ;
     using DALROTIA.TaxStar.SBZS.Control.Common.Report;
@@ -18,10 +17,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         private System.ComponentModel.IContainer components = null;
 
         #region 构造方法
-        public NonResidentEnterpriseIncomeTaxYearJSSB()
-        {
-            InitializeComponent();
-        }
 
 
         protected override void Init()
@@ -106,11 +101,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             if (Convert.ToDateTime(PeriodStartPicker.Value).Day != 1)
             {
-                ShowMessageFactory.GetInstance().Show("起始日期格式错误！");
+                new ShowMessageFactory().GetInstance().Show("起始日期格式错误！");
             }
             else if (Convert.ToDateTime(PeriodEndPicker.Value).Month == 12 && Convert.ToDateTime(PeriodEndPicker.Value).Day != 31)
             {
-                ShowMessageFactory.GetInstance().Show("终止日期格式错误！");
+                new ShowMessageFactory().GetInstance().Show("终止日期格式错误！");
             }
             else
                 this.CustemInit();

@@ -7,6 +7,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 using System.Windows.Forms;
+using DataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Container
 {

@@ -1,4 +1,3 @@
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Constant;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Container
 {

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.Control.Common.FloatTable;
 using DALROTIA.TaxStar.Control.UIControls;
-using BaseClient;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Common;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Control;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

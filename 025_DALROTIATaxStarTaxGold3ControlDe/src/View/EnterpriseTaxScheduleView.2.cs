@@ -4,10 +4,6 @@ using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.ControlTools;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Object;
-using DALROTIA.TaxStar.Control.Common.Addin;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.ControlTools;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

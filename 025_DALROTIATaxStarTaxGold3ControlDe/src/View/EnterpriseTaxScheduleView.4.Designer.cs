@@ -2,54 +2,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View {
     partial class EnterpriseTaxScheduleView {
-        private TaxTextBoxNumber txtL18C6;
-        private TaxTextBoxNumber txtL18C5;
-        private TaxTextBoxNumber txtL18C4;
-        private TaxTextBoxNumber txtL18C2;
-        private TaxTextBoxNumber txtL18C1;
-        private TaxTextBoxNumber txtL17C18;
-        private TaxTextBoxNumber txtL17C3;
-        private TaxTextBoxNumber txtL17C16;
-        private TaxTextBoxNumber txtL17C15;
-        private TaxTextBoxNumber txtL17C13;
-        private TaxTextBoxNumber txtL17C12;
-        private TaxTextBoxNumber txtL17C11;
-        private TaxTextBoxNumber txtL17C10;
-        private TaxTextBoxNumber txtL17C9;
-        private TaxTextBoxNumber txtL17C8;
-        private TaxTextBoxNumber txtL17C7;
-        private TaxTextBoxNumber txtL17C6;
-        private TaxTextBoxNumber txtL17C5;
-        private TaxTextBoxNumber txtL17C4;
-        private TaxTextBoxNumber txtL17C2;
-        private TaxTextBoxNumber txtL17C1;
-        private JM_Ctrls.Label label83;
-        private JM_Ctrls.Label label84;
-        private JM_Ctrls.Label label85;
-        private JM_Ctrls.Label label86;
-        private JM_Ctrls.Label label87;
-        private TaxTextBoxNumber txtL16C18;
-        private TaxTextBoxNumber txtL16C3;
-        private TaxTextBoxNumber txtL16C17;
-        private TaxTextBoxNumber txtL16C16;
-        private TaxTextBoxNumber txtL16C15;
-        private TaxTextBoxNumber txtL16C14;
-        private TaxTextBoxNumber txtL16C13;
-        private TaxTextBoxNumber txtL16C12;
-        private TaxTextBoxNumber txtL16C11;
-        private TaxTextBoxNumber txtL16C10;
-        private TaxTextBoxNumber txtL16C9;
-        private TaxTextBoxNumber txtL16C8;
-        private TaxTextBoxNumber txtL16C7;
-        private TaxTextBoxNumber txtL16C6;
-        private TaxTextBoxNumber txtL16C5;
-        private TaxTextBoxNumber txtL16C4;
-        private TaxTextBoxNumber txtL16C2;
-        private TaxTextBoxNumber txtL16C1;
-        private JM_Ctrls.Label label81;
-        private JM_Ctrls.Label label82;
-        private JM_Ctrls.Label label80;
-        private JM_Ctrls.Label label78;
 
         private void InitializeComponentPart8()
         {

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.ReportData;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.DeclaredReport;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.WebService;
 using DALROTIA.TaxStar.ZG.Common;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View

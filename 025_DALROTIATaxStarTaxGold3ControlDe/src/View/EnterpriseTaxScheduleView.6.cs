@@ -1,8 +1,6 @@
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Declared;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.Common;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -2,13 +2,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.SkinControls;
-using JM.Ctrls.Controls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Report;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using DALROTIA.TaxStar.SBZS.ServerInfoCom;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

@@ -2064,7 +2064,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             // for this form second. Keep this order and these exact names, because the framework
             // receives them as given.
             TableName = new string[] { "SB_SBZL", "JS_SB_QYSDS_GXQYYHQKMXB_2014" };
-            reportCategoryCode = "33QX";
+            ZLZJZL = "33QX";
 
             // Gets the first editable cell in the report, the certificate number in row 1.
             FirstReportControl = this.txtQYZSBH;

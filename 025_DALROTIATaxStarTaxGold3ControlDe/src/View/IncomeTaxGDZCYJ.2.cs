@@ -5,14 +5,8 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.ZG.Common.Message;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Message;
-using DALROTIA.TaxStar.DeclareInterface;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Message;
-using DALROTIA.TaxStar.Common.TaxModel;
 using System.Drawing.Printing;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

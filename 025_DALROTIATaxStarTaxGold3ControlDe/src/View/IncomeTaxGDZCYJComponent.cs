@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Drawing;
-using DALROTIA.TaxStar.SBZS.Control.Common.FormulaEngine;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Interface;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.Control.UIControls;
 

@@ -5,21 +5,9 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Control.Common.Config.Report;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Config.DeclaredReport;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Bean;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Request;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using DALROTIA.TaxStar.ZG.Common.TaxesData;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Bean.TaxesData;
-using DALROTIA.TaxStar.Control.Common.Config.BaseServerReference;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Bean.DeclaredReport;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Request.DeclearReport;
-using DALROTIA.TaxStar.Control.DataCenter.SysCommonData;
-using DALROTIA.TaxStar.ZG.Common.Buziness.Request.BaseInfo;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.WordReport;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View

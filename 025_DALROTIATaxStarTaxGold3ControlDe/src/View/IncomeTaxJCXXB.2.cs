@@ -1,6 +1,5 @@
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {
-    using ServerInfoCom;
     using System;
     using System.Windows.Forms;
     using DALROTIA.TaxStar.SBZS.Control.Common.Report;

@@ -16,7 +16,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         private DALROTIA.TaxStar.Control.UIControls.Panel panel1;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtTaxPayerName;
         private DALROTIA.TaxStar.Control.UIControls.Label labTaxPayerID;
-        private TaxPayerIdTextBox txtTaxPayerID;
+        private DALROTIA.TaxStar.Control.UIControls.TaxPayerIdTextBox txtTaxPayerID;
         private DALROTIA.TaxStar.Control.UIControls.Button btnSave;
         private DALROTIA.TaxStar.Control.UIControls.Button btnRef;
         private DALROTIA.TaxStar.Control.UIControls.Button btnExit;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Interface;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

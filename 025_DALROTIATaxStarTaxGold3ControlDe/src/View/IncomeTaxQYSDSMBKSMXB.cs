@@ -3,6 +3,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.Control.Common;
 using JM_Ctrls;
+using Label = DALROTIA.TaxStar.Control.UIControls.Label;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

@@ -13,32 +13,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
     /// column 4 minus column 10, and row 6 checks that column 11 is at most column 4. When a check
     /// fails, the page warns the user, clears the field and disables saving.
     /// </summary>
-    public class IncomeTaxSEDMYHMXB : DefaultDeclaredReport
+    public partial class IncomeTaxSEDMYHMXB : DefaultDeclaredReport
     {
         #region Controls Define
-        private TaxPayerIdTextBox txtTaxPayerID;
-        private Button btnSave;
-        private Button btnRef;
-        private Button btnExit;
-        private Panel palReport;
-        private TextBoxJE txtL5C11;
-        private TextBoxJE txtL6C11;
-        private TextBoxJE txtL4C11;
-        private TextBoxJE txtL3C11;
-        private TextBoxJE txtL2C11;
-        private TextBoxJE txtL1C11;
-        private TextBoxJE txtL5C10;
-        private TextBoxJE txtL4C10;
-        private TextBoxJE txtL3C10;
-        private TextBoxJE txtL2C10;
-        private TextBoxJE txtL1C10;
-        private TextBoxJE txtL5C4;
-        private TextBoxJE txtL6C4;
-        private TextBoxJE txtL4C4;
-        private TextBoxJE txtL3C4;
-        private TextBoxJE txtL2C4;
-        private TextBoxJE txtL1C4;
-        private TextBoxChar txtL1C1;
         #endregion
 
         #region Init

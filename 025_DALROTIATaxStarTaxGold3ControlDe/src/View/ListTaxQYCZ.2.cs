@@ -3,13 +3,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
-using ServerInfoCom;
 using DALROTIA.TaxStar.Control.UIControls;
 using System.Data.OleDb;
-using DALROTIA.TaxStar.Control.UIControls.AdvFuncForm;
-using DALROTIA.TaxStar.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.Config;
-using DALROTIA.TaxStar.SBZS.Control.Common.MessageShow;
 using System.Data.SqlClient;
 using DALROTIA.TaxStar.ZG.Common;
 

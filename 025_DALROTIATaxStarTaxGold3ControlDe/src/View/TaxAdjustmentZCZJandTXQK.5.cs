@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Business;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Enum;
-using JMVATFlatControl;
-using JMVATFlatControl.PrintModel;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

@@ -2,7 +2,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 {
     using DALROTIA.TaxStar.Control.UIControls;
     using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-    using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Control;
     using System.ComponentModel;
     using System.Drawing;
     using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using DALROTIA.TaxStar.Control.Common.Util;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Container
 {

@@ -5,7 +5,6 @@ using System.Data;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.ZG.Common.Utils;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.ImportDataHelper;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;

@@ -10,7 +10,6 @@ using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Common.Configurations;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Facade;
-using DALROTIA.TaxStar.ZG.Common.Context;
 
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Controller

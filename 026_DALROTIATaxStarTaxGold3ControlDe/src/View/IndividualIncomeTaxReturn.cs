@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.Common.DataTransformer.DataConvert;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.BusinessController;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.SimpleWay;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Container;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Controller;
@@ -1704,7 +1701,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
             this.btnRef.Click += new EventHandler(btnRef_Click);
 			// Pairs the certificate-type combo with the certificate-number box, so the container
 			// extension sees both together.
-			this.dataGridContainerExtend = new IndividualIncomeTaxReturnContainerExtend(new CertificateType(this.cobSFZZLX, this.txtSfzzhm));
+			this.dataGridContainerExtend = new DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Container.IndividualIncomeTaxReturnContainerExtend(new CertificateType(this.cobSFZZLX, this.txtSfzzhm));
 			base.Init ();
 		}
 		#region

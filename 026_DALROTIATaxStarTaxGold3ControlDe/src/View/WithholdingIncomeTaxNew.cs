@@ -4,12 +4,10 @@ using System.Data;
 using JM_Ctrls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Facade;
-using DALROTIA.TaxStar.SBZS.Common.data;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Container;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Controller;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.Util;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew;
 using System.Collections;
 

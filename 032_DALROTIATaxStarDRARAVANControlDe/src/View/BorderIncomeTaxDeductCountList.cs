@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.SBZS.Common.Structs;
-using DALROTIA.TaxStar.SBZS.YGZ;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

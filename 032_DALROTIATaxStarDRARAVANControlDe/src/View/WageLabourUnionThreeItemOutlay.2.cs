@@ -2,19 +2,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Common.ClientData;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.Data;
-using DALROTIA.TaxStar.Control.Common.Helper;
-using DALROTIA.TaxStar.Control.Common.PropertyLoader;
-using DALROTIA.TaxStar.SBZS.Common.Handler;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common;
-using DALROTIA.TaxStar.SBZS.Common.Data;
-using DALROTIA.TaxStar.SBZS.Common.Entity;
-using DALROTIA.TaxStar.SBZS.Common.Entity.Borrow;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using DALROTIA.TaxStar.SBZS.Common.Entity.ExResult;
 using DataTable=System.Data.DataTable;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 {

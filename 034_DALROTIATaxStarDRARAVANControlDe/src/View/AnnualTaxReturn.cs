@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.ZG.Common.WaterMark;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;

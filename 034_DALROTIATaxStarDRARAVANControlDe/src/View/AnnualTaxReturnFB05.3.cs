@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using JMHelper;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.CommonTCS.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.Controller;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.ZG.Common.DataDictionary;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.UICommon;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Controller;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Common;
-using DALROTIA.TaxStar.Common.Util;
-using DALROTIA.TaxStar.Common.Info;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

@@ -1,10 +1,7 @@
 using System.ComponentModel;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.UserControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Common;
-using ServerInfoCom;
-using DALROTIA.TaxStar.SBZS.Control.Container.Sbzb;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Controller;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

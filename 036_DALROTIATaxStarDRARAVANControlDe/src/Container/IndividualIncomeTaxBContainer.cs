@@ -5,8 +5,6 @@ using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Logic;
-using DALROTIA.TaxStar.SBZS.Control.Common.UIControls;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Container
 {

@@ -2,9 +2,7 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
-using DALROTIA.TaxStar.SBZS.Control.Common.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Logic;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Container

@@ -1,10 +1,8 @@
 using System;
-using DALROTIA.TaxStar.ZG.Common.Sbzb;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Common;
-using ServerInfoCom;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Container;
 using System.Security.Cryptography;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

@@ -7,10 +7,8 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common.Utils;
-using DALROTIA.TaxStar.Control.Common.Utils;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.ZG.Common.BizCommons.Utils;
 using DataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.Controller

@@ -2,7 +2,6 @@ using System;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.CommonControls;
 using System.Data;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Class;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View
 {

@@ -5,7 +5,6 @@ using JM_Ctrls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.ZG.Common;
 using System.Data;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.ZG.Common.Config;
 
 #endregion
 

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.ReportQuery.Model;
-using DALROTIA.TaxStar.SBZS.Common.Model;
-using DALROTIA.TaxStar.SBZS.Common.Logic;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View
 {
     public partial class IndividualIndustrialIncomTaxReliefReoprt

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using JM_Ctrls;
 using System.Drawing;
 using DALROTIA.TaxStar.Control.UIControls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 

@@ -3,12 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.CodeTable;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Common.Attribute;
+using Attribute = DALROTIA.TaxStar.SBZS.Common.Attribute;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 

@@ -6,7 +6,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller
 {
-	class LRBChecker:ReportChecker
+	public class LRBChecker:ReportChecker
 	{
 		private string _zlzjzl;
 		private IUIControlContainer _container;

@@ -9,7 +9,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller
 	/// <summary>
 	/// zlzjzl goes only to the base; the container serves name lookups.
 	/// </summary>
-	class ZCFZBChecker:ReportChecker
+	public class ZCFZBChecker:ReportChecker
 	{
 		private IUIControlContainer _container;
 

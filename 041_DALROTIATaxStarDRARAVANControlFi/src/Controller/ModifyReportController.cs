@@ -4,7 +4,6 @@ using System.Data;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Wrap;
-using DALROTIA.TaxStar.SBZS.Interface.Report.BasicConfig;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller

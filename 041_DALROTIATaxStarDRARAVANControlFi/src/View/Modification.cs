@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.TaxSResource;
 using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;

@@ -29,7 +29,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             double shijizr=0;
             for (int i = 0; i < rowCollection.Count; i++)
             {
-                shijizr +=  ValueConverter.ConvertToDouble(rowCollection[i]["JE"]);
+                shijizr +=  ValueConverter.ConvertToDouble(((System.Data.DataRow)rowCollection[i])["JE"]);
             }
             this.row["JZKCBL"] = _bl;
             this.row["KCXE"] = kezhzr;

@@ -1,6 +1,5 @@
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Control.Common.Task;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.ZG.Common.Helper;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;

@@ -3,7 +3,6 @@ using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.ReportInterface;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.Container
 {

@@ -34,7 +34,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         public override void CheckValuesRelation()
         {           
-            GridData sb_gridData = ((DALROTIA.TaxStar.Control.UIControls.DataGrid)_container.GetUIControlWithName("dgGridData")).DataSource;
+            DataView sb_gridData = ((DALROTIA.TaxStar.Control.UIControls.DataGrid)_container.GetUIControlWithName("dgGridData")).DataSource;
             // Works on a copy of the grid's table so that sorting and filtering the view never
             // reorder or hide rows in the grid itself.
             DataView dv = new DataView(sb_gridData.Table.Copy());

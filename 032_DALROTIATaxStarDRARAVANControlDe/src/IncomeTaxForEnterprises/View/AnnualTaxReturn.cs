@@ -5,7 +5,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
 
 using DALROTIA.TaxStar.ZG.Common.Utils;
-using BaseClient;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {

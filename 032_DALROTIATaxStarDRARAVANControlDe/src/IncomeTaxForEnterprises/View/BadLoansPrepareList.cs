@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Common.Packages;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.DAL;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.GlobalPara;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {

@@ -3,15 +3,11 @@
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using JM_Ctrls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.SBZS.Common;
-using DALROTIA.TaxStar.SBZS.Common.Model.Report;
-using DALROTIA.TaxStar.SBZS.Common.Model.ReportSetForEnterprise;
 using DALROTIA.TaxStar.SBZS.Common.Utils;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.Method;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 

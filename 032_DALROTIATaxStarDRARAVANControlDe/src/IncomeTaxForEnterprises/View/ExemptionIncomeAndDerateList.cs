@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.FormValidators;
 using DALROTIA.TaxStar.ZG.Common;
-using ServerInfoCom;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.Control.UIControls.MessageBoxSelf;
 using Label = DALROTIA.TaxStar.Control.UIControls.Label;
 using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
 

@@ -5,7 +5,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.Control.Common.UIControlValueGetter;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {
     /// <summary>

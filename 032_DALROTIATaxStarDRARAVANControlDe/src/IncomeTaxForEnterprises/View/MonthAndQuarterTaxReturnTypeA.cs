@@ -7,6 +7,7 @@ using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
 using Label = DALROTIA.TaxStar.Control.UIControls.Label;

@@ -2,11 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JMCtrls;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
-using DALROTIA.TaxStar.SBZS.Common.ClassBase;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View

@@ -1,9 +1,6 @@
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.SBZS.Common.CommonTypes;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.BusinessClass;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.ZG.Common.CommonTypes;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

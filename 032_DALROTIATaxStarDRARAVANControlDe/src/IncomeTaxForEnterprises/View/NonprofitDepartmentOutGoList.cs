@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.ZG.Common;
-using DALROTIA.TaxStar.DRARAVAN.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View

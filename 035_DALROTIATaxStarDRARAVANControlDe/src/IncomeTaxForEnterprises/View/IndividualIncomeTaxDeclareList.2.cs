@@ -3,7 +3,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Common;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -11,6 +10,9 @@ using System.Windows.Forms;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {
 	using Control = System.Windows.Forms.Control;
+	using Label = System.Windows.Forms.Label;
+	using TextBox = System.Windows.Forms.TextBox;
+	using DateTimePiter = DALROTIA.TaxStar.Control.UIControls.DateTimePiter;
 
 	public partial class IndividualIncomeTaxDeclareList : DefaultDeclaredReport
 	{

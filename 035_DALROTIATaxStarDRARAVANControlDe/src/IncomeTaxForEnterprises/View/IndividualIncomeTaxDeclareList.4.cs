@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.Remoting;
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.Common.Report;
-using DALROTIA.TaxStar.Control.UIControls.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;

@@ -8,8 +8,6 @@ using DALROTIA.TaxStar.ZG.Common.Utils;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Controller;
 using DALROTIA.TaxStar.ZG.Common;
-using JM_Ctrls5.Controls;
-using SERVERINFOCOMLib;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DALROTIA.TaxStar.DRARAVAN.DeclaredReport.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {

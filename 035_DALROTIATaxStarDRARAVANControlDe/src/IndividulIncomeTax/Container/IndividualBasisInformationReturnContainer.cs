@@ -3,7 +3,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.UIControls;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.UIControls.NullValueControl;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.Common.Checker;
 

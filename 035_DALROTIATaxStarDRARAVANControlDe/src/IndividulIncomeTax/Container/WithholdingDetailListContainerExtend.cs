@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using DALROTIA.TaxStar.SBZS.Control.Common.Report.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Container

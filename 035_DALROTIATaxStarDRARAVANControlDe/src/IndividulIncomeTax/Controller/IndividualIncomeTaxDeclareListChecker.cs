@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common.Checker;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View;
-using DALROTIA.TaxStar.SBZS.Common.BLL.StaticData;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Controller

@@ -1,5 +1,4 @@
 using System;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.View;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

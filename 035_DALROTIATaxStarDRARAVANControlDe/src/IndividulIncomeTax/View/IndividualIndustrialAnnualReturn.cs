@@ -1904,7 +1904,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
 		private void setTaxLiabilityCalculator_Hsqj_old()
 		{
-			IndividuIncomeTaxLiabilityCalculator _IndividuIncomeTaxLiabilityCalculator = new DALROTIA.TaxStar.SBZS.Control.Common.Report.IndividuIncomeTaxLiabilityCalculator(_dataOperator);
+			IndividuIncomeTaxLiabilityCalculator _IndividuIncomeTaxLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
 			// The Init* preset must run before the controls are assigned and Init(false) is called
 			// last, after all controls are in place.
 			_IndividuIncomeTaxLiabilityCalculator.InitOld06();
@@ -1921,7 +1921,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
 		private void setTaxLiabilityCalculator_Hsqj_new()
 		{
-			IndividuIncomeTaxLiabilityCalculator _IndividuIncomeTaxLiabilityCalculator = new DALROTIA.TaxStar.SBZS.Control.Common.Report.IndividuIncomeTaxLiabilityCalculator(_dataOperator);
+			IndividuIncomeTaxLiabilityCalculator _IndividuIncomeTaxLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
             _IndividuIncomeTaxLiabilityCalculator.InitNew06();
 			_IndividuIncomeTaxLiabilityCalculator.JSYJ_Control = this.txtJSYJ_new;
 			_IndividuIncomeTaxLiabilityCalculator.SL_Control = this.txtSL_new;

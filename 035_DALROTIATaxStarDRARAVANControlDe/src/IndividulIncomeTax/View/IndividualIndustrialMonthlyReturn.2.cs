@@ -5,11 +5,11 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.Common.Controller;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Common;
 
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Controller;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Data.SqlClient;
+using TextBox = System.Windows.Forms.TextBox;
 
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.View

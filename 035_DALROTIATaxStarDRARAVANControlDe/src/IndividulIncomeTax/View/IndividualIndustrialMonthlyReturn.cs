@@ -8,6 +8,7 @@ using Button = DALROTIA.TaxStar.Control.UIControls.Button;
 using Label = DALROTIA.TaxStar.Control.UIControls.Label;
 using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
 using TextBox = DALROTIA.TaxStar.Control.UIControls.TextBox;
+using CheckBox = System.Windows.Forms.CheckBox;
 
 #endregion
 
@@ -177,7 +178,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
         /// <summary>
         /// 必需的设计器变量。
         /// </summary>
-        private Container components = null;
+        private System.ComponentModel.Container components = null;
 
         /// <summary>
         /// 构造函数

@@ -4,7 +4,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Controller;
 using System;

@@ -332,7 +332,7 @@ namespace AppUI.NewCompanyInformation
             // 
             this.imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
-            this.imageList1.Images.SetKeyName(0, "bb.jpg");
+            this.imageList1.Images.Add("bb.jpg", new System.Drawing.Bitmap(16, 16));
             // 
             // statusStrip2
             // 

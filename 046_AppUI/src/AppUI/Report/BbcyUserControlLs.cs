@@ -600,7 +600,7 @@ namespace AppUI.Report
                     {
                         // These forms are filled by their own routine and skip the generic key
                         // mapping below.
-                        new Report().Zhlyzy(i, fpSpread1, ds.Tables["A107012"]);
+                        new Report().ResourceUtilizationSchedule(i, fpSpread1, ds.Tables["A107012"]);
                     }
                     continue;
                 }
@@ -608,7 +608,7 @@ namespace AppUI.Report
                 {
                     if (ds.Tables["A107011"] != null)
                     {
-                        new Report().Gxhlyhmxb(i, fpSpread1, ds.Tables["A107011"]);
+                        new Report().DividendPreferenceSchedule(i, fpSpread1, ds.Tables["A107011"]);
                     }
                     continue;
                 }
@@ -621,7 +621,7 @@ namespace AppUI.Report
                     fpSpread1.Sheets[i].Cells[6, 3, 69, 22].CellType=ctc;
                     if (ds.Tables["A105070"] != null)
                     {
-                        new Report().JzzcNstzmxb(i,fpSpread1, ds.Tables["A105070"]); 
+                        new Report().DonationExpenseAdjustmentSchedule(i,fpSpread1, ds.Tables["A105070"]); 
                     }
                 }
                 else if (sections[i].Contains("《固定资产加速折旧、扣除明细表》"))

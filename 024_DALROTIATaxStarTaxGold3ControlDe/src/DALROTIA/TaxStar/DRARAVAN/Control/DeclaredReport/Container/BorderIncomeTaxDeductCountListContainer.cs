@@ -2,10 +2,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Control.Common.Interface.Vo;
-using DALROTIA.TaxStar.SBZS.Interface.YGZ.Vo;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Vo;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 
 

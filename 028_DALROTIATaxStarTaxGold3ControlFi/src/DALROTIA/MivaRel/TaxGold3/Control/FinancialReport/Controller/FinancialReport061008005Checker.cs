@@ -2,7 +2,7 @@ using System;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.MivaRel.Control.UIControls;
+using DALROTIA.TaxStar.Control.UIControls;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 {

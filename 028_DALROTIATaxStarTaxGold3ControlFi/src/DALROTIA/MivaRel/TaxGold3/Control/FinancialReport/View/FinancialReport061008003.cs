@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.MivaRel.Control.UIControls;
-using DALROTIA.MivaRel.SBZS.Control.Common.View;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 

@@ -3,7 +3,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.SBZS.Control.Common.View;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using DALROTIA.MivaRel.Control.UIControls;
-using ServerInfo;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 #endregion
 
 

@@ -2,8 +2,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using ServerCom;
-	using Base;
 	using DALROTIA.TaxStar.Control.UIControls;
 
 	/// <summary>

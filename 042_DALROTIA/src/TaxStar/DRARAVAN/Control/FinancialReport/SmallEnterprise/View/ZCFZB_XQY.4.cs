@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller;
 using DALROTIA.TaxStar.Control.UIControls;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View

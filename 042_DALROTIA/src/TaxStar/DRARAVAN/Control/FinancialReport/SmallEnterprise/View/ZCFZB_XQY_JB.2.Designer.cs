@@ -2,7 +2,6 @@ using System.Drawing;
 using DALROTIA.TaxStar.Control.Common;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.UIControls.Describe;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View

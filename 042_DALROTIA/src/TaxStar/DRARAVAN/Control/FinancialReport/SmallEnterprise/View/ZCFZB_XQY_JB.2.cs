@@ -6,7 +6,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.Common;
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View
 {

@@ -1,4 +1,4 @@
-namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Container
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Container
 {
     public class IncomeTaxYFFYJJKCYHMXBConst
     {

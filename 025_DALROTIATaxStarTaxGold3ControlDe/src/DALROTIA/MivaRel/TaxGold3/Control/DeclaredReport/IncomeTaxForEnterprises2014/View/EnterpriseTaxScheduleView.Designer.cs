@@ -1,4 +1,4 @@
-namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {
     using System.Drawing;
     using System.Windows.Forms;
@@ -6,7 +6,7 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
     /// <summary>
     /// 固定资产加速折旧、摊销（扣除）优惠明细表（A105081）
     /// </summary>
-    public partial class EnterpriseTaxScheduleView : DALROTIA.MivaRel.SBZS.Control.Common.Report.DefaultDeclaredReport
+    public partial class EnterpriseTaxScheduleView : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultDeclaredReport
     {
           private void InitializeComponentPart7()
         {

@@ -1,11 +1,11 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DALROTIA.MivaRel.Control.Common;
-using DALROTIA.MivaRel.Control.UIControls;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report;
-using DALROTIA.MivaRel.ZG.Common;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.UIControls;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.ZG.Common;
 
-namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {
     public partial class EnterpriseTaxScheduleView : DefaultDeclaredReport
     {

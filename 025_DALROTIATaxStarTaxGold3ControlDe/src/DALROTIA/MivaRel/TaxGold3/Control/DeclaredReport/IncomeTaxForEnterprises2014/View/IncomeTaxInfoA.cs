@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.Common;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using System.Data;
 
 
-using DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Controller;
-using DALROTIA.MivaRel.SBZS.Control.Common.Report;
-using DALROTIA.MivaRel.ZG.Common;
-using DALROTIA.MivaRel.ZG.Common.Utils;
-using DALROTIA.MivaRel.Client;
+using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.Controller;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.ZG.Common;
+using DALROTIA.TaxStar.ZG.Common.Utils;
+using DALROTIA.TaxStar.Client;
 
-namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {
     public partial class IncomeTaxInfoA : DefaultDeclaredReport
     {
@@ -136,7 +136,7 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         #endregion
 
 
-        public override ReportChecker GetChecker(DALROTIA.MivaRel.Control.Common.IUIControlContainer container)
+        public override ReportChecker GetChecker(DALROTIA.TaxStar.Control.Common.IUIControlContainer container)
         {
             if (!_dataOperator.IsEIClient)
             {
@@ -208,7 +208,7 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             double dJE13 = double.Parse(txtJE13.Text == "" ? "0.00" : txtJE13.Text);
             if (dJE13 > 300000.00)
             {
-                new DALROTIA.MivaRel.Control.Common.ShowMessageFactory().GetInstance().Show("超过30万不能享受小微优惠！");
+                new DALROTIA.TaxStar.Control.Common.ShowMessageFactory().GetInstance().Show("超过30万不能享受小微优惠！");
                 return;
             }
             double dCorp_YearInc = double.Parse(txtxxqyyhje.Text == "" ? "0.00" : txtxxqyyhje.Text);
@@ -217,7 +217,7 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             { }
             else
             {
-                new DALROTIA.MivaRel.Control.Common.ShowMessageFactory().GetInstance().Show("您没有录入的“A107040 减免所得税优惠明细表中的符合条件的小型微利企业金额不能享受小微优惠！");
+                new DALROTIA.TaxStar.Control.Common.ShowMessageFactory().GetInstance().Show("您没有录入的“A107040 减免所得税优惠明细表中的符合条件的小型微利企业金额不能享受小微优惠！");
                 return;
             }
 
@@ -244,14 +244,14 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             try
             {
                 IWSLZ iwslz = (IWSLZ)findform;
-                string wspzxh = iwslz.GetWSPZXH("DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                string wspzxh = iwslz.GetWSPZXH("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
 
                 DataSet dsDoc = new DataSet();
                 DataTable dt = WsDocument(wspzxh);
                 dsDoc.Tables.Add(dt.Copy());
 
                 AppendTable(dsDoc, wspzxh);
-                bool bReturn = iwslz.SaveWSZZ(dsDoc, BuildBizData(dsDoc.Copy()), null, "DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                bool bReturn = iwslz.SaveWSZZ(dsDoc, BuildBizData(dsDoc.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
                 if (bReturn)
                 {
                     CsyhwsButton.Enabled = false;
@@ -262,7 +262,7 @@ namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     MessageBox.Show("生成文书失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                iwslz.StartFQWS("DALROTIA.MivaRel.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh);
+                iwslz.StartFQWS("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh);
             }
             catch (Exception ex)
             {

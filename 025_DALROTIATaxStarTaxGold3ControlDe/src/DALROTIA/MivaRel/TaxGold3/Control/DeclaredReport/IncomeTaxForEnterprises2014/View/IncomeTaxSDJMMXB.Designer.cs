@@ -1,4 +1,4 @@
-namespace DALROTIA.MivaRel.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
+namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {
     partial class IncomeTaxSDJMMXB
     {

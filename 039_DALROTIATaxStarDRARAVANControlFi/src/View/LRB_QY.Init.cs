@@ -1,0 +1,27 @@
+using System;
+
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View
+{
+    /// <summary>
+    /// Code-behind missing from the pieces: report code 2715, table SB_CW_LRB_QY.
+    /// </summary>
+    public partial class LRB_QY : DefaultFinancialReport
+    {
+        protected override void Init()
+        {
+            TableName = new string[] { "SB_SBZL", "SB_CW_LRB_QY" };
+            ZLZJZL = "2715";
+            FirstReportControl = txtDlrmc;
+            ReportPanel = palReport;
+            TaxPayerIDTextBox = txtTaxPayerID;
+
+            btnSave.Click += new EventHandler(btnSave_Click);
+            btnExit.Click += new EventHandler(btnExit_Click);
+            btnRef.Click += new EventHandler(btnRef_Click);
+
+            base.Init();
+        }
+    }
+}

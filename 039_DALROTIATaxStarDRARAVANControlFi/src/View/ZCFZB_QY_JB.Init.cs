@@ -1,0 +1,29 @@
+using System;
+
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View
+{
+    /// <summary>
+    /// Code-behind missing from the pieces: report code 2748, table SB_CW_ZCFZB_QY_JB.
+    /// </summary>
+    public partial class ZCFZB_QY_JB : DefaultFinancialQuarterReport
+    {
+        protected override void Init()
+        {
+            TableName = new string[] { "SB_SBZL", "SB_CW_ZCFZB_QY_JB" };
+            ZLZJZL = "2748";
+            FirstReportControl = txtDlrmc;
+            ReportPanel = palReport;
+            TaxPayerIDTextBox = txtTaxPayerID;
+            yearControl = txtBSQ;
+            quarterControl = cobJD;
+
+            btnSave.Click += new EventHandler(btnSave_Click);
+            btnExit.Click += new EventHandler(btnExit_Click);
+            btnRef.Click += new EventHandler(btnRef_Click);
+
+            base.Init();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View
+{
+    /// <summary>
+    /// Code-behind missing from the pieces: report code 2741, table SB_CW_SYB_BX_JB.
+    /// </summary>
+    public partial class SYB_BX_JB : DefaultFinancialQuarterReport
+    {
+        private void SYB_BX_JB_Load(object sender, EventArgs e)
+        {
+        }
+
+        protected override void Init()
+        {
+            TableName = new string[] { "SB_SBZL", "SB_CW_SYB_BX_JB" };
+            ZLZJZL = "2741";
+            FirstReportControl = txtDlrmc;
+            ReportPanel = palReport;
+            TaxPayerIDTextBox = txtTaxPayerID;
+            yearControl = txtBSQ;
+            quarterControl = cobJD;
+
+            btnSave.Click += new EventHandler(btnSave_Click);
+            btnExit.Click += new EventHandler(btnExit_Click);
+            btnRef.Click += new EventHandler(btnRef_Click);
+
+            base.Init();
+        }
+    }
+}

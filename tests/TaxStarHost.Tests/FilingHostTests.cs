@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using TaxStarHost;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TaxStarHost.Tests
+{
+    /// <summary>
+    /// The host jobs on the tobacco-leaf return 2384, through 037's controllers and the server stand-in
+    /// </summary>
+    public class FilingHostTests
+    {
+        const string Jsjdm = "21303000123";
+        static readonly Lazy<bool> connected = new Lazy<bool>(delegate
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxstar.db"));
+            Host.Connect();
+            return true;
+        });
+
+        public FilingHostTests()
+        {
+            Assert.True(connected.Value);
+        }
+
+        [Fact]
+        public void FileSavesTheReturnWithItsTaxLine()
+        {
+            string zlid = Host.File(Jsjdm, "50000.00", "1000.00", "王芳");
+
+            DataSet saved = Host.ReportCom.GeSingleFilingReport(zlid, Host.TobaccoLeafReturn);
+            DataRow line = saved.Tables["SB_SB_YYSNSSBB_MX"].Rows[0];
+            Assert.Equal(50000m, Convert.ToDecimal(line["YYJE"]));
+            Assert.Equal(10000m, Convert.ToDecimal(line["YNSE"]));
+            Assert.Equal(9000m, Convert.ToDecimal(line["YRKSE"]));
+            Assert.Equal("35", saved.Tables["SB_SBB_SKXX"].Rows[0]["ZSXM_DM"].ToString());
+        }
+
+        [Fact]
+        public void QueryShowsTheFiledValues()
+        {
+            string zlid = Host.File(Jsjdm, "80000.00", "2000.00", "赵磊");
+
+            Dictionary<string, string> values = Host.Query(Jsjdm, zlid);
+
+            Assert.Equal("赵磊", values["txtBsr"]);
+            Assert.Equal(80000m, decimal.Parse(values["YYJE"]));
+            Assert.Equal(14000m, decimal.Parse(values["YRKSE"]));
+        }
+
+        [Fact]
+        public void CancelTakesTheReportOutOfTheQuery()
+        {
+            string zlid = Host.File(Jsjdm, "30000.00", "0.00", "王芳");
+
+            Assert.True(Host.Cancel(Jsjdm, zlid));
+            Assert.Null(Host.Query(Jsjdm, zlid));
+        }
+
+        [Fact]
+        public void WrongTaxpayerCodeIsRefused()
+        {
+            Assert.Throws<IndexOutOfRangeException>(() => Host.File("00000000000", "30000.00", "0.00", "王芳"));
+        }
+    }
+}
