@@ -1467,6 +1467,17 @@ INSERT INTO [DM_DJ_DJZCLX] ([Djzclx_dm],[Djzclxmc]) VALUES ('110','国有企业'
 INSERT INTO [dm_gy_gxjsqylx] ([GXJSQYLX_DM],[GXJSQYLXMC],[GXJSQYDL_DM],[SJGXJSQYLX_DM],[XYBZ],[YXBZ]) VALUES ('01','电子信息','01','0','Y','Y'),('0101','软件','01','01','Y','Y'),('02','生物与新医药','02','0','Y','Y'),('03','航空航天','03','0','Y','Y'),('04','新材料','04','0','Y','Y'),('05','高技术服务','05','0','Y','Y'),('06','新能源与节能','06','0','Y','Y'),('07','资源与环境','07','0','Y','Y'),('08','先进制造与自动化','08','0','Y','Y');
 INSERT INTO [zd_rjjc] ([Code],[Xmmc],[Pcode],[type1]) VALUES ('1','软件企业','0','1'),('2','集成电路设计企业','0','2'),('3','集成电路生产企业','0','0');
 INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A000000','企业基础信息表','0','0','1'),('A100000','中华人民共和国企业所得税年度纳税申报表（A类）','0','0','2'),('A101010','一般企业收入明细表','0','1','3'),('A101020','金融企业收入明细表','0','2','4'),('A102010','一般企业成本支出明细表','0','1','5'),('A102020','金融企业支出明细表','0','2','6'),('A103000','事业单位、民间非营利组织收入、支出明细表','0','3','7'),('A104000','期间费用明细表','0','0','8'),('A105000','纳税调整项目明细表','0','0','9'),('A105050','职工薪酬纳税调整明细表','0','0','10'),('A105080','资产折旧、摊销情况及纳税调整明细表','0','0','11'),('A106000','企业所得税弥补亏损明细表','0','0','12');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105010','视同销售和房地产开发企业特定业务纳税调整明细表','0','0','13');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105020','未按权责发生制确认收入纳税调整明细表','0','0','14');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105030','投资收益纳税调整明细表','0','0','15');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105040','专项用途财政性资金纳税调整明细表','0','0','16');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105070','捐赠支出及纳税调整明细表','0','0','17');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105090','资产损失税前扣除及纳税调整明细表','0','0','18');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105100','企业重组及递延纳税事项纳税调整明细表','0','0','19');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105120','特殊行业准备金及纳税调整明细表','0','0','20');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A107012','研发费用加计扣除优惠明细表','0','0','21');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A107020','所得减免优惠明细表','0','0','22');
+INSERT INTO [zd_zlzjzl] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A108000','境外所得税收抵免明细表','0','0','23');
 INSERT INTO [zd_zlzjzl_old] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A000000','企业基础信息表','0','0','1');
 INSERT INTO [zd_zlzjzl_old] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A100000','中华人民共和国企业所得税年度纳税申报表（A类）','0','0','2');
 INSERT INTO [zd_zlzjzl_old] ([Code],[Name],[Pid],[type],[OrderCode]) VALUES ('A105070','捐赠支出纳税调整明细表','0','0','3');

@@ -38,6 +38,16 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			set { ComboBoxNotInput.SelectIndex(this, ComboBoxNotInput.FindValue(this, value)); }
 		}
 
+		/// <summary>
+		/// 选中行的代码(未选中时为null)
+		/// </summary>
+		[Browsable(false)]
+		public new string SelectedValue
+		{
+			get { return base.SelectedValue == null ? null : base.SelectedValue.ToString(); }
+			set { base.SelectedValue = value; }
+		}
+
 		public void Bind(DataView dv, string displayName, string valueName)
 		{
 			DataSource = null;

@@ -494,7 +494,7 @@ create table CFG_SBB_YSGX (ZLZJZL_DM text, TNAME text, CNAME text);
 
 -- UI configuration per view class (UIID)
 create table CFG_UI_CONTROL_CODETABLE (UIID text, CONTROLNAME text, TABLENAME text, DISPLAYNAME text, VALUENAME text, ROWFILTER text);
-insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobSFZZLX', 'DM_GY_SFZJLX', 'SFZJLX_MC', 'SFZJLX_DM', '');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobSFZZLX', 'ZD_SFZLX', 'SFZLX_MC', 'SFZLX_DM', '');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobSDXM', 'ZD_SM', 'ZSPM_MC', 'ZSPM_DM', 'ZSXM_DM = ''06'' and ZSPM_DM like ''%00''');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobYNSXM', 'ZD_YNSXM', 'YNSXM_MC', 'YNSXM_DM', '');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View.FilingUI', 'cobDeclaredReportType', 'ZD_ZLZJZL', 'ZLZJZL_MC', 'ZLZJZL_DM', 'XYBZ = ''Y''');
@@ -581,6 +581,9 @@ create table ZD_SWBM (SWBM_DM text, SWBM_MC text, SWJG_DM text);
 insert into ZD_SWBM values ('2130302001', '征收管理科', '21303020000');
 create table DM_GY_SFZJLX (SFZJLX_DM text, SFZJLX_MC text);
 insert into DM_GY_SFZJLX values ('201', '居民身份证');
+create table ZD_SFZLX (SFZLX_DM text, SFZLX_MC text);
+insert into ZD_SFZLX values ('10', '居民身份证');
+insert into ZD_SFZLX values ('90', '其他证件');
 create table ZD_YNSXM (YNSXM_DM text, YNSXM_MC text);
 insert into ZD_YNSXM values ('10', '正常工资薪金');
 insert into ZD_YNSXM values ('90', '其他');

@@ -85,6 +85,33 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void DataEntry_OpensOncePreFilingItemsAreSet()
+        {
+            Fresh();
+            string xml = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "YJFXD.xml");
+            string shipped = File.ReadAllText(xml);
+            new BLL.CompanyInformation().Update(new Entity.CompanyInformation { Name = "甲有限公司", UnitCode = "911301000000000001", AccSystem = 1,
+                CompanyBeginTime = new DateTime(2023, 1, 1), CompanyEndTime = new DateTime(2023, 12, 31) });
+            try
+            {
+                using (var main = new AppUI.DEMO.Form2())
+                {
+                    main.Show();
+                    var home = new AppUI.NewCompanyInformation.BaseForm();
+                    home.Show(Model.Instance.dockPanel);
+                    Assert.Contains("请先设置事前事项", Answering(() => Call(home, "picsjcj_Click", home, EventArgs.Empty)));
+
+                    var sqsx = new AppUI.Sqsx.SqsxForm();
+                    sqsx.dgv.Rows[0].Cells[1].Value = "否";
+                    Answering(() => sqsx.btnSave_Click(null, EventArgs.Empty));
+                    Call(home, "picsjcj_Click", home, EventArgs.Empty);
+                    Assert.IsType<AppUI.TaxItem.CollectInfo>(Model.Instance.dockPanel.ActiveDocument);
+                }
+            }
+            finally { File.WriteAllText(xml, shipped); }
+        }
+
+        [Fact]
         public void CompanyInformation_SavedAndShownAfterRestart()
         {
             Fresh();

@@ -1,7 +1,7 @@
-using System;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using Xunit;
+using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 
 namespace IndividualIncomeTax.Tests
 {
@@ -11,27 +11,39 @@ namespace IndividualIncomeTax.Tests
 		{
 			Filing.Set(r, "txtXh", xh);
 			Filing.Set(r, "txtNsrxm", name);
-			Filing.Set(r, "cobSFZZLX", "201");
+			Filing.Set(r, "cobSFZZLX", "10");
 			Filing.Set(r, "txtSfzzhm", id);
 			Filing.Set(r, "txtSre", income);
 			Filing.Set(r, "txtJcfy", "3500.00");
-			Console.WriteLine(xh + ": YNSSDE=" + Filing.Get(r, "txtYnssde") + " SL=" + Filing.Get(r, "txtSl") + " SSKCS=" + Filing.Get(r, "txtSskcs") + " YNSE=" + Filing.Get(r, "txtYnse") + " YKSE=" + Filing.Get(r, "txtYkse"));
 			Filing.Enter(r, "txtBz");
 		}
 
+		/// <summary>
+		/// 036 withholding list (23G3): two employees' wages taxed by the brackets, a wrong ID number refused,
+		/// saved and found again in the query screen
+		/// </summary>
 		[Fact]
-		public void Probe()
+		public void WithholdingListIsTaxedSavedAndFoundAgain()
 		{
+			DataView grid = null;
 			DataSet saved = Filing.File("23G3", delegate(DefaultReportUI r)
 			{
 				Person(r, "1", "王芳", "130302198001011234", "8000.00");
-				Person(r, "2", "李强", "130302198502022345", "12000.00");
-				Console.WriteLine("rows " + ((DALROTIA.TaxStar.Control.UIControls.DataGrid)Filing.Find(r, "dgGridData")).DataSource.Count);
+				Assert.Contains("证件号码:身份证号码校验位不正确", TaxStarHost.Host.Message.Shown);
+				Person(r, "1", "王芳", "130302198001011233", "8000.00");
+				Person(r, "2", "李强", "130302198502022344", "12000.00");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource;
 				Filing.Save(r);
 			});
-			foreach (string m in TaxStarHost.Host.Message.Shown) Console.WriteLine("MSG " + m);
-			if (saved != null) foreach (DataTable t in saved.Tables) Console.WriteLine("saved " + t.TableName + " " + t.Rows.Count);
-			Console.WriteLine(TaxStarHost.Host.SbzsCommon.TbSelect("select count(*) from SB_SB_GS_KJGRSDSBGB_NEW_MX").Rows[0][0]);
+			Assert.Equal(3, grid.Count);
+			Assert.Equal("345.00", grid[0]["YNSE"].ToString());
+			Assert.Equal("1145.00", grid[1]["YNSE"].ToString());
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			Assert.Equal("李强", found[1]["NSRXM"].ToString());
+			Assert.Equal(1145m, decimal.Parse(found[1]["YNSE"].ToString()));
 		}
 	}
 }

@@ -5,11 +5,8 @@ using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
-using DALROTIA.TaxStar.ZG.Common.Const;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.ZG.Common.Utilities;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using JMCtrl;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container
 {

@@ -6,7 +6,6 @@ using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using System.Data;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.SBZS.Common.Control;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container

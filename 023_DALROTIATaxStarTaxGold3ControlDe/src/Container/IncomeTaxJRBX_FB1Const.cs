@@ -1,11 +1,9 @@
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
-using DALROTIA.TaxStar.ZG.Common.SubIncomeTax;
 using DALROTIA.TaxStar.ZG.Common.Helper;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.ZG.Common.Helper;
 using DALROTIA.TaxStar.Control.Common;
-using ServerInfoCom;
 using System;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container

@@ -7,7 +7,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.ZG.Common.Enums;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container
 {

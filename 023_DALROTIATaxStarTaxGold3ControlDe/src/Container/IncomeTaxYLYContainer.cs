@@ -6,7 +6,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.ZG.Common.Decimalhelper;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container

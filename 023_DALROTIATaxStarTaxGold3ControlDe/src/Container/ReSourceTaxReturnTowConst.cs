@@ -7,6 +7,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
     #region 资源税（水）申报表(附表四)
     public class ReSourceTaxReturnOneConst : TaxReturnParenthesisReportConst
     {
+        // columns of JS_SB_ZYSNSSBB1_MX (codes *_DM, names *MC as in ReSourceTaxReturnTowConfigration)
+        public const string XH = "XH", XSL = "XSL", XSE = "XSE", ZSL = "ZSL", SL = "SL", BQYNSE = "BQYNSE", JZBL = "JZBL",
+            BQJMSE = "BQJMSE", BQYJSE = "BQYJSE", BQYBTSE = "BQYBTSE", ZSPMDM = "ZSPM_DM", ZSPMMC = "ZSPM_MC",
+            ZSZMDM = "ZSZM_DM", ZSZMMC = "ZSZM_MC", SSJMXZ_DM = "SSJMXZ_DM", JMXZMC = "SSJMXZMC", ROWFILTER = "XH = '{0}'";
+
         public ReSourceTaxReturnOneConst()
         {
             // Totals cover sales volume, sales amount and the four tax amount columns.

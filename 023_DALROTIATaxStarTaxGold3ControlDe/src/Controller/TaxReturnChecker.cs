@@ -2,9 +2,6 @@ using System;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.AggregateReport.Controller;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Model;
-using DALROTIA.TaxStar.Control.Common.Control.DatabaseConfig;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax;
 
 

@@ -7,8 +7,6 @@ using System.Data;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.PrintReport;
-using DALROTIA.TaxStar.Control.Common.PrintReport.EntryRow;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;

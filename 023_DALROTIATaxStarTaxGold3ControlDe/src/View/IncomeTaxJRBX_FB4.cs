@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.Common.DataGrid;
-using DALROTIA.TaxStar.Control.Common.BusinessQuery;
 using DALROTIA.TaxStar.SBZS.Common; 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report; 
 using DALROTIA.TaxStar.ZG.Common; 

@@ -14,12 +14,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 
 	using DALROTIA.TaxStar.SBZS.Common;
     using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-	using DALROTIA.TaxStar.SBZS.Control.Common.Controller;
 
 	using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-	using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Report;
 
-	using DALROTIA.TaxStar.Common;
 
 	using DALROTIA.TaxStar.TaxGold3.Control;
 

@@ -1627,7 +1627,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 
             // This is assigned before base.Init() runs, so the grid extension exists when base
             // initialisation begins.
-            dataGridContainerExtend = new IncomeTaxYYSContainerExtend(this);
+            dataGridContainerExtend = new IncomeTaxYYSFXMNSSBContainerExtend(null);
 
             // Base initialisation runs after the handlers, TableName, ZLZJZL and the grid
             // extension are set, so all of these are already in place when it starts.

@@ -4,25 +4,11 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport;
-using DALROTIA.TaxStar.Control.Common.Functions;
-using DALROTIA.TaxStar.Control.UIControls.DataControl.BusinessTable;
-using DALROTIA.TaxStar.DataOperator;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.TaxGold3.Control.Common;
-using DALROTIA.Report.FormulaParse;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Controller;
-using DALROTIA.Report.FormulaParse.Controller;
-using DALROTIA.Report.ReportData.Report.DataControl.Controller;
 using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Container;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.DataModel;
-using DALROTIA.Report.ReportData.Report;
-using DALROTIA.TaxStar.Control.Common.Config;
-using DALROTIA.TaxStar.ZG.Control.Common;
-using DALROTIA.TaxStar.TaxGold3.Control.Util;
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.DataModel.CustomDataModel;
 using System.Data;
-using DALROTIA.TaxStar.SBZS.Common.DataModel.TableDataModel;
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 {
     public class ReSourceTaxReturn : DefaultDeclaredReport

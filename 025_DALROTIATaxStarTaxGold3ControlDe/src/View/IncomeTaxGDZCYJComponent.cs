@@ -4,6 +4,7 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System.Drawing;
 using DALROTIA.TaxStar.SBZS.Interface.YGZ;
 using DALROTIA.TaxStar.Control.UIControls;
+using TextBox = System.Windows.Forms.TextBox;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View
 {

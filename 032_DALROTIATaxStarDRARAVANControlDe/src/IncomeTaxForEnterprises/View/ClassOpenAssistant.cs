@@ -1,4 +1,5 @@
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using AdvertisingCostList = DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View.AdvertisingCostList;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {

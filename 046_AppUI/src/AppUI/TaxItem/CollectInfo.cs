@@ -20,7 +20,7 @@ namespace AppUI.TaxItem
             { "A105090", "ZcsssqkcNstzmxb" }, { "A105100", "QyczNstzmxb" },
             { "A105120", "TshyzbjNstzmxb" }, { "A106000", "LossCarryforwardForm" },
             { "A107012", "RdDeductionDetailForm" }, { "A107020", "ReliefDetailForm" },
-            { "A108010", "JWSDDLDK" }, { "A108020", "JWSDFDLDK" }
+            { "A108000", "JWSDFDLDK" }
         };
 
         protected TreeView tree = new TreeView();
@@ -64,7 +64,14 @@ namespace AppUI.TaxItem
             {
                 if (forms[i, 0] == code)
                 {
-                    Type t = typeof(CollectInfo).Assembly.GetType("AppUI.TaxItem." + forms[i, 1]);
+                    string name = forms[i, 1];
+                    // Foreign income credited at a fixed rate (定率抵扣) has its own form.
+                    Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
+                    if (code == "A108000" && company != null && company.OffshoreIncomeType == 2)
+                    {
+                        name = "JWSDDLDK";
+                    }
+                    Type t = typeof(CollectInfo).Assembly.GetType("AppUI.TaxItem." + name);
                     return t == null ? null : (Form)Activator.CreateInstance(t);
                 }
             }

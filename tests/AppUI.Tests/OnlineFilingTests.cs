@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using Utility;
+using Xunit;
+
+namespace AppUI.Tests
+{
+    /// <summary>Online filing: WebReport → ReportDeclarer → sign-in → the EIWebService stand-in.</summary>
+    public class OnlineFilingTests
+    {
+        static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+
+        static string NewCompanyWithReturn()
+        {
+            SqlHelper.CloseConnection();
+            foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
+                File.Delete(Path.Combine(Dir, f));
+            BLL.Updatsql.ExcuteSql(Dir);
+            SqlHelper.ExecuteNonQuery("insert into CompanyInformation (Jsjbm,v401,v402,v403,hdfs,v104,v105,v107,Hytype,CompanyBeginTime,CompanyEndTime) values (?,?,?,?,?,?,?,?,?,?,?)",
+                new OleDbParameter("@p1", "911301007000123456"), new OleDbParameter("@p2", "石家庄"), new OleDbParameter("@p3", "燕赵机械有限公司"),
+                new OleDbParameter("@p4", "2017"), new OleDbParameter("@p5", "2"), new OleDbParameter("@p6", 35), new OleDbParameter("@p7", 880),
+                new OleDbParameter("@p8", "0"), new OleDbParameter("@p9", "0"), new OleDbParameter("@p10", new DateTime(2017, 1, 1)), new OleDbParameter("@p11", new DateTime(2017, 12, 31)));
+            // The deemed-levy return's lines, by line number: income, rate, taxable income, ...
+            foreach (var line in new Dictionary<string, decimal> { { "1", 1234567.89m }, { "2", 0.1m }, { "3", 123456.79m }, { "10", 0.1m }, { "11", 30864.2m }, { "12", 0m }, { "13", 0m }, { "14", 20000m }, { "15", 10864.2m } })
+                SqlHelper.ExecuteNonQuery("insert into TaxItemhd (Nd,ValueItem) values (?,?)", new OleDbParameter("@Nd", line.Key), new OleDbParameter("@v", line.Value));
+            Directory.CreateDirectory(Path.Combine(Dir, "Data"));
+            XmlDocument config = new XmlDocument();
+            config.Load(Path.Combine(Dir, "Config", "ReportType.config"));
+            Uri url = new Uri(((XmlElement)config.GetElementsByTagName("url")[0]).GetAttribute("value"));
+            return "http://" + url.Authority + "/";
+        }
+
+        /// <summary>Opens WebReport, presses OK, signs in with the given login; returns the captions of the messages shown.</summary>
+        static List<string> FileOnline(string user, string password)
+        {
+            List<string> shown = new List<string>();
+            // Clicks are posted so that the timer's handler returns before the next dialog opens.
+            Timer driver = new Timer { Interval = 300 };
+            driver.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    bool login = f.GetType().Name == "frmLoginToEI";
+                    if (f is AppUI.WebDeclare.WebReport || login)
+                    {
+                        if (!f.Visible || "closing".Equals(f.Tag)) continue;
+                        if (f.Tag == null && login)
+                        {
+                            f.Controls["txtUser"].Text = user;
+                            f.Controls["txtPassword"].Text = password;
+                        }
+                        if (f.Tag == null)
+                        {
+                            f.Tag = "pressed";
+                            f.BeginInvoke((Action)(() => (login ? (Button)f.Controls["btnOK"] : Find<Button>(f, "确定")).PerformClick()));
+                        }
+                        else if (login && shown.Count > 0)
+                        {
+                            f.Tag = "closing";
+                            f.BeginInvoke((Action)(() => f.Close()));
+                        }
+                    }
+                    else if (f.Tag == null)
+                    {
+                        f.Tag = "closing";
+                        shown.Add(f.Text);
+                        f.BeginInvoke((Action)(() => f.Close()));
+                    }
+                }
+            };
+            driver.Start();
+            new AppUI.WebDeclare.WebReport().ShowDialog();
+            driver.Stop();
+            return shown;
+        }
+
+        static T Find<T>(Control parent, string text) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+                if (c is T && c.Text == text) return (T)c;
+            return null;
+        }
+
+        [Fact]
+        public void ReturnIsFiledToTheStandIn_WrongPasswordIsRefused()
+        {
+            string prefix = NewCompanyWithReturn();
+            string store = Path.Combine(Dir, "received");
+            if (Directory.Exists(store)) Directory.Delete(store, true);
+            TaxOfficeServices.TaxOfficeServer server = new TaxOfficeServices.TaxOfficeServer(prefix, store, "yzjx", "pass2017");
+            server.Start();
+            try
+            {
+                Assert.Contains("上传失败", FileOnline("yzjx", "wrong"));
+                Assert.False(File.Exists(Path.Combine(store, "33B8.xml")));
+
+                Assert.Contains("提示", FileOnline("yzjx", "pass2017"));
+                string filed = File.ReadAllText(Path.Combine(store, "33B8.xml"));
+                Assert.Contains("燕赵机械有限公司", filed);
+                Assert.Contains("<L01>1234567.89</L01>", filed);
+                Assert.Contains("<L02>0.1</L02>", filed);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+    }
+
+    static class FormsExtensions
+    {
+        public static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form f in forms) yield return f;
+        }
+    }
+}
