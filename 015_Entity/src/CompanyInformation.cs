@@ -120,8 +120,8 @@ namespace Entity
 		public string BankinfoCalculat { get; set; }
 		public string IsBranchLock { get; set; }
 		public string Kjzg { get; set; }
-		public string czkssj { get; set; }
-		public string czwcsj { get; set; }
+		public DateTime czkssj { get; set; }
+		public DateTime czwcsj { get; set; }
 		public string Jbr { get; set; }
 		public string Jbrzyzjhm { get; set; }
 		public string SYNDJLX { get; set; }

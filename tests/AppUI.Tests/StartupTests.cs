@@ -13,6 +13,9 @@ namespace AppUI.Tests
         public void SchemaUpdateOnEmptyFolder_ThenGetModel()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
+            // A connection a reader left open must end before the file goes, or its close removes the new file's -wal.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Utility.SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));

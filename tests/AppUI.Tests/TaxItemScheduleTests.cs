@@ -17,6 +17,8 @@ namespace AppUI.Tests
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));
             BLL.Updatsql.ExcuteSql(dir);
+            // the schedules are opened once the company's details are in
+            new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911100001", v402 = "甲公司", CompanyBeginTime = new DateTime(2016, 1, 1) });
         }
 
         private static void Map(string table, string column, string code)

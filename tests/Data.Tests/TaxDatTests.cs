@@ -13,6 +13,9 @@ namespace Data.Tests
 
         private static void Fresh()
         {
+            // A connection a reader left open must end before the file goes, or its close removes the new file's -wal.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(Dir, f));

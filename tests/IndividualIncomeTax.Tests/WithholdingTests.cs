@@ -25,19 +25,19 @@ namespace IndividualIncomeTax.Tests
 		[Fact]
 		public void WithholdingListIsTaxedSavedAndFoundAgain()
 		{
-			DataView grid = null;
+			DataTable grid = null;
 			DataSet saved = Filing.File("23G3", delegate(DefaultReportUI r)
 			{
 				Person(r, "1", "王芳", "130302198001011234", "8000.00");
 				Assert.Contains("证件号码:身份证号码校验位不正确", TaxStarHost.Host.Message.Shown);
 				Person(r, "1", "王芳", "130302198001011233", "8000.00");
 				Person(r, "2", "李强", "130302198502022344", "12000.00");
-				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource;
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
 				Filing.Save(r);
 			});
-			Assert.Equal(3, grid.Count);
-			Assert.Equal("345.00", grid[0]["YNSE"].ToString());
-			Assert.Equal("1145.00", grid[1]["YNSE"].ToString());
+			Assert.Equal(3, grid.Rows.Count);
+			Assert.Equal("345.00", grid.Rows[0]["YNSE"].ToString());
+			Assert.Equal("1145.00", grid.Rows[1]["YNSE"].ToString());
 			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
 
 			DataView found = null;

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 
 using DataRow = System.Data.DataRow;
 using DataRowView = System.Data.DataRowView;
-using DataRowHelper = DALROTIA.TaxStar.ZG.Common.DataRowHelper;
-using DALROTIA.TaxStar.Common;
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Container
 {
     public class TaxListCJJZFCSSYMXBConst

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.UIControls.Constant;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.ZG.Common;

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
-using DALROTIA.TaxStar.Control.Common.Factory;
-using DALROTIA.TaxStar.Control.Common.Rule;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;

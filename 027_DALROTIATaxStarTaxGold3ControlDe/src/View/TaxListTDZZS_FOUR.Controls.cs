@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
-using ServerInfoCom;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 
 

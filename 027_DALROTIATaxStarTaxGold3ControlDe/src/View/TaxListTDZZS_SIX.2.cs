@@ -3,9 +3,7 @@ using System.Drawing;
 
 using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.Control.Common.Log;
 
-using DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.ViewModel;
 
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
@@ -13,7 +11,6 @@ using DALROTIA.TaxStar.Control.Common;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 
-using DALROTIA.Util.Tools;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 {

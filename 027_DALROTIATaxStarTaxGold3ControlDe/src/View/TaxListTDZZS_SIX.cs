@@ -138,7 +138,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         /// The ComboBoxNotInput fields are drop-downs with no free-text entry, so their values are
         /// limited to the items loaded into them.
         /// </summary>
-        private ComboBoxNotInput cobSSJMXZ_DM;
+        private ComboBoxNotInput TaxReliefTypeCombo;
         private TextBoxJE txtJE13_3;
         private TextBoxJE txtJE13_2;
         private TextBoxJE txtJE13_1;
@@ -149,7 +149,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         private TextBoxJE txtJE12_1;
         private Label label35;
         private Label label36;
-        private ComboBoxNotInput cobXMBH;
+        private ComboBoxNotInput ProjectNumberCombo;
         private Label label39;
         private Label label42;
         private TextBoxJE txtJE22_3;
@@ -235,8 +235,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         private Label label84;
         private Label label85;
         private Label label86;
-        private ComboBoxNotInput cobDJZCLX_DM;
-        private ComboBoxNotInput cobHY_DM;
+        private ComboBoxNotInput RegistrationTypeCombo;
+        private ComboBoxNotInput IndustryCombo;
 		/// <summary>
 		/// 必需的设计器变量。
 		/// </summary>

@@ -3,12 +3,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 	using System.Drawing;
 	using System.Windows.Forms;
 
-	using DALROTIA.Framework.ScreenForm;
 	using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 	using DALROTIA.TaxStar.Control.UIControls;
-	using DALROTIA.Framework.Control.ManageScreen;
 	using DALROTIA.CommonControls;
-	using DALROTIA.Framework.Common.Services;
 
 	public partial class TaxListTDZZS_TWO : DALROTIA.TaxStar.SBZS.Control.Common.Report.DefaultDeclaredReport
 	{

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Control.UIControls.Constant;
 using DALROTIA.TaxStar.Control.Common;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View

@@ -8,7 +8,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
     using DALROTIA.TaxStar.Control.UIControls;
     using DALROTIA.TaxStar.SBZS.Control.Common.Report;
     using DALROTIA.TaxStar.ZG.Common;
-    using DALROTIA.TaxStar.ZG.Common.Report;
     using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
     using JM_Ctrls;
 

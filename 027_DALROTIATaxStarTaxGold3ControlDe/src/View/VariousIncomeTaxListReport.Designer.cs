@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data;
-using ServerInfoCom;
 using System.Drawing.Drawing2D ;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZG.Common;

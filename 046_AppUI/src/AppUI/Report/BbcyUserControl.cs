@@ -1226,14 +1226,14 @@ namespace AppUI.Report
             if (cominfor.v206.Contains("一般性税务处理"))
             {
                 str = str.Replace("□一般性税务处理", "√一般性税务处理");
-                fpSpread1.Sheets[2].Cells[27, 2].Text = Convert.ToDateTime(cominfor.czkssj).ToString("yyyy年MM月dd日"); ;
-                fpSpread1.Sheets[2].Cells[27, 13].Text = Convert.ToDateTime(cominfor.czwcsj).ToString("yyyy年MM月dd日"); ;
+                fpSpread1.Sheets[2].Cells[27, 2].Text = cominfor.czkssj.ToString("yyyy年MM月dd日"); ;
+                fpSpread1.Sheets[2].Cells[27, 13].Text = cominfor.czwcsj.ToString("yyyy年MM月dd日"); ;
             }
             if (cominfor.v206.Contains("特殊性税务处理"))
             {
                 str = str.Replace("□特殊性税务处理", "√特殊性税务处理");
-                fpSpread1.Sheets[2].Cells[27, 2].Text = Convert.ToDateTime(cominfor.czkssj).ToString("yyyy年MM月dd日"); 
-                fpSpread1.Sheets[2].Cells[27, 13].Text = Convert.ToDateTime(cominfor.czwcsj).ToString("yyyy年MM月dd日");
+                fpSpread1.Sheets[2].Cells[27, 2].Text = cominfor.czkssj.ToString("yyyy年MM月dd日"); 
+                fpSpread1.Sheets[2].Cells[27, 13].Text = cominfor.czwcsj.ToString("yyyy年MM月dd日");
             }
             if (cominfor.v206.Contains("否"))
             {
