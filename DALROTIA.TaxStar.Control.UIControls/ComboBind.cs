@@ -85,5 +85,15 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			get { return Text; }
 			set { Text = value == null ? "" : value.ToString(); }
 		}
+
+		/// <summary>
+		/// 选中行的代码(未选中时为null)
+		/// </summary>
+		[Browsable(false)]
+		public new string SelectedValue
+		{
+			get { return base.SelectedValue == null ? null : base.SelectedValue.ToString(); }
+			set { base.SelectedValue = value; }
+		}
 	}
 }

@@ -507,6 +507,7 @@ insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.Decla
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYkse', 'txtYnse-txtJmse');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYbtse', 'txtYkse-txtYikse');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TobaccoLeafTaxReturn', 'txtYrkse', 'txtYnse-txtYinse');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE04+txtJE05');
 create table CFG_UI_CONTROL_RELATION (UIID text, RESULTCONTROLNAME text, CONTROLNAME text);
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYlbx');
@@ -526,8 +527,11 @@ insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.D
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYbtse', 'txtYikse');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TobaccoLeafTaxReturn', 'txtYrkse', 'txtYnse');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TobaccoLeafTaxReturn', 'txtYrkse', 'txtYinse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE04');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE05');
 create table CFG_UI_CONTROL_SUM (UIID text, CONTROLNAME text, RESULTCONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_SHGS (UIID text, CONTROLNAME text, "LEFT" text, "RIGHT" text, SHOWSTRING text);
+insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE06,txtJE07,txtJE08', 'txtJE06', 'txtJE07+txtJE08', '第6行应等于第7行与第8行之和');
 create table CFG_UI_CONTROL_YEARSTART (CONTROLNAME text, UIID text);
 
 -- tax rates and filing rules
@@ -617,3 +621,4 @@ create table SB_SB_YYSNSSBB (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ d
 create table SB_SB_YYSNSSBB_MX (ZLID text, XH text, ZL text, ZL_MC text, YYJE decimal, SL decimal, YNSE decimal, YINSE decimal, YRKSE decimal);
 create table SB_SB_GS_KJGRSDSBGB_NEW (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, DLRMC text);
 create table SB_SB_GS_KJGRSDSBGB_NEW_MX (ZLID text, XH text, NSRXM text, SFZZLX_DM text, SFZZHM text, ZSPM_DM text, YNSXM_DM text, SRSSQJQ text, SRSSQJZ text, SRE decimal, MSSRE decimal, YALBXKC decimal, YILBXKC decimal, SYBXKC decimal, ZFGJJKC decimal, CCYZKC decimal, YXKCSF decimal, QTKC decimal, HJKC decimal, JCFY decimal, ZYKCJZE decimal, YNSSDE decimal, SL decimal, SSKCS decimal, YNSE decimal, JMSE decimal, YKSE decimal, YIKSE decimal, YBTSE decimal, BZ text, SFZLX_MC text, ZSPM_MC text, YNSXM_MC text);
+create table SB_SB_QYSDSNDBB_FB02_2 (ZLID text, JE01 decimal, JE02 decimal, JE03 decimal, JE04 decimal, JE05 decimal, JE06 decimal, JE07 decimal, JE08 decimal, JE09 decimal, JE10 decimal, JE11 decimal, JE12 decimal, JE13 decimal, JE14 decimal, JE15 decimal, JE16 decimal, JE17 decimal, JE18 decimal, JE19 decimal, JE20 decimal, JE21 decimal, JE22 decimal, JE23 decimal, JE24 decimal, JE25 decimal, JE26 decimal, JE27 decimal, JE28 decimal, JE29 decimal, JE30 decimal, JE31 decimal, JE32 decimal, JE33 decimal, JE34 decimal, JE35 decimal, JE36 decimal, JE37 decimal, JE38 decimal, JE39 decimal, JE40 decimal, JE41 decimal, JE42 decimal, JE43 decimal, JE44 decimal, JE45 decimal, JE46 decimal, JE47 decimal, JE48 decimal, JE49 decimal, JE50 decimal, FDDBR text, BSY text, TBRQ datetime, DLRMC text, BSQ text);

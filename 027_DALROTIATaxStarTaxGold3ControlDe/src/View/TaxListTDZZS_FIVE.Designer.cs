@@ -117,7 +117,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         private DALROTIA.TaxStar.Control.UIControls.Label label33;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE11_4;
         private DALROTIA.TaxStar.Control.UIControls.Label label34;
-        private DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput cobSSJMXZ_DM;
+        private DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput ExemptionTypeRow11;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE13_3;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE13_2;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE13_1;
@@ -130,7 +130,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         private DALROTIA.TaxStar.Control.UIControls.Label label35;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE12_4;
         private DALROTIA.TaxStar.Control.UIControls.Label label36;
-        private DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput cobXMBH;
+        private DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput ProjectNumberBox;
         private DALROTIA.TaxStar.Control.UIControls.Label label39;
         private DALROTIA.TaxStar.Control.UIControls.Label label42;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxJE txtJE22_3;

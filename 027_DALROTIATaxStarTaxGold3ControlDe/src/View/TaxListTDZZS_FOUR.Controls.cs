@@ -1553,7 +1553,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             this.txtJE8_2.Text = "0.00";
             this.txtJE8_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJE8_2.Value = "0.00";
-            this.txtJE8_2.TextChanged += new System.EventHandler(this.txtJE8_2_TextChanged);
             // 
             // txtJE6_2
             // 

@@ -1,9 +1,10 @@
-using DALROTIA.CommonControls;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Label = DALROTIA.TaxStar.Control.UIControls.Label;
+using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
 
 namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 {

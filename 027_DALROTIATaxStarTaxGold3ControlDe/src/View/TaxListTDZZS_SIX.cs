@@ -32,26 +32,26 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 		/// The filing date picker is separate from the period pickers dtpSSRQQ and dtpSSRQZ, which
 		/// hold the start and end of the filing period.
 		/// </summary>
-		private DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpTbrq;
+		private DALROTIA.TaxStar.Control.UIControls.DateTimePiter FilingDatePicker;
 		private DALROTIA.TaxStar.Control.UIControls.Panel palReport;
 		private TextBoxChar txtBSQ;
 		private TextBoxChar txtDlrmc;
-		private DateTimePiter dtpSSRQZ;
+		private DateTimePiter TaxPeriodEndPicker;
 		private Label label18;
-		private DateTimePiter dtpSSRQQ;
+		private DateTimePiter TaxPeriodStartPicker;
 		private Label label17;
 		private Label label2;
 		private Label label3;
 		private Label label6;
-		private TextBoxChar txtKhyh;
+		private TextBoxChar BankNameBox;
 		private Label label8;
 		private TextBoxChar txtPhoneNumber;
 		private TextBoxChar txtProjectAddress;
 		private Label label12;
-		private TextBoxChar txtKhzh;
+		private TextBoxChar BankAccountBox;
 		private Label label4;
 		private Label label5;
-		private TextBoxChar txtNsrdz;
+		private TextBoxChar TaxpayerAddressBox;
 		private Label label7;
 		private Label label10;
 		private TextBoxChar txtPostCode;
@@ -86,7 +86,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         /// This is the only check box on the form. It stands apart from the amount grid and the
         /// combo selections.
         /// </summary>
-        private CheckBox chkhdzs;
+        private CheckBox CumulativeFlagCheckBox;
         private Label label27;
         private Label label23;
         private Label label16;

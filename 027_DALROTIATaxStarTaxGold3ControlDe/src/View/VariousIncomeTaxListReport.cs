@@ -66,12 +66,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         /// </summary>
         protected override void EndInit()
         {
-            DataView dataView = (DataView)ExemptionTypeRow11.DataSource;
+            DataView dataView = (DataView)cobSSJMXZ_DM.DataSource;
             // Relief options are listed in code order.
             dataView.Sort = "SSJMXZ_DM";//对减免性质代码进行排序
-            ExemptionTypeRow11.DataSource = dataView;
-            ExemptionTypeRow11.DisplayMember = "SSJMXZMC";
-            ExemptionTypeRow11.ValueMember = "SSJMXZ_DM";
+            cobSSJMXZ_DM.DataSource = dataView;
+            cobSSJMXZ_DM.DisplayMember = "SSJMXZMC";
+            cobSSJMXZ_DM.ValueMember = "SSJMXZ_DM";
             if (_dataOperator.IsEIClient)
             {
                 // On the EI client Init loads no code table, so the tax-item combo's own table
@@ -331,7 +331,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 ds.Tables.Add(((DataView)this.cobJDCRLNYZL_DM.DataSource).Table.Copy());
                 ds.Tables.Add(((DataView)this.cobZSPM_DM.DataSource).Table.Copy());
                 ds.Tables.Add(((DataView)this.cobJSDW.DataSource).Table.Copy());
-                ds.Tables.Add(((DataView)this.ExemptionTypeRow11.DataSource).Table.Copy());
+                ds.Tables.Add(((DataView)this.cobSSJMXZ_DM.DataSource).Table.Copy());
                 ds.Tables.Add(((DataView)this.cobJSDSXX.DataSource).Table.Copy());
                 ds.Tables.Add(((DataView)this.cobGJHDQSZ_DM.DataSource).Table.Copy());
                 codeTableHelper = new CodeTableHelper(ds);

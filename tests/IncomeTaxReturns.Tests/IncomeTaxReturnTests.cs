@@ -1,0 +1,131 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using TaxStarHost;
+using Xunit;
+using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace IncomeTaxReturns.Tests
+{
+    /// <summary>
+    /// One enterprise income tax return of each family, opened by its code through 037's filing controller and the server stand-in
+    /// </summary>
+    public class IncomeTaxReturnTests
+    {
+        const string Jsjdm = "21303000123";
+        static readonly Lazy<bool> connected = new Lazy<bool>(delegate
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxstar.db"));
+            Host.Connect();
+            return true;
+        });
+
+        public IncomeTaxReturnTests()
+        {
+            Assert.True(connected.Value);
+        }
+
+        [Fact]
+        public void CostScheduleFB02_2SumsRefusesAndSaves()
+        {
+            string zlid = File("23A5", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtJE04", "300.00");
+                Value(report, "txtJE05", "200.00");
+                Value(report, "txtJE06", "90.00");
+                Value(report, "txtJE07", "50.00");
+                Value(report, "txtJE08", "30.00");
+                Save(report);
+                Assert.Contains("第6行应等于第7行与第8行之和", Host.Message.Shown);
+                Value(report, "txtJE06", "80.00");
+                Save(report);
+            });
+
+            DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "23A5").Tables["SB_SB_QYSDSNDBB_FB02_2"].Rows[0];
+            Assert.Equal(500m, Convert.ToDecimal(saved["JE01"]));
+            Assert.Equal(80m, Convert.ToDecimal(saved["JE06"]));
+            Assert.Equal("500.00", Reopen(zlid, "txtJE01"));
+        }
+
+        /// <summary>
+        /// Opens the return by its code, fills and saves it through fill; the report ID, or null
+        /// </summary>
+        static string File(string code, Action<DefaultReportUI> fill)
+        {
+            FilingUI ui = new FilingUI();
+            FilingController controller = new FilingController(Host.ReportCom, Host.Bims, ui, Host.Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
+            controller.GetTaxPayerInfo(Jsjdm, true);
+            DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(Host.ReportCom, Host.Message);
+            Exception failed = null;
+            WhenShown(delegate(DefaultReportUI report)
+            {
+                try { fill(report); } catch (Exception ex) { failed = ex; }
+            });
+            controller.ShowUserControl(code, code, dataOperator);
+            if (failed != null) throw new Exception("fill failed", failed);
+            return dataOperator.returnDs == null ? null : dataOperator.returnDs.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+        }
+
+        /// <summary>
+        /// Finds the report in the query screen, opens it and reads one control
+        /// </summary>
+        static string Reopen(string zlid, string control)
+        {
+            FilingQueryUI ui = new FilingQueryUI();
+            FilingQueryController controller = new FilingQueryController(Host.ReportCom, ui, Host.Message);
+            controller.GetTaxPayerInfo(Jsjdm);
+            DataView dv = ((UIDataGrid)Find(ui, "dgReportInfo")).DataSource;
+            int index = -1;
+            for (int i = 0; dv != null && i < dv.Count; i++)
+                if (dv[i]["ID"].ToString() == zlid) index = i;
+            if (index < 0) return null;
+            string value = null;
+            WhenShown(delegate(DefaultReportUI report) { value = Convert.ToString(((IUIControlWithValue)Find(report, control)).Value); });
+            controller.Show(index, Jsjdm);
+            return value;
+        }
+
+        static void WhenShown(Action<DefaultReportUI> act)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    frmNew dialog = form as frmNew;
+                    if (dialog == null || !dialog.Visible) continue;
+                    Application.Idle -= idle;
+                    try { act((DefaultReportUI)dialog.ReportControl); }
+                    finally { if (dialog.Visible) dialog.Close(); }
+                    return;
+                }
+            };
+            Application.Idle += idle;
+        }
+
+        static Control Find(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0];
+        }
+
+        static void Value(Control parent, string name, string value)
+        {
+            Control control = Find(parent, name);
+            ((IUIControlWithValue)control).Value = value;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
+        }
+
+        static void Save(Control report)
+        {
+            ((Button)Find(report, "btnSave")).PerformClick();
+        }
+    }
+}
