@@ -3,5 +3,5 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.DJCommon
     /// <summary>
     /// Tracks the registration screen's mode: Normal, Alter or Query.
     /// </summary>
-    public enum EstateUIState { Normal, Alter, Query };
+    public enum EstateUIState { Create, Alter, Query };
 }

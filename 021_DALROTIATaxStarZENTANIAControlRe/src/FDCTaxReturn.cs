@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 
 using DALROTIA.TaxStar.ZENTANIA.Control.DJCommon;
-using DALROTIA.TaxStar.ZG.Common.Windows.Utils;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Common.Utils;
 using DALROTIA.TaxStar.ZENTANIA.Control.Report.Container;

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 
-using DALROTIA.TaxStar.Control.Common.Data;
-using DALROTIA.TaxStar.Control.Common.Window;
 using DALROTIA.TaxStar.Control.UIControls;
 
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;

@@ -10,7 +10,6 @@ using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.ZG.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
-using DALROTIA.TaxStar.Common;
 using DALROTIA.TaxStar.Control.UIControls;
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 {

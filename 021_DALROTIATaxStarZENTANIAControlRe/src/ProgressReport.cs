@@ -6,7 +6,6 @@ using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZENTANIA.Interface;
-using ServerInfoCom;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 {

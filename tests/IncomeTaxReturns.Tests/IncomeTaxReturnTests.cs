@@ -3,7 +3,9 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Button = System.Windows.Forms.Button;
 using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
@@ -23,7 +25,7 @@ namespace IncomeTaxReturns.Tests
         const string Jsjdm = "21303000123";
         static readonly Lazy<bool> connected = new Lazy<bool>(delegate
         {
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxstar.db"));
+            System.IO.File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxstar.db"));
             Host.Connect();
             return true;
         });
@@ -36,7 +38,7 @@ namespace IncomeTaxReturns.Tests
         [Fact]
         public void CostScheduleFB02_2SumsRefusesAndSaves()
         {
-            string zlid = File("23A5", delegate(DefaultReportUI report)
+            string zlid = Fill("23A5", delegate(DefaultReportUI report)
             {
                 Value(report, "txtJE04", "300.00");
                 Value(report, "txtJE05", "200.00");
@@ -58,7 +60,7 @@ namespace IncomeTaxReturns.Tests
         /// <summary>
         /// Opens the return by its code, fills and saves it through fill; the report ID, or null
         /// </summary>
-        static string File(string code, Action<DefaultReportUI> fill)
+        static string Fill(string code, Action<DefaultReportUI> fill)
         {
             FilingUI ui = new FilingUI();
             FilingController controller = new FilingController(Host.ReportCom, Host.Bims, ui, Host.Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));

@@ -4,8 +4,6 @@ using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.Control.DJCommon;
-using DALROTIA.TaxStar.Control.DJCommon.Container;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.Container
 {

@@ -5,7 +5,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
-using DALROTIA.TaxStar.ZG.Common.XmlConfigurations;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.Container

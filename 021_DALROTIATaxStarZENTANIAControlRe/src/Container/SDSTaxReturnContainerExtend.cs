@@ -1,9 +1,7 @@
-using DALROTIA.TaxStar.ZENTANIA.Control.DJCommon.Container;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container;
 using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.Control.Common.Container;
 using DALROTIA.TaxStar.SBZS.Control.Common;
-using DALROTIA.TaxStar.SBZS.Control.Common.Container;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.Container
 {

@@ -9,7 +9,6 @@ using DALROTIA.TaxStar.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.CommonControls;
-using DALROTIA.TaxStar.SBZS.Control.Common.RepotPrint;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.DataOperator
 {

@@ -5,9 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using JM_Ctrls;
-using JM_Ctrls.Print;
 
-using ServerInfoCom;
 
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
 

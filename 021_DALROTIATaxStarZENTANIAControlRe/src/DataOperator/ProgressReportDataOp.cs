@@ -5,7 +5,6 @@ using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.Control.Common;
 using System.Data;
 using DALROTIA.TaxStar.ZG.Common.Exceptions;
-using DALROTIA.TaxStar.Control.UIControls.MessageBox;
 using System.Windows.Forms;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.DataOperator

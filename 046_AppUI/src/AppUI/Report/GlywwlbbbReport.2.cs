@@ -5,19 +5,15 @@ using System.IO;
 using System.Drawing;
 using Entity;
 using BLL;
-using AppBase;
 using AppUI;
 using System.Data;
 using DALROTIA.Common.DataTransformer;
 using System.Linq;
 using System.Reflection;
-using BLL.WebDeclare;
-using AppBase.Report;
 using AppUI.WebDeclare;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using FarPoint.Excel;
 
 namespace AppUI.Report
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using DALROTIA.Common.DataTransformer;
 using System.IO;
 

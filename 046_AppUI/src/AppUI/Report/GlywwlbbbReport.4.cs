@@ -10,7 +10,6 @@ using FarPoint.Win.Spread.CellType;
 using FarPoint.Win;
 using DALROTIA.Common.DataTransformer;
 using System.Drawing;
-using AutoUpdate;
 using Utility;
 using System.Security.AccessControl;
 

@@ -1,23 +1,13 @@
 using System.Data;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 
-using AppBLL.Util;
-using BSPrice;
 
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using AppBLL;
 using DALROTIA.OfflineClient.EIWebServiceHelper;
 using DALROTIA.Common.DataTransformer;
-using DALROTIA.OfflineClient.EIWebServiceHelper.BeanInstances;
 using FarPoint.Win;
-using DALROTIA.Common.DataTransformer.SprClass;
-using FarPoint.Win.Spread.Printing;
-using FarPoint.Win.Spread.DrawingSpace;
-using DALROTIA.Common.DropBillService.NewVersion;
 
 namespace AppUI.Report
 {

@@ -1,13 +1,8 @@
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Utility.UI;
-using SE_CommonService.Domain;
-using SE_CommonService.Util;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread;
 using FarPoint.Win;

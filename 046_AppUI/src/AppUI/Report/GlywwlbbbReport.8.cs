@@ -8,7 +8,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using DALROTIA.Common.DataTransformer;
 
-using AppModel;
 using BLL;
 
 namespace AppUI.Report
