@@ -48,6 +48,15 @@ namespace DALROTIA.TaxStar.Control.UIControls
 			set { base.SelectedValue = value; }
 		}
 
+		/// <summary>
+		/// 选中行显示的文字(未选中时为空)
+		/// </summary>
+		[Browsable(false)]
+		public new string SelectedText
+		{
+			get { return SelectedIndex < 0 ? "" : GetItemText(SelectedItem); }
+		}
+
 		public void Bind(DataView dv, string displayName, string valueName)
 		{
 			DataSource = null;

@@ -21,6 +21,7 @@ using Button = DALROTIA.TaxStar.Control.UIControls.Button;
 using Label = DALROTIA.TaxStar.Control.UIControls.Label;
 using Panel = DALROTIA.TaxStar.Control.UIControls.Panel;
 using DataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
+using ValueConverter = DALROTIA.TaxStar.ZG.Common.Utils.ValueConverter;
 
 namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 {

@@ -45,6 +45,7 @@ namespace IncomeTaxReturns.Tests
                 Value(report, "txtJE06", "90.00");
                 Value(report, "txtJE07", "50.00");
                 Value(report, "txtJE08", "30.00");
+                Value(report, "dtpTbrq", DateTime.Today.ToString("yyyy-MM-dd"));
                 Save(report);
                 Assert.Contains("第6行应等于第7行与第8行之和", Host.Message.Shown);
                 Value(report, "txtJE06", "80.00");
@@ -55,6 +56,45 @@ namespace IncomeTaxReturns.Tests
             Assert.Equal(500m, Convert.ToDecimal(saved["JE01"]));
             Assert.Equal(80m, Convert.ToDecimal(saved["JE06"]));
             Assert.Equal("500.00", Reopen(zlid, "txtJE01"));
+        }
+
+        [Fact]
+        public void NonResidentYearReturn3402TaxesIncomeAndRefusesTooLargeLoss()
+        {
+            string zlid = Fill("3402", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtYFSB_LRKSZE", "1000.00");
+                Value(report, "txtYFSB_AGDKMB_YQNDKSJE", "1200.00");
+                Save(report);
+                Assert.Contains("当本表第10行2列＋11行2列>0时，其金额不得大于10行2列＋11的值", Host.Message.Shown);
+                Value(report, "txtYFSB_AGDKMB_YQNDKSJE", "200.00");
+                Save(report);
+            });
+
+            DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "3402").Tables["JS_SB_SDS_FJMJS_ND"].Rows[0];
+            Assert.Equal(800m, Convert.ToDecimal(saved["YFSB_YNSSDE"]));
+            Assert.Equal(200m, Convert.ToDecimal(saved["YFSB_YNQYSDSEJE"]));
+            Assert.Equal("200.00", Reopen(zlid, "txtYFSB_YNQYSDSEJE"));
+        }
+
+        [Fact]
+        public void AnnualReturn2320TaxesLine22AndRefusesLine19AboveIncome()
+        {
+            string zlid = Fill("2320", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtJE16", "50000.00");
+                Value(report, "txtJE19", "60000.00");
+                Value(report, "dtpTbrq", DateTime.Today.ToString("yyyy-MM-dd"));
+                Save(report);
+                Assert.Contains("第19行与（L16-L17-L18）数据不符，必须满足：L19<=L16-L17-L18！", Host.Message.Shown);
+                Value(report, "txtJE19", "0.00");
+                Save(report);
+            });
+
+            DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "2320").Tables["SB_SB_QYSDSNDSBB"].Rows[0];
+            Assert.Equal(50000m, Convert.ToDecimal(saved["JE22"]));
+            Assert.Equal(0.27m, Convert.ToDecimal(saved["SL"]));
+            Assert.Equal("50000.00", Reopen(zlid, "txtJE22"));
         }
 
         /// <summary>

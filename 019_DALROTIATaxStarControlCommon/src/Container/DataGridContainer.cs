@@ -168,8 +168,8 @@ namespace DALROTIA.TaxStar.Control.Common.Container
 		/// </summary>
 		public void ShowData(DataSet ds)
 		{
-			DataTable dt = _dataGrid.DataSource.Table;
-			dt.Rows.Clear();
+			DataTable dt = _dataGrid.DataSource.Table.Clone();
+			_dataGrid.DataSource = dt.DefaultView;
 			if (ds.Tables.Contains(GetConfigration().TableName))
 			{
 				DataTable source = ds.Tables[GetConfigration().TableName];

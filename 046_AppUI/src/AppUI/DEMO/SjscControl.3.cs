@@ -1,4 +1,5 @@
 using AppUI.TaxItem;
+using HXZG.Business.ExtendSB;
 using BLL;
 using Entity;
 using System;

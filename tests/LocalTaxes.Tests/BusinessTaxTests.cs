@@ -1,0 +1,43 @@
+using System.Data;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using TaxStarHost;
+using Xunit;
+using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
+
+namespace LocalTaxes.Tests
+{
+	public class BusinessTaxTests
+	{
+		/// <summary>
+		/// 023 business tax return, service industry (3103): one agency line is taxed at the item's rate, a
+		/// second line of the same item is refused, the return is saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void ServiceIndustryReturnIsTaxedSavedAndFoundAgain()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("3103", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobZSPM", "101030708");
+				Filing.Set(r, "txtYSSR", "100000.00");
+				Filing.Set(r, "txtYSJCXMJE", "20000.00");
+				Filing.Set(r, "txtMSSR", "10000.00");
+				Filing.Enter(r, "txtBQYJQJSE");
+				Filing.Set(r, "cobZSPM", "101030708");
+				Filing.Enter(r, "txtBQYJQJSE");
+				Assert.Contains("已存在相同的征收品目记录！", Host.Message.Shown);
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			});
+			Assert.Equal(80000m, decimal.Parse(grid.Rows[0]["YSYYE"].ToString()));
+			Assert.Equal(3500m, decimal.Parse(grid.Rows[0]["BQYNSSE"].ToString()));
+			Assert.Equal(500m, decimal.Parse(grid.Rows[0]["MJSE"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			Assert.Equal("代理业", found[0]["ZSPMMC"].ToString());
+			Assert.Equal(3500m, decimal.Parse(found[0]["BQQMYJSE"].ToString()));
+		}
+	}
+}
