@@ -343,7 +343,7 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3386', 'JS_SB_GRSD
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G8', 'JS_SB_GS_GTGSHSDSNSSBB_B', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33GA', 'JS_SB_GS_GRSDSJMSSXBGB_ZB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33XX', 'JS_SB_XSGZRSDGRSDSQSSBB', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G3', 'JS_SB_GS_KJGRSDSBGB_NEW', 'Y');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G3', 'JS_SB_GS_KJGRSDSBGB_NEW|JS_SB_GS_KJGRSDSBGB_NEW_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3221', 'JS_SB_TDZZSNSSBBY_ZB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3223', 'JS_SB_TDZZSNSSBB2', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3207', 'JS_SB_CCS_ZB', 'Y');
@@ -692,3 +692,31 @@ insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.Decla
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View.IncomeTaxFWY', 'txtBQYJNSEXJ', 'txtBQQMYJQJSE');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View.IncomeTaxFWY', 'txtBQYJNSEXJ', 'txtBQQMYJSE');
 create table JS_SB_YYS_FB_FWY (ZLID text, XH text, ZSPM_DM text, ZSPMMC text, YSSR decimal, YSJCXMJE decimal, YSYYE decimal, MSSR decimal, SL_1 decimal, BQSKXJ decimal, BQYNSSE decimal, MJSE decimal, QCQJSE decimal, QQDJSE decimal, BQYJSEXJ decimal, YJBQYNSE decimal, BQYJQJSE decimal, BQYJNSEXJ decimal, BQQMYJSE decimal, BQQMYJQJSE decimal);
+
+-- 026 withholding list (33G3): taxable items with their old item codes, code tables of the detail line, sums, report tables
+create table DM_GY_GRSDSSDXM (GRSDSSDXM_DM text, GRSDSSDXM_MC text, ZSPM_DM_OLD text);
+insert into DM_GY_GRSDSSDXM values ('0101101060100', '正常工资薪金', '0100');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobSFZZLX', 'ZD_SFZLX', 'SFZLX_MC', 'SFZLX_DM', '');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobSDXM', 'ZD_SM', 'ZSPM_MC', 'ZSPM_DM', 'ZSXM_DM = ''06'' and ZSPM_DM like ''%00''');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobYNSXM', 'DM_GY_GRSDSSDXM', 'GRSDSSDXM_MC', 'GRSDSSDXM_DM', '');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx+txtYlbx+txtSybx+txtZfgjj+txtCcyz+txtKcsf+txtQt');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtTmp', 'txtSre-txtMssd-txtHj-txtJcfy');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYkse', 'txtYnse-txtJmse');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYbtse', 'txtYkse-txtYikse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYlbx');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtSybx');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtZfgjj');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtCcyz');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtKcsf');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtQt');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtTmp', 'txtSre');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtTmp', 'txtMssd');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtTmp', 'txtHj');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtTmp', 'txtJcfy');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYkse', 'txtYnse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYkse', 'txtJmse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYbtse', 'txtYkse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtYbtse', 'txtYikse');
+create table JS_SB_GS_KJGRSDSBGB_NEW (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, DLRMC text, YBHYBZ text, JBR text);
+create table JS_SB_GS_KJGRSDSBGB_NEW_MX (ZLID text, XH text, NSRXM text, SFZJLX_DM text, SFZZHM text, YNSXM_DM text, SRSSQJQ datetime, SRSSQJZ datetime, SRE decimal, MSSRE decimal, YALBXKC decimal, YILBXKC decimal, SYBXKC decimal, ZFGJJKC decimal, CCYZKC decimal, YXKCSF decimal, QTKC decimal, HJKC decimal, JCFY decimal, ZYKCJZE decimal, YNSSDE decimal, SL decimal, SSKCS decimal, YNSE decimal, JMSE decimal, YKSE decimal, YIKSE decimal, YBTSE decimal, BZ text, SFZJLXMC text, ZSPM_MC text, GRSDSSDXM_MC text);

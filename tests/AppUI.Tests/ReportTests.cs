@@ -171,6 +171,7 @@ namespace AppUI.Tests
             {
                 var boxes = Dialogs(() => { using (var r = new AppUI.NPrepay.TaxReports()) { r.Show(); Application.DoEvents(); } }, DialogResult.Yes, f =>
                 {
+                    if (!(f is AppUI.Prepay.DangerTs)) return;
                     FpSpread sp = Field<FpSpread>(f, "fpSpread1");
                     hidden.Add(!sp.Sheets[0].Rows[3].Visible);
                     adjustment = sp.Sheets[2].Cells[2, 1].Text + sp.Sheets[2].Cells[2, 3].Text;

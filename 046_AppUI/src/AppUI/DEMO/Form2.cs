@@ -18,6 +18,7 @@ namespace AppUI.DEMO
             dockPanel.Dock = DockStyle.Fill;
             Controls.Add(dockPanel);
             Model.Instance.dockPanel = dockPanel;
+            Load += delegate { new NewCompanyInformation.BaseForm().Show(dockPanel); };
         }
     }
 }

@@ -33,20 +33,20 @@ namespace AppUI.DEMO
 			Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
 			DataTable sbbd = new BLL.CompanyInformation().GetSbbd();
 			HXZGSB10071Request hXZGSB10071Request = new HXZGSB10071Request();
-			SBQysdsczzsNbbywbw sBQysdsczzsNbbywbw = new SBQysdsczzsNbbywbw();
-			SB287NbbBcqtxxVO sB287NbbBcqtxxVO = new SB287NbbBcqtxxVO();
+			CorporateTaxBusinessData sBQysdsczzsNbbywbw = new CorporateTaxBusinessData();
+			TaxPeriodInfo sB287NbbBcqtxxVO = new TaxPeriodInfo();
 			// The tax period and registration number come from the shared
 			// CompanyInformation.Model.Instance, so that instance must be loaded before this runs.
-			sB287NbbBcqtxxVO.djxh = CompanyInformation.Model.Instance.djxh;
-			sB287NbbBcqtxxVO.skssqq = CompanyInformation.Model.Instance.skssqq;
-			sB287NbbBcqtxxVO.skssqz = CompanyInformation.Model.Instance.skssqz;
+			sB287NbbBcqtxxVO.RegistrationNo = CompanyInformation.Model.Instance.djxh;
+			sB287NbbBcqtxxVO.TaxPeriodStart = CompanyInformation.Model.Instance.skssqq;
+			sB287NbbBcqtxxVO.TaxPeriodEnd = CompanyInformation.Model.Instance.skssqz;
 			// initMbkstzLen starts at "0" and is raised after A106000 is filled, depending on the
 			// carryforward amounts.
 			sB287NbbBcqtxxVO.initMbkstzLen = "0";
-			sB287NbbBcqtxxVO.jshKjzyhndmbdkseNd1 = 0.0;
-			sB287NbbBcqtxxVO.sbsxDm1 = "11";
-			sB287NbbBcqtxxVO.zxbztzsuuid = "aaaaaaaaaaaaaaa";
-			hXZGSB10071Request.qtbcxx = sB287NbbBcqtxxVO;
+			sB287NbbBcqtxxVO.ReducedAmount1 = 0.0;
+			sB287NbbBcqtxxVO.DeclarationItemCode1 = "11";
+			sB287NbbBcqtxxVO.CancelNoticeUuid = "aaaaaaaaaaaaaaa";
+			hXZGSB10071Request.OtherAttachments = sB287NbbBcqtxxVO;
 			CoverSection coverSection = new CoverSection();
 			MainFormSection mainSection = new MainFormSection();
 			GeneralRevenueSection generalRevenueSection = new GeneralRevenueSection();
@@ -85,15 +85,15 @@ namespace AppUI.DEMO
 			Form109000Document form109000 = new Form109000Document();
 			Form109010Document form109010 = new Form109010Document();
 			CompanyBasicInfoForm qyjcxxbForm = new CompanyBasicInfoForm();
-			qyjcxxbForm.nsrsbh = model.v401;
-			qyjcxxbForm.nsrmc = model.v402;
-			qyjcxxbForm.skssqq = CompanyInformation.Model.Instance.skssqq;
-			qyjcxxbForm.skssqz = CompanyInformation.Model.Instance.skssqz;
-			qyjcxxbForm.fddbr = CompanyInformation.Model.Instance.djvo.fddbrxm;
-			qyjcxxbForm.kjzgmc = model.Kjzg;
-			qyjcxxbForm.sbrq1 = CompanyInformation.Model.Instance.fwqtime;
-			qyjcxxbForm.tbrq = CompanyInformation.Model.Instance.fwqtime;
-			qyjcxxbForm.SbsxDm1 = "11";
+			qyjcxxbForm.TaxpayerId = model.v401;
+			qyjcxxbForm.TaxpayerName = model.v402;
+			qyjcxxbForm.TaxPeriodStart = CompanyInformation.Model.Instance.skssqq;
+			qyjcxxbForm.TaxPeriodEnd = CompanyInformation.Model.Instance.skssqz;
+			qyjcxxbForm.LegalRepresentative = CompanyInformation.Model.Instance.djvo.fddbrxm;
+			qyjcxxbForm.AccountantName = model.Kjzg;
+			qyjcxxbForm.DeclarationDate = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.FillDate = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.DeclarationTypeCode = "11";
 			if (model.v101 != null)
 			{
 				// hznsqy codes follow the exact label text stored in v101. The branch-office case
@@ -101,79 +101,79 @@ namespace AppUI.DEMO
 				// continue past the text checked. An unmatched label leaves hznsqy unset.
 				if (model.v101.ToString() == "总机构（跨省）——不适用《跨地区经营汇总纳税企业所得税征收管理办法》")
 				{
-					qyjcxxbForm.hznsqy = "2";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "2";
 				}
 				else if (model.v101.ToString() == "总机构（跨省）——适用《跨地区经营汇总纳税企业所得税征收管理办法》")
 				{
-					qyjcxxbForm.hznsqy = "1";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "1";
 				}
 				else if (model.v101.ToString() == "总机构（省内）")
 				{
-					qyjcxxbForm.hznsqy = "3";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "3";
 				}
 				else if (model.v101.ToString().Contains("分支机构（须进行完整年度纳税申报且按比例纳税"))
 				{
-					qyjcxxbForm.hznsqy = "4";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "4";
 				}
 				else if (model.v101.ToString() == "分支机构（须进行完整年度纳税申报但不就地缴纳）")
 				{
-					qyjcxxbForm.hznsqy = "5";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "5";
 				}
 				else if (model.v101.ToString() == "否")
 				{
-					qyjcxxbForm.hznsqy = "6";
+					qyjcxxbForm.CooperativeEnterpriseFlag = "6";
 				}
 			}
 			qyjcxxbForm.sshyDm = model.v103;
-			qyjcxxbForm.zcze = Convert.ToDouble(model.v105);
+			qyjcxxbForm.RegisteredCapital = Convert.ToDouble(model.v105);
 			qyjcxxbForm.cyrs = model.v104;
 			// This field works the other way from v106: "1" means "Y".
-			qyjcxxbForm.csgjfxzhjzhy = ((model.v107 == "1") ? "Y" : "N");
+			qyjcxxbForm.ForeignSourceFlag = ((model.v107 == "1") ? "Y" : "N");
 			// The stored flags are inverted here: "0" in the model means "Y" in the return, and
 			// any other value means "N". The same rule applies to v202–v205 below.
-			qyjcxxbForm.sffylzz = ((Convert.ToString(model.v106) == "0") ? "Y" : "N");
-			qyjcxxbForm.czjwgljy = ((model.v108 == "1") ? "1" : "0");
-			qyjcxxbForm.ssgs = model.v109;
-			qyjcxxbForm.zmcsgqtzyw = ((model.v202 == "0") ? "Y" : "N");
+			qyjcxxbForm.ProfitSharingFlag = ((Convert.ToString(model.v106) == "0") ? "Y" : "N");
+			qyjcxxbForm.OverseasControlFlag = ((model.v108 == "1") ? "1" : "0");
+			qyjcxxbForm.ListedCompanyFlag = model.v109;
+			qyjcxxbForm.MajorShareholderBusiness = ((model.v202 == "0") ? "Y" : "N");
 			// v201 picks one accounting-standard field. Values 1–5 become qykjzz "0"–"4", and
 			// values 8–13 become sydwkjzz "0"–"5". For example, v201 = 3 gives qykjzz "2", and
 			// v201 = 10 gives sydwkjzz "2". The other values set single flags, and any value
 			// outside 1–17 sets none.
 			if (model.v201 == 1m || model.v201 == 2m || model.v201 == 3m || model.v201 == 4m || model.v201 == 5m)
 			{
-				qyjcxxbForm.qykjzz = Convert.ToString(model.v201 - 1m);
+				qyjcxxbForm.EnterpriseAccountingType = Convert.ToString(model.v201 - 1m);
 			}
 			if (model.v201 == 6m)
 			{
-				qyjcxxbForm.xqykjzz = "Y";
+				qyjcxxbForm.OtherAccountingType = "Y";
 			}
 			if (model.v201 == 7m)
 			{
-				qyjcxxbForm.qykjzd = "Y";
+				qyjcxxbForm.EnterpriseAccountingBasis = "Y";
 			}
 			if (model.v201 == 8m || model.v201 == 9m || model.v201 == 10m || model.v201 == 11m || model.v201 == 12m || model.v201 == 13m)
 			{
-				qyjcxxbForm.sydwkjzz = Convert.ToString(model.v201 - 8m);
+				qyjcxxbForm.PublicInstitutionAccounting = Convert.ToString(model.v201 - 8m);
 			}
 			if (model.v201 == 14m)
 			{
-				qyjcxxbForm.mjfylzzkjzd = "Y";
+				qyjcxxbForm.ForeignTaxAccountingBasis = "Y";
 			}
 			if (model.v201 == 15m)
 			{
-				qyjcxxbForm.cjtjjzzkjzd = "0";
+				qyjcxxbForm.IntermediaryAccountingBasis = "0";
 			}
 			if (model.v201 == 16m)
 			{
-				qyjcxxbForm.nmzyhzscwkjzd = "0";
+				qyjcxxbForm.DomesticFinancialAccountingBasis = "0";
 			}
 			if (model.v201 == 17m)
 			{
-				qyjcxxbForm.kjzdqt = "Y";
+				qyjcxxbForm.OtherAccountingBasis = "Y";
 			}
-			qyjcxxbForm.fszcgqhztsxswclsx = ((model.v203 == "0") ? "Y" : "N");
-			qyjcxxbForm.fsfhbxzctzdynssx = ((model.v204 == "0") ? "Y" : "N");
-			qyjcxxbForm.fsjsrgdynssx = ((model.v205 == "0") ? "Y" : "N");
+			qyjcxxbForm.AssetRestructuringTaxMatter = ((model.v203 == "0") ? "Y" : "N");
+			qyjcxxbForm.NonCurrentAssetTaxMatter = ((model.v204 == "0") ? "Y" : "N");
+			qyjcxxbForm.EquityTransferTaxMatter = ((model.v205 == "0") ? "Y" : "N");
 			// fsqyczsx is built from the text of v206. "一般性税务处理" gives "0", and with "特殊性税务处理" as
 			// well it gives "0,1". "特殊性税务处理" alone gives "1". Any text containing "否" overrides
 			// these with "2". If nothing matches, the value stays empty.
@@ -201,77 +201,77 @@ namespace AppUI.DEMO
 			{
 				if (!string.IsNullOrEmpty(model.v206))
 				{
-					qyjcxxbForm.czkssj = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
-					qyjcxxbForm.czwcsj = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+					qyjcxxbForm.OperationStartTime = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
+					qyjcxxbForm.OperationEndTime = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
 				}
 			}
-			qyjcxxbForm.fsqyczsx = text2;
+			qyjcxxbForm.EnterpriseDisposalMatter = text2;
 			// Both dates are written here whatever v206 holds, so the assignment inside the branch
 			// above has no lasting effect of its own.
-			qyjcxxbForm.czkssj = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
-			qyjcxxbForm.czwcsj = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+			qyjcxxbForm.OperationStartTime = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
+			qyjcxxbForm.OperationEndTime = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
 			// v30112 and v30111 are code lists matched by substring. Each code present sets its
 			// own field, so several kinds of restructuring can be reported together.
 			if (model.v30112 != null && !string.IsNullOrEmpty(model.v30112))
 			{
 				if (model.v30112.Contains("01"))
 				{
-					qyjcxxbForm.flxsgb = "01";
+					qyjcxxbForm.LegalFormType = "01";
 				}
 				if (model.v30112.Contains("02"))
 				{
-					qyjcxxbForm.zwcz = "02";
+					qyjcxxbForm.DebtRestructuring = "02";
 					if (model.v30111.Contains("07"))
 					{
-						qyjcxxbForm.zwcz_zwr = "07";
+						qyjcxxbForm.DebtorDebt = "07";
 					}
 					if (model.v30111.Contains("08"))
 					{
-						qyjcxxbForm.zwcz_zwr = "08";
+						qyjcxxbForm.DebtorDebt = "08";
 					}
 				}
 				if (model.v30112.Contains("03"))
 				{
-					qyjcxxbForm.gqsg = "03";
+					qyjcxxbForm.EquityAcquisition = "03";
 					if (model.v30111.Contains("09"))
 					{
-						qyjcxxbForm.gqsg_sgf = "09";
+						qyjcxxbForm.EquityAcquirer = "09";
 					}
 					if (model.v30111.Contains("10"))
 					{
-						qyjcxxbForm.gqsg_zrf = "10";
+						qyjcxxbForm.EquityTransferor = "10";
 					}
 					if (model.v30111.Contains("11"))
 					{
-						qyjcxxbForm.gqsg_bsgqy = "11";
+						qyjcxxbForm.MinorityShareholderEnterprise = "11";
 					}
 				}
 				if (model.v30112.Contains("04"))
 				{
-					qyjcxxbForm.zcsg = "04";
+					qyjcxxbForm.AssetAcquisition = "04";
 					if (model.v30111.Contains("12"))
 					{
-						qyjcxxbForm.zcsg_sgf = "12";
+						qyjcxxbForm.AssetAcquirer = "12";
 					}
 					if (model.v30111.Contains("13"))
 					{
-						qyjcxxbForm.zcsg_zrf = "13";
+						qyjcxxbForm.AssetTransferor = "13";
 					}
 				}
 				if (model.v30112.Contains("05"))
 				{
-					qyjcxxbForm.gqsg = "05";
+					qyjcxxbForm.EquityAcquisition = "05";
 					if (model.v30111.Contains("14"))
 					{
-						qyjcxxbForm.hb_hbqy = "14";
+						qyjcxxbForm.MergedEnterprise = "14";
 					}
 					if (model.v30111.Contains("15"))
 					{
-						qyjcxxbForm.hb_bhbqy = "15";
+						qyjcxxbForm.NonMergedEnterprise = "15";
 					}
 					if (model.v30111.Contains("16"))
 					{
-						qyjcxxbForm.hb_bhbqygd = "16";
+						qyjcxxbForm.NonMergedShareholder = "16";
 					}
 				}
 				if (model.v30112.Contains("06"))
@@ -287,7 +287,7 @@ namespace AppUI.DEMO
 					}
 					if (model.v30111.Contains("19"))
 					{
-						qyjcxxbForm.fenl_bflqygd = "19";
+						qyjcxxbForm.NonSplitShareholder = "19";
 					}
 				}
 			}
@@ -295,19 +295,19 @@ namespace AppUI.DEMO
 			// The version value starts as "1" and is passed through PublicMethod.GetQysdsndsbtbb
 			// before it is stored.
 			text3 = PublicMethod.GetQysdsndsbtbb(text3);
-			qyjcxxbForm.qysdsndsbtbb = text3;
-			qyjcxxbForm.dljbr = model.Jbr;
-			qyjcxxbForm.dljbrzyzjhm = model.Jbrzyzjhm;
-			qyjcxxbForm.dlsbrq = CompanyInformation.Model.Instance.fwqtime;
-			qyjcxxbForm.slrxm = "21300xtbs00";
-			qyjcxxbForm.slswjgDm = CompanyInformation.Model.Instance.djvo.zgswskfjDm;
-			qyjcxxbForm.slrq = CompanyInformation.Model.Instance.fwqtime;
-			qyjcxxbForm.tbbdqk = GetTbqk();
+			qyjcxxbForm.IncomeTaxAnnualTable = text3;
+			qyjcxxbForm.AgentName = model.Jbr;
+			qyjcxxbForm.AgentIdNumber = model.Jbrzyzjhm;
+			qyjcxxbForm.AgentDeclarationDate = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.ReceiverName = "21300xtbs00";
+			qyjcxxbForm.ReceivingTaxOfficeCode = CompanyInformation.Model.Instance.djvo.zgswskfjDm;
+			qyjcxxbForm.ReceiptDate = CompanyInformation.Model.Instance.fwqtime;
+			qyjcxxbForm.ReportingStatus = GetTbqk();
 			// v30154 is stored as a percentage and sent as a fraction. For example, 25 becomes
 			// 0.25.
-			qyjcxxbForm.jdyjbl = Convert.ToDouble(model.v30154) / 100.0;
-			A000000YwbdQyzygdjfhqkGrid1 equityGrid = new A000000YwbdQyzygdjfhqkGrid1();
-			coverSection.qyjcxxbForm = qyjcxxbForm;
+			qyjcxxbForm.QuarterlyPrepaidRatio = Convert.ToDouble(model.v30154) / 100.0;
+			ShareholderGridDeclaration equityGrid = new ShareholderGridDeclaration();
+			coverSection.EnterpriseInfo = qyjcxxbForm;
 			DataSet dataSet = new DataSet();
 			string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Qyzygd.fr");
 			dataSet = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(path);
@@ -348,17 +348,17 @@ namespace AppUI.DEMO
 						}
 						if (dataRow["gjdq"] != null && !string.IsNullOrEmpty(dataRow["gjdq"].ToString()))
 						{
-							qyzygdjfhqkGridlbVo.dnjyrfpdgxhldqyxtzsyjeSpecified = true;
+							qyzygdjfhqkGridlbVo.CapitalInvestmentAmountSpecified = true;
 							qyzygdjfhqkGridlbVo.gjdqDm = countryCodes.Dm_gjhdqDm(dataRow["gjdq"].ToString().Trim()).Trim();
 						}
 						array[num] = qyzygdjfhqkGridlbVo;
 						num++;
 					}
-					equityGrid.qyzygdjfhqkGridlbVo = array;
+					equityGrid.ShareholderItems = array;
 				}
 			}
-			coverSection.qyzygdjfhqkGrid = equityGrid;
-			sBQysdsczzsNbbywbw.A000000 = coverSection;
+			coverSection.ShareholderGrid = equityGrid;
+			sBQysdsczzsNbbywbw.BasicInfoSection = coverSection;
 			// Every schedule follows the same pattern. Its form is filled only when sbbd marks it
 			// with tb='1', but its section object is always assigned to the request. Schedules
 			// that are not filed are therefore serialized as empty section elements rather than
@@ -370,58 +370,58 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, sB287ZbForm, "SB287NbbBcqtxxVO");
 				mainSection.zbForm = sB287ZbForm;
 			}
-			sBQysdsczzsNbbywbw.A100000 = mainSection;
+			sBQysdsczzsNbbywbw.Form287Section = mainSection;
 			array2 = sbbd.Select("bdbh='A101010' and tb='1'");
 			// Revenue and cost schedules depend on the company type: "1" uses the general forms,
 			// "2" uses the financial forms and "3" uses the public-institution form. Only the one
 			// that matches type is filled, even if others are marked.
 			if (type == "1" && array2.Length > 0)
 			{
-				ybqysrmxbForm ybqysrmxbForm = new ybqysrmxbForm();
+				GeneralIncomeDetailForm ybqysrmxbForm = new GeneralIncomeDetailForm();
 				WriteReportFields(listtaxitem, ybqysrmxbForm, "ybqysrmxbVO");
-				generalRevenueSection.ybqysrmxbForm = ybqysrmxbForm;
+				generalRevenueSection.GeneralIncomeForm = ybqysrmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A101010 = generalRevenueSection;
+			sBQysdsczzsNbbywbw.GeneralIncomeSection = generalRevenueSection;
 			array2 = sbbd.Select("bdbh='A101020' and tb='1'");
 			if (type == "2" && array2.Length > 0)
 			{
-				jrqysrmxbForm jrqysrmxbForm = new jrqysrmxbForm();
+				FinancialIncomeDetailForm jrqysrmxbForm = new FinancialIncomeDetailForm();
 				WriteReportFields(listtaxitem, jrqysrmxbForm, "jrqysrmxbVO");
-				foreignRevenueSection.jrqysrmxbForm = jrqysrmxbForm;
+				foreignRevenueSection.FinancialIncomeForm = jrqysrmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A101020 = foreignRevenueSection;
+			sBQysdsczzsNbbywbw.FinancialIncomeSection = foreignRevenueSection;
 			array2 = sbbd.Select("bdbh='A102010' and tb='1'");
 			if (type == "1" && array2.Length > 0)
 			{
-				ybqycbzcmxbForm ybqycbzcmxbForm = new ybqycbzcmxbForm();
+				GeneralEnterpriseCostForm ybqycbzcmxbForm = new GeneralEnterpriseCostForm();
 				WriteReportFields(listtaxitem, ybqycbzcmxbForm, "ybqycbzcmxbVO");
-				generalCostSection.ybqycbzcmxbForm = ybqycbzcmxbForm;
+				generalCostSection.GeneralCostForm = ybqycbzcmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A102010 = generalCostSection;
+			sBQysdsczzsNbbywbw.GeneralCostSection = generalCostSection;
 			array2 = sbbd.Select("bdbh='A102020' and tb='1'");
 			if (type == "2" && array2.Length > 0)
 			{
-				jrqyzcmxbForm jrqyzcmxbForm = new jrqyzcmxbForm();
+				FinancialEnterpriseAssetsForm jrqyzcmxbForm = new FinancialEnterpriseAssetsForm();
 				WriteReportFields(listtaxitem, jrqyzcmxbForm, "jrqyzcmxbVO");
-				foreignCostSection.jrqyzcmxbForm = jrqyzcmxbForm;
+				foreignCostSection.FinancialCostForm = jrqyzcmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A102020 = foreignCostSection;
+			sBQysdsczzsNbbywbw.FinancialCostSection = foreignCostSection;
 			array2 = sbbd.Select("bdbh='A103000' and tb='1'");
 			if (type == "3" && array2.Length > 0)
 			{
-				sydwmjfykzzsrzcmxbForm sydwmjfykzzsrzcmxbForm = new sydwmjfykzzsrzcmxbForm();
+				PublicUnitIncomeExpenseForm sydwmjfykzzsrzcmxbForm = new PublicUnitIncomeExpenseForm();
 				WriteReportFields(listtaxitem, sydwmjfykzzsrzcmxbForm, "sydwmjfykzzsrzcMxbVO");
-				publicServiceSection.sydwmjfykzzsrzcmxbForm = sydwmjfykzzsrzcmxbForm;
+				publicServiceSection.ExemptIncomeForm = sydwmjfykzzsrzcmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A103000 = publicServiceSection;
+			sBQysdsczzsNbbywbw.ExemptIncomeSection = publicServiceSection;
 			array2 = sbbd.Select("bdbh='A104000' and tb='1'");
 			if (array2.Length > 0)
 			{
-				qjfymxbForm qjfymxbForm = new qjfymxbForm();
+				PeriodExpenseDetailForm qjfymxbForm = new PeriodExpenseDetailForm();
 				WriteReportFields(listtaxitem, qjfymxbForm, "qjfymxbVO");
-				expenseShareSection.qjfymxbForm = qjfymxbForm;
+				expenseShareSection.PeriodExpenseForm = qjfymxbForm;
 			}
-			sBQysdsczzsNbbywbw.A104000 = expenseShareSection;
+			sBQysdsczzsNbbywbw.PeriodExpenseSection = expenseShareSection;
 			array2 = sbbd.Select("bdbh='A105000' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -429,39 +429,39 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, nstzxmmxbForm, "nstzxmmxbVO");
 				adjustmentItemSection.nstzxmmxbForm = nstzxmmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105000 = adjustmentItemSection;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection = adjustmentItemSection;
 			array2 = sbbd.Select("bdbh='A105010' and tb='1'");
 			if (array2.Length > 0)
 			{
-				stxshfdckfqytdywnstzmxbForm stxshfdckfqytdywnstzmxbForm = new stxshfdckfqytdywnstzmxbForm();
+				DeemedSaleTaxAdjustmentForm stxshfdckfqytdywnstzmxbForm = new DeemedSaleTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, stxshfdckfqytdywnstzmxbForm, "stxshfdckfqytdywnstzmxbVO");
-				equityTransferSection.stxshfdckfqytdywnstzmxbForm = stxshfdckfqytdywnstzmxbForm;
+				equityTransferSection.SalesAdjustmentForm = stxshfdckfqytdywnstzmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105010 = equityTransferSection;
+			sBQysdsczzsNbbywbw.SalesAdjustmentSection = equityTransferSection;
 			array2 = sbbd.Select("bdbh='A105020' and tb='1'");
 			if (array2.Length > 0)
 			{
-				waqzfszqrsrnstzmxbForm waqzfszqrsrnstzmxbForm = new waqzfszqrsrnstzmxbForm();
+				DeferredRevenueTaxAdjustmentForm waqzfszqrsrnstzmxbForm = new DeferredRevenueTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, waqzfszqrsrnstzmxbForm, "waqzfszqrsrnstzMxbVO");
-				assetLossSection.waqzfszqrsrnstzmxbForm = waqzfszqrsrnstzmxbForm;
+				assetLossSection.ForeignIncomeAdjustmentForm = waqzfszqrsrnstzmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105020 = assetLossSection;
+			sBQysdsczzsNbbywbw.ForeignIncomeAdjustmentSection = assetLossSection;
 			array2 = sbbd.Select("bdbh='A105030' and tb='1'");
 			if (array2.Length > 0)
 			{
-				tzsynstzmxbForm tzsynstzmxbForm = new tzsynstzmxbForm();
+				InvestmentIncomeTaxAdjustmentForm tzsynstzmxbForm = new InvestmentIncomeTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, tzsynstzmxbForm, "tzsynstzmxbVO");
-				investmentSection.tzsynstzmxbForm = tzsynstzmxbForm;
+				investmentSection.InvestmentAdjustmentForm = tzsynstzmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105030 = investmentSection;
+			sBQysdsczzsNbbywbw.InvestmentAdjustmentSection = investmentSection;
 			array2 = sbbd.Select("bdbh='A105040' and tb='1'");
 			if (array2.Length > 0)
 			{
-				zxytczxzjnstzmxbForm zxytczxzjnstzmxbForm = new zxytczxzjnstzmxbForm();
+				LossOffsetAdjustmentForm zxytczxzjnstzmxbForm = new LossOffsetAdjustmentForm();
 				WriteReportFields(listtaxitem, zxytczxzjnstzmxbForm, "zxytczxzjnstzmxbVO");
-				provisionSection.zxytczxzjnstzmxbForm = zxytczxzjnstzmxbForm;
+				provisionSection.SpecialDeductionAdjustmentForm = zxytczxzjnstzmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105040 = provisionSection;
+			sBQysdsczzsNbbywbw.SpecialDeductionAdjustmentSection = provisionSection;
 			array2 = sbbd.Select("bdbh='A105050' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -473,7 +473,7 @@ namespace AppUI.DEMO
 				zgxcnstzmxbForm.uuid = "";
 				form105050.zgxcnstzmxbForm = zgxcnstzmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A105050 = form105050;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection5 = form105050;
 			array2 = sbbd.Select("bdbh='A105060' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -481,7 +481,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, ggfhywxcfkndnstzmxbVO, "ggfhywxcfkndnstzmxbVO");
 				form105060.ggfhywxcfkndnstzMxbForm = ggfhywxcfkndnstzmxbVO;
 			}
-			sBQysdsczzsNbbywbw.A105060 = form105060;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection6 = form105060;
 			array2 = sbbd.Select("bdbh='A105070' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -508,7 +508,7 @@ namespace AppUI.DEMO
 				a105070YwbdJzzcnstzMxbGrid.jzzcnstzmxbGridlb = list.ToArray();
 				form105070.jzzcnstzMxbGrid = a105070YwbdJzzcnstzMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A105070 = form105070;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection7 = form105070;
 			array2 = sbbd.Select("bdbh='A105080' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -573,7 +573,7 @@ namespace AppUI.DEMO
 				a105080YwbdZczjtxqkjnstzMxbGrid.zczjtxqkjnstzMxbGridlb = list3.ToArray();
 				form105080.zczjtxqkjnstzMxbGrid = a105080YwbdZczjtxqkjnstzMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A105080 = form105080;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection8 = form105080;
 			array2 = sbbd.Select("bdbh='A105090' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -621,7 +621,7 @@ namespace AppUI.DEMO
 				a105090YwbdZcsssqkcjnstzMxbGrid.zcsssqkcjnstzMxbGridlb = list4.ToArray();
 				form105090.zcsssqkcjnstzMxbGrid = a105090YwbdZcsssqkcjnstzMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A105090 = form105090;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection9 = form105090;
 			array2 = sbbd.Select("bdbh='A105100' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -673,7 +673,7 @@ namespace AppUI.DEMO
 				a105100YwbdQyzcnstzMxbGrid.qyzcnstzMxbGridlb = list5.ToArray();
 				form105100.qyzcnstzMxbGrid = a105100YwbdQyzcnstzMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A105100 = form105100;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection10 = form105100;
 			array2 = sbbd.Select("bdbh='A105110' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -681,7 +681,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, zcxbqnstzmxbVO, "zcxbqnstzmxbVO");
 				form105110.zcxbqnstzMxbForm = zcxbqnstzmxbVO;
 			}
-			sBQysdsczzsNbbywbw.A105110 = form105110;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection11 = form105110;
 			array2 = sbbd.Select("bdbh='A105120' and tb='1'");
 			if (type == "2" && array2.Length > 0)
 			{
@@ -717,7 +717,7 @@ namespace AppUI.DEMO
 				form105120Grid.tshyzbjnstzMxbGridlb = list6.ToArray();
 				form105120.tshyzbjnstzMxbGrid = form105120Grid;
 			}
-			sBQysdsczzsNbbywbw.A105120 = form105120;
+			sBQysdsczzsNbbywbw.TaxAdjustmentSection12 = form105120;
 			array2 = sbbd.Select("bdbh='A106000' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -725,40 +725,40 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, qysdsmbksmxsbbVO, "qysdsmbksmxsbbForm");
 				form106000.qysdsmbksmxsbbForm = qysdsmbksmxsbbVO;
 			}
-			sBQysdsczzsNbbywbw.A106000 = form106000;
+			sBQysdsczzsNbbywbw.TaxCreditSection = form106000;
 			// initMbkstzLen comes from the first loss-carryforward column that is above zero,
 			// checked from kse2 through kse6, which give "5" down to "1". For example, kse2 = 0
 			// and kse3 = 1200.00 gives "4". If none is positive, or A106000 is not filed, it stays
 			// at the "0" set above.
-			if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm != null)
+			if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm != null)
 			{
-				if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse2 > 0.0)
+				if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm.Period2CurrentDeductedArrears > 0.0)
 				{
-					hXZGSB10071Request.qtbcxx.initMbkstzLen = "5";
+					hXZGSB10071Request.OtherAttachments.initMbkstzLen = "5";
 				}
 				else
 				{
-					if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse3 > 0.0)
+					if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm.Period3CurrentDeductedArrears > 0.0)
 					{
-						hXZGSB10071Request.qtbcxx.initMbkstzLen = "4";
+						hXZGSB10071Request.OtherAttachments.initMbkstzLen = "4";
 					}
 					else
 					{
-						if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse4 > 0.0)
+						if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm.Period4CurrentDeductedArrears > 0.0)
 						{
-							hXZGSB10071Request.qtbcxx.initMbkstzLen = "3";
+							hXZGSB10071Request.OtherAttachments.initMbkstzLen = "3";
 						}
 						else
 						{
-							if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse5 > 0.0)
+							if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm.Period5CurrentDeductedArrears > 0.0)
 							{
-								hXZGSB10071Request.qtbcxx.initMbkstzLen = "2";
+								hXZGSB10071Request.OtherAttachments.initMbkstzLen = "2";
 							}
 							else
 							{
-								if (sBQysdsczzsNbbywbw.A106000.qysdsmbksmxsbbForm.bndsjmbdyqndkse6 > 0.0)
+								if (sBQysdsczzsNbbywbw.TaxCreditSection.qysdsmbksmxsbbForm.Period6CurrentDeductedArrears > 0.0)
 								{
-									hXZGSB10071Request.qtbcxx.initMbkstzLen = "1";
+									hXZGSB10071Request.OtherAttachments.initMbkstzLen = "1";
 								}
 							}
 						}
@@ -772,7 +772,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, msjjsrjjjkcyhmxForm, "msjjsrjjjkcyhmxbVO");
 				form107010.msjjsrjjjkcyhmxForm = msjjsrjjjkcyhmxForm;
 			}
-			sBQysdsczzsNbbywbw.A107010 = form107010;
+			sBQysdsczzsNbbywbw.LossSection = form107010;
 			array2 = sbbd.Select("bdbh='A107011' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -809,7 +809,7 @@ namespace AppUI.DEMO
 				gptzhjForm.hjje = Convert.ToDouble(model.v30134);
 				form107011.gptzhjForm = gptzhjForm;
 			}
-			sBQysdsczzsNbbywbw.A107011 = form107011;
+			sBQysdsczzsNbbywbw.LossSubsection1 = form107011;
 			array2 = sbbd.Select("bdbh='A107012' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -870,7 +870,7 @@ namespace AppUI.DEMO
 				}
 				form107012.yffyjjkcyhjbxxForm = yffyjjkcyhjbxxFormVO;
 			}
-			sBQysdsczzsNbbywbw.A107012 = form107012;
+			sBQysdsczzsNbbywbw.LossSubsection2 = form107012;
 			array2 = sbbd.Select("bdbh='A107020' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1369,7 +1369,7 @@ namespace AppUI.DEMO
 				}
 				form107020.sdjmyhmxbhjForm = sdjmyhmxbhjForm;
 			}
-			sBQysdsczzsNbbywbw.A107020 = form107020;
+			sBQysdsczzsNbbywbw.PreferentialTaxSection = form107020;
 			array2 = sbbd.Select("bdbh='A107030' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1377,7 +1377,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, dkynssdemxbFormVO, "dkynssdemxbVONew");
 				form107030.dkynssdemxbForm = dkynssdemxbFormVO;
 			}
-			sBQysdsczzsNbbywbw.A107030 = form107030;
+			sBQysdsczzsNbbywbw.PreferentialTaxSection3 = form107030;
 			array2 = sbbd.Select("bdbh='A107040' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1386,33 +1386,33 @@ namespace AppUI.DEMO
 				// Clearing these Specified flags keeps the matching optional elements out of the
 				// serialized XML, whatever WriteReportFields filled in. jzfd is the only one
 				// forced in.
-				jmsdsyhmxbForm.tqxqgxjsqySpecified = false;
-				jmsdsyhmxbForm.szncxysSpecified = false;
-				jmsdsyhmxbForm.ncxylsdqmzsdsSpecified = false;
-				jmsdsyhmxbForm.ncxylddqmzsdsSpecified = false;
-				jmsdsyhmxbForm.xkxyldbwmdjcdlqySpecified = false;
-				jmsdsyhmxbForm.jcdljaslzsqysdsSpecified = false;
-				jmsdsyhmxbForm.tzejcdljaslzsqysdsSpecified = false;
-				jmsdsyhmxbForm.jcdldqjmqysdsSpecified = false;
-				jmsdsyhmxbForm.tzejcdldqjmqysdsSpecified = false;
-				jmsdsyhmxbForm.jcdlfzcsqySpecified = false;
-				jmsdsyhmxbForm.xbdqglcyqySpecified = false;
-				jmsdsyhmxbForm.xdfwhzqqySpecified = false;
-				jmsdsyhmxbForm.xsgdqyhqySpecified = false;
+				jmsdsyhmxbForm.PreferentialHighTechEnterpriseSpecified = false;
+				jmsdsyhmxbForm.AgriculturalIncomeSpecified = false;
+				jmsdsyhmxbForm.AgriIncomeExemptTaxSpecified = false;
+				jmsdsyhmxbForm.AgriIncomeReducedTaxSpecified = false;
+				jmsdsyhmxbForm.LowIncomeExemptEnterpriseSpecified = false;
+				jmsdsyhmxbForm.BasicTaxReliefEnterpriseSpecified = false;
+				jmsdsyhmxbForm.BasicTaxReliefExcessSpecified = false;
+				jmsdsyhmxbForm.ExemptionEnterpriseTaxSpecified = false;
+				jmsdsyhmxbForm.ExemptionEnterpriseExcessSpecified = false;
+				jmsdsyhmxbForm.FundamentalResearchEnterpriseSpecified = false;
+				jmsdsyhmxbForm.WesternAreaIndustryEnterpriseSpecified = false;
+				jmsdsyhmxbForm.RegionalCoordinationEnterpriseSpecified = false;
+				jmsdsyhmxbForm.RuralGovernmentEnterpriseSpecified = false;
 				// qt1 is set to empty after the fill, so it never carries a value from the tax
 				// items.
 				jmsdsyhmxbForm.qt1 = "";
 				jmsdsyhmxbForm.jzmzlx = model.v30110;
 				jmsdsyhmxbForm.jzfd = Convert.ToDouble(model.v30144);
-				jmsdsyhmxbForm.jzfdSpecified = true;
+				jmsdsyhmxbForm.ReliefAmountSpecified = true;
 				form107040.jmsdsyhmxbForm = jmsdsyhmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A107040 = form107040;
+			sBQysdsczzsNbbywbw.PreferentialTaxSection4 = form107040;
 			array2 = sbbd.Select("bdbh='A107041' and tb='1'");
 			if (array2.Length > 0)
 			{
 				Form107041Grid a107041YwbdGxjsqyyhmxfyGrid = new Form107041Grid();
-				DataSet list2 = new BLL.TaxUserDetailService().GetList("");
+				DataSet list2 = new BLL.GxjsqyYhmxb().GetList("");
 				List<GxjsqyyhmxfyRowVO> list16 = new List<GxjsqyyhmxfyRowVO>();
 				foreach (DataRow dataRow14 in list2.Tables[0].Rows)
 				{
@@ -1541,7 +1541,7 @@ namespace AppUI.DEMO
 				}
 				form107041.gxjsqyyhmxzbForm = gxjsqyyhmxzbFormVO;
 			}
-			sBQysdsczzsNbbywbw.A107041 = form107041;
+			sBQysdsczzsNbbywbw.PreferentialTaxSubsection1 = form107041;
 			array2 = sbbd.Select("bdbh='A107042' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1762,7 +1762,7 @@ namespace AppUI.DEMO
 				}
 				form107042.rjjcdlqyyhqkjmxbForm = rjjcdlqyyhqkjmxbFormVO;
 			}
-			sBQysdsczzsNbbywbw.A107042 = form107042;
+			sBQysdsczzsNbbywbw.PreferentialTaxSubsection2 = form107042;
 			array2 = sbbd.Select("bdbh='A107050' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1770,7 +1770,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, sedmyhmxbForm, "SedmyhmxbForm");
 				form107050.sedmyhmxbForm = sedmyhmxbForm;
 			}
-			sBQysdsczzsNbbywbw.A107050 = form107050;
+			sBQysdsczzsNbbywbw.PreferentialTaxSection5 = form107050;
 			array2 = sbbd.Select("bdbh='A108000' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1822,7 +1822,7 @@ namespace AppUI.DEMO
 				a108000YwbdJwsdssdmMxbGrid.jwsdssdmmxbgridVO = list17.ToArray();
 				form108000.jwsdssdmMxbGrid = a108000YwbdJwsdssdmMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A108000 = form108000;
+			sBQysdsczzsNbbywbw.TaxCreditDeductionSection = form108000;
 			array2 = sbbd.Select("bdbh='A108010' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1858,7 +1858,7 @@ namespace AppUI.DEMO
 				a108010YwbdJwsdnstzhsdMxbGrid.jwsdnstzhsdmxbgridVO = list18.ToArray();
 				form108010.jwsdnstzhsdMxbGrid = a108010YwbdJwsdnstzhsdMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A108010 = form108010;
+			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection1 = form108010;
 			array2 = sbbd.Select("bdbh='A108020' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1893,7 +1893,7 @@ namespace AppUI.DEMO
 				a108020YwbdJwsdnstzhsdMxbGrid.jwfzjgmbksmxbgridVO = list19.ToArray();
 				form108020.jwsdnstzhsdMxbGrid = a108020YwbdJwsdnstzhsdMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A108020 = form108020;
+			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection2 = form108020;
 			array2 = sbbd.Select("bdbh='A108030' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1928,7 +1928,7 @@ namespace AppUI.DEMO
 				a108030YwbdKndjzdmjwsdsMxbGrid.kndjzdmjwsdsmxbgridVO = list20.ToArray();
 				form108030.kndjzdmjwsdsMxbGrid = a108030YwbdKndjzdmjwsdsMxbGrid;
 			}
-			sBQysdsczzsNbbywbw.A108030 = form108030;
+			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection3 = form108030;
 			array2 = sbbd.Select("bdbh='A109000' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1936,7 +1936,7 @@ namespace AppUI.DEMO
 				WriteReportFields(listtaxitem, kdqjyhznsqyndftFormVO, "kdqjyhznsqyndftqysdmxbVO");
 				form109000.kdqjyhznsqyndftForm = kdqjyhznsqyndftFormVO;
 			}
-			sBQysdsczzsNbbywbw.A109000 = form109000;
+			sBQysdsczzsNbbywbw.OtherTaxSection = form109000;
 			array2 = sbbd.Select("bdbh='A109010' and tb='1'");
 			if (array2.Length > 0)
 			{
@@ -1974,11 +1974,11 @@ namespace AppUI.DEMO
 					qysdshznsfzjgfzjgGridlbVO.fzjgnsrsbh = current7.Fzjgnsrsbh;
 					// These nullable amounts are read with .Value, so a row missing any of them
 					// throws.
-					qysdshznsfzjgfzjgGridlbVO.fzjgsrze = (double)current7.Yysr.Value;
-					qysdshznsfzjgfzjgGridlbVO.fzjggzze = (double)current7.Zgxc.Value;
-					qysdshznsfzjgfzjgGridlbVO.fzjgzcze = (double)current7.Zcze.Value;
-					qysdshznsfzjgfzjgGridlbVO.fpbl = (double)current7.Fpbl.Value;
-					qysdshznsfzjgfzjgGridlbVO.fpse = (double)current7.Fpsdse.Value;
+					qysdshznsfzjgfzjgGridlbVO.fzjgsrze = (double)current7.Yysr;
+					qysdshznsfzjgfzjgGridlbVO.fzjggzze = (double)current7.Zgxc;
+					qysdshznsfzjgfzjgGridlbVO.fzjgzcze = (double)current7.Zcze;
+					qysdshznsfzjgfzjgGridlbVO.fpbl = (double)current7.Fpbl;
+					qysdshznsfzjgfzjgGridlbVO.fpse = (double)current7.Fpsdse;
 					list21.Add(qysdshznsfzjgfzjgGridlbVO);
 				}
 				a109010YwbdQysdshznsfzjgfzjgGrid.qysdshznsfzjgfzjgGridlb = list21.ToArray();
@@ -1998,8 +1998,8 @@ namespace AppUI.DEMO
 				qysdshznsfzjgzjgFromVO.fzjgftdsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.5m), 2, MidpointRounding.AwayFromZero);
 				form109010.qysdshznsfzjgzjgFrom = qysdshznsfzjgzjgFromVO;
 			}
-			sBQysdsczzsNbbywbw.A109010 = form109010;
-			hXZGSB10071Request.ywbw = sBQysdsczzsNbbywbw;
+			sBQysdsczzsNbbywbw.OtherTaxSubsection = form109010;
+			hXZGSB10071Request.BusinessData = sBQysdsczzsNbbywbw;
 			string text4 = PublicMethod.ObjectToXmlSerializer(hXZGSB10071Request);
 			string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Top2.xml");
 			string path3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Footer.xml");

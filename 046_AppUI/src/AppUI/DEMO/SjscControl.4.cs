@@ -191,7 +191,7 @@ namespace AppUI.DEMO
                              .Replace("<sbsxDm1>", "<sbsxDm1>" + "11")
                              .Replace("<sfyjdndsbDm>", "<sfyjdndsbDm>" + "1")
                              .Replace("<sbrq1>", "<sbrq1>" + System.DateTime.Now.ToString("yyyy-MM-dd"))
-                             .Replace("hyDm1", companyInfo.Hytype == 0 ? "1" : "9")
+                             .Replace("hyDm1", companyInfo.Hytype == "0" ? "1" : "9")
                              .Replace("<qycyrsQnpjrs>", "<qycyrsQnpjrs>" + companyInfo.v104.ToString())
                              .Replace("<gjxzhjzhy>", "<gjxzhjzhy>" + (companyInfo.v107.ToString() == "0" ? "N" : "Y"))
                              .Replace("<zczeQnpjs>", "<zczeQnpjs>" + ja.ToString());

@@ -58,7 +58,7 @@ namespace AppUI.DEMO
         string declarationBody = string.Empty;
         string getretrn = string.Empty;
 
-        DataSet shareholderTypeSet = new dm_gy_gxjsqylx().GetAllList();
+        DataSet shareholderTypeSet = new BLL.dm_gy_gxjsqylx().GetAllList();
         AppUI.Industry.CountrySelectForm countryCodes = new AppUI.Industry.CountrySelectForm();
         AppUI.Industry.RegistrationTypeCode registrationTypes = new AppUI.Industry.RegistrationTypeCode();
         AppUI.Industry.IdDocumentTypeCode idTypes = new AppUI.Industry.IdDocumentTypeCode();
@@ -395,10 +395,10 @@ namespace AppUI.DEMO
             nsrxx.kjhsrjmc = companyInfo.v203;
             nsrxx.kjjzbb = ((companyInfo.v204 == "0") ? "Y" : "N");
             nsrxx.kjzchgjsffsbh = ((companyInfo.v205 == "0") ? "Y" : "N");
-            nsrxx.gdzczjff = webDeclare.gdzczjff(companyInfo.v206);
+            nsrxx.gdzczjff = webDeclare.GetDepreciationMethodCodes(companyInfo.v206);
             // This line overwrites the value computed just above, so gdzczjff is always "11".
             nsrxx.gdzczjff = "11";
-            nsrxx.chcbjjff = webDeclare.chcbjjff(companyInfo.v207);
+            nsrxx.chcbjjff = webDeclare.GetInventoryCostMethodCodes(companyInfo.v207);
             nsrxx.hzsshsff = ((companyInfo.v208 == "0") ? "Y" : "N");
             nsrxx.sdsjsff = companyInfo.v209;
             string zt = "1";
@@ -799,7 +799,7 @@ namespace AppUI.DEMO
                         if (row["dnje"] != null && !string.IsNullOrEmpty(row["dnje"].ToString()))
                         {
                             nsrxxqyzygd.dnjyrfpdgxhldqyxtzsyje = Convert.ToDouble(row["dnje"].ToString().Trim());
-                            nsrxxqyzygd.dnjyrfpdgxhldqyxtzsyjeSpecified = true;
+                            nsrxxqyzygd.CapitalInvestmentAmountSpecified = true;
                         }
 
                         if (row["gjdq"] != null && !string.IsNullOrEmpty(row["gjdq"].ToString()))

@@ -131,7 +131,7 @@ namespace AppUI.Report
                                                     // cell next to the label. The country, currency,
                                                     // industry and registration-type branches below use
                                                     // the same pairing.
-                                                    fpSpread1.Sheets[activeindex].Cells[i, j].Value = xzqh.Dm_xzqhname(dr[note.ToString()].ToString());
+                                                    fpSpread1.Sheets[activeindex].Cells[i, j].Value = xzqh.GetRegionName(dr[note.ToString()].ToString());
                                                     fpSpread1.Sheets[activeindex].Cells[i, j].Tag = dr[note.ToString()];
                                                 }
                                             }
@@ -573,7 +573,7 @@ namespace AppUI.Report
                             }
                             if (dr["glgxlxDm"] != null)
                             {
-                                fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = glgxlx.Dm_glgxlxname(dr["glgxlxDm"].ToString());
+                                fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = glgxlx.TranslateCodesToNames(dr["glgxlxDm"].ToString());
                                 fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Tag = dr["glgxlxDm"].ToString();
                             }
                             if (dr["qsrq"] != null)
@@ -858,7 +858,7 @@ namespace AppUI.Report
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 1].Value = dr["xygcyfmc"];
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = gjhdq.GetCountryName(dr["gjhdqszDm"].ToString());
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Tag = dr["gjhdqszDm"];
-                            fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = glgxlx.Dm_glgxlxname(dr["glgxlxDm"].ToString());
+                            fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = glgxlx.TranslateCodesToNames(dr["glgxlxDm"].ToString());
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Tag = dr["glgxlxDm"];
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = dr["xyzxrqq"];
                             fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = dr["xyzxrqz"];
