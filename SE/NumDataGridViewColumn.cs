@@ -35,8 +35,9 @@ namespace SE
 
         private static void NumberKeyPress(object sender, KeyPressEventArgs e)
         {
-            TextBox box = (TextBox)sender;
-            if (!(box.Parent is DataGridView) || ((DataGridView)box.Parent).CurrentCell is NumDataGridViewCell)
+            // the grid hands the same editing box to its text cells too: filter only while it edits an amount
+            DataGridView grid = ((IDataGridViewEditingControl)sender).EditingControlDataGridView;
+            if (grid == null || grid.CurrentCell is NumDataGridViewCell)
                 e.Handled = !(char.IsDigit(e.KeyChar) || char.IsControl(e.KeyChar) || e.KeyChar == '.' || e.KeyChar == '-' || e.KeyChar == ',');
         }
 

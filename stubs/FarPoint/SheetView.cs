@@ -319,7 +319,7 @@ namespace FarPoint.Win.Spread
         public object Value { get { return s.GetValue(r1, c1, 0); } set { Set((r, c, i) => { i.Value = value; i.Formula = null; }); } }
         public string Text { get { return s.GetText(r1, c1); } set { Set((r, c, i) => { i.Value = s.TypeAt(r, c).Parse(value ?? ""); i.Formula = null; }); } }
         public object Tag { get { return Own == null ? null : Own.Tag; } set { Set((r, c, i) => i.Tag = value); } }
-        public string Note { get { return Own == null ? null : Own.Note; } set { Set((r, c, i) => i.Note = value); } }
+        public string Note { get { return Own == null ? "" : Own.Note ?? ""; } set { Set((r, c, i) => i.Note = value); } }
         public Color NoteIndicatorColor { get { return Own == null ? Color.Red : Own.NoteColor ?? Color.Red; } set { Set((r, c, i) => i.NoteColor = value); } }
         public string Formula { get { return Own == null ? "" : Own.Formula ?? ""; } set { Set((r, c, i) => i.Formula = string.IsNullOrEmpty(value) ? null : value); } }
         public void ResetFormula() { Set((r, c, i) => i.Formula = null); }

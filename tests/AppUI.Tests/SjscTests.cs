@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AppUI.CompanyInformation;
@@ -23,7 +22,7 @@ namespace AppUI.Tests
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));
             BLL.Updatsql.ExcuteSql(dir);
-            new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911301000000000001", v402 = "乙有限公司", hdfs = "1", CompanyBeginTime = new DateTime(2016, 1, 1) });
+            new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911301000000000001", v402 = "乙有限公司", hdfs = "1", v206 = "否", v30111 = "", v30112 = "", CompanyBeginTime = new DateTime(2016, 1, 1) });
             foreach (string[] item in new[] { new[] { "10010", "823456.78" }, new[] { "10110", "1500" }, new[] { "10130", "64000.5" } })
                 SqlHelper.ExecuteNonQuery("insert into TaxItem (XMCode,XMName,ValueItem,Gjgx,Jsflag,Xsflag,flag,Freedom2) values (?,?,?,'','0','0','0','0')",
                     new OleDbParameter("@XMCode", item[0]), new OleDbParameter("@XMName", item[0]), new OleDbParameter("@ValueItem", decimal.Parse(item[1])));
@@ -37,7 +36,7 @@ namespace AppUI.Tests
                 Model.Instance.skssqq = "2016-01-01";
                 Model.Instance.skssqz = "2016-12-31";
                 Model.Instance.fwqtime = "2017-03-01";
-                // The upload label starts the worker under the progress dialog; the answer's message box is noted and closed.
+                // The upload label starts the worker under the progress dialog; the answer's message box (success: "协同软件") is noted and closed.
                 List<string> shown = new List<string>();
                 Timer driver = new Timer { Interval = 300 };
                 driver.Tick += (s, e) =>
@@ -46,7 +45,7 @@ namespace AppUI.Tests
                         if (f.Tag == null && !(f is Report.ProgressSc) && f.GetType().Assembly != typeof(DEMO.SjscControl).Assembly)
                         {
                             f.Tag = "closing";
-                            shown.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                            shown.Add(f.Text);
                             f.BeginInvoke((Action)(() => f.Close()));
                         }
                 };
@@ -55,7 +54,7 @@ namespace AppUI.Tests
                     typeof(DEMO.SjscControl).GetMethod("label1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
                 driver.Stop();
 
-                Assert.Contains(shown, t => t.Contains("申报成功"));
+                Assert.Equal(new[] { "协同软件" }, shown);
                 string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
                 Assert.Contains("<yysr>823456.78</yysr>", annual);
                 Assert.Contains("<lrze>64000.5</lrze>", annual);

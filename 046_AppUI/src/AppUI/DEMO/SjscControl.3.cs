@@ -2043,7 +2043,7 @@ namespace AppUI.DEMO
 			// The header file can end with a byte order mark, which would then sit between the
 			// header and the taxML root. It is removed so the root follows the header directly.
 			// Any "21300wsbs00" is also rewritten to the same value that slrxm is set to above.
-			text4 = text4.Replace(">\ufeff<taxML", "><taxML").Replace("21300wsbs00", "21300xtbs00");
+			text4 = text4.Replace("\ufeff<taxML", "<taxML").Replace("21300wsbs00", "21300xtbs00");
 			text4 += text6;
 			string path4 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
 			// UTF-8 is written without a byte order mark, so the file starts directly with the

@@ -479,7 +479,7 @@ namespace AppUI.DEMO
             // stripped here so the message stays well-formed. The placeholder value in the header
             // is swapped for the tax office code held in Model.Instance, and the "21300wsbs00"
             // marker is rewritten to "21300xtbs00".
-            str = str.Replace(">\ufeff<taxML", "><taxML").Replace("<value>21301048100</value>", "<value>" + AppUI.CompanyInformation.Model.Instance.zgswskfjDm + "</value>").Replace("21300wsbs00", "21300xtbs00");
+            str = str.Replace("\ufeff<taxML", "<taxML").Replace("<value>21301048100</value>", "<value>" + AppUI.CompanyInformation.Model.Instance.zgswskfjDm + "</value>").Replace("21300wsbs00", "21300xtbs00");
             string filepath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Data\Datajcxx.xml");
             // Each run overwrites Datajcxx.xml. SubmitBasicInfo writes to the same file, so
             // whichever method runs last leaves its copy there.
@@ -860,7 +860,7 @@ namespace AppUI.DEMO
             // <taxML>, then rewrite "21300wsbs00" to "21300xtbs00". The tax office code was
             // already substituted into the header when it was read, so only these two replacements
             // are needed here.
-            str = str.Replace(">\ufeff<taxML", "><taxML").Replace("21300wsbs00", "21300xtbs00");
+            str = str.Replace("\ufeff<taxML", "<taxML").Replace("21300wsbs00", "21300xtbs00");
 
             string filepath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Data\Datajcxx.xml");
             using (StreamWriter dedfil = new StreamWriter(filepath, false, encode))
