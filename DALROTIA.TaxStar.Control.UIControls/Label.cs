@@ -3,14 +3,14 @@ namespace DALROTIA.TaxStar.Control.UIControls
 	/// <summary>
 	/// 报表上的标签(StarMark、Value见JM_Ctrls.Label)
 	/// </summary>
-	public class Label : JM_Ctrls.Label, IUIControlWithValue
+	public class Label : TaxLabel
 	{
 	}
 
 	/// <summary>
 	/// 税目标签，同Label
 	/// </summary>
-	public class TaxLabel : Label
+	public class TaxLabel : JM_Ctrls.Label, IUIControlWithValue
 	{
 	}
 }

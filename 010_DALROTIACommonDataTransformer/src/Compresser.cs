@@ -57,7 +57,7 @@ namespace DALROTIA.Common.DataTransformer
 			try
 			{
 				byte[] encByte = Compresser.DeCompressFileToByte(fileName);
-				string contentString = System.Text.Encoding.Default.GetString(encByte);
+				string contentString = System.Text.Encoding.Default.GetString(encByte).TrimStart('\uFEFF');
 
 				sr = new StringReader(contentString);
 				DataSet ds=new DataSet();

@@ -15,6 +15,8 @@ namespace AppUI.Tests
 
         static string NewCompanyWithReturn()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(Dir, f));

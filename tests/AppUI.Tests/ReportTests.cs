@@ -18,6 +18,8 @@ namespace AppUI.Tests
         /// <summary>A fresh Tax.dat with one company, a donation schedule and the revenue and cost items.</summary>
         private static void Company()
         {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Utility.SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(Dir, f));
@@ -179,10 +181,18 @@ namespace AppUI.Tests
                 });
                 Assert.Equal(new[] { "是否立即查看查验报告" }, boxes);
             };
-            run();
-            // investment income (1026) is 0: the risk point "投资收益为零" stays shown
-            new BLL.TaxItem().Update("1026", "5000");
-            run();
+            // as after the program's start, a handler takes the thread exceptions: here the abort of the wait
+            // dialog's thread, which Mono reports through it (and without one answers with Application.Exit)
+            System.Threading.ThreadExceptionEventHandler ignore = (s, e) => { };
+            Application.ThreadException += ignore;
+            try
+            {
+                run();
+                // investment income (1026) is 0: the risk point "投资收益为零" stays shown
+                new BLL.TaxItem().Update("1026", "5000");
+                run();
+            }
+            finally { Application.ThreadException -= ignore; }
             Assert.Equal(new[] { false, true }, hidden);
             Assert.Equal("罚款支出3000.00", adjustment);
         }

@@ -18,6 +18,8 @@ namespace AppUI.Tests
         public void AnnualReturnMessagesReachStandIn()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));

@@ -13,6 +13,8 @@ namespace AppUI.Tests
         private static void Fresh()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             SqlHelper.CloseConnection();
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));

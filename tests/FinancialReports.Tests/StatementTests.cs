@@ -21,6 +21,35 @@ namespace FinancialReports.Tests
 		private MessageRecorder _messages = new MessageRecorder();
 		private ServerDouble _server;
 
+		static StatementTests()
+		{
+			// the views 041 opens reach the server by the setting ServiceHostUrl
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			System.IO.File.Delete(System.IO.Path.Combine(dir, "financial.db"));
+			TaxStarServer.Server.Start(System.Configuration.ConfigurationManager.AppSettings["ServiceHostUrl"],
+				System.IO.Path.Combine(dir, "financial.db"), System.IO.Path.Combine(dir, "seed.sql"));
+		}
+
+		public StatementTests()
+		{
+			Application.Idle += CloseMessageBoxes;
+		}
+
+		/// <summary>
+		/// A message box the screens open themselves is recorded and closed.
+		/// </summary>
+		private void CloseMessageBoxes(object sender, EventArgs e)
+		{
+			foreach (Form form in Application.OpenForms)
+			{
+				if (form.GetType().Name != "MessageBoxForm") continue;
+				FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+				_messages.Show(text == null ? form.Text : Convert.ToString(text.GetValue(form)));
+				form.Close();
+				return;
+			}
+		}
+
 		private T Open<T>(T view, string table) where T : DefaultFinancialReport
 		{
 			_server = new ServerDouble(view, table, "txtL4C1", "txtL2C1+txtL3C1", "第4行应等于第2行加第3行");

@@ -137,6 +137,17 @@ namespace AppUI.UserContorl
                 throw ex;
             }
         }
+        public void getFormDesc(string formname)
+        {
+            try
+            {
+                this.DescriptionBox.Text = new BLL.FormShuoming().GetModel(formname).shuoming;
+            }
+            catch
+            {
+                this.DescriptionBox.Text = "";
+            }
+        }
         private string shuoming;
         private string col;
         private void getStr(string formname, string col)

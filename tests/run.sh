@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds the solution and runs every test under Mono and Xvfb. The program's screen tests
+# (tests/AppUI.Tests) share the program folder's files (Tax.dat, the Data folder's caches),
+# so each of their classes runs in a fresh copy of that folder.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build TaxFiling.sln
+dotnet build tests/AppUI.Tests/AppUI.Tests.csproj
+xvfb-run -a dotnet test TaxFiling.sln --no-build
+for c in StartupTests HomePanelTests TaxItemScheduleTests ReportTests HxzgTests SjscTests OnlineFilingTests; do
+  d=$(mktemp -d)
+  cp -r tests/AppUI.Tests/bin/Debug/net48/. "$d"
+  (cd "$d" && timeout 300 xvfb-run -a dotnet test AppUI.Tests.dll --filter "FullyQualifiedName~AppUI.Tests.$c")
+  rm -rf "$d"
+done
