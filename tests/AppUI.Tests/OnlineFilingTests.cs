@@ -110,6 +110,16 @@ namespace AppUI.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void UnreachableServiceShowsUploadFailed()
+        {
+            NewCompanyWithReturn();
+            // No stand-in is started, so nothing listens on the configured 127.0.0.1 port.
+            List<string> shown = FileOnline("yzjx", "pass2017");
+            Assert.Contains("上传失败", shown);
+            Assert.DoesNotContain("提示", shown);
+        }
     }
 
     static class FormsExtensions

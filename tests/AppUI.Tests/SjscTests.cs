@@ -17,6 +17,29 @@ namespace AppUI.Tests
         [Fact]
         public void AnnualReturnMessagesReachStandIn()
         {
+            Upload("10113101000012345", (shown, server) =>
+            {
+                Assert.Equal(new[] { "协同软件" }, shown);
+                string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
+                Assert.Contains("<yysr>823456.78</yysr>", annual);
+                Assert.Contains("<lrze>64000.5</lrze>", annual);
+                Assert.Contains("乙有限公司", File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*QYSDSCZZSNBBCNSRJBXX*")[0]));
+            });
+        }
+
+        [Fact]
+        public void RejectedMessageShowsTheCodesError()
+        {
+            // The stand-in refuses a message whose djxh is empty; the screen opens SendError with Message and Reason.
+            Upload("", (shown, server) =>
+            {
+                Assert.StartsWith("错误报告|校验不通过#", Assert.Single(shown));
+                Assert.Contains("|登记序号(djxh)不能为空#", shown[0]);
+            });
+        }
+
+        static void Upload(string djxh, Action<List<string>, HXZGServer.HxzgServer> check)
+        {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -34,20 +57,20 @@ namespace AppUI.Tests
             try
             {
                 Model.Instance.jsurl = Url;
-                Model.Instance.djxh = "10113101000012345";
+                Model.Instance.djxh = djxh;
                 Model.Instance.skssqq = "2016-01-01";
                 Model.Instance.skssqz = "2016-12-31";
                 Model.Instance.fwqtime = "2017-03-01";
-                // The upload label starts the worker under the progress dialog; the answer's message box (success: "协同软件") is noted and closed.
+                // The upload label starts the worker under the progress dialog; the answer's message box (success: "协同软件") or error report is noted and closed.
                 List<string> shown = new List<string>();
                 Timer driver = new Timer { Interval = 300 };
                 driver.Tick += (s, e) =>
                 {
                     foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
-                        if (f.Tag == null && !(f is Report.ProgressSc) && f.GetType().Assembly != typeof(DEMO.SjscControl).Assembly)
+                        if (f.Tag == null && !(f is Report.ProgressSc) && (f is SendError || f.GetType().Assembly != typeof(DEMO.SjscControl).Assembly))
                         {
                             f.Tag = "closing";
-                            shown.Add(f.Text);
+                            shown.Add(f is SendError ? f.Text + "|" + ((SendError)f).cwxx.Text + "|" + ((SendError)f).cwreason.Text : f.Text);
                             f.BeginInvoke((Action)(() => f.Close()));
                         }
                 };
@@ -55,12 +78,7 @@ namespace AppUI.Tests
                 using (DEMO.SjscControl screen = new DEMO.SjscControl())
                     typeof(DEMO.SjscControl).GetMethod("label1_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
                 driver.Stop();
-
-                Assert.Equal(new[] { "协同软件" }, shown);
-                string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
-                Assert.Contains("<yysr>823456.78</yysr>", annual);
-                Assert.Contains("<lrze>64000.5</lrze>", annual);
-                Assert.Contains("乙有限公司", File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*QYSDSCZZSNBBCNSRJBXX*")[0]));
+                check(shown, server);
             }
             finally
             {
