@@ -130,9 +130,14 @@ namespace TaxStarServer
             return new DataSet();
         }
 
+        /// <summary>
+        /// The taxpayer's projects (JA_XMXX), which the project returns (2306, 2307) offer
+        /// </summary>
         public DataSet GetTaxPayerAppendInfo(string nsrbh, List<string> reportCode)
         {
-            return new DataSet();
+            DataSet ds = new DataSet();
+            if (db.TableExists("JA_XMXX")) ds.Tables.Add(db.Select("JA_XMXX", "select * from JA_XMXX where NSRBH = @p0", nsrbh));
+            return ds;
         }
 
         /// <summary>

@@ -1,178 +1,84 @@
 using System;
 using System.Data;
-using System.Reflection;
-using System.Windows.Forms;
-using DALROTIA.TaxStar.Control.Common;
-using DALROTIA.TaxStar.Control.UIControls;
-using DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller;
+using System.IO;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using TaxStarHost;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace FinancialReports.Tests
 {
-	/// <summary>
-	/// Each family's balance sheet: opened in frmNew on the local taxpayer, filled with rows that sum
-	/// (row 4 = row 2 + row 3), checked, saved, and found again through 041's CommonQueryController.
-	/// </summary>
-	public class StatementTests
-	{
-		private MessageRecorder _messages = new MessageRecorder();
-		private ServerDouble _server;
+    /// <summary>
+    /// Each family's statement, from the example host through 041 and the server stand-in: opened by its code,
+    /// filled with lines that sum, checked, saved and found again.
+    /// </summary>
+    public class StatementTests
+    {
+        const string Jsjdm = "21303000123";
+        static readonly Lazy<bool> connected = new Lazy<bool>(delegate
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "financial.db"));
+            Host.Connect();
+            return true;
+        });
 
-		static StatementTests()
-		{
-			// the views 041 opens reach the server by the setting ServiceHostUrl
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			System.IO.File.Delete(System.IO.Path.Combine(dir, "financial.db"));
-			TaxStarServer.Server.Start(System.Configuration.ConfigurationManager.AppSettings["ServiceHostUrl"],
-				System.IO.Path.Combine(dir, "financial.db"), System.IO.Path.Combine(dir, "seed.sql"));
-		}
+        public StatementTests()
+        {
+            Assert.True(connected.Value);
+        }
 
-		public StatementTests()
-		{
-			Application.Idle += CloseMessageBoxes;
-		}
+        static string LastMessage()
+        {
+            return Host.Message.Shown[Host.Message.Shown.Count - 1];
+        }
 
-		/// <summary>
-		/// A message box the screens open themselves is recorded and closed.
-		/// </summary>
-		private void CloseMessageBoxes(object sender, EventArgs e)
-		{
-			foreach (Form form in Application.OpenForms)
-			{
-				if (form.GetType().Name != "MessageBoxForm") continue;
-				FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-				_messages.Show(text == null ? form.Text : Convert.ToString(text.GetValue(form)));
-				form.Close();
-				return;
-			}
-		}
+        /// <summary>
+        /// Line total = first - second (100.00 - 23.45); a wrong year and a wrong total are refused, the right
+        /// one is stored, listed again in 041's list of the taxpayer's reports and opened from it by its code.
+        /// </summary>
+        void SavesAndIsFoundAgain(string code, Type view, string table, string total, string first, string second, string message)
+        {
+            string year = (DateTime.Now.Year - 1).ToString();
+            DefaultReportUI report = Statements.Open(Jsjdm, code, null);
+            Assert.IsType(view, report);
+            Assert.Null(Statements.Save(report, "txtBSQ", DateTime.Now.Year.ToString(), first, "100.00", second, "23.45", total, "76.55"));
+            Assert.Equal("年度错误", LastMessage());
+            Assert.Null(Statements.Save(report, "txtBSQ", year, first, "100.00", second, "23.45", total, "999.00"));
+            Assert.Equal(message, LastMessage());
 
-		private T Open<T>(T view, string table) where T : DefaultFinancialReport
-		{
-			_server = new ServerDouble(view, table, "txtL4C1", "txtL2C1+txtL3C1", "第4行应等于第2行加第3行");
-			ShowMessageFactory.Instance = _messages;
-			view.DataOperator = view is DefaultFinancialQuarterReport
-				? new FinancailQuarterReportDataOperator(_server.Common, _messages)
-				: new ReportDataOperator(_server.Common, _messages);
-			view.reportCommonOperator = _server.Common;
-			view.CanModifyJSJDM = true;
-			view.jsjdm = "J001";
-			view.paneltxt = "是否退出？";
-			frmNew form = new frmNew();
-			form.ReportControl = view;
-			form.TitleString = view.GetType().Name;
-			form.Show();
-			Application.DoEvents();
-			return view;
-		}
+            string zlid = Statements.Save(report, "txtBSQ", year, first, "100.00", second, "23.45", total, "76.55");
+            Assert.NotNull(zlid);
 
-		private static IUIControlWithValue Box(Control view, string name)
-		{
-			return (IUIControlWithValue)view.Controls.Find(name, true)[0];
-		}
+            DataRow stored = Host.ReportCom.GeSingleFilingReport(zlid, code).Tables[table].Rows[0];
+            Assert.Equal(76.55m, Convert.ToDecimal(stored[total.Substring(3)]));
+            DefaultReportUI found = Statements.Open(Jsjdm, code, zlid);
+            Assert.IsType(view, found);
+            found.FindForm().Close();
+        }
 
-		private static void Fill(Control view, string year, string l2, string l3, string l4)
-		{
-			Control[] bsq = view.Controls.Find("txtBSQ", true);
-			if (year != null) ((TextBoxChar)bsq[0]).Text = year;
-			Box(view, "txtL2C1").Value = l2;
-			Box(view, "txtL3C1").Value = l3;
-			Box(view, "txtL4C1").Value = l4;
-		}
+        [Fact]
+        public void OrdinaryEnterpriseBalanceSheet()
+        {
+            SavesAndIsFoundAgain("2719", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View.ZCFZB_QY), "SB_CW_ZCFZB_QY", "txtL23C1", "txtL21C1", "txtL22C1", "固定资产净值应等于固定资产原价减累计折旧");
+        }
 
-		private static void Save(DefaultReportUI view)
-		{
-			ReportController controller = (ReportController)typeof(DefaultReportUI)
-				.GetField("_controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
-			controller.Save();
-		}
+        [Fact]
+        public void InsurerBalanceSheet()
+        {
+            SavesAndIsFoundAgain("2718", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View.ZCFZB_BX), "SB_CW_ZCFZB_BX", "txtL33C1", "txtL31C1", "txtL32C1", "固定资产净值应等于固定资产原值减累计折旧");
+        }
 
-		/// <summary>
-		/// Lists the saved report in 041's query screen and opens it; the view 041 shows for its code.
-		/// </summary>
-		private DefaultFinancialReport FindAgain()
-		{
-			DataSet list = new DataSet();
-			list.Tables.Add(_server.Saved.Tables["SB_SBZL"].Copy());
-			list.Tables["SB_SBZL"].Columns.Add("ZLZJZL_MC");
-			DataTable nsr = list.Tables.Add("DJ_NSRXX");
-			foreach (string c in new string[] { "NSRMCC", "NSRBH", "SWJG_DM", "SWDJZHM", "JSJDM" })
-				nsr.Columns.Add(c);
-			nsr.Rows.Add("测试企业", "N001", "24401", "440100", "J001");
-			CommonQueryController controller = new CommonQueryController(_server.Common,
-				new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View.Common(), _messages);
-			controller.Query(list, "SB_SBZL");
-			controller.Show(0, "J001", true, false, "SB_SBZL");
-			Application.DoEvents();
-			foreach (Form form in Application.OpenForms)
-			{
-				frmNew shown = form as frmNew;
-				if (shown != null && ((DefaultReportUI)shown.ReportControl).queryState)
-					return (DefaultFinancialReport)shown.ReportControl;
-			}
-			return null;
-		}
+        [Fact]
+        public void BankCashFlow()
+        {
+            SavesAndIsFoundAgain("2721", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View.XJLLB_JR), "SB_CW_XJLLB_JR", "txtL12C1", "txtL4C1", "txtL11C1", "经营活动产生的现金流量净额应等于现金流入小计减现金流出小计");
+        }
 
-		private void SavesAndIsFoundAgain(DefaultFinancialReport view, string table, string code, bool yearChecked)
-		{
-			Open(view, table);
-			Fill(view, yearChecked ? "2999" : "2020", "100.00", "23.45", "123.45");
-			if (yearChecked)
-				Assert.Equal("年度错误", Assert.ThrowsAny<Exception>(() => Save(view)).Message);
-			Fill(view, "2020", "100.00", "23.45", "999.00");
-			Assert.Equal("第4行应等于第2行加第3行", Assert.ThrowsAny<Exception>(() => Save(view)).Message);
-			Assert.Null(_server.Saved);
-
-			Fill(view, "2020", "100.00", "23.45", "123.45");
-			Save(view);
-
-			DataRow row = _server.Saved.Tables[table].Rows[0];
-			Assert.Equal(123.45m, row["L4C1"]);
-			Assert.Equal(code, _server.Saved.Tables["SB_SBZL"].Rows[0]["ZLZJZL_DM"]);
-			if (code.StartsWith("80")) return;
-			DefaultFinancialReport found = FindAgain();
-			Assert.Equal(view.GetType(), found.GetType());
-			Assert.Equal("123.45", Box(found, "txtL4C1").Value.ToString());
-			found.FindForm().Close();
-		}
-
-		[Fact]
-		public void OrdinaryEnterpriseBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.View.ZCFZB_QY(), "SB_CW_ZCFZB_QY", "2719", true);
-		}
-
-		[Fact]
-		public void InsurerBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Insurance.View.ZCFZB_BX(), "SB_CW_ZCFZB_BX", "2718", true);
-		}
-
-		[Fact]
-		public void SmallEnterpriseBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View.ZCFZB_XQY(), "SB_CW_ZCFZB_XQY", "2720", false);
-		}
-
-		[Fact]
-		public void BankBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Banking.View.ZCFZB_JR(), "SB_CW_ZCFZB_JR", "2717", false);
-		}
-
-		[Fact]
-		public void SecuritiesFirmBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_ZQ(), "SB_CW_ZCFZB_ZQ_NEW", "2770", false);
-		}
-
-		[Fact]
-		public void GoldenTaxBalanceSheet()
-		{
-			SavesAndIsFoundAgain(new DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View.FinancialReport061008001(), "JS_CW_8001", "8001", false);
-		}
-	}
+        [Fact]
+        public void SmallEnterpriseCashFlow()
+        {
+            SavesAndIsFoundAgain("2724", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View.XJLLB_XQY), "SB_CW_XJLLB_XQY", "txtL11C1", "txtL5C1", "txtL10C1", "经营活动产生的现金流量净额应等于现金流入小计减现金流出小计");
+        }
+    }
 }

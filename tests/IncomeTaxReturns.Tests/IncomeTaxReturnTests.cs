@@ -97,6 +97,52 @@ namespace IncomeTaxReturns.Tests
             Assert.Equal("50000.00", Reopen(zlid, "txtJE22"));
         }
 
+        [Fact]
+        public void ReliefSchedule23QWTotalsLine29AndRefusesLine4NotSumOfItems()
+        {
+            string zlid = Fill("23QW", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtJE01", "30000.00");
+                Value(report, "txtJE04", "5000.00");
+                Value(report, "txtJE05", "3000.00");
+                Value(report, "txtJE06", "1000.00");
+                Value(report, "txtJE28", "2000.00");
+                Value(report, "dtpTbrq", DateTime.Today.ToString("yyyy-MM-dd"));
+                Save(report);
+                Assert.Contains("第4行应等于第5行至第27行之和", Host.Message.Shown);
+                Value(report, "txtJE04", "4000.00");
+                Save(report);
+            });
+
+            DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "23QW").Tables["SB_SB_QYSDS_JMSDSYHMXB_2014"].Rows[0];
+            Assert.Equal(32000m, Convert.ToDecimal(saved["JE29"]));
+            Assert.Equal("32000.00", Reopen(zlid, "txtJE29"));
+        }
+
+        [Fact]
+        public void AdvertisingSchedule33QECarriesExcessAndRefusesLine10AboveLimit()
+        {
+            string zlid = Fill("33QE", delegate(DefaultReportUI report)
+            {
+                ((ComboBox)Find(report, "cobSSGDKCL")).SelectedIndex = 1;
+                Value(report, "txtJE04", "1000000.00");
+                Value(report, "txtJE01", "200000.00");
+                Value(report, "txtJE02", "10000.00");
+                Value(report, "txtJE010", "160000.00");
+                Value(report, "dtpTbrq", DateTime.Today.ToString("yyyy-MM-dd"));
+                Save(report);
+                Assert.Contains("必须满足：L10<L06", Host.Message.Shown);
+                Value(report, "txtJE010", "0.00");
+                Save(report);
+            });
+
+            DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "33QE").Tables["JS_SB_QYSDS_GGXCFMXB_2014"].Rows[0];
+            Assert.Equal(150000m, Convert.ToDecimal(saved["JE06"]));
+            Assert.Equal(40000m, Convert.ToDecimal(saved["JE07"]));
+            Assert.Equal(50000m, Convert.ToDecimal(saved["JE012"]));
+            Assert.Equal("50000.00", Reopen(zlid, "txtJE012"));
+        }
+
         /// <summary>
         /// Opens the return by its code, fills and saves it through fill; the report ID, or null
         /// </summary>

@@ -4,6 +4,7 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
@@ -38,11 +39,12 @@ namespace LocalTaxes.Tests
 		public static DataSet File(string code, Action<DefaultReportUI> act)
 		{
 			Connect();
+			Host.Message.Shown.Clear();
 			FilingUI ui = new FilingUI();
 			FilingController controller = new FilingController(Host.ReportCom, Host.Bims, ui, Host.Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
 			controller.GetTaxPayerInfo(Taxpayer, true);
 			DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(Host.ReportCom, Host.Message);
-			WhenShown(act);
+			WhenShown(delegate(DefaultFunctionControlWrap c) { act((DefaultReportUI)c); });
 			controller.ShowUserControl(code, code, dataOperator);
 			return dataOperator.returnDs;
 		}
@@ -59,14 +61,25 @@ namespace LocalTaxes.Tests
 			for (int i = 0; dv != null && i < dv.Count; i++)
 			{
 				if (dv[i]["ID"].ToString() != zlid) continue;
-				WhenShown(act);
+				WhenShown(delegate(DefaultFunctionControlWrap c) { act((DefaultReportUI)c); });
 				controller.Show(i, Taxpayer);
 				return true;
 			}
 			return false;
 		}
 
-		static void WhenShown(Action<DefaultReportUI> act)
+		/// <summary>
+		/// Opens a function screen (registration, progress report) in its window; act works on it
+		/// </summary>
+		public static void Show(DefaultFunctionControlWrap screen, Action act)
+		{
+			Connect();
+			Host.Message.Shown.Clear();
+			WhenShown(delegate(DefaultFunctionControlWrap c) { act(); });
+			new frmNew { ReportControl = screen }.ShowDialog();
+		}
+
+		static void WhenShown(Action<DefaultFunctionControlWrap> act)
 		{
 			EventHandler idle = null;
 			idle = delegate
@@ -78,7 +91,7 @@ namespace LocalTaxes.Tests
 					Application.Idle -= idle;
 					try
 					{
-						act((DefaultReportUI)dialog.ReportControl);
+						act(dialog.ReportControl);
 					}
 					catch (Exception ex)
 					{

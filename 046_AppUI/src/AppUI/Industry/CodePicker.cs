@@ -10,7 +10,7 @@ namespace AppUI.Industry
     /// <summary>
     /// What the code pickers share: a code table shown as a tree (children under the row whose code
     /// is their parent code), narrowed by strwhere and by the search box. Double-clicking a leaf
-    /// returns its code and name in code and nodename and closes the picker.
+    /// returns its code in code and its "code|name" text in nodename and closes the picker.
     /// </summary>
     public class CodePicker : Form
     {
@@ -114,7 +114,7 @@ namespace AppUI.Industry
             }
             DataRow row = (DataRow)e.Node.Tag;
             code = row[codeColumn].ToString().Trim();
-            nodename = row[nameColumn].ToString().Trim();
+            nodename = e.Node.Text;
             Close();
         }
 

@@ -18,5 +18,7 @@ namespace AppUI.Industry
             strwhere = "SJSDJMYHSX_DM='" + ParentCode.Replace("'", "''") + "'";
             base.OnLoad(e);
         }
+
+        protected override void OnFormClosed(System.Windows.Forms.FormClosedEventArgs e) { nodename = nodename.Substring(nodename.IndexOf('|') + 1); base.OnFormClosed(e); }
     }
 }

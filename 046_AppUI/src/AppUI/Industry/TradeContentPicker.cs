@@ -10,6 +10,8 @@ namespace AppUI.Industry
             table = FromTemp("DM_SB_GLJYNR");
         }
 
+        protected override void OnFormClosing(System.Windows.Forms.FormClosingEventArgs e) { if (code.Length > 0) nodename = nodename.Substring(nodename.IndexOf('|') + 1) + ","; base.OnFormClosing(e); }
+
         /// <summary>The names of comma-separated codes, comma-separated.</summary>
         public string GetNamesByCodes(string codes)
         {
