@@ -85,7 +85,10 @@ namespace DAL
             {
                 PropertyInfo p = Array.Find(props, x => string.Equals(x.Name, dataReader.GetName(i), StringComparison.OrdinalIgnoreCase));
                 object ojb = dataReader[i];
-                if (p != null && ojb != null && ojb != DBNull.Value)
+                // Text columns read as the other DAL classes read them: an empty value is ""
+                if (p != null && p.PropertyType == typeof(string))
+                    p.SetValue(model, Convert.ToString(ojb), null);
+                else if (p != null && ojb != null && ojb != DBNull.Value)
                 {
                     Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                     string text = Convert.ToString(ojb);

@@ -57,8 +57,13 @@ namespace WeifenLuo.WinFormsUI.Docking
 
         private void Remove(TabPage page)
         {
-            if (tabs.TabPages.Contains(page))
-                tabs.TabPages.Remove(page);
+            int i = tabs.TabPages.IndexOf(page);
+            if (i < 0)
+                return;
+            // the page before it comes to the front (Mono's TabControl fails removing the page in front)
+            if (tabs.SelectedIndex == i)
+                tabs.SelectedIndex = tabs.TabPages.Count == 1 ? -1 : i == 0 ? 1 : i - 1;
+            tabs.TabPages.Remove(page);
         }
     }
 

@@ -13,7 +13,7 @@ namespace AppUI.Tests
     {
         static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
 
-        static string NewCompanyWithReturn()
+        static string NewCompanyWithReturn(string hdfs = "2")
         {
             GC.Collect();
             GC.WaitForPendingFinalizers();
@@ -23,11 +23,11 @@ namespace AppUI.Tests
             BLL.Updatsql.ExcuteSql(Dir);
             SqlHelper.ExecuteNonQuery("insert into CompanyInformation (Jsjbm,v401,v402,v403,hdfs,v104,v105,v107,Hytype,CompanyBeginTime,CompanyEndTime) values (?,?,?,?,?,?,?,?,?,?,?)",
                 new OleDbParameter("@p1", "911301007000123456"), new OleDbParameter("@p2", "石家庄"), new OleDbParameter("@p3", "燕赵机械有限公司"),
-                new OleDbParameter("@p4", "2017"), new OleDbParameter("@p5", "2"), new OleDbParameter("@p6", 35), new OleDbParameter("@p7", 880),
+                new OleDbParameter("@p4", "2017"), new OleDbParameter("@p5", hdfs), new OleDbParameter("@p6", 35), new OleDbParameter("@p7", 880),
                 new OleDbParameter("@p8", "0"), new OleDbParameter("@p9", "0"), new OleDbParameter("@p10", new DateTime(2017, 1, 1)), new OleDbParameter("@p11", new DateTime(2017, 12, 31)));
-            // The deemed-levy return's lines, by line number: income, rate, taxable income, ...
-            foreach (var line in new Dictionary<string, decimal> { { "1", 1234567.89m }, { "2", 0.1m }, { "3", 123456.79m }, { "10", 0.1m }, { "11", 30864.2m }, { "12", 0m }, { "13", 0m }, { "14", 20000m }, { "15", 10864.2m } })
-                SqlHelper.ExecuteNonQuery("insert into TaxItemhd (Nd,ValueItem) values (?,?)", new OleDbParameter("@Nd", line.Key), new OleDbParameter("@v", line.Value));
+            // The deemed-levy return's lines, by line number: income, rate, taxable income, tax, paid, due
+            foreach (var line in new Dictionary<string, decimal> { { "1", 1234567.89m }, { "10", 0.1m }, { "11", 123456.79m }, { "16", 30864.2m }, { "18", 20000m }, { "19", 10864.2m } })
+                SqlHelper.ExecuteNonQuery("update TaxItemhd set ValueItem=? where Nd=?", new OleDbParameter("@v", line.Value), new OleDbParameter("@Nd", line.Key));
             Directory.CreateDirectory(Path.Combine(Dir, "Data"));
             XmlDocument config = new XmlDocument();
             config.Load(Path.Combine(Dir, "Config", "ReportType.config"));
@@ -104,6 +104,28 @@ namespace AppUI.Tests
                 Assert.Contains("燕赵机械有限公司", filed);
                 Assert.Contains("<L01>1234567.89</L01>", filed);
                 Assert.Contains("<L02>0.1</L02>", filed);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
+        public void AuditReturnIsFiledFormByForm()
+        {
+            string prefix = NewCompanyWithReturn("1");
+            SqlHelper.ExecuteNonQuery("update CompanyInformation set v201=1,v206=?,v207=?", new OleDbParameter("@v206", "0#"), new OleDbParameter("@v207", "0#"));
+            SqlHelper.ExecuteNonQuery("update TaxItem set ValueItem=? where XMCode=?", new OleDbParameter("@v", 7654321.12m), new OleDbParameter("@c", "10010"));
+            string store = Path.Combine(Dir, "received");
+            if (Directory.Exists(store)) Directory.Delete(store, true);
+            TaxOfficeServices.TaxOfficeServer server = new TaxOfficeServices.TaxOfficeServer(prefix, store, "yzjx", "pass2017");
+            server.Start();
+            try
+            {
+                Assert.Contains("提示", FileOnline("yzjx", "pass2017"));
+                Assert.Contains("<JE01>7654321.12</JE01>", File.ReadAllText(Path.Combine(store, "33Q1.xml")));
+                Assert.True(File.Exists(Path.Combine(store, "33Q9.xml")));
             }
             finally
             {

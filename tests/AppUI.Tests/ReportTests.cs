@@ -30,7 +30,9 @@ namespace AppUI.Tests
                 v101 = "否", v103 = "制造业", v206 = "否", v30111 = "", v30112 = "", Kjzg = "李四", Jbr = "",
                 CompanyBeginTime = new DateTime(2023, 1, 1), CompanyEndTime = new DateTime(2023, 12, 31)
             });
-            new BLL.JzzcNstzmxb().Add(new Entity.JzzcNstzmxb { hc = 1, xm = "一、非货币性资产捐赠", zzje = 20000m, yqndjzkkcdjze = 0m, assgdjsdkcxe = 0m, ssje = 12000m, nstzje = 8000m, nstjje = 0m, kjzyhndkcdjze = 0m });
+            Entity.JzzcNstzmxb donation = new BLL.JzzcNstzmxb().GetListArray().Find(x => x.hc == 1);
+            donation.zzje = 20000m; donation.ssje = 12000m; donation.nstzje = 8000m;
+            new BLL.JzzcNstzmxb().Update(donation);
             new BLL.OthProce().Add(new Entity.OthProce { ProName = "罚款支出", ProClass = "调增", ProAdd = 3000m });
             new BLL.TaxItem().Update("10010", "1000000");
             new BLL.TaxItem().Update("10020", "600000");

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Utility;
@@ -44,6 +45,46 @@ namespace AppUI.Tests
             grid.EndEdit();
         }
 
+
+        /// <summary>Answers the message boxes the schedules show (a modal box would block the test), noting their texts.</summary>
+        private static Timer Answer(List<string> seen)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        seen.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
+                        f.Close();
+                        break;
+                    }
+            };
+            t.Start();
+            return t;
+        }
+
+        private static DockPanel Main(Form main)
+        {
+            DockPanel panel = new DockPanel { Dock = DockStyle.Fill };
+            main.Controls.Add(panel);
+            // as large as the main window: Mono's grid fails moving to a row when it shows none
+            main.ClientSize = new System.Drawing.Size(1000, 700);
+            main.Show();
+            // the schedules are opened from the data-entry tree, which stays open beside them
+            new AppUI.TaxItem.CollectInfo().Show(panel);
+            return AppUI.CompanyInformation.Model.Instance.dockPanel = panel;
+        }
+
+        /// <summary>Shows a schedule (after closing the connection, as a restart does).</summary>
+        private static T Open<T>(DockPanel panel) where T : DockContent, new()
+        {
+            SqlHelper.CloseConnection();
+            T form = new T();
+            form.Show(panel);
+            return form;
+        }
+
         [Fact]
         public void Gjb_AddRowsTypeAmountsSave_TotalInTaxItem()
         {
@@ -51,11 +92,7 @@ namespace AppUI.Tests
             Map("Gjbqt", "fse", "10500");
             using (Form main = new Form())
             {
-                DockPanel panel = new DockPanel { Dock = DockStyle.Fill };
-                main.Controls.Add(panel);
-                main.Show();
-                AppUI.TaxItem.GjbForm form = new AppUI.TaxItem.GjbForm();
-                form.Show(panel);
+                AppUI.TaxItem.GjbForm form = Open<AppUI.TaxItem.GjbForm>(Main(main));
                 Find<Button>(form, "btn_Ad").PerformClick();
                 Find<Button>(form, "btn_Ad").PerformClick();
                 DataGridView grid = Find<DataGridView>(form, "dgvGjb");
@@ -70,6 +107,12 @@ namespace AppUI.Tests
                 Type(grid, 1, "fse", "abc");
                 Assert.Equal(300m, Convert.ToDecimal(grid.Rows[1].Cells["fse"].Value));
             }
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.GjbForm>(Main(main)), "dgvGjb");
+                Assert.Equal(1200.50m, Convert.ToDecimal(grid.Rows[0].Cells["fse"].Value));
+                Assert.Equal(1500.50m, new BLL.TaxItem().GetValueItemD("10500"));
+            }
         }
 
         [Fact]
@@ -79,11 +122,7 @@ namespace AppUI.Tests
             Map("OthProce", "ProAdd", "10600");
             using (Form main = new Form())
             {
-                DockPanel panel = new DockPanel { Dock = DockStyle.Fill };
-                main.Controls.Add(panel);
-                main.Show();
-                AppUI.TaxItem.OthProce form = new AppUI.TaxItem.OthProce();
-                form.Show(panel);
+                AppUI.TaxItem.OthProce form = Open<AppUI.TaxItem.OthProce>(Main(main));
                 Find<Button>(form, "btn_Ad").PerformClick();
                 Find<Button>(form, "btn_Ad").PerformClick();
                 DataGridView grid = Find<DataGridView>(form, "dgvOthProce");
@@ -101,6 +140,176 @@ namespace AppUI.Tests
 
                 Assert.Equal(2, new BLL.OthProce().GetListArray().Count);
                 Assert.Equal(80m, new BLL.TaxItem().GetValueItemD("10600"));
+            }
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.OthProce>(Main(main)), "dgvOthProce");
+                Assert.Equal(30m, Convert.ToDecimal(grid.Rows[1].Cells["ProAdd"].Value));
+            }
+        }
+
+        [Fact]
+        public void Tree_OpensEverySchedule()
+        {
+            Fresh();
+            List<string> opened = new List<string>(), seen = new List<string>();
+            List<Exception> errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (o, e) => errors.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                using (Form main = new Form())
+                using (Answer(seen))
+                {
+                    DockPanel panel = Main(main);
+                    AppUI.TaxItem.CollectInfo tree = (AppUI.TaxItem.CollectInfo)panel.ActiveDocument;
+                    List<string> codes = new List<string>();
+                    foreach (TreeNode n in ((TreeView)tree.Controls[0]).Nodes)
+                    {
+                        codes.Add((string)n.Tag);
+                        foreach (TreeNode ledger in n.Nodes)
+                            codes.Add((string)ledger.Tag);
+                    }
+                    // foreign income credited at a fixed rate has its own form
+                    codes.Add("JWSDDLDK");
+                    foreach (string code in codes)
+                    {
+                        if (code == "JWSDDLDK")
+                            SqlHelper.ExecuteNonQuery("update CompanyInformation set OffshoreIncomeType=2");
+                        Form form = AppUI.TaxItem.CollectInfo.CreateForm(code == "JWSDDLDK" ? "A108000" : code);
+                        if (form == null)
+                            continue;
+                        ((DockContent)form).Show(panel);
+                        Application.DoEvents();
+                        opened.Add(form.GetType().Name);
+                        form.Close();
+                    }
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+            Assert.Empty(errors);
+            Assert.Equal(20, opened.Count);
+            Assert.Contains("JWSDDLDK", opened);
+            Assert.Contains("resbook", opened);
+        }
+
+        [Fact]
+        public void InvestmentIncome_SavesTotalSurvivesRestartAndWritesTaxItem()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                DockPanel panel = Main(main);
+                AppUI.TaxItem.InvestmentIncomeAdjustForm form = Open<AppUI.TaxItem.InvestmentIncomeAdjustForm>(panel);
+                DataGridView grid = Find<DataGridView>(form, "dgvtzsy");
+                Type(grid, 0, "cyZzje", "100");
+                Type(grid, 0, "cySsje", "150");
+                Type(grid, 5, "czSsjsCzsr", "450");
+                Type(grid, 5, "czJsjc", "300");
+                Find<Button>(form, "btn_Save").PerformClick();
+                // holding: 150 - 100; disposal: tax gain 450 - 300 against no book gain
+                Assert.Equal(200m, Convert.ToDecimal(grid.Rows[9].Cells["nstzje"].Value));
+                Assert.Equal(200m, new BLL.TaxItem().GetValueItemD("12550"));
+                Find<Button>(form, "btn_Back").PerformClick();
+            }
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.InvestmentIncomeAdjustForm>(Main(main)), "dgvtzsy");
+                Assert.Equal(150m, Convert.ToDecimal(grid.Rows[0].Cells["cySsje"].Value));
+                Assert.Equal(150m, Convert.ToDecimal(grid.Rows[5].Cells["nstzje"].Value));
+                Assert.Equal(200m, Convert.ToDecimal(grid.Rows[9].Cells["nstzje"].Value));
+            }
+        }
+
+        [Fact]
+        public void Restructuring_MergerSumsItsKindsSavesAndWritesTaxItem()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                DockPanel panel = Main(main);
+                AppUI.TaxItem.QyczNstzmxb form = Open<AppUI.TaxItem.QyczNstzmxb>(panel);
+                DataGridView grid = Find<DataGridView>(form, "dgvqycz");
+                Type(grid, 0, "ybZzje", "100");
+                Type(grid, 0, "ybSsje", "160");
+                Type(grid, 8, "tsZzje", "200");
+                Type(grid, 9, "tsSsje", "250");
+                // line 8 (merger) is lines 9 + 10; the total adds the lines of each kind
+                Assert.Equal(50m, Convert.ToDecimal(grid.Rows[7].Cells["tsNstzje"].Value));
+                Assert.Equal(110m, Convert.ToDecimal(grid.Rows[15].Cells["nstzje"].Value));
+                Find<Button>(form, "btn_Back").PerformClick();
+
+                Assert.Equal(110m, new BLL.TaxItem().GetValueItemD("13870"));
+            }
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.QyczNstzmxb>(Main(main)), "dgvqycz");
+                Assert.Equal(250m, Convert.ToDecimal(grid.Rows[9].Cells["tsSsje"].Value));
+                Assert.Equal(110m, Convert.ToDecimal(grid.Rows[15].Cells["nstzje"].Value));
+            }
+        }
+
+        [Fact]
+        public void RdDeduction_LinesSumAndSave()
+        {
+            Fresh();
+            List<string> seen = new List<string>();
+            using (Form main = new Form())
+            using (Answer(seen))
+            {
+                DockPanel panel = Main(main);
+                // a schedule closed before (its tab goes) leaves the others working
+                Find<Button>(Open<AppUI.TaxItem.OthProce>(panel), "btn_Back").PerformClick();
+                AppUI.TaxItem.RdDeductionDetailForm form = Open<AppUI.TaxItem.RdDeductionDetailForm>(panel);
+                DataGridView grid = Find<DataGridView>(form, "dgvYffyjjkcYhmxb");
+                Type(grid, 2, "zhi", "1");
+                Type(grid, 5, "zhi", "1200");
+                Type(grid, 6, "zhi", "300.5");
+                Find<Button>(form, "btn_Save").PerformClick();
+
+                List<Entity.YffyjjkcYhmxb> rows = new BLL.YffyjjkcYhmxb().GetListArray("");
+                Assert.Equal("1200.00", rows[5].Values);
+                // staff costs (line 3) = 4 + 5 + 6
+                Assert.Equal("1500.50", rows[4].Values);
+                Assert.Equal("1500.50", rows[3].Values);
+
+                Type(grid, 6, "zhi", "abc");
+                Type(grid, 6, "zhi", "");
+                Assert.Equal(new[] { "需要输入数字", "需要输入数字" }, seen.ToArray());
+                Assert.Equal(300.5m, Convert.ToDecimal(grid.Rows[6].Cells["zhi"].Value));
+            }
+        }
+
+        [Fact]
+        public void SpecialFund_TotalLineWritesNonTaxableIncomeAndItsExpense()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.SpecialFundAdjustForm form = Open<AppUI.TaxItem.SpecialFundAdjustForm>(Main(main));
+                DataGridView grid = Find<DataGridView>(form, "dgvZxyt");
+                foreach (int row in new[] { 0, 5 })
+                {
+                    Type(grid, row, "czxzj", "500");
+                    Type(grid, row, "bzssrJe", "400");
+                    Type(grid, row, "jrbnsyJe", row == 0 ? "300" : "50");
+                }
+                Type(grid, 5, "zcje", "200");
+                Type(grid, 5, "fyhzcje", "150");
+                Find<Button>(form, "btn_Save").PerformClick();
+
+                Assert.Equal(350m, Convert.ToDecimal(grid.Rows[6].Cells["jrbnsyJe"].Value));
+                Assert.Equal(350m, new BLL.TaxItem().GetValueItemD("12720"));
+                Assert.Equal(150m, new BLL.TaxItem().GetValueItemD("13350"));
+            }
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.SpecialFundAdjustForm>(Main(main)), "dgvZxyt");
+                Assert.Equal(50m, Convert.ToDecimal(grid.Rows[5].Cells["jrbnsyJe"].Value));
+                Assert.Equal(150m, Convert.ToDecimal(grid.Rows[6].Cells["fyhzcje"].Value));
             }
         }
     }

@@ -1051,7 +1051,7 @@ namespace AppUI.CompanyInformation
         }
         private object ComputeFibonacci(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            return regionTree(0, regionlist, new TreeView());
+            return regionTree(130000, regionlist, new TreeView());
         }
         private BLL.TaxItem axItem = new BLL.TaxItem();
 
@@ -1129,12 +1129,12 @@ namespace AppUI.CompanyInformation
                 {
                     sbblxsecom.SelectedIndex = 2;
                 }
-                else if (comInfo.hdfs == "0" && comInfo.IsCheckCompany)
+                else if (comInfo.hdfs == "2" && comInfo.IsCheckCompany)
                 {
                     sbblxsecom.SelectedIndex = 3;
                     textBox_Cess.Enabled = true;
                 }
-                else if (comInfo.hdfs == "1" && comInfo.IsCheckCompany)
+                else if (comInfo.hdfs == "3" && comInfo.IsCheckCompany)
                 {
                     sbblxsecom.SelectedIndex = 4;
                     textBox_Cess.Enabled = true;
@@ -1341,7 +1341,7 @@ namespace AppUI.CompanyInformation
             foreach (Entity.CompanyRegionList crl in lr)
             {
                 TreeNode tn = new TreeNode();
-                if (crl.Pid == 0)
+                if (crl.Pid == pid)
                 {
                     tn.Text = crl.Code + "   " + crl.Name;
                     tn.Tag = crl.ID;
@@ -1574,7 +1574,9 @@ namespace AppUI.CompanyInformation
                     comInfo.Hytype = "1";
                 }
                 // The return-type index maps to AccSystem 1 through 5. Indexes 3 and 4 are the
-                // core-rate types, where hdfs 0 means by total income and 1 means by cost.
+                // core-rate types, where hdfs 2 means by total income and 3 means by cost; the others
+                // are audit returns (hdfs 1).
+                comInfo.hdfs = "1";
                 if (sbblxsecom.SelectedIndex == 0)
                 {
                     comInfo.AccSystem = 1;
@@ -1592,13 +1594,13 @@ namespace AppUI.CompanyInformation
                 }
                 else if (sbblxsecom.SelectedIndex == 3)
                 {
-                    comInfo.hdfs = "0";
+                    comInfo.hdfs = "2";
                     comInfo.IsCheckCompany = true;
                     comInfo.AccSystem = 4;
                 }
                 else if (sbblxsecom.SelectedIndex == 4)
                 {
-                    comInfo.hdfs = "1";
+                    comInfo.hdfs = "3";
                     comInfo.IsCheckCompany = true;
                     comInfo.AccSystem = 5;
                 }

@@ -23,6 +23,14 @@ namespace AppUI.TaxItem
             { "A108000", "JWSDFDLDK" }
         };
 
+        /// <summary>Lists and ledgers that feed lines of a schedule, shown under its node: code, form, title.</summary>
+        private static readonly string[,] ledgers =
+        {
+            { "A102010", "OthOpExp", "其他营业外支出" }, { "A105000", "OthProce", "其它纳税调整项目" },
+            { "A105000", "resbook", "准备金台帐" }, { "A107010", "ZhlyzrYhmxb", "综合利用资源生产产品取得的收入优惠明细表" },
+            { "A107010", "JrbxYhmxb", "金融、保险等机构取得的涉农利息、保费收入优惠明细表" }, { "A107012", "GjbForm", "研发费用可加计扣除归集表" }
+        };
+
         protected TreeView tree = new TreeView();
 
         public CollectInfo()
@@ -36,6 +44,10 @@ namespace AppUI.TaxItem
             string type = company == null || company.AccSystem < 2 ? "1" : company.AccSystem.ToString("0");
             BLL.zd_zlzjzl bll = new BLL.zd_zlzjzl();
             bll.tradeTree(bll.GetListArray(type), tree);
+            foreach (TreeNode node in tree.Nodes)
+                for (int i = 0; i < ledgers.GetLength(0); i++)
+                    if (ledgers[i, 0] == (string)node.Tag)
+                        node.Nodes.Add(new TreeNode(ledgers[i, 2]) { Tag = ledgers[i, 1] });
         }
 
         private void tree_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -56,10 +68,13 @@ namespace AppUI.TaxItem
         }
 
         /// <summary>
-        /// The data-entry form of a schedule, or null where the schedule has none.
+        /// The data-entry form of a schedule (or of a ledger under it, by its form's name), or null where the schedule has none.
         /// </summary>
         public static Form CreateForm(string code)
         {
+            for (int i = 0; i < ledgers.GetLength(0); i++)
+                if (ledgers[i, 1] == code)
+                    return (Form)Activator.CreateInstance(typeof(CollectInfo).Assembly.GetType("AppUI.TaxItem." + code));
             for (int i = 0; i < forms.GetLength(0); i++)
             {
                 if (forms[i, 0] == code)
@@ -76,18 +91,6 @@ namespace AppUI.TaxItem
                 }
             }
             return null;
-        }
-    }
-
-    /// <summary>
-    /// 数据采集 of a company whose tax is assessed (核定征收): the same tree, kept apart under its
-    /// own name.
-    /// </summary>
-    public class CollectInfohd : CollectInfo
-    {
-        public CollectInfohd()
-        {
-            Name = "RatepayingBBook";
         }
     }
 }
