@@ -9,7 +9,7 @@ export MONO_IOMAP=all
 dotnet build TaxFiling.sln
 dotnet build tests/AppUI.Tests/AppUI.Tests.csproj
 xvfb-run -a dotnet test TaxFiling.sln --no-build -m:1
-for c in StartupTests HomePanelTests TaxItemScheduleTests ReportTests HxzgTests SjscTests OnlineFilingTests GlywwlbbbTests; do
+for c in StartupTests HomePanelTests TaxItemScheduleTests ReportTests HxzgTests SjscTests OnlineFilingTests GlywwlbbbTests AssessedReturnTests; do
   d=$(mktemp -d)
   cp -r tests/AppUI.Tests/bin/Debug/net48/. "$d"
   (cd "$d" && timeout 300 xvfb-run -a dotnet test AppUI.Tests.dll --filter "FullyQualifiedName~AppUI.Tests.$c")

@@ -11,6 +11,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
@@ -54,28 +55,84 @@ namespace TaxStarHost
         /// </summary>
         public static string File(string jsjdm, string amount, string paidTax, string filer)
         {
+            return File(TobaccoLeafReturn, jsjdm, "cobZl=0", "txtXh=1", "txtYyje=" + amount, "txtYinse=" + paidTax, "txtBsr=" + filer);
+        }
+
+        /// <summary>
+        /// Files the return of the code: opens its screen by the code, enters the boxes (see Fill) and presses Save; the
+        /// report ID, or null when the screen refused it (its messages are in Message)
+        /// </summary>
+        public static string File(string code, string jsjdm, params string[] boxes)
+        {
             FilingUI ui = new FilingUI();
             FilingController controller = new FilingController(ReportCom, Bims, ui, Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
             controller.GetTaxPayerInfo(jsjdm, true);
             DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(ReportCom, Message);
-            WhenShown(delegate(DefaultReportUI report)
+            WhenShown(delegate(DefaultFunctionControlWrap report)
             {
-                ((ComboBox)Find(report, "cobZl")).SelectedIndex = 0;
-                Value(report, "txtXh", "1");
-                Value(report, "txtYyje", amount);
-                Value(report, "txtYinse", paidTax);
-                PressEnter(Find(report, "txtYinse"));
-                Value(report, "txtBsr", filer);
+                Fill(report, boxes);
                 ((System.Windows.Forms.Button)Find(report, "btnSave")).PerformClick();
             });
-            controller.ShowUserControl(TobaccoLeafReturn, "烟叶税纳税申报表", dataOperator);
+            controller.ShowUserControl(code, code, dataOperator);
             return dataOperator.returnDs == null ? null : dataOperator.returnDs.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
         }
 
         /// <summary>
-        /// Finds the report in the query screen and opens it; the values its screen shows, or null when it is not listed
+        /// Shows a screen of its own (project registration, progress report) in its window, enters the boxes and presses
+        /// Save; the values of the boxes given as the screen shows them before saving
         /// </summary>
-        public static Dictionary<string, string> Query(string jsjdm, string zlid)
+        public static Dictionary<string, string> Show(DefaultFunctionControlWrap screen, params string[] boxes)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            WhenShown(delegate(DefaultFunctionControlWrap shown)
+            {
+                Fill(shown, boxes);
+                Read(shown, values, boxes);
+                ((System.Windows.Forms.Button)Find(shown, "btnSave")).PerformClick();
+            });
+            new frmNew { ReportControl = screen }.ShowDialog();
+            return values;
+        }
+
+        /// <summary>
+        /// Types each value into its box and presses Enter there, as a user does (box=value; a list box takes the code); a
+        /// bare box name only presses Enter (in the last box of a list's line that adds the line)
+        /// </summary>
+        public static void Fill(Control screen, params string[] boxes)
+        {
+            foreach (string box in boxes)
+            {
+                string[] nameValue = box.Split(new char[] { '=' }, 2);
+                Control control = Find(screen, nameValue[0]);
+                if (nameValue.Length > 1 && control is IUIControlWithValue) ((IUIControlWithValue)control).Value = nameValue[1];
+                else if (nameValue.Length > 1) control.Text = nameValue[1];
+                PressEnter(control);
+            }
+        }
+
+        /// <summary>
+        /// The values the screen shows in the boxes given, and in each line of its list (column[line])
+        /// </summary>
+        public static void Read(Control screen, Dictionary<string, string> values, params string[] boxes)
+        {
+            foreach (string box in boxes)
+            {
+                Control control = Find(screen, box.Split('=')[0]);
+                values[control.Name] = control is IUIControlWithValue ? Convert.ToString(((IUIControlWithValue)control).Value) : control.Text;
+            }
+            Control[] grid = screen.Controls.Find("dgGridData", true);
+            DataView rows = grid.Length == 0 ? null : ((UIDataGrid)grid[0]).DataSource;
+            for (int i = 0; rows != null && i < rows.Count; i++)
+            {
+                foreach (DataColumn column in rows.Table.Columns)
+                    if (Convert.ToString(rows[i][column.ColumnName]) != "") values[column.ColumnName + "[" + (i + 1) + "]"] = Convert.ToString(rows[i][column.ColumnName]);
+            }
+        }
+
+        /// <summary>
+        /// Finds the report in the query screen and opens it; the values its screen shows (see Read), or null when it is not listed
+        /// </summary>
+        public static Dictionary<string, string> Query(string jsjdm, string zlid, params string[] boxes)
         {
             FilingQueryUI ui = new FilingQueryUI();
             FilingQueryController controller = new FilingQueryController(ReportCom, ui, Message);
@@ -83,15 +140,7 @@ namespace TaxStarHost
             int index = IndexOf(((UIDataGrid)Find(ui, "dgReportInfo")).DataSource, zlid);
             if (index < 0) return null;
             Dictionary<string, string> values = new Dictionary<string, string>();
-            WhenShown(delegate(DefaultReportUI report)
-            {
-                foreach (string name in new string[] { "txtTaxPayerName", "txtBsr", "dtpSkqsrq", "dtpSkzzrq" })
-                    values[name] = Convert.ToString(((IUIControlWithValue)Find(report, name)).Value);
-                DataView rows = ((UIDataGrid)Find(report, "dgGridData")).DataSource;
-                foreach (string column in new string[] { "ZL", "YYJE", "SL", "YNSE", "YINSE", "YRKSE" })
-                    values[column] = Convert.ToString(rows[0][column]);
-                report.FindForm().Close();
-            });
+            WhenShown(delegate(DefaultFunctionControlWrap report) { Read(report, values, boxes); });
             controller.Show(index, jsjdm);
             return values;
         }
@@ -177,7 +226,7 @@ namespace TaxStarHost
         /// <summary>
         /// Runs act on the report screen once its dialog is up
         /// </summary>
-        static void WhenShown(Action<DefaultReportUI> act)
+        static void WhenShown(Action<DefaultFunctionControlWrap> act)
         {
             EventHandler idle = null;
             idle = delegate
@@ -187,10 +236,9 @@ namespace TaxStarHost
                     frmNew dialog = form as frmNew;
                     if (dialog == null || !dialog.Visible) continue;
                     Application.Idle -= idle;
-                    DefaultReportUI report = (DefaultReportUI)dialog.ReportControl;
                     try
                     {
-                        act(report);
+                        act(dialog.ReportControl);
                     }
                     catch (Exception ex)
                     {
@@ -209,11 +257,6 @@ namespace TaxStarHost
         static Control Find(Control parent, string name)
         {
             return parent.Controls.Find(name, true)[0];
-        }
-
-        static void Value(Control parent, string name, string value)
-        {
-            ((IUIControlWithValue)Find(parent, name)).Value = value;
         }
 
         static void PressEnter(Control control)

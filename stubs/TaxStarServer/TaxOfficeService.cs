@@ -81,7 +81,8 @@ namespace TaxStarServer
             DataTable common = new DataTable("COMMON");
             common.Columns.Add("ZLZJZL_DM");
             common.Columns.Add("NSRSBH");
-            common.Rows.Add(zlzjzldm, taxPayer["SWDJZHM"]);
+            common.Columns.Add("ND");
+            common.Rows.Add(zlzjzldm, taxPayer["SWDJZHM"], (DateTime.Now.Year - 1).ToString());
             ds.Tables.Add(common);
             DataTable zl = db.Structure("SB_SBZL");
             DataRow row = zl.NewRow();
@@ -121,8 +122,8 @@ namespace TaxStarServer
 
         public DataSet GetReport(string nsrbh, string zlzjzldm, string nd, string sbbh, int zlxh)
         {
-            DataTable zl = db.Select("SB_SBZL", "select * from SB_SBZL where NSRBH = @p0 and ZLZJZL_DM = @p1 and ND = @p2 and SBBH = @p3 and ZFBZ = 'N'", nsrbh, zlzjzldm, nd, sbbh);
-            return zl.Rows.Count > zlxh ? Report(zl.Rows[zlxh]["ID"].ToString(), zlzjzldm, true) : new DataSet();
+            DataTable zl = db.Select("SB_SBZL", "select * from SB_SBZL where NSRBH = @p0 and ZLZJZL_DM = @p1 and ND = @p2 and (SBBH = @p3 or @p3 = '999' and ifnull(SBBH, '') = '') and ZLXH = @p4 and ZFBZ = 'N' order by LRRQ desc", nsrbh, zlzjzldm, nd, sbbh, zlxh);
+            return zl.Rows.Count > 0 ? Report(zl.Rows[0]["ID"].ToString(), zlzjzldm, false) : new DataSet();
         }
 
         public DataSet GetReportAppendInfo(string nsrbh, string appendInfo, string zlzjzldm)
@@ -181,13 +182,13 @@ namespace TaxStarServer
         }
 
         /// <summary>
-        /// Reports entered from startDate to endDate (days) that are not cancelled
+        /// Reports entered from startDate to endDate (days) that are not cancelled, with the taxpayer's name
         /// </summary>
         public DataSet GetAllReport(string jsjdm, DateTime startDate, DateTime endDate)
         {
             DataSet ds = new DataSet();
             ds.Tables.Add(TaxPayer(jsjdm));
-            ds.Tables.Add(ReportList("select z.*, m.ZLZJZL_MC from SB_SBZL z left join ZD_ZLZJZL m on z.ZLZJZL_DM = m.ZLZJZL_DM where z.JSJDM = @p0 and z.ZFBZ = 'N' and substr(z.LRRQ, 1, 10) between @p1 and @p2 order by z.LRRQ",
+            ds.Tables.Add(ReportList("select z.*, m.ZLZJZL_MC, n.NSRMCC from SB_SBZL z left join ZD_ZLZJZL m on z.ZLZJZL_DM = m.ZLZJZL_DM left join DJ_NSRXX n on z.JSJDM = n.JSJDM where z.JSJDM = @p0 and z.ZFBZ = 'N' and substr(z.LRRQ, 1, 10) between @p1 and @p2 order by z.LRRQ",
                 jsjdm, startDate.ToString("yyyy-MM-dd"), endDate.ToString("yyyy-MM-dd")));
             return ds;
         }
@@ -242,6 +243,7 @@ namespace TaxStarServer
             SetIfEmpty(dtZl, "LRR_DM", user["SWRYBH"]);
             SetIfEmpty(dtZl, "SWJG_DM", user["SWJG_DM"]);
             SetIfEmpty(dtZl, "LRRQ", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            SetIfEmpty(dtZl, "TBRQ", DateTime.Now.ToString("yyyy-MM-dd"));
             SetIfEmpty(dtZl, "SBBZ", "N");
             SetIfEmpty(dtZl, "ZFBZ", "N");
             db.EnsureTable(dtZl);
@@ -249,7 +251,7 @@ namespace TaxStarServer
             db.Insert(dtZl);
             foreach (DataTable t in ds.Tables)
             {
-                if (t.TableName == "SB_SBZL" || !t.TableName.ToUpper().StartsWith("SB") && !t.TableName.ToUpper().StartsWith("JS_SB")) continue;
+                if (t.TableName == "SB_SBZL" || !t.TableName.ToUpper().StartsWith("SB") && !t.TableName.ToUpper().StartsWith("JS_SB") && !t.TableName.ToUpper().StartsWith("JS_CW")) continue;
                 DataTable copy = t.Copy();
                 if (!copy.Columns.Contains("ZLID")) copy.Columns.Add("ZLID");
                 foreach (DataRow row in copy.Rows)
@@ -479,8 +481,9 @@ namespace TaxStarServer
             DataTable common = new DataTable("COMMON");
             common.Columns.Add("ZLZJZL_DM");
             common.Columns.Add("NSRSBH");
+            common.Columns.Add("ND");
             DataTable nsr = zl.Rows.Count > 0 ? TaxPayer(zl.Rows[0]["JSJDM"].ToString()) : null;
-            common.Rows.Add(zlzjzldm, nsr != null && nsr.Rows.Count > 0 ? nsr.Rows[0]["SWDJZHM"] : "");
+            common.Rows.Add(zlzjzldm, nsr != null && nsr.Rows.Count > 0 ? nsr.Rows[0]["SWDJZHM"] : "", zl.Rows.Count > 0 ? zl.Rows[0]["ND"] : "");
             ds.Tables.Add(common);
             return ds;
         }

@@ -781,3 +781,46 @@ create table JA_DJ_JZY_XMDJ (XMBH text, XMDZ text, KGSJ datetime, JGSJ datetime,
 create table JA_DJ_JZY_XMDJ_FB (XMBH text, XH text, HTGDFKRQ datetime, HTGDFKJE decimal, YXBZ text);
 create table JA_DJ_JZY_XMDJ_YSK (XMBH text, XH text, HTGDYSKRQ datetime, HTGDYSKJE decimal, YXBZ text);
 create table JA_GL_JZY_JDBGB (ZLID text, XMBH text, XMMC text, NSRBH text, SSQQ datetime, SSQZ datetime, BQGCJSJE decimal, LJGCJSJE decimal, BQYSKJE decimal, LJYSKJE decimal, BQXMJD decimal, LJXMJD decimal, BQYSKZSRJR decimal, LJYSKZSRJR decimal, DLRMC text, JBR text, TBRQ datetime, DJRQ datetime, DJRY text);
+
+-- 009 securities cash flow through 041 (2775): line 12 = 6 - 11, statement table
+insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_ZQ', 'txtL12C1,txtL6C1,txtL11C1', 'txtL12C1', 'txtL6C1-txtL11C1', '经营活动产生的现金流量净额应等于现金流入小计减现金流出小计');
+create table SB_CW_XJLLB_ZQ_NEW (ZLID text, NSRBH text, SWJG_DM text, DLRMC text, L1C1 decimal, L1C2 decimal, L2C1 decimal, L2C2 decimal, L3C1 decimal, L3C2 decimal, L4C1 decimal, L4C2 decimal, L5C1 decimal, L5C2 decimal, L6C1 decimal, L6C2 decimal, L7C1 decimal, L7C2 decimal, L8C1 decimal, L8C2 decimal, L9C1 decimal, L9C2 decimal, L10C1 decimal, L10C2 decimal, L11C1 decimal, L11C2 decimal, L12C1 decimal, L12C2 decimal, L13C1 decimal, L13C2 decimal, L14C1 decimal, L14C2 decimal, L15C1 decimal, L15C2 decimal, L16C1 decimal, L16C2 decimal, L17C1 decimal, L17C2 decimal, L18C1 decimal, L18C2 decimal, L19C1 decimal, L19C2 decimal, L20C1 decimal, L20C2 decimal, L21C1 decimal, L21C2 decimal, L22C1 decimal, L22C2 decimal, L23C1 decimal, L23C2 decimal, L24C1 decimal, L24C2 decimal, L25C1 decimal, L25C2 decimal, L26C1 decimal, L26C2 decimal, L27C1 decimal, L27C2 decimal, L28C1 decimal, L28C2 decimal, L29C1 decimal, L29C2 decimal, L30C1 decimal, L30C2 decimal, L31C1 decimal, L31C2 decimal, L32C1 decimal, L32C2 decimal, L33C1 decimal, L33C2 decimal, L34C1 decimal, L34C2 decimal, L35C1 decimal, L35C2 decimal, L36C1 decimal, L36C2 decimal, L37C1 decimal, L37C2 decimal);
+
+-- 009/043/044 new-standard statements on the Golden Tax III layouts (2761-2789): views and tables; 2771 (cash flow of 8033): line 11 = 5 - 10; the tables of 8002, 8004, 8033 (set in their views)
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2761', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.LRB_QY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2764', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.LRB_BX', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2766', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_QY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2769', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_BX', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2771', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_QY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2774', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_BX', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2776', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.SYZQYBDB_QY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2781', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.LRB_QY_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2784', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.LRB_BX_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2786', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_QY_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2789', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_BX_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Securities.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2768', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_JR', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Banking.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2788', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_JR_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.Banking.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2767', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_XQY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.SmallEnterprise.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2772', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_XQY', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.SmallEnterprise.dll');
+insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('2787', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_XQY_JB', 'DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.SmallEnterprise.dll');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2761', 'SB_CW_LRB_QY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2764', 'SB_CW_LRB_BX_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2766', 'SB_CW_ZCFZB_QY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2769', 'SB_CW_ZCFZB_BX_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2771', 'SB_CW_XJLLB_QY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2774', 'SB_CW_XJLLB_BX_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2776', 'SB_CW_QYBDB_QY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2781', 'SB_CW_LRB_QY_JB_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2784', 'SB_CW_LRB_BX_JB_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2786', 'SB_CW_ZCFZB_QY_JB_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2789', 'SB_CW_ZCFZB_BX_JB_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2768', 'SB_CW_ZCFZB_JR_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2788', 'SB_CW_ZCFZB_JR_JB_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2767', 'SB_CW_ZCFZB_XQY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2772', 'SB_CW_XJLLB_XQY_NEW', 'N');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2787', 'SB_CW_ZCFZB_XQY_JB_NEW', 'N');
+insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_QY', 'txtL11C1,txtL5C1,txtL10C1', 'txtL11C1', 'txtL5C1-txtL10C1', '经营活动产生的现金流量净额应等于经营活动现金流入小计减经营活动现金流出小计');
+create table SB_CW_XJLLB_QY_NEW (ZLID text, NSRBH text, SWJG_DM text, DLRMC text, L1C1 decimal, L1C2 decimal, L2C1 decimal, L2C2 decimal, L3C1 decimal, L3C2 decimal, L4C1 decimal, L4C2 decimal, L5C1 decimal, L5C2 decimal, L6C1 decimal, L6C2 decimal, L7C1 decimal, L7C2 decimal, L8C1 decimal, L8C2 decimal, L9C1 decimal, L9C2 decimal, L10C1 decimal, L10C2 decimal, L11C1 decimal, L11C2 decimal, L12C1 decimal, L12C2 decimal, L13C1 decimal, L13C2 decimal, L14C1 decimal, L14C2 decimal, L15C1 decimal, L15C2 decimal, L16C1 decimal, L16C2 decimal, L17C1 decimal, L17C2 decimal, L18C1 decimal, L18C2 decimal, L19C1 decimal, L19C2 decimal, L20C1 decimal, L20C2 decimal, L21C1 decimal, L21C2 decimal, L22C1 decimal, L22C2 decimal, L23C1 decimal, L23C2 decimal, L24C1 decimal, L24C2 decimal, L25C1 decimal, L25C2 decimal, L26C1 decimal, L26C2 decimal, L27C1 decimal, L27C2 decimal, L28C1 decimal, L28C2 decimal, L29C1 decimal, L29C2 decimal, L30C1 decimal, L30C2 decimal, L31C1 decimal, L31C2 decimal, L32C1 decimal, L32C2 decimal, L33C1 decimal, L33C2 decimal, L34C1 decimal, L34C2 decimal, L35C1 decimal, L35C2 decimal, L36C1 decimal, L36C2 decimal, L37C1 decimal, L37C2 decimal, L38C1 decimal, L38C2 decimal);
+update CFG_SB_SBB_TABLE set TNAME = 'JS_CW_8002' where ZLZJZL_DM = '8002';
+update CFG_SB_SBB_TABLE set TNAME = 'JS_CW_8004' where ZLZJZL_DM = '8004';
+update CFG_SB_SBB_TABLE set TNAME = 'JS_CW_8033' where ZLZJZL_DM = '8033';

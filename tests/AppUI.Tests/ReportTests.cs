@@ -168,17 +168,26 @@ namespace AppUI.Tests
         public void CheckWindow_OffersTheCheckReport_WhoseRiskPointFollowsTheItem()
         {
             Company();
-            new BLL.jsClass().Begin(new ProgressBar());
+            Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
+            company.IsCheckCompany = false;
+            new BLL.CompanyInformation().Update(company);
             var hidden = new List<bool>();
             string adjustment = null;
+            var home = new AppUI.NewCompanyInformation.BaseForm();
+            home.Show();
+            // the home panel's button 报表查验 recalculates and opens the return check window
+            var check = Field<PictureBox>(home, "picdzsb0");
             Action run = () =>
             {
-                var boxes = Dialogs(() => { using (var r = new AppUI.NPrepay.TaxReports()) { r.Show(); Application.DoEvents(); } }, DialogResult.Yes, f =>
+                bool seen = false;
+                var boxes = Dialogs(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(check, new object[] { EventArgs.Empty }), DialogResult.Yes, f =>
                 {
+                    if (f is AppUI.NPrepay.TaxReports && seen) f.DialogResult = DialogResult.Cancel;
                     if (!(f is AppUI.Prepay.DangerTs)) return;
                     FpSpread sp = Field<FpSpread>(f, "fpSpread1");
                     hidden.Add(!sp.Sheets[0].Rows[3].Visible);
                     adjustment = sp.Sheets[2].Cells[2, 1].Text + sp.Sheets[2].Cells[2, 3].Text;
+                    seen = true;
                     f.Close();
                 });
                 Assert.Equal(new[] { "是否立即查看查验报告" }, boxes);
@@ -194,7 +203,7 @@ namespace AppUI.Tests
                 new BLL.TaxItem().Update("1026", "5000");
                 run();
             }
-            finally { Application.ThreadException -= ignore; }
+            finally { Application.ThreadException -= ignore; home.Dispose(); }
             Assert.Equal(new[] { false, true }, hidden);
             Assert.Equal("罚款支出3000.00", adjustment);
         }

@@ -1,6 +1,10 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.Control.Common;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using TaxStarHost;
 using Xunit;
@@ -54,6 +58,7 @@ namespace FinancialReports.Tests
             Assert.Equal(76.55m, Convert.ToDecimal(stored[total.Substring(3)]));
             DefaultReportUI found = Statements.Open(Jsjdm, code, zlid);
             Assert.IsType(view, found);
+            Assert.Equal("76.55", found.Controls.Find(total, true)[0].Text);
             found.FindForm().Close();
         }
 
@@ -79,6 +84,65 @@ namespace FinancialReports.Tests
         public void SmallEnterpriseCashFlow()
         {
             SavesAndIsFoundAgain("2724", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.SmallEnterprise.View.XJLLB_XQY), "SB_CW_XJLLB_XQY", "txtL11C1", "txtL5C1", "txtL10C1", "经营活动产生的现金流量净额应等于现金流入小计减现金流出小计");
+        }
+
+        [Fact]
+        public void EnterpriseCashFlowOnGoldenTaxLayout()
+        {
+            SavesAndIsFoundAgain("2771", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_QY), "SB_CW_XJLLB_QY_NEW", "txtL11C1", "txtL5C1", "txtL10C1", "经营活动产生的现金流量净额应等于经营活动现金流入小计减经营活动现金流出小计");
+        }
+
+        [Fact]
+        public void SecuritiesCashFlow()
+        {
+            SavesAndIsFoundAgain("2775", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.XJLLB_ZQ), "SB_CW_XJLLB_ZQ_NEW", "txtL12C1", "txtL6C1", "txtL11C1", "经营活动产生的现金流量净额应等于现金流入小计减现金流出小计");
+        }
+
+        /// <summary>
+        /// A Golden Tax III statement (8033) held by the office opens by its code from 037's cancel screen, the one
+        /// host screen that loads a configured view as a plain report screen, and shows its stored lines.
+        /// </summary>
+        [Fact]
+        public void GoldenTaxStatementOpensFromCancelScreen()
+        {
+            DataSet ds = Host.ReportCom.GetReport(Jsjdm, "8033");
+            ds.Tables.Remove("JS_CW_8033");
+            ds.Tables.Add("JS_CW_8033").Columns.Add("L11C1", typeof(decimal));
+            ds.Tables["JS_CW_8033"].Rows.Add(76.55m);
+            string zlid = Host.ReportCom.SaveSingleFilingReport(ds).Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+            FilingCancelUI ui = new FilingCancelUI();
+            Form form = new Form();
+            form.Controls.Add(ui);
+            form.Show();
+            ui.Controls.Find("txtTaxPayerID", true)[0].Text = Jsjdm;
+            ((Button)ui.Controls.Find("btnQuery", true)[0]).PerformClick();
+            System.Windows.Forms.DataGrid grid = (System.Windows.Forms.DataGrid)ui.Controls.Find("dgReportInfo", true)[0];
+            DataView list = (DataView)grid.DataSource;
+            int index = list.Count - 1;
+            while (list[index]["ID"].ToString() != zlid) index--;
+            grid.CurrentRowIndex = index;
+            object shown = null;
+            string value = null;
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    frmNew dialog = open as frmNew;
+                    if (dialog == null || !dialog.Visible) continue;
+                    Application.Idle -= idle;
+                    shown = dialog.ReportControl;
+                    value = dialog.Controls.Find("txtL11C1", true)[0].Text;
+                    dialog.Close();
+                    return;
+                }
+            };
+            Application.Idle += idle;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            form.Close();
+            Assert.IsType<DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View.FinancialReport061008033>(shown);
+            Assert.Equal("76.55", value);
         }
     }
 }

@@ -45,11 +45,11 @@ namespace TaxStarHost.Tests
         {
             string zlid = Host.File(Jsjdm, "80000.00", "2000.00", "赵磊");
 
-            Dictionary<string, string> values = Host.Query(Jsjdm, zlid);
+            Dictionary<string, string> values = Host.Query(Jsjdm, zlid, "txtBsr");
 
             Assert.Equal("赵磊", values["txtBsr"]);
-            Assert.Equal(80000m, decimal.Parse(values["YYJE"]));
-            Assert.Equal(14000m, decimal.Parse(values["YRKSE"]));
+            Assert.Equal(80000m, decimal.Parse(values["YYJE[1]"]));
+            Assert.Equal(14000m, decimal.Parse(values["YRKSE[1]"]));
         }
 
         [Fact]
@@ -59,6 +59,13 @@ namespace TaxStarHost.Tests
 
             Assert.True(Host.Cancel(Jsjdm, zlid));
             Assert.Null(Host.Query(Jsjdm, zlid));
+        }
+
+        [Fact]
+        public void FileByCodeIsNotSavedWhenTheScreenRefuses()
+        {
+            Assert.Null(Host.File(Host.TobaccoLeafReturn, Jsjdm, "txtBsr=王芳"));
+            Assert.Contains("没有录入任何数据，不能保存", Host.Message.Shown);
         }
 
         [Fact]

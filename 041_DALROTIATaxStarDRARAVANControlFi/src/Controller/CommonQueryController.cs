@@ -345,39 +345,39 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
                 case "2748": return new ZCFZB_QY_JB();
                 case "2749": return new SmallEnterprise.View.ZCFZB_XQY_JB();
                 //企业会计准则的财务报表
-                //case "2761": return new Control.FinancialReportNew.View.LRB_QY(); 
+                case "2761": return new Control.FinancialReportNew.View.LRB_QY(); 
                 //case "2762": return new Control.FinancialReportNew.View.LRB_XQY(); 
                 //case "2763": return new Control.FinancialReportNew.View.LRB_JR();  
-                //case "2764": return new Control.FinancialReportNew.View.LRB_BX();  
+                case "2764": return new Control.FinancialReportNew.View.LRB_BX();  
                 case "2765": return new Control.FinancialReportNew.View.LRB_ZQ();
 
-                //case "2766": return new Control.FinancialReportNew.View.ZCFZB_QY();
-                //case "2767": return new Control.FinancialReportNew.View.ZCFZB_XQY();
-                //case "2768": return new Control.FinancialReportNew.View.ZCFZB_JR();
-                //case "2769": return new Control.FinancialReportNew.View.ZCFZB_BX();
+                case "2766": return new Control.FinancialReportNew.View.ZCFZB_QY();
+                case "2767": return new Control.FinancialReportNew.View.ZCFZB_XQY();
+                case "2768": return new Control.FinancialReportNew.View.ZCFZB_JR();
+                case "2769": return new Control.FinancialReportNew.View.ZCFZB_BX();
                 case "2770": return new Control.FinancialReportNew.View.ZCFZB_ZQ();
                 //现金流量表
-                //case "2771": return new Control.FinancialReportNew.View.XJLLB_QY();
-                //case "2772": return new Control.FinancialReportNew.View.XJLLB_XQY();
+                case "2771": return new Control.FinancialReportNew.View.XJLLB_QY();
+                case "2772": return new Control.FinancialReportNew.View.XJLLB_XQY();
                 //case "2773": return new Control.FinancialReportNew.View.XJLLB_JR();
-                //case "2774": return new Control.FinancialReportNew.View.XJLLB_BX();
+                case "2774": return new Control.FinancialReportNew.View.XJLLB_BX();
                 case "2775": return new Control.FinancialReportNew.View.XJLLB_ZQ();
                 //所有者权益表
-                //case "2776": return new Control.FinancialReportNew.View.SYZQYBDB_QY();
+                case "2776": return new Control.FinancialReportNew.View.SYZQYBDB_QY();
                 case "2778": return new Control.FinancialReportNew.View.SYZQYBDB_JR();
                 //case "2779": return new Control.FinancialReportNew.View.SYZQYBDB_BX();
                 case "2780": return new Control.FinancialReportNew.View.SYZQYBDB_ZQ();
                
-                //case "2781": return new Control.FinancialReportNew.View.LRB_QY_JB();
+                case "2781": return new Control.FinancialReportNew.View.LRB_QY_JB();
                 case "2782": return new Control.FinancialReportNew.View.LRB_XQY_JB();
                 //case "2783": return new Control.FinancialReportNew.View.LRB_JR_JB();
-                //case "2784": return new Control.FinancialReportNew.View.LRB_BX_JB();
+                case "2784": return new Control.FinancialReportNew.View.LRB_BX_JB();
                 case "2785": return new Control.FinancialReportNew.View.LRB_ZQ_JB();
 
-                //case "2786": return new Control.FinancialReportNew.View.ZCFZB_QY_JB();
-                //case "2787": return new Control.FinancialReportNew.View.ZCFZB_XQY_JB();
-                //case "2788": return new Control.FinancialReportNew.View.ZCFZB_JR_JB();
-                //case "2789": return new Control.FinancialReportNew.View.ZCFZB_BX_JB();
+                case "2786": return new Control.FinancialReportNew.View.ZCFZB_QY_JB();
+                case "2787": return new Control.FinancialReportNew.View.ZCFZB_XQY_JB();
+                case "2788": return new Control.FinancialReportNew.View.ZCFZB_JR_JB();
+                case "2789": return new Control.FinancialReportNew.View.ZCFZB_BX_JB();
                 case "2790": return new Control.FinancialReportNew.View.ZCFZB_ZQ_JB();
                 default: return null;
             }

@@ -1825,6 +1825,9 @@ namespace AppUI.CompanyInformation
                 
                 #endregion
 
+                // The return, the filing and the messages read these under the names the import gives them
+                comInfo.v401 = comInfo.UnitCode; comInfo.v402 = comInfo.Name; comInfo.v102 = comInfo.EnroCapital;
+                comInfo.v104 = comInfo.WORKERtotal; comInfo.v105 = comInfo.TotalAssets;
                 company.Update(comInfo);
                 // Reached only when every check above passes; any early return leaves comInfo
                 // partly changed in memory but not written, while the draft deletions and table

@@ -1,0 +1,18 @@
+using DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View;
+
+namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
+{
+    /// <summary>
+    /// Balance sheet, small enterprises, quarterly (2006 standards), opened by 041 under report code 2787: the
+    /// same statement as the Golden Tax III view 8019, kept in table SB_CW_ZCFZB_XQY_JB_NEW.
+    /// </summary>
+    public class ZCFZB_XQY_JB : FinancialReport061008019
+    {
+        protected override void Init()
+        {
+            base.Init();
+            TableName = new string[] { "SB_SBZL", "SB_CW_ZCFZB_XQY_JB_NEW" };
+            ZLZJZL = "2787";
+        }
+    }
+}
