@@ -289,7 +289,7 @@ namespace AppUI.Prepay {
             this.fpSpread1_Sheet1});
             this.fpSpread1.Size = new System.Drawing.Size(698, 562);
             this.fpSpread1.TabIndex = 0;
-            this.fpSpread1.Visible = false;
+            this.fpSpread1.Visible = true;
             this.fpSpread1.Enter += new System.EventHandler(this.fpSpread1_Enter);
             this.fpSpread1.Click += new System.EventHandler(this.fpSpread1_Click);
             // 

@@ -144,6 +144,7 @@ namespace AppUI.TaxItem
             // The total is shown as the header text of the Total column in the separate total
             // grid, not in a cell.
             this.dgvOpExpTotal.Columns["Total"].HeaderText = db.ToString();
+            this.dgvOpExpTotal.Invalidate();
         }
         private void dgvOpExp_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
