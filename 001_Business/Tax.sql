@@ -1775,3 +1775,4 @@ INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZcsssqkcNstzmxb','nst
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('QyczNstzmxb','nstzje','13870','1016');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('Zxytczxzj','jrbnsyJe','12720','1007');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('Zxytczxzj','fyhzcje','13350','1007');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZgxcNstzmxb','zzje','17630','1001');
