@@ -247,20 +247,36 @@ namespace AppUI.Tests
                 Assert.Empty(Field<System.Data.DataTable>(f, "fxtbale").Rows);
         }
 
+        /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
+        private static void InvestmentAdjustment(decimal amount)
+        {
+            using (var form = new AppUI.TaxItem.InvestmentIncomeAdjustForm())
+            {
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, "dgvtzsy");
+                grid.Rows[0].Cells["cySsje"].Value = amount;
+                form.GetResultValue();
+                Field<Button>(form, "btn_Save").PerformClick();
+            }
+            new BLL.jsClass().Begin(new ProgressBar());
+        }
+
         [Fact]
         public void RiskLevel_FollowsTheProfitAgainstEarlierYears()
         {
             Company();
-            new BLL.TaxItem().Update("10001", "500000");
-            new BLL.TaxItem().Update("10004", "200000");
+            new BLL.TaxItem().Update("10010", "0");
+            new BLL.TaxItem().Update("10020", "0");
+            new BLL.TaxItem().Update("27190", "200000");
+            new BLL.TaxItem().Update("27080", "200000");
+            InvestmentAdjustment(500000m);
             using (var f = new AppUI.Vip.DangerSugest())
             {
                 f.Show();
                 Assert.Equal("风险等级：中", Field<Label>(f, "label1").Text);
                 Assert.Equal("2011年可能存在企业多列成本费用、扩大税前扣除范围等问题", Field<RichTextBox>(f, "richTextBox1").Text);
             }
-            new BLL.TaxItem().Update("10004", "480000");
-            new BLL.TaxItem().Update("10007", "450000");
+            InvestmentAdjustment(210000m);
             using (var f = new AppUI.Vip.DangerSugest())
             {
                 f.Show();
