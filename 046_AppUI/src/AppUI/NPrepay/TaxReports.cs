@@ -58,7 +58,7 @@ namespace AppUI.NPrepay
                 // The wait dialog runs modally on its own thread so it can stay up while this
                 // thread fills the sheets. The finally block aborts it whether the fill works or
                 // throws.
-                beginInvokeThread = new Thread(() => { new AppUI.Report.Form2().ShowDialog(); });
+                beginInvokeThread = new Thread(() => { AppUI.Report.Form2 wait = new AppUI.Report.Form2(); try { Application.Run(wait); } finally { wait.Dispose(); } });
                 beginInvokeThread.Start();
                 // setInfo removes sheets at its end. Every sheet index used after this call, such
                 // as index 3 in Cybgnstzmxb, refers to the reduced workbook.
