@@ -44,20 +44,13 @@ namespace AppUI.DEMO
         /// <summary>A side-bar button, named as the screen names itself, that shows the screen.</summary>
         private void AddScreen(string title, Func<Form> create)
         {
-            Button button = new Button();
-            button.Width = sideBar.Width - 6;
-            button.Text = title;
-            button.Click += delegate { create().ShowDialog(); };
-            sideBar.Controls.Add(button);
+            AddButton(title, delegate { create().ShowDialog(); });
         }
 
         /// <summary>A side-bar button that shows a page in the dock panel.</summary>
         private void AddPage(string title, Func<Control> create)
         {
-            Button button = new Button();
-            button.Width = sideBar.Width - 6;
-            button.Text = title;
-            button.Click += delegate
+            AddButton(title, delegate
             {
                 DockContent page = new DockContent();
                 page.Text = title;
@@ -65,7 +58,15 @@ namespace AppUI.DEMO
                 control.Dock = DockStyle.Fill;
                 page.Controls.Add(control);
                 page.Show(dockPanel);
-            };
+            });
+        }
+
+        private void AddButton(string title, EventHandler click)
+        {
+            Button button = new Button();
+            button.Width = sideBar.Width - 6;
+            button.Text = title;
+            button.Click += click;
             sideBar.Controls.Add(button);
         }
     }
