@@ -227,11 +227,19 @@ namespace AppUI.Tests
                 Assert.DoesNotContain(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率异常"));
                 Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率<营业成本变动率"));
             }
-            using (var sy = new AppUI.Industry.DangerTsSy())
+            // the tax burden 10280/10010 against industry C's bounds in HISDATA\FC.xml (1%-5%)
+            Func<string[]> shown = () =>
             {
-                sy.Show();
-                Assert.Equal("C", Field<string>(sy, "hydl"));
-            }
+                using (var sy = new AppUI.Industry.DangerTsSy())
+                {
+                    sy.Show();
+                    var fx = (System.Data.DataTable)Field<DataGridView>(sy, "dataGridView1").DataSource;
+                    return fx.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["fxts"]).ToArray();
+                }
+            };
+            Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险" }, shown());
+            new BLL.TaxItem().Update("10280", "60000");
+            Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, shown());
         }
 
         [Fact]

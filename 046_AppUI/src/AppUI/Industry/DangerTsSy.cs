@@ -15,6 +15,8 @@ namespace AppUI.Industry
     {
         private Entity.CompanyInformation com = null;
         private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.DataGridView dataGridView1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn tsxx;
 
         private string md5 = string.Empty;
      
@@ -87,6 +89,8 @@ namespace AppUI.Industry
                 dtdata = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(loadpath);
                 SflFx(fx);
                 MllFx(fx);
+                this.dataGridView1.AutoGenerateColumns = false;
+                this.dataGridView1.DataSource = fx;
             }
         }
 
@@ -225,13 +229,13 @@ namespace AppUI.Industry
                             {
                                 fxStr = "行业企业所得税负担率偏高,可能存在风险";
 
-                                fx.Rows.Add(sflfxstr);
+                                fx.Rows.Add(fxStr);
 
                             }
                             else if (lrl < sflStringxx)
                             {
                                 fxStr = "行业企业所得税负担率偏低,可能存在风险";
-                                fx.Rows.Add(sflfxstr);
+                                fx.Rows.Add(fxStr);
                             }
                         }
                     }
@@ -401,7 +405,7 @@ namespace AppUI.Industry
                                     else if (xsmlrjs < sflStringxx)
                                     {
                                         string fxts = "行业企业所得税负担率偏低,可能存在风险";
-                                        fx.Rows.Add(sflfxstr);
+                                        fx.Rows.Add(fxStr);
                                     }
                                 }
                             }
@@ -446,7 +450,10 @@ namespace AppUI.Industry
         private void InitializeComponent()
         {
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.tsxx = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             // 
             // pictureBox1
@@ -457,16 +464,38 @@ namespace AppUI.Industry
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
             // 
+            // dataGridView1
+            // 
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.dataGridView1.BackgroundColor = System.Drawing.Color.White;
+            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { this.tsxx });
+            this.dataGridView1.Location = new System.Drawing.Point(0, 152);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.Size = new System.Drawing.Size(1163, 306);
+            this.dataGridView1.TabIndex = 1;
+            // 
+            // tsxx
+            // 
+            this.tsxx.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.tsxx.DataPropertyName = "fxts";
+            this.tsxx.HeaderText = "风险提示";
+            this.tsxx.Name = "tsxx";
+            this.tsxx.ReadOnly = true;
+            // 
             // DangerTsSy
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1163, 458);
             this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.dataGridView1);
             this.Name = "DangerTsSy";
             this.Text = "税务风险评估";
             this.Load += new System.EventHandler(this.DangerTsSy_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
         }
     }
