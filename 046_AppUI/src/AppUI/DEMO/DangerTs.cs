@@ -1925,7 +1925,7 @@ namespace AppUI.DEMO
                 // Adds the extension when the user typed none. Any name that already contains
                 // ".xls" is kept as typed.
                 if (name.IndexOf(".xls") < 0) name += ".xls";
-                string savedFolder = name.Substring(0, name.LastIndexOf("\\"));
+                string savedFolder = name.Substring(0, name.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 
                 //export
                 for (int i = 0; i < this.fpSpread1.Sheets.Count; i++)

@@ -55,10 +55,10 @@ namespace AppUI.NPrepay
             Inifiles.ReadSections(SectionList);
             try
             {
-                // The wait dialog runs modally on its own thread so it can stay up while this
-                // thread fills the sheets. The finally block aborts it whether the fill works or
-                // throws.
-                beginInvokeThread = new Thread(() => { AppUI.Report.Form2 wait = new AppUI.Report.Form2(); try { Application.Run(wait); } finally { wait.Dispose(); } });
+                // The wait dialog runs its own message loop on its own thread so it can stay up
+                // while this thread fills the sheets; an error there ends only the dialog. The
+                // finally block aborts it whether the fill works or throws.
+                beginInvokeThread = new Thread(() => { AppUI.Report.Form2 wait = new AppUI.Report.Form2(); try { Application.Run(wait); } catch (Exception) { } finally { wait.Dispose(); } });
                 beginInvokeThread.Start();
                 // setInfo removes sheets at its end. Every sheet index used after this call, such
                 // as index 3 in Cybgnstzmxb, refers to the reduced workbook.
@@ -99,7 +99,7 @@ namespace AppUI.NPrepay
                         {
                             sql += ".xls";
                         }
-                        string fpath = sql.Substring(0, sql.LastIndexOf("\\"));
+                        string fpath = sql.Substring(0, sql.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                         AppUI.Report.NPOI npoi = new AppUI.Report.NPOI();
                         npoi.GetExcel(sql);
                         MessageBox.Show("导出成功");
@@ -224,7 +224,7 @@ namespace AppUI.NPrepay
                 {
                     sql += ".xls";
                 }
-                string fpath = sql.Substring(0, sql.LastIndexOf("\\"));
+                string fpath = sql.Substring(0, sql.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 AppUI.Report.NPOI npoi = new AppUI.Report.NPOI();
                 npoi.GetExcel(sql);
                 MessageBox.Show("导出成功");
@@ -251,7 +251,7 @@ namespace AppUI.NPrepay
                 {
                     sql += ".xls";
                 }
-                string fpath = sql.Substring(0, sql.LastIndexOf("\\"));
+                string fpath = sql.Substring(0, sql.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 // Unlike the menu Save As, which goes through NPOI, this saves the displayed
                 // spread itself, without headers.
                 fpSpread1.SaveExcel(sql, FarPoint.Win.Spread.Model.IncludeHeaders.None);

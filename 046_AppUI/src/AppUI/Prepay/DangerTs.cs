@@ -181,7 +181,7 @@ namespace AppUI.Prepay
                 // The check finds ".xls" anywhere in the name, so the extension is appended only
                 // to a name that lacks it entirely.
                 if (name.IndexOf(".xls") < 0) name += ".xls";
-                string pathname = name.Substring(0, name.LastIndexOf("\\"));
+                string pathname = name.Substring(0, name.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 // Column and row headers are left out of the exported file.
                 this.fpSpread1.SaveExcel(name, FarPoint.Win.Spread.Model.IncludeHeaders.None);
                 MessageBox.Show("导出成功");

@@ -1882,7 +1882,7 @@ namespace AppUI.Report
                 if (FILE_NAMEE.IndexOf(".xls") < 0) //被导出文件扩展名负值,则加上.xls
                     FILE_NAMEE += ".xls";
 
-                string dirpath = FILE_NAMEE.Substring(0, FILE_NAMEE.LastIndexOf("\\"));
+                string dirpath = FILE_NAMEE.Substring(0, FILE_NAMEE.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 // The sheets are unlocked before saving, and they stay unlocked after the export.
                 for (int i = 0; i < fpSpread1.Sheets.Count; i++)
                 {

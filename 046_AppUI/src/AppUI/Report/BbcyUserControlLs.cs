@@ -761,7 +761,7 @@ namespace AppUI.Report
                 {
                     filename += ".xls";
                 }
-                string fn = filename.Substring(0, filename.LastIndexOf("\\"));
+                string fn = filename.Substring(0, filename.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
                 for (int i = 0; i < fpSpread1.Sheets.Count; i++)
                 {
                     // Protection is turned off on every sheet before saving, and it is not

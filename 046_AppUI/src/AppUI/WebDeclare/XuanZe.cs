@@ -133,7 +133,7 @@ namespace AppUI.WebDeclare
                     {
                         // The progress dialog runs its own message loop on a separate thread.
                         // Every exit path below aborts that thread.
-                        beginInvokeThread = new Thread(() => { TS ts = new TS(); try { Application.Run(ts); } finally { ts.Dispose(); } });
+                        beginInvokeThread = new Thread(() => { TS ts = new TS(); try { Application.Run(ts); } catch (Exception) { } finally { ts.Dispose(); } });
                         beginInvokeThread.Start();
                         WriteXml xml2 = new WriteXml();
                         string comRegioncode = GetcomRegioncode();
@@ -218,7 +218,7 @@ namespace AppUI.WebDeclare
                         string regioncode = string.Empty;
                         try
                         {
-                            beginInvokeThread = new Thread(() => { TS2 ts = new TS2(); try { Application.Run(ts); } finally { ts.Dispose(); } });
+                            beginInvokeThread = new Thread(() => { TS2 ts = new TS2(); try { Application.Run(ts); } catch (Exception) { } finally { ts.Dispose(); } });
                             beginInvokeThread.Start();
                             if (!string.IsNullOrEmpty(comRegioncode) && comRegioncode.Length > 2)
                             {
