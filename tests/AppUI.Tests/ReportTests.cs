@@ -242,17 +242,49 @@ namespace AppUI.Tests
             Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, shown());
         }
 
+        /// <summary>Types amounts into lines (行次) of the main table's entry book, opened from the 数据采集 tree as its A100000 node opens it, and saves.</summary>
+        private static DataGridView MainTable(Form main, params string[] lineAmounts)
+        {
+            var panel = new WeifenLuo.WinFormsUI.Docking.DockPanel { Dock = DockStyle.Fill };
+            main.Controls.Add(panel);
+            main.Show();
+            var book = (WeifenLuo.WinFormsUI.Docking.DockContent)AppUI.TaxItem.CollectInfo.CreateForm("A100000");
+            book.Show(panel);
+            DataGridView grid = (DataGridView)book.Controls.Find("dgv", true)[0];
+            for (int i = 0; i < lineAmounts.Length; i += 2)
+            {
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Nd"].Value == lineAmounts[i]).Cells["ValueItem"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = lineAmounts[i + 1];
+                grid.EndEdit();
+            }
+            ((Button)book.Controls.Find("btn_Save", true)[0]).PerformClick();
+            return grid;
+        }
+
         [Fact]
         public void LogicCheck_AsksForTheExpenseScheduleWhileRevenueIsFiled()
         {
             Company();
             const string rule = "A100000第1行营业收入+第2行营业成本＞0时，则《期间费用明细表A104000》必录";
-            using (var f = new AppUI.Report.DangerYJ())
-                Assert.Contains(Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>(), r => (string)r["TS"] == rule && (string)r["TJ"] == "高");
-            new BLL.TaxItem().Update("10010", "0");
-            new BLL.TaxItem().Update("10020", "0");
-            using (var f = new AppUI.Report.DangerYJ())
-                Assert.Empty(Field<System.Data.DataTable>(f, "fxtbale").Rows);
+            Func<bool> flagged = () =>
+            {
+                using (var f = new AppUI.Report.DangerYJ())
+                    return Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>().Any(r => (string)r["TS"] == rule && (string)r["TJ"] == "高");
+            };
+            Assert.True(flagged());
+            using (Form main = new Form())
+            {
+                MainTable(main, "1", "0", "2", "0").FindForm().Close();
+                Assert.Equal(0m, new BLL.TaxItem().GetValueItemD("10010"));
+                Assert.False(flagged());
+                // 利润总额 (line 13) follows its formula and can't be typed into
+                DataGridView grid = MainTable(main, "1", "500000", "4", "30000");
+                DataGridViewRow profit = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Nd"].Value == "13");
+                Assert.Equal(470000m, profit.Cells["ValueItem"].Value);
+                Assert.True(profit.Cells["ValueItem"].ReadOnly);
+            }
+            Assert.True(flagged());
         }
 
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>

@@ -191,7 +191,7 @@ namespace AppUI.Tests
                 Application.ThreadException -= onError;
             }
             Assert.Empty(errors);
-            Assert.Equal(20, opened.Count);
+            Assert.Equal(21, opened.Count);
             Assert.Contains("JWSDDLDK", opened);
             Assert.Contains("resbook", opened);
         }

@@ -50,6 +50,14 @@ namespace BLL
         }
 
         /// <summary>
+        /// 通过项目类别获取指标项目
+        /// </summary>
+        public List<Entity.TaxItem> GetListBySmClassCode(string ClassCode, string asstype)
+        {
+            return dal.GetListBySmClassCode(ClassCode, asstype);
+        }
+
+        /// <summary>
         /// 某一单位类型的指标项目(Freedom2 为该类型或 0)
         /// </summary>
         public List<Entity.TaxItem> GetListArraytype(string type)

@@ -14,6 +14,7 @@ namespace AppUI.TaxItem
         /// <summary>Schedule code and the form that fills it.</summary>
         private static readonly string[,] forms =
         {
+            { "A100000", "RatepayingABook" },
             { "A105010", "DeemedSalesRealEstateAdjustmentForm" }, { "A105020", "RevenueAccrualAdjustmentForm" },
             { "A105030", "InvestmentIncomeAdjustForm" }, { "A105040", "SpecialFundAdjustForm" },
             { "A105050", "ZgxcNstzmxb" }, { "A105070", "DonationAdjustmentForm" },
