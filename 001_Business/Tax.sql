@@ -1531,6 +1531,7 @@ INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('14110','纳税调整项目合计（调增金额）','A105000','12550+13310+13350+13750+13870',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('14120','纳税调整项目合计（调减金额）','A105000','12720',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('17630','工资薪金支出','A105050','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18350','职工薪酬合计（账载金额）','A105050','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('27080','前二年度纳税调整后所得','A106000','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('27190','前一年度纳税调整后所得','A106000','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('27300','本年度纳税调整后所得','A106000','10190',0,'1','0');
@@ -1784,5 +1785,6 @@ INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('QyczNstzmxb','nstzje'
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('Zxytczxzj','jrbnsyJe','12720','1007');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('Zxytczxzj','fyhzcje','13350','1007');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZgxcNstzmxb','zzje','17630','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZgxcNstzmxb','zzje','18350','1010');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('KuiSunHBFL','JE2','27080','100104');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('KuiSunHBFL','JE2','27190','100105');

@@ -279,12 +279,28 @@ namespace AppUI.Tests
                 Assert.Equal(0m, new BLL.TaxItem().GetValueItemD("10010"));
                 Assert.False(flagged());
                 // 利润总额 (line 13) follows its formula and can't be typed into
-                DataGridView grid = MainTable(main, "1", "500000", "4", "30000");
+                DataGridView grid = MainTable(main, "1", "500000", "2", "300000", "4", "30000");
                 DataGridViewRow profit = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Nd"].Value == "13");
-                Assert.Equal(470000m, profit.Cells["ValueItem"].Value);
+                Assert.Equal(170000m, profit.Cells["ValueItem"].Value);
                 Assert.True(profit.Cells["ValueItem"].ReadOnly);
             }
             Assert.True(flagged());
+            // with a cost filed the wage schedule is asked for until its total is entered
+            const string wageRule = "当主表A100000第2行营业成本不等于0时，则《职工薪酬纳税调整明细表A105050》必录，请检查";
+            Func<bool> wagesAsked = () =>
+            {
+                using (var f = new AppUI.Report.DangerYJ())
+                    return Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>().Any(r => (string)r["TS"] == wageRule);
+            };
+            Assert.True(wagesAsked());
+            using (var wages = new AppUI.TaxItem.ZgxcNstzmxb())
+            {
+                wages.Show();
+                Field<DataGridView>(wages, "dgvzgxc").Rows[0].Cells["zzje"].Value = 200000m;
+                wages.GetResultValue();
+                Field<Button>(wages, "btn_Save").PerformClick();
+            }
+            Assert.False(wagesAsked());
         }
 
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
