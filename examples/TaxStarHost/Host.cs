@@ -1,7 +1,7 @@
 // Example host of the TaxStar filing screens (037): reaches the tax office server named by the setting
 // ServiceHostUrl (and starts the stand-in in this process when nobody answers there), signs in the
 // officer of the setting SWRYBH, and files, queries and cancels a report by its code through 037's
-// controllers, filling the report screen the way a user would.
+// controllers, filling the report screen the way a user would, and declares reports from 037's filing list.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -15,6 +15,7 @@ using DALROTIA.TaxStar.Control.Common.Wrap;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
 using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View;
+using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
@@ -75,6 +76,68 @@ namespace TaxStarHost
             });
             controller.ShowUserControl(code, code, dataOperator);
             return dataOperator.returnDs == null ? null : dataOperator.returnDs.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+        }
+
+        /// <summary>
+        /// Declares from 037's filing list as its user does: shows the list, enters the taxpayer and shows every form, files
+        /// each return given (its code, then its boxes as in Fill) with the list's Add and the return's Save, and presses the
+        /// list's Save (申报). When the office has the electronic archive on, its capture dialog gets a page from the camera
+        /// for each document it lists (written to captured: name -> status). The IDs of the reports in the list.
+        /// </summary>
+        public static List<string> Declare(string jsjdm, List<string[]> returns, Dictionary<string, string> captured)
+        {
+            FilingUI ui = new FilingUI();
+            frmNew list = new frmNew { ReportControl = ui };
+            list.Show();
+            Application.DoEvents();
+            Fill(ui, "txtTaxPayerID=" + jsjdm, "chkDisplayType=N");
+            foreach (string[] report in returns)
+            {
+                Fill(ui, "cobDeclaredReportType=" + report[0]);
+                WhenShown(delegate(DefaultFunctionControlWrap screen)
+                {
+                    Fill(screen, new List<string>(report).GetRange(1, report.Length - 1).ToArray());
+                    ((System.Windows.Forms.Button)Find(screen, "btnSave")).PerformClick();
+                });
+                ((System.Windows.Forms.Button)Find(ui, "btnAdd")).PerformClick();
+            }
+            List<string> ids = new List<string>();
+            foreach (ListViewItem item in ((System.Windows.Forms.ListView)Find(ui, "lvReportList")).Items)
+                ids.Add(item.Tag.ToString().Split('|')[0]);
+            Form dialog = null;
+            EventHandler capture = delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (!(form is PreviewPhotoForm) || !form.Visible) continue;
+                    dialog = form;
+                    Capture(form, captured);
+                    return;
+                }
+            };
+            Application.Idle += capture;
+            ((System.Windows.Forms.Button)Find(ui, "btnSave")).PerformClick();
+            Application.Idle -= capture;
+            if (dialog != null) dialog.Dispose();
+            list.Close();
+            return ids;
+        }
+
+        /// <summary>
+        /// In the archive's capture dialog: each document's line is clicked and the camera pressed (where the line allows
+        /// it), then 确定
+        /// </summary>
+        static void Capture(Form form, Dictionary<string, string> captured)
+        {
+            DataGridView documents = (DataGridView)Find(form, "dataGridView1");
+            for (int i = 0; i < documents.Rows.Count; i++)
+            {
+                documents.CurrentCell = documents.Rows[i].Cells[0];
+                Click(documents);
+                if (Find(form, "button6").Enabled) Click(Find(form, "button6"));
+                captured[documents.Rows[i].Cells[0].Value.ToString()] = documents.Rows[i].Cells[11].Value.ToString();
+            }
+            ((System.Windows.Forms.Button)Find(form, "button11")).PerformClick();
         }
 
         /// <summary>
@@ -224,16 +287,16 @@ namespace TaxStarHost
         }
 
         /// <summary>
-        /// Runs act on the report screen once its dialog is up
+        /// Runs act on the report screen once its dialog is up (the last one opened)
         /// </summary>
         static void WhenShown(Action<DefaultFunctionControlWrap> act)
         {
             EventHandler idle = null;
             idle = delegate
             {
-                foreach (Form form in Application.OpenForms)
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 {
-                    frmNew dialog = form as frmNew;
+                    frmNew dialog = Application.OpenForms[i] as frmNew;
                     if (dialog == null || !dialog.Visible) continue;
                     Application.Idle -= idle;
                     try
@@ -257,6 +320,11 @@ namespace TaxStarHost
         static Control Find(Control parent, string name)
         {
             return parent.Controls.Find(name, true)[0];
+        }
+
+        static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         static void PressEnter(Control control)

@@ -3,11 +3,16 @@
 // TaxStarHost file <code> <computer code> box=value ...: opens the return of the code through 037, enters the values as
 // Host.Fill does, saves, and finds it again in the query screen; statement <code> <computer code> box=value ...: the same
 // for a financial statement through 041; project <computer code> box=value ...: registers a construction project (020);
-// progress <project no> box=value ...: reports its progress (021, 2361) and reads the stored month back.
+// progress <project no> box=value ...: reports its progress (021, 2361) and reads the stored month back;
+// declare <computer code> [<code> box=value ...] ...: files the returns and declares them with the reports the taxpayer
+// has filed but not declared, from 037's filing list, and prints the declaration and the archive as the server holds them.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Text.RegularExpressions;
+using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase;
+using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZENTANIA.Control.DJCommon;
 using DALROTIA.TaxStar.ZENTANIA.Control.Report;
@@ -20,6 +25,8 @@ namespace TaxStarHost
         [STAThread]
         static int Main(string[] args)
         {
+            if (args.Length > 1 && args[0] == "declare")
+                return Declare(args);
             if (args.Length > 1 && Array.IndexOf(new string[] { "file", "statement", "project", "progress" }, args[0]) >= 0)
                 return Run(args);
             string jsjdm = args.Length > 0 ? args[0] : "21303000123";
@@ -97,6 +104,52 @@ namespace TaxStarHost
             foreach (KeyValuePair<string, string> value in values)
                 Console.WriteLine("found again: " + value.Key + " = " + value.Value);
             return zlid == null ? 1 : 0;
+        }
+
+        /// <summary>
+        /// A return is its code (four letters or digits) and the boxes after it
+        /// </summary>
+        static int Declare(string[] args)
+        {
+            Host.Connect();
+            List<string[]> returns = new List<string[]>();
+            for (int i = 2, end; i < args.Length; i = end)
+            {
+                for (end = i + 1; end < args.Length && !Regex.IsMatch(args[end], "^[0-9][0-9A-Z]{3}$"); end++) ;
+                returns.Add(new List<string>(args).GetRange(i, end - i).ToArray());
+            }
+            Dictionary<string, string> captured = new Dictionary<string, string>();
+            List<string> ids = Host.Declare(args[1], returns, captured);
+            string sbbh = ids.Count == 0 ? "" : Host.ReportCom.GetSbbh(ids[0]).Rows[0]["SBBH"].ToString();
+            if (sbbh == "")
+            {
+                Console.WriteLine("not declared");
+                return 1;
+            }
+            foreach (string id in ids)
+                Console.WriteLine("declared: report " + id + " (" + Host.ReportCom.Get_SBZL(id).Rows[0]["ZLZJZL_DM"] + ") as " + Host.ReportCom.GetSbbh(id).Rows[0]["SBBH"]);
+            decimal due = 0;
+            foreach (DataRow tax in Host.SbzsCommon.TbSelect("select * from SB_SBZS where SBBH = '" + sbbh + "'").Rows)
+            {
+                Console.WriteLine("SB_SBZS: report " + tax["ZLID"] + ", item " + tax["ZSXM_DM"] + "/" + tax["ZSPM_DM"] + ", " + Convert.ToDateTime(tax["SKQSRQ"]).ToString("yyyy-MM-dd") + " to " + Convert.ToDateTime(tax["SKZZRQ"]).ToString("yyyy-MM-dd")
+                    + ", base " + tax["JSYJ"] + ", rate " + tax["SL"] + ", tax " + tax["YNSE"] + ", relief " + tax["JMSE"] + ", due " + tax["SNSE"] + ", budget " + tax["YSKM_DM"]);
+                due += Convert.ToDecimal(tax["SNSE"]);
+            }
+            Console.WriteLine("tax due: " + due);
+            foreach (KeyValuePair<string, string> document in captured)
+                Console.WriteLine("captured: " + document.Key + " " + document.Value);
+            string dzda = Host.SbzsCommon.TbSelect("select WEBSERVICEIP from da_webservice where ID = 'DZDA'").Rows[0][0].ToString();
+            foreach (DataRow record in Host.SbzsCommon.TbSelect("select * from DA_ZGZL where SBBH = '" + sbbh + "'").Rows)
+            {
+                string ywlsh = record["YWLSH"].ToString(), sssx = record["SSSX_DM"].ToString(), nsrbh = record["NSRBH"].ToString();
+                Console.WriteLine("archive record: " + ywlsh + ", item " + sssx + ", taxpayer " + nsrbh + ", officer " + record["CZRY_DM"]);
+                ElectriDocumentHelper archive = new ElectriDocumentHelper();
+                archive.Initialize(dzda, sssx, record["CZRY_DM"].ToString(), ywlsh, record["SWJG_DM"].ToString(), nsrbh, "", "");
+                foreach (ZGZL document in archive.QueryListForCX(sssx, nsrbh))
+                    foreach (ZGZLFB page in document.FBLIST.FindAll(delegate(ZGZLFB p) { return p.YWLSH == ywlsh; }))
+                        Console.WriteLine("archived: " + document.SSSXFSZLMC + " page " + page.XH + ", DZDA/" + page.DADM + ".jpg (" + page.IMAGE.Width + "x" + page.IMAGE.Height + ")" + (page.SFGD == 1 ? ", 已归档" : ""));
+            }
+            return 0;
         }
 
         static void Add(Dictionary<string, string> values, DataTable stored)

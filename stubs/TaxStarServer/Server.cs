@@ -1,5 +1,6 @@
 // Stand-in for the tax office's TaxStar Remoting host: publishes ReportCom, SBZSCommon, BIMSOperator,
-// Biz and EstateOperator on a TCP channel of 127.0.0.1, all answering from one SQLite file.
+// Biz, DZDA (the electronic archive, whose address it writes into da_webservice) and EstateOperator on a
+// TCP channel of 127.0.0.1, all answering from one SQLite file.
 using System;
 using System.Collections;
 using System.IO;
@@ -32,8 +33,9 @@ namespace TaxStarServer
             props["bindTo"] = "127.0.0.1";
             props["name"] = "TaxStarServer";
             ChannelServices.RegisterChannel(new TcpChannel(props, new BinaryClientFormatterSinkProvider(), server), false);
-            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz" })
+            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz", "DZDA" })
                 RemotingServices.Marshal(new TaxOfficeService(db), name);
+            db.Execute("update da_webservice set WEBSERVICEIP = @p0 where ID = 'DZDA'", url + "DZDA");
             RemotingServices.Marshal(new EstateService(db), "EstateOperator");
             started = true;
         }

@@ -1,17 +1,19 @@
 // Stand-in for the tax office's TaxStar services (Report.ICommon "ReportCom", SBZS.ICommon "SBZSCommon",
-// IBIMSOperator "BIMSOperator", WBXX Biz "Biz"): stores the reports it is sent and answers from what it
-// holds in the SQLite file (configuration CFG_*, code tables ZD_*/DM_*, taxpayers DJ_NSRXX, reports SB_*).
+// IBIMSOperator "BIMSOperator", WBXX Biz "Biz") and the electronic archive's list of documents (IDzdaService
+// "DZDA"): stores the reports it is sent and answers from what it holds in the SQLite file (configuration
+// CFG_*, code tables ZD_*/DM_*, taxpayers DJ_NSRXX, reports SB_*, archive DA_*).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using DALROTIA.TaxStar.SBZS.Interface.Report;
 using DALROTIA.TaxStar.WBXX.Interface.Biz;
+using DALROTIA.TaxStar.DRARAVAN.Out.Interface;
 using ICommon = DALROTIA.TaxStar.SBZS.Interface.Report.ICommon;
 
 namespace TaxStarServer
 {
-    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz
+    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz, IDzdaService
     {
         readonly TaxStarDb db;
 
@@ -269,7 +271,8 @@ namespace TaxStarServer
         }
 
         /// <summary>
-        /// Files the reports: they get a filing number (SBBH) and the tax rows (SB_SBZS) are stored under it
+        /// Files the reports: they get a filing number (SBBH) and the tax rows (SB_SBZS) and the archive record
+        /// (DA_ZGZL) are stored under it; the taxpayer's append information sent with them is the office's own
         /// </summary>
         public bool SaveTaxFiling(DataSet ds)
         {
@@ -278,7 +281,7 @@ namespace TaxStarServer
                 db.Execute("update SB_SBZL set SBBZ = 'Y', SBBH = @p0, SBRQ = @p1 where ID = @p2", sbbh, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), row["ID"].ToString());
             foreach (DataTable t in ds.Tables)
             {
-                if (t.TableName == "SB_SBZL") continue;
+                if (t.TableName == "SB_SBZL" || !t.TableName.StartsWith("SB") && !t.TableName.StartsWith("DA_")) continue;
                 DataTable copy = t.Copy();
                 if (!copy.Columns.Contains("SBBH")) copy.Columns.Add("SBBH");
                 foreach (DataRow row in copy.Rows) row["SBBH"] = sbbh;
@@ -444,6 +447,13 @@ namespace TaxStarServer
         {
             foreach (object sql in deleteList) db.Execute(sql.ToString());
             return true;
+        }
+        #endregion
+
+        #region DZDA
+        public DataTable GetSssxFszl(string sssxDm)
+        {
+            return db.Select("DA_SSSX_FSZL", "select * from DA_SSSX_FSZL where SSSX_DM = @p0 order by SSSXFSZLBH", sssxDm);
         }
         #endregion
 

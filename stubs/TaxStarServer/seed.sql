@@ -634,6 +634,21 @@ insert into xtwh_xtcs values ('SKY_ONLINE', 'N', 'Y', '21303020000');
 create table zd_sky_yskm_ysfpbl (ZSXM_DM text, YSKM_DM text, YSFPBL_DM text, SWJG_DM text, XYBZ text);
 create table da_webservice (ID text, WEBSERVICEIP text);
 
+-- declaring from 037's filing list: the withholding return among its forms, the inspection cases it checks, and the
+-- electronic archive (038) on for the office: its address (the stand-in writes its own at start), the documents a
+-- declaration (business item 0104001) asks for, and the archive record
+insert into ZD_ZLZJZL values ('2398', '扣缴个人所得税报告表', 7, 'Y');
+insert into ZD_SZ values ('06', '个人所得税');
+create table JC_XAWS_JC006 (NBBH text, NIAN text, LADX text, WSJSBZ text);
+create table JC_GYKZ_AJXX (NBBH text, SWJG_DM text, NSRBH text, LABZ text, JABZ text);
+insert into xtwh_xtcs values ('DZDA_ONLINE2', 'Y', 'Y', '21303020000');
+insert into da_webservice values ('DZDA', 'tcp://127.0.0.1:8086/DZDA');
+create table DA_SSSX_FSZL (SSSX_DM text, SSSXFSZLID text, SSSXFSZLMC text, SSSXFSZLBH text, CJBX integer, GDBX integer, SFGG integer);
+insert into DA_SSSX_FSZL values ('0104001', '010400101', '纳税申报表签章页', '01', 1, 1, 0);
+insert into DA_SSSX_FSZL values ('0104001', '010400102', '代扣代缴税款明细', '02', 0, 1, 0);
+insert into DA_SSSX_FSZL values ('0104001', '010400103', '其他资料', '03', 0, 0, 0);
+create table DA_ZGZL (YWLSH text, SSSX_DM text, CZRY_DM text, CZRQ datetime, SFGD text, NSRBH text, SWJG_DM text, YWBH text);
+
 -- reports
 create table SB_SBZL (ID text, ZLZJZL_DM text, JSJDM text, NSRBH text, SWJG_DM text, ND text, ZLXH integer, SBFS_DM text, TBRQ text, DLRMC text, LRR_DM text, LRRQ text, SBRQ text, SBBH text, SBBZ text, ZFBZ text);
 create table SB_SBB_SKXX (ZLID text, XH integer, SBLX_DM text, ZSXM_ZL text, ZSXM_DM text, ZSPM_DM text, SKQSRQ datetime, SKZZRQ datetime, JSYJ decimal, KSSL decimal, SL decimal, YNSE decimal, KCE decimal, JMSE decimal, XWQYJMSE decimal, JMXZ_DM text, KCXM decimal, YYXSSR decimal, JMXSSR decimal, FJXX text);

@@ -69,6 +69,28 @@ namespace TaxStarHost.Tests
         }
 
         [Fact]
+        public void DeclareStoresTheTaxAndArchivesTheCapturedPages()
+        {
+            Dictionary<string, string> captured = new Dictionary<string, string>();
+            List<string> ids = Host.Declare(Jsjdm, new List<string[]> { new string[] { Host.TobaccoLeafReturn, "cobZl=0", "txtXh=1", "txtYyje=60000.00", "txtYinse=2000.00", "txtBsr=王芳" } }, captured);
+
+            string sbbh = Host.ReportCom.GetSbbh(ids[ids.Count - 1]).Rows[0]["SBBH"].ToString();
+            DataRow tax = Host.SbzsCommon.TbSelect("select * from SB_SBZS where ZLID = '" + ids[ids.Count - 1] + "'").Rows[0];
+            Assert.Equal(sbbh, tax["SBBH"].ToString());
+            Assert.Equal(10000m, Convert.ToDecimal(tax["SNSE"]));
+            Assert.Equal("已采集(共1页)", captured["*纳税申报表签章页"]);
+            string ywlsh = Host.SbzsCommon.TbSelect("select YWLSH from DA_ZGZL where SBBH = '" + sbbh + "'").Rows[0][0].ToString();
+            DataSet archive = new DataSet();
+            archive.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DZDA", "dzda.xml"));
+            DataRow[] pages = archive.Tables["ZLFB"].Select("YWLSH = '" + ywlsh + "' and SFGD = '1'");
+            Assert.Equal(captured.Count, pages.Length);
+            Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DZDA", pages[0]["DADM"] + ".jpg")));
+
+            Assert.Empty(Host.Declare(Jsjdm, new List<string[]>(), captured));
+            Assert.Contains("至少填写一张报表", Host.Message.Shown);
+        }
+
+        [Fact]
         public void WrongTaxpayerCodeIsRefused()
         {
             Assert.Throws<IndexOutOfRangeException>(() => Host.File("00000000000", "30000.00", "0.00", "王芳"));

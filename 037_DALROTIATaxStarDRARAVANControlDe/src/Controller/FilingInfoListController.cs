@@ -99,6 +99,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             DataTable dt = _dtFiling.Copy();
             dt.TableName = "SB_SBZS";
             dt.Columns.Remove("ZLZJZL_DM");
+            dt.Columns.Remove("SZ");
+            dt.Columns.Remove("SKSQ");
             ds.Tables.Add(dt);
             if (appendInfo != null)
             {
@@ -123,7 +125,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
         private DataTable BuildFilingTable()
         {
             DataTable dt = new DataTable("SB_SBZS");
-            foreach (string name in new string[] { "ZLID", "ZLZJZL_DM", "SBLX_DM", "ZSXM_DM", "ZSPM_DM", "YSKM_DM", "YSFPBL_DM", "SKQSRQ", "SKZZRQ", "SBRQ", "LRR_DM", "SWJG_DM", "NSRBH" })
+            foreach (string name in new string[] { "ZLID", "ZLZJZL_DM", "SBLX_DM", "ZSXM_DM", "ZSPM_DM", "YSKM_DM", "YSFPBL_DM", "SKQSRQ", "SKZZRQ", "SBRQ", "LRR_DM", "SWJG_DM", "NSRBH", "SZ", "SKSQ" })
                 dt.Columns.Add(name);
             foreach (string name in new string[] { "JSYJ", "SL", "YNSE", "JMSE", "SNSE" })
                 dt.Columns.Add(name, typeof(decimal));
@@ -143,6 +145,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             row["SNSE"] = ynse - jmse;
             row["YSKM_DM"] = FirstCode("ZD_YSKM", "YSKM_DM", "ZSXM_DM='" + row["ZSXM_DM"] + "'");
             row["YSFPBL_DM"] = FirstCode("ZD_YSFPBL", "YSFPBL_DM", "");
+            // 税种名称和税款所属期(yyyy-MM至yyyy-MM)，申报时按它们检查
+            DataRow[] sz = _codeTables != null && _codeTables.Tables.Contains("ZD_SZ") ? _codeTables.Tables["ZD_SZ"].Select("SZ_DM='" + row["ZSXM_DM"] + "'") : new DataRow[0];
+            row["SZ"] = sz.Length > 0 ? sz[0]["SZ_MC"].ToString() : "";
+            row["SKSQ"] = Convert.ToDateTime(skxx["SKQSRQ"]).ToString("yyyy-MM") + "至" + Convert.ToDateTime(skxx["SKZZRQ"]).ToString("yyyy-MM");
             row["SBRQ"] = _sbrq.ToString("yyyy-MM-dd");
             row["NSRBH"] = _nsrbh;
             if (_userInfo != null && _userInfo.Rows.Count > 0)

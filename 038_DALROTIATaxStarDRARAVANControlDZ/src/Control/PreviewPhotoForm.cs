@@ -635,7 +635,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         {
             
             string str3 = Guid.NewGuid().ToString();
-            string filename = @"\pic\" + str3 + ".jpg";
+            string filename = Path.DirectorySeparatorChar + "pic" + Path.DirectorySeparatorChar + str3 + ".jpg";
             if (this.czType == 1)
             {
                 if (this.strDelPhoto.Trim() != "")
@@ -1096,20 +1096,21 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 this.dataGridView1.Font = new System.Drawing.Font("SimSun", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
                 this.dataGridView1.Columns[0].Width = 300;
                 this.dataGridView1.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
-                // Columns 1 to 10 are zero width and hidden, but their values are still read from
-                // the grid cells.
-                this.dataGridView1.Columns[1].Width = 0;
+                // Columns 1 to 10 are as narrow as a column may be (Mono refuses a width below
+                // MinimumWidth, which .NET takes as MinimumWidth) and hidden, but their values are
+                // still read from the grid cells.
+                this.dataGridView1.Columns[1].Width = this.dataGridView1.Columns[1].MinimumWidth;
                 this.dataGridView1.Columns[1].SortMode = DataGridViewColumnSortMode.NotSortable;
-                this.dataGridView1.Columns[2].Width = 0;
+                this.dataGridView1.Columns[2].Width = this.dataGridView1.Columns[2].MinimumWidth;
                 this.dataGridView1.Columns[2].SortMode = DataGridViewColumnSortMode.NotSortable;
-                this.dataGridView1.Columns[3].Width = 0;
-                this.dataGridView1.Columns[4].Width = 0;
-                this.dataGridView1.Columns[5].Width = 0;
-                this.dataGridView1.Columns[6].Width = 0;
-                this.dataGridView1.Columns[7].Width = 0;
-                this.dataGridView1.Columns[8].Width = 0;
-                this.dataGridView1.Columns[9].Width = 0;
-                this.dataGridView1.Columns[10].Width = 0;
+                this.dataGridView1.Columns[3].Width = this.dataGridView1.Columns[3].MinimumWidth;
+                this.dataGridView1.Columns[4].Width = this.dataGridView1.Columns[4].MinimumWidth;
+                this.dataGridView1.Columns[5].Width = this.dataGridView1.Columns[5].MinimumWidth;
+                this.dataGridView1.Columns[6].Width = this.dataGridView1.Columns[6].MinimumWidth;
+                this.dataGridView1.Columns[7].Width = this.dataGridView1.Columns[7].MinimumWidth;
+                this.dataGridView1.Columns[8].Width = this.dataGridView1.Columns[8].MinimumWidth;
+                this.dataGridView1.Columns[9].Width = this.dataGridView1.Columns[9].MinimumWidth;
+                this.dataGridView1.Columns[10].Width = this.dataGridView1.Columns[10].MinimumWidth;
                 this.dataGridView1.Columns[1].Visible = false;
                 this.dataGridView1.Columns[2].Visible = false;
                 this.dataGridView1.Columns[3].Visible = false;

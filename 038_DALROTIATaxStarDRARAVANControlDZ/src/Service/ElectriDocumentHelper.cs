@@ -6,15 +6,16 @@ using System.Drawing.Imaging;
 using System.IO;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.JMService;
 using DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase;
+using DALROTIA.TaxStar.DRARAVAN.Out.Interface;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 {
 	/// <summary>
-	/// 电子档案帮助类: the documents a business item (SSSX) asks for and the pages collected for
-	/// them. The archive is kept in the DZDA folder beside the program: dzda.xml holds the tables
-	/// ZLQD (documents per item: SSSXDM, SSSXFSZLID, SSSXFSZLMC, SSSXFSZLBH, CJBX, GDBX, SFGG),
-	/// ZLFB (pages), NSRXX (taxpayers) and YWXX (businesses); each page's image is DADM.jpg.
-	/// Archiving (归档) also sends the pages to the ZG web service when its address is given.
+	/// 电子档案帮助类: the documents a business item (SSSX) asks for, from the archive service at the
+	/// DZDA address (IDzdaService), and the pages collected for them. The pages are kept in the DZDA
+	/// folder beside the program: dzda.xml holds the tables ZLFB (pages), NSRXX (taxpayers) and YWXX
+	/// (businesses); each page's image is DADM.jpg. Archiving (归档) also sends the pages to the ZG web
+	/// service when its address is given.
 	/// </summary>
 	public class ElectriDocumentHelper
 	{
@@ -22,13 +23,17 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 		private static readonly string[] NSRXX_COLUMNS = { "JSJDM", "NSRBH", "NSRMCC", "SWJG_DM", "SWBM_DM", "SWGLY_DM", "SWDJLX_DM", "DJZCLX_DM", "HY_DM", "CZYDM" };
 
 		private string _dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DZDA");
+		private string _dzdaurl = "";
 		private string _swrybh = "";
+		private string _ywlsh = "";
 		private string _nsrbh = "";
 		private DataSet _store;
 
 		public void Initialize(string dzdaurl, string sssxid, string swrybh, string ywlsh, string swjgdm, string nsrbh, string zgurl, string systemver)
 		{
+			_dzdaurl = dzdaurl;
 			_swrybh = swrybh;
+			_ywlsh = ywlsh;
 			_nsrbh = nsrbh;
 		}
 
@@ -48,7 +53,16 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 			return QueryList(sssxid, nsrbh, "", false);
 		}
 
+		/// <summary>
+		/// The document's pages: all the taxpayer's of a public one (sfgg 1), else those of the business
+		/// </summary>
 		public List<ZGZLFB> QueryZLFBList(string sssxid, string fszlid, string sfgg, string sfxc, string sfgd)
+		{
+			List<ZGZLFB> list = Pages(fszlid);
+			return sfgg == "1" ? list : list.FindAll(delegate(ZGZLFB fb) { return fb.YWLSH == _ywlsh; });
+		}
+
+		private List<ZGZLFB> Pages(string fszlid)
 		{
 			List<ZGZLFB> list = new List<ZGZLFB>();
 			foreach (DataRow dr in Store.Tables["ZLFB"].Select("NSRBH='" + Quote(_nsrbh) + "' AND SSSXFSZLID='" + Quote(fszlid) + "'", "XH"))
@@ -159,7 +173,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 		{
 			_nsrbh = nsrbh;
 			List<ZGZL> list = new List<ZGZL>();
-			foreach (DataRow qd in Store.Tables["ZLQD"].Select("SSSXDM='" + Quote(sssxid) + "'", "SSSXFSZLBH"))
+			IDzdaService service = (IDzdaService)Activator.GetObject(typeof(IDzdaService), _dzdaurl);
+			foreach (DataRow qd in service.GetSssxFszl(sssxid).Rows)
 			{
 				ZGZL zl = new ZGZL();
 				zl.SSSXDM = sssxid;
@@ -172,7 +187,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 				zl.CJBX = Flag(qd["CJBX"]);
 				zl.GDBX = Flag(qd["GDBX"]);
 				zl.SFGG = Flag(qd["SFGG"]);
-				foreach (ZGZLFB fb in QueryZLFBList(sssxid, zl.SSSXFSZLID, "", "", ""))
+				foreach (ZGZLFB fb in Pages(zl.SSSXFSZLID))
 					if (!publicOnly || fb.SFGG == 1)
 						zl.FBLIST.Add(fb);
 				zl.SFCJ = zl.FBLIST.Count;
@@ -210,7 +225,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Service
 				if (_store == null)
 				{
 					_store = new DataSet("DZDA");
-					AddTable("ZLQD", "SSSXDM", "SSSXFSZLID", "SSSXFSZLMC", "SSSXFSZLBH", "CJBX", "GDBX", "SFGG");
 					AddTable("ZLFB", ZLFB_COLUMNS);
 					AddTable("NSRXX", NSRXX_COLUMNS);
 					AddTable("YWXX", "YWLSH", "CZYDM", "ZFBZ");
