@@ -1,5 +1,5 @@
 // Stand-in for the tax office's TaxStar Remoting host: publishes ReportCom, SBZSCommon, BIMSOperator,
-// Biz and EstateOperator on a TCP channel of 127.0.0.1, all answering from one SQLite file.
+// Biz, YGZCOM and EstateOperator on a TCP channel of 127.0.0.1, all answering from one SQLite file.
 using System;
 using System.Collections;
 using System.IO;
@@ -32,7 +32,7 @@ namespace TaxStarServer
             props["bindTo"] = "127.0.0.1";
             props["name"] = "TaxStarServer";
             ChannelServices.RegisterChannel(new TcpChannel(props, new BinaryClientFormatterSinkProvider(), server), false);
-            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz" })
+            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz", "YGZCOM" })
                 RemotingServices.Marshal(new TaxOfficeService(db), name);
             RemotingServices.Marshal(new EstateService(db), "EstateOperator");
             started = true;

@@ -1,5 +1,5 @@
 // Stand-in for the tax office's TaxStar services (Report.ICommon "ReportCom", SBZS.ICommon "SBZSCommon",
-// IBIMSOperator "BIMSOperator", WBXX Biz "Biz"): stores the reports it is sent and answers from what it
+// IBIMSOperator "BIMSOperator", WBXX Biz "Biz", YGZ.YGZICom "YGZCOM"): stores the reports it is sent and answers from what it
 // holds in the SQLite file (configuration CFG_*, code tables ZD_*/DM_*, taxpayers DJ_NSRXX, reports SB_*).
 using System;
 using System.Collections;
@@ -11,7 +11,7 @@ using ICommon = DALROTIA.TaxStar.SBZS.Interface.Report.ICommon;
 
 namespace TaxStarServer
 {
-    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz
+    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz, DALROTIA.TaxStar.SBZS.Interface.YGZ.YGZICom
     {
         readonly TaxStarDb db;
 
@@ -395,10 +395,15 @@ namespace TaxStarServer
         }
         #endregion
 
-        #region SBZSCommon, BIMSOperator, Biz
+        #region SBZSCommon, BIMSOperator, Biz, YGZCOM
         public DataTable TbSelect(string sql)
         {
             return db.Select("Table", sql);
+        }
+
+        public DataTable Tbselect(string sql)
+        {
+            return TbSelect(sql);
         }
 
         public DataTable TableSelect(string sql)

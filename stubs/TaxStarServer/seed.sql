@@ -416,7 +416,7 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('23H1', 'SB_SB_ZYSN
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('23Y1', 'SB_SB_ZYSNB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2340', 'SB_SB_WGGSJWQKBGB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2352', 'SB_SB_YCYWSRJCMXB', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2301', 'SB_SB_NSSBB', 'Y');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2301', 'SB_SB_NSSBB|SB_SB_NSSBB_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2384', 'SB_SB_YYSNSSBB|SB_SB_YYSNSSBB_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2385', 'SB_SB_YYSGQKB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2393', 'SB_SB_JTYSYYYSNSSBB', 'Y');
@@ -517,6 +517,8 @@ insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobYNSXM', 'ZD_YNSXM', 'YNSXM_MC', 'YNSXM_DM', '');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View.FilingUI', 'cobDeclaredReportType', 'ZD_ZLZJZL', 'ZLZJZL_MC', 'ZLZJZL_DM', 'XYBZ = ''Y''');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View.FilingUIBIMS', 'cobDeclaredReportType', 'ZD_ZLZJZL', 'ZLZJZL_MC', 'ZLZJZL_DM', 'XYBZ = ''Y''');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'cobZsxm', 'ZD_SZ', 'ZSXM_MC', 'ZSXM_DM', '');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'cobZspm', 'ZD_SM', 'ZSPM_MC', 'ZSPM_DM', '');
 create table CFG_UI_CONTROL_MINLENGTH (UIID text, CONTROLNAME text, MINLENGTH integer, MESSAGE text);
 create table CFG_UI_CONTROL_COLUMN (UIID text, CONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_JSGS (UIID text, RESULTCONTROLNAME text, JSGS text);
@@ -527,6 +529,7 @@ insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.Decla
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TobaccoLeafTaxReturn', 'txtYrkse', 'txtYnse-txtYinse');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE04+txtJE05');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_LRKSZE+txtYFSB_QTYSXMDZJE-txtYFSB_AGDKMB_YQNDKSJE');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYnse-txtYjmsje-txtBqyjnseje-txtQqdjdbqsk');
 create table CFG_UI_CONTROL_RELATION (UIID text, RESULTCONTROLNAME text, CONTROLNAME text);
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYlbx');
@@ -551,6 +554,10 @@ insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.D
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_LRKSZE');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_QTYSXMDZJE');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_AGDKMB_YQNDKSJE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYnse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYjmsje');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtBqyjnseje');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtQqdjdbqsk');
 create table CFG_UI_CONTROL_SUM (UIID text, CONTROLNAME text, RESULTCONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_SHGS (UIID text, CONTROLNAME text, "LEFT" text, "RIGHT" text, SHOWSTRING text);
 insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE06,txtJE07,txtJE08', 'txtJE06', 'txtJE07+txtJE08', '第6行应等于第7行与第8行之和');
@@ -589,7 +596,7 @@ insert into ZD_ZLZJZL values ('2301', '营业税纳税申报表', 1, 'Y');
 insert into ZD_ZLZJZL values ('2303', '广告业营业额扣除项目清单', 2, 'Y');
 insert into ZD_ZLZJZL values ('2384', '烟叶税纳税申报表', 3, 'Y');
 insert into ZD_ZLZJZL values ('2385', '烟草收购申报表', 4, 'Y');
-create table ZD_SZ (SZ_DM text, SZ_MC text);
+create table ZD_SZ (ZSXM_DM text, ZSXM_MC text);
 insert into ZD_SZ values ('02', '营业税');
 insert into ZD_SZ values ('35', '烟叶税');
 create table ZD_SBLX (SBLX_DM text, SBLX_MC text);
@@ -641,6 +648,8 @@ create table SB_SBZL_SDSZSFS (ZLID text, ZSFS_DM text, YJFS_DM text, YSSDL decim
 create table SB_JKS (ZLID text, JKSH text);
 create table SB_DZ (SBBH text);
 create table SB_SB_YYSNSSBB (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, ZSXM text, ZSPM text, NSRSBH text, FDDBR text, NSRLXDH text, CWFZR text, BSR text, DLRMC text, DLR text, DLRLXDH text, JBR text, SLR text, SLRQ datetime, SLSWJG text);
+create table SB_SB_NSSBB (ZLID text, NSRBH text, NSRSBH text, BSQ text, TBRQ datetime, FDDBR text, NSRSMRQ datetime, SQR text, WTR text, SQRSMRQ datetime, DLRMC text, DLRSMRQ datetime, ZSRY text, SLRQ datetime, BSY text);
+create table SB_SB_NSSBB_MX (ZLID text, XH text, ZSXM_DM text, ZSXM_MC text, ZSPM_DM text, ZSPM_MC text, SKQSRQ datetime, SKZZRQ datetime, YNSXM text, YYXSSR decimal, KCXM_MC text, KCXM_JE decimal, JSYJ_JE decimal, JSYJ_SL decimal, SL decimal, YNSE decimal, JMS_XM text, JMXM_DM text, JMXM_MC text, JMS_JE decimal, BQYJSE_XM text, BQYJSE_JE decimal, QQDJDBQSK decimal, YJSE decimal, YQJNSE decimal, YYSJMBZ text, SFJM_MC text);
 create table SB_SB_YYSNSSBB_MX (ZLID text, XH text, ZL text, ZL_MC text, YYJE decimal, SL decimal, YNSE decimal, YINSE decimal, YRKSE decimal);
 create table SB_SB_GS_KJGRSDSBGB_NEW (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, DLRMC text);
 create table SB_SB_GS_KJGRSDSBGB_NEW_MX (ZLID text, XH text, NSRXM text, SFZZLX_DM text, SFZZHM text, ZSPM_DM text, YNSXM_DM text, SRSSQJQ datetime, SRSSQJZ datetime, SRE decimal, MSSRE decimal, YALBXKC decimal, YILBXKC decimal, SYBXKC decimal, ZFGJJKC decimal, CCYZKC decimal, YXKCSF decimal, QTKC decimal, HJKC decimal, JCFY decimal, ZYKCJZE decimal, YNSSDE decimal, SL decimal, SSKCS decimal, YNSE decimal, JMSE decimal, YKSE decimal, YIKSE decimal, YBTSE decimal, BZ text, SFZLX_MC text, ZSPM_MC text, YNSXM_MC text);

@@ -39,5 +39,40 @@ namespace LocalTaxes.Tests
 			Assert.Equal("代理业", found[0]["ZSPMMC"].ToString());
 			Assert.Equal(3500m, decimal.Parse(found[0]["BQQMYJSE"].ToString()));
 		}
+		/// <summary>
+		/// 030 general tax return (2301): a business tax line with no turnover is refused, a service line is taxed on
+		/// turnover less the deduction, the payable is net of the tax already paid, saved and found again
+		/// </summary>
+		[Fact]
+		public void GeneralReturnTaxesTurnoverLessDeductionSavedAndFoundAgain()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("2301", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobZsxm", "02");
+				Filing.Set(r, "cobZspm", "0601");
+				Filing.Set(r, "dtpSkqsrq", "2026-04-01");
+				Filing.Set(r, "dtpSkzzrq", "2026-06-30");
+				Filing.Set(r, "txtYyxssr", "");
+				Filing.Enter(r, "txtYqjnse");
+				Assert.Contains("营业销售收入不能为空", Host.Message.Shown);
+				Filing.Set(r, "txtYyxssr", "150000.00");
+				Filing.Set(r, "txtKcxmje", "10000.00");
+				Filing.Set(r, "txtBqyjnseje", "1500.00");
+				Filing.Enter(r, "txtBqyjnseje");
+				Filing.Enter(r, "txtYqjnse");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			});
+			Assert.Equal(140000m, decimal.Parse(grid.Rows[0]["JSYJ_JE"].ToString()));
+			Assert.Equal(7000m, decimal.Parse(grid.Rows[0]["YNSE"].ToString()));
+			Assert.Equal(5500m, decimal.Parse(grid.Rows[0]["YJSE"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			Assert.Equal("服务业", found[0]["ZSPM_MC"].ToString());
+			Assert.Equal(5500m, decimal.Parse(found[0]["YJSE"].ToString()));
+		}
 	}
 }
