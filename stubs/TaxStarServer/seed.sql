@@ -313,7 +313,7 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3405', 'JS_SB_SDS_
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3406', 'JS_SB_SDS_FJMHD_ND', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3402', 'JS_SB_SDS_FJMJS_ND', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3409', 'JS_SB_SDS_JMQYQS_FB_FZQCSY', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3410', 'JS_SB_SDS_JMQYQS_FB_SYCCJSHFP', 'Y');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3410', 'JS_SB_SDS_JMQYQS_FB_SYCCJSHFP|JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3411', 'JS_SB_KJ_FJMQYSDS', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2327', 'SB_SB_QYSDS_GGFZCMXB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QC', 'JS_SB_QYSDS_ZJNSTZMXB_2014', 'Y');
@@ -530,6 +530,7 @@ insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.Decla
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE04+txtJE05');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_LRKSZE+txtYFSB_QTYSXMDZJE-txtYFSB_AGDKMB_YQNDKSJE');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYnse-txtYjmsje-txtBqyjnseje-txtQqdjdbqsk');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZCKBXJZHJYJG-txtQSFY-txtZGGZ-txtSHBXFY-txtFDBCJ-txtQSSJJFJ-txtQSSDSE-txtYQNDQSE-txtQTZW');
 create table CFG_UI_CONTROL_RELATION (UIID text, RESULTCONTROLNAME text, CONTROLNAME text);
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYlbx');
@@ -558,6 +559,15 @@ insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.D
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYjmsje');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtBqyjnseje');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtQqdjdbqsk');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZCKBXJZHJYJG');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSFY');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZGGZ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtSHBXFY');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtFDBCJ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSSJJFJ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSSDSE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtYQNDQSE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQTZW');
 create table CFG_UI_CONTROL_SUM (UIID text, CONTROLNAME text, RESULTCONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_SHGS (UIID text, CONTROLNAME text, "LEFT" text, "RIGHT" text, SHOWSTRING text);
 insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE06,txtJE07,txtJE08', 'txtJE06', 'txtJE07+txtJE08', '第6行应等于第7行与第8行之和');
@@ -654,6 +664,8 @@ create table SB_SB_YYSNSSBB_MX (ZLID text, XH text, ZL text, ZL_MC text, YYJE de
 create table SB_SB_GS_KJGRSDSBGB_NEW (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, DLRMC text);
 create table SB_SB_GS_KJGRSDSBGB_NEW_MX (ZLID text, XH text, NSRXM text, SFZZLX_DM text, SFZZHM text, ZSPM_DM text, YNSXM_DM text, SRSSQJQ datetime, SRSSQJZ datetime, SRE decimal, MSSRE decimal, YALBXKC decimal, YILBXKC decimal, SYBXKC decimal, ZFGJJKC decimal, CCYZKC decimal, YXKCSF decimal, QTKC decimal, HJKC decimal, JCFY decimal, ZYKCJZE decimal, YNSSDE decimal, SL decimal, SSKCS decimal, YNSE decimal, JMSE decimal, YKSE decimal, YIKSE decimal, YBTSE decimal, BZ text, SFZLX_MC text, ZSPM_MC text, YNSXM_MC text);
 create table SB_SB_QYSDSNDBB_FB02_2 (ZLID text, JE01 decimal, JE02 decimal, JE03 decimal, JE04 decimal, JE05 decimal, JE06 decimal, JE07 decimal, JE08 decimal, JE09 decimal, JE10 decimal, JE11 decimal, JE12 decimal, JE13 decimal, JE14 decimal, JE15 decimal, JE16 decimal, JE17 decimal, JE18 decimal, JE19 decimal, JE20 decimal, JE21 decimal, JE22 decimal, JE23 decimal, JE24 decimal, JE25 decimal, JE26 decimal, JE27 decimal, JE28 decimal, JE29 decimal, JE30 decimal, JE31 decimal, JE32 decimal, JE33 decimal, JE34 decimal, JE35 decimal, JE36 decimal, JE37 decimal, JE38 decimal, JE39 decimal, JE40 decimal, JE41 decimal, JE42 decimal, JE43 decimal, JE44 decimal, JE45 decimal, JE46 decimal, JE47 decimal, JE48 decimal, JE49 decimal, JE50 decimal, FDDBR text, BSY text, TBRQ datetime, DLRMC text, BSQ text);
+create table JS_SB_SDS_JMQYQS_FB_SYCCJSHFP (ZLID text, NSRSBH text, BSQ text, DLRMC text, TBRQ datetime, ZCKBXJZHJYJG decimal, QSFY decimal, ZGGZ decimal, SHBXFY decimal, FDBCJ decimal, QSSJJFJ decimal, QSSDSE decimal, YQNDQSE decimal, QTZW decimal, SYCC decimal, SYCC_LJYYGJ decimal, SYCC_LJWFPLR decimal);
+create table JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX (ZLID text, XH text, GDMC text, CYQSQYQYXTZBL decimal, TZE decimal, FPCCJE decimal, FPCCJE_QRWGXJE decimal);
 create table JS_SB_SDS_FJMJS_ND (ZLID text, NSRBH text, DLRMC text, BSQ text, TBRQ datetime, QTYSXM_DZJEZZJE decimal, LRKSZEZZJE decimal, YYW_ZCZZJE decimal, YYW_SRZZJE decimal, YYLR_ZZJE decimal, CWFY_ZZJE decimal, GLFYZZJE decimal, YYFY_ZZJE decimal, BNDYBTQYSDSEBZ text, YQND_SYYB_T_QYSDSEBZ text, YFSB_BNDYBTQYSDSE decimal, YFSB_YQNDSYYBT_QYSDSE decimal, BNDYYJQYSDSEBZ text, JNWSJYNSDSEBZ text, YFSB_BNDYYJQYSDSE decimal, YFSBJN_WSJYNQYSDSE decimal, JWSDYBSDSEBZ text, JMQYSDSE_BZ text, YFSBJW_SDYBQYSDSE decimal, YFSB_JMQYSDSE decimal, SJYNSDSEBZ text, SJZSLBZ text, YFSB_SJYNQY_SDSE decimal, SJZSL decimal, YNQY_SDSEBZ text, FDSL_BZ text, YFSB_YNQYSDSEJE decimal, FDSL decimal, QYYNSSDEBZ text, AGDKMB_YQNDKSEBZ text, QTYSXM_DZJE_BZ text, LRKSZEBZ text, YYW_ZC_BZ text, YYWSR_BZ text, YYLR_BZ text, YFSB_LRKSZE decimal, YFSB_YNSSDE decimal, YFSB_AGDKMB_YQNDKSJE decimal, YFSB_QTYSXMDZJE decimal, YFSB_CWFYJE decimal, YFSB_GLFYJE decimal, YFSB_YYFYJE decimal, YFSB_YYWZCJE decimal, YFSB_YYWSRJE decimal, YFSB_YYLRJE decimal, GJ text, CWFYBZ text, YFSB_YYSJJFJJE decimal, GLFYBZ text, YYFY_BZ text, YFSB_YYCBJE decimal, YFSB_YYSRJE decimal, YYSJ_FJBZ text, YYSJ_FJZZJE decimal, YYCBBZ text, YYSR_BZ text, YYCBZZJE decimal, YYSR_ZZJE decimal, SKSSQZ datetime, SKSSQQ datetime);
 
 -- 027 tobacco purchase report (3210): leaf grades, purchase amount = unit price x quantity, report tables

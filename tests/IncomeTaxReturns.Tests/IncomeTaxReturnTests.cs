@@ -143,6 +143,30 @@ namespace IncomeTaxReturns.Tests
             Assert.Equal("50000.00", Reopen(zlid, "txtJE012"));
         }
 
+        [Fact]
+        public void RemainingAssetsSchedule3410ComputesAssetsAndRefusesLineWithoutShareholder()
+        {
+            string zlid = Fill("3410", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtZCKBXJZHJYJG", "2000000.00");
+                Value(report, "txtQSFY", "50000.00");
+                Value(report, "txtQSSDSE", "150000.00");
+                Value(report, "txtQTZW", "100000.00");
+                Value(report, "dtpTbrq", DateTime.Today.ToString("yyyy-MM-dd"));
+                Value(report, "txtFPCCJE", "1700000.00");
+                Value(report, "txtFPCCJE_QRWGXJE", "0.00");
+                Assert.Contains("股东名称不能为空", Host.Message.Shown);
+                Value(report, "txtGDMC", "秦皇岛港城投资有限公司");
+                Value(report, "txtFPCCJE_QRWGXJE", "0.00");
+                Save(report);
+            });
+
+            DataSet saved = Host.ReportCom.GeSingleFilingReport(zlid, "3410");
+            Assert.Equal(1700000m, Convert.ToDecimal(saved.Tables["JS_SB_SDS_JMQYQS_FB_SYCCJSHFP"].Rows[0]["SYCC"]));
+            Assert.Equal("秦皇岛港城投资有限公司", saved.Tables["JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX"].Rows[0]["GDMC"]);
+            Assert.Equal("1700000.00", Reopen(zlid, "txtSYCC"));
+        }
+
         /// <summary>
         /// Opens the return by its code, fills and saves it through fill; the report ID, or null
         /// </summary>
