@@ -43,7 +43,6 @@ insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3202', 'DALROTIA.TaxSt
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3403', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.AnnualTaxReturnFYMX', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B6', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.GatherPaytaxBranchAllotment2012', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3407', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.IncomeTaxQYQSSDSSBB', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B5', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2012', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B2', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB01', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B3', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB02', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B4', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB03', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
@@ -98,8 +97,6 @@ insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QT', 'DALROTIA.TaxSt
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QD', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View.StaffSalariesTaxAuditSchedules', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QG', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View.TaxAdjustmentZCZJandTXQK', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3386', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIncomeTaxReturn', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33G8', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIndustrialIncomTaxB', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33GA', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIndustrialIncomTaxReliefReoprt', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33XX', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.StockClearingIncomeTaxRetureUI', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33G3', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3221', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View.LandAppreciationTaxForm', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.dll');
@@ -303,7 +300,6 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3202', 'JS_SB_SBB_
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3403', 'JS_SB_SDS_FJMJS_ND_FB1_SRCB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B6', 'JS_SB_QYSDSYJDSBB_A_FB_2012', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3407', '', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B5', 'JS_SB_QYSDSYJDSBB_A_2012', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B2', '@"SB_SBZL|@"JS_SB_QYSDSYJDSBB_A_2015FB01', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B3', 'JS_SB_QYSDSYJDSBB_A_2015FB02', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B4', 'JS_SB_QYSDSYJDSBB_A_2015FB03', 'Y');
@@ -358,8 +354,6 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QT', 'JS_SB_QYSD
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QD', 'JS_SB_QYSDS_ZGXCMXB_2014', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QG', 'JS_SB_QYSDS_ZCZJMXB_2014', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3386', 'JS_SB_GRSDSNSSBB', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G8', 'JS_SB_GS_GTGSHSDSNSSBB_B', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33GA', 'JS_SB_GS_GRSDSJMSSXBGB_ZB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33XX', 'JS_SB_XSGZRSDGRSDSQSSBB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G3', 'JS_SB_GS_KJGRSDSBGB_NEW|JS_SB_GS_KJGRSDSBGB_NEW_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3221', 'JS_SB_TDZZSNSSBBY_ZB', 'Y');

@@ -69,6 +69,19 @@ namespace TaxStarHost.Tests
         }
 
         [Fact]
+        public void EveryRegisteredCodeNamesABuiltScreen()
+        {
+            List<string> missing = new List<string>();
+            foreach (DataRow row in Host.ReportCom.GetReportUIConfig().Tables["CFG_SB_SBB_UI"].Rows)
+            {
+                string assembly = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, row["ASS"].ToString());
+                if (!File.Exists(assembly) || System.Reflection.Assembly.LoadFrom(assembly).GetType(row["UIID"].ToString()) == null)
+                    missing.Add(row["ZLZJZL_DM"] + " " + row["UIID"]);
+            }
+            Assert.Empty(missing);
+        }
+
+        [Fact]
         public void WrongTaxpayerCodeIsRefused()
         {
             Assert.Throws<IndexOutOfRangeException>(() => Host.File("00000000000", "30000.00", "0.00", "王芳"));
