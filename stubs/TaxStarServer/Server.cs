@@ -1,5 +1,5 @@
 // Stand-in for the tax office's TaxStar Remoting host: publishes ReportCom, SBZSCommon, BIMSOperator,
-// Biz, DZDA (the electronic archive, whose address it writes into da_webservice) and EstateOperator on a
+// Biz, YGZCOM, DZDA (the electronic archive, whose address it writes into da_webservice) and EstateOperator on a
 // TCP channel of 127.0.0.1, all answering from one SQLite file.
 using System;
 using System.Collections;
@@ -33,7 +33,7 @@ namespace TaxStarServer
             props["bindTo"] = "127.0.0.1";
             props["name"] = "TaxStarServer";
             ChannelServices.RegisterChannel(new TcpChannel(props, new BinaryClientFormatterSinkProvider(), server), false);
-            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz", "DZDA" })
+            foreach (string name in new string[] { "ReportCom", "SBZSCommon", "BIMSOperator", "Biz", "YGZCOM", "DZDA" })
                 RemotingServices.Marshal(new TaxOfficeService(db), name);
             db.Execute("update da_webservice set WEBSERVICEIP = @p0 where ID = 'DZDA'", url + "DZDA");
             RemotingServices.Marshal(new EstateService(db), "EstateOperator");

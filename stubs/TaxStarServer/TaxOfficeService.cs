@@ -1,6 +1,6 @@
 // Stand-in for the tax office's TaxStar services (Report.ICommon "ReportCom", SBZS.ICommon "SBZSCommon",
-// IBIMSOperator "BIMSOperator", WBXX Biz "Biz") and the electronic archive's list of documents (IDzdaService
-// "DZDA"): stores the reports it is sent and answers from what it holds in the SQLite file (configuration
+// IBIMSOperator "BIMSOperator", WBXX Biz "Biz", YGZ.YGZICom "YGZCOM") and the electronic archive's list of documents
+// (IDzdaService "DZDA"): stores the reports it is sent and answers from what it holds in the SQLite file (configuration
 // CFG_*, code tables ZD_*/DM_*, taxpayers DJ_NSRXX, reports SB_*, archive DA_*).
 using System;
 using System.Collections;
@@ -13,7 +13,7 @@ using ICommon = DALROTIA.TaxStar.SBZS.Interface.Report.ICommon;
 
 namespace TaxStarServer
 {
-    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz, IDzdaService
+    public class TaxOfficeService : MarshalByRefObject, ICommon, DALROTIA.TaxStar.SBZS.Interface.SBZS.ICommon, IBIMSOperator, Biz, DALROTIA.TaxStar.SBZS.Interface.YGZ.YGZICom, IDzdaService
     {
         readonly TaxStarDb db;
 
@@ -398,10 +398,15 @@ namespace TaxStarServer
         }
         #endregion
 
-        #region SBZSCommon, BIMSOperator, Biz
+        #region SBZSCommon, BIMSOperator, Biz, YGZCOM
         public DataTable TbSelect(string sql)
         {
             return db.Select("Table", sql);
+        }
+
+        public DataTable Tbselect(string sql)
+        {
+            return TbSelect(sql);
         }
 
         public DataTable TableSelect(string sql)

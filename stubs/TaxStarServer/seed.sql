@@ -43,7 +43,6 @@ insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3202', 'DALROTIA.TaxSt
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3403', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.AnnualTaxReturnFYMX', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B6', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.GatherPaytaxBranchAllotment2012', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3407', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.IncomeTaxQYQSSDSSBB', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B5', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2012', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B2', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB01', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B3', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB02', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33B4', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.MonthAndQuarterTaxReturnTypeA2015FB03', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.dll');
@@ -98,8 +97,6 @@ insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QT', 'DALROTIA.TaxSt
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QD', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View.StaffSalariesTaxAuditSchedules', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33QG', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.View.TaxAdjustmentZCZJandTXQK', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises2014.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3386', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIncomeTaxReturn', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33G8', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIndustrialIncomTaxB', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
-insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33GA', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.IndividualIndustrialIncomTaxReliefReoprt', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33XX', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.StockClearingIncomeTaxRetureUI', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('33G3', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew.dll');
 insert into CFG_SB_SBB_UI (ZLZJZL_DM, UIID, ASS) values ('3221', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View.LandAppreciationTaxForm', 'DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.dll');
@@ -303,7 +300,6 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3202', 'JS_SB_SBB_
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3403', 'JS_SB_SDS_FJMJS_ND_FB1_SRCB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B6', 'JS_SB_QYSDSYJDSBB_A_FB_2012', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3407', '', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B5', 'JS_SB_QYSDSYJDSBB_A_2012', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B2', '@"SB_SBZL|@"JS_SB_QYSDSYJDSBB_A_2015FB01', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B3', 'JS_SB_QYSDSYJDSBB_A_2015FB02', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33B4', 'JS_SB_QYSDSYJDSBB_A_2015FB03', 'Y');
@@ -313,7 +309,7 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3405', 'JS_SB_SDS_
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3406', 'JS_SB_SDS_FJMHD_ND', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3402', 'JS_SB_SDS_FJMJS_ND', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3409', 'JS_SB_SDS_JMQYQS_FB_FZQCSY', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3410', 'JS_SB_SDS_JMQYQS_FB_SYCCJSHFP', 'Y');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3410', 'JS_SB_SDS_JMQYQS_FB_SYCCJSHFP|JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3411', 'JS_SB_KJ_FJMQYSDS', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2327', 'SB_SB_QYSDS_GGFZCMXB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QC', 'JS_SB_QYSDS_ZJNSTZMXB_2014', 'Y');
@@ -358,8 +354,6 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QT', 'JS_SB_QYSD
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QD', 'JS_SB_QYSDS_ZGXCMXB_2014', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33QG', 'JS_SB_QYSDS_ZCZJMXB_2014', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3386', 'JS_SB_GRSDSNSSBB', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G8', 'JS_SB_GS_GTGSHSDSNSSBB_B', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33GA', 'JS_SB_GS_GRSDSJMSSXBGB_ZB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33XX', 'JS_SB_XSGZRSDGRSDSQSSBB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('33G3', 'JS_SB_GS_KJGRSDSBGB_NEW|JS_SB_GS_KJGRSDSBGB_NEW_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('3221', 'JS_SB_TDZZSNSSBBY_ZB', 'Y');
@@ -416,7 +410,7 @@ insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('23H1', 'SB_SB_ZYSN
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('23Y1', 'SB_SB_ZYSNB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2340', 'SB_SB_WGGSJWQKBGB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2352', 'SB_SB_YCYWSRJCMXB', 'Y');
-insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2301', 'SB_SB_NSSBB', 'Y');
+insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2301', 'SB_SB_NSSBB|SB_SB_NSSBB_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2384', 'SB_SB_YYSNSSBB|SB_SB_YYSNSSBB_MX', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2385', 'SB_SB_YYSGQKB', 'Y');
 insert into CFG_SB_SBB_TABLE (ZLZJZL_DM, TNAME, SBB) values ('2393', 'SB_SB_JTYSYYYSNSSBB', 'Y');
@@ -517,6 +511,8 @@ insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'cobYNSXM', 'ZD_YNSXM', 'YNSXM_MC', 'YNSXM_DM', '');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View.FilingUI', 'cobDeclaredReportType', 'ZD_ZLZJZL', 'ZLZJZL_MC', 'ZLZJZL_DM', 'XYBZ = ''Y''');
 insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View.FilingUIBIMS', 'cobDeclaredReportType', 'ZD_ZLZJZL', 'ZLZJZL_MC', 'ZLZJZL_DM', 'XYBZ = ''Y''');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'cobZsxm', 'ZD_SZ', 'ZSXM_MC', 'ZSXM_DM', '');
+insert into CFG_UI_CONTROL_CODETABLE values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'cobZspm', 'ZD_SM', 'ZSPM_MC', 'ZSPM_DM', '');
 create table CFG_UI_CONTROL_MINLENGTH (UIID text, CONTROLNAME text, MINLENGTH integer, MESSAGE text);
 create table CFG_UI_CONTROL_COLUMN (UIID text, CONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_JSGS (UIID text, RESULTCONTROLNAME text, JSGS text);
@@ -527,6 +523,8 @@ insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.Decla
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TobaccoLeafTaxReturn', 'txtYrkse', 'txtYnse-txtYinse');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE01', 'txtJE04+txtJE05');
 insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_LRKSZE+txtYFSB_QTYSXMDZJE-txtYFSB_AGDKMB_YQNDKSJE');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYnse-txtYjmsje-txtBqyjnseje-txtQqdjdbqsk');
+insert into CFG_UI_CONTROL_JSGS values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZCKBXJZHJYJG-txtQSFY-txtZGGZ-txtSHBXFY-txtFDBCJ-txtQSSJJFJ-txtQSSDSE-txtYQNDQSE-txtQTZW');
 create table CFG_UI_CONTROL_RELATION (UIID text, RESULTCONTROLNAME text, CONTROLNAME text);
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYalbx');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew.View.WithholdingIncomeTaxNew', 'txtHj', 'txtYlbx');
@@ -551,6 +549,19 @@ insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.D
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_LRKSZE');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_QTYSXMDZJE');
 insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.NonResidentEnterpriseIncomeTaxYearJSSB', 'txtYFSB_YNSSDE', 'txtYFSB_AGDKMB_YQNDKSJE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYnse');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtYjmsje');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtBqyjnseje');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View.TaxReturn', 'txtYjse', 'txtQqdjdbqsk');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZCKBXJZHJYJG');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSFY');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtZGGZ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtSHBXFY');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtFDBCJ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSSJJFJ');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQSSDSE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtYQNDQSE');
+insert into CFG_UI_CONTROL_RELATION values ('DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterprises.View.TaxListSYCZJSHFPMXB', 'txtSYCC', 'txtQTZW');
 create table CFG_UI_CONTROL_SUM (UIID text, CONTROLNAME text, RESULTCONTROLNAME text, TABLENAME text, COLUMNNAME text);
 create table CFG_UI_CONTROL_SHGS (UIID text, CONTROLNAME text, "LEFT" text, "RIGHT" text, SHOWSTRING text);
 insert into CFG_UI_CONTROL_SHGS values ('DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprisesAnnualTax.View.AnnualTaxReturnFB02_2', 'txtJE06,txtJE07,txtJE08', 'txtJE06', 'txtJE07+txtJE08', '第6行应等于第7行与第8行之和');
@@ -589,7 +600,7 @@ insert into ZD_ZLZJZL values ('2301', '营业税纳税申报表', 1, 'Y');
 insert into ZD_ZLZJZL values ('2303', '广告业营业额扣除项目清单', 2, 'Y');
 insert into ZD_ZLZJZL values ('2384', '烟叶税纳税申报表', 3, 'Y');
 insert into ZD_ZLZJZL values ('2385', '烟草收购申报表', 4, 'Y');
-create table ZD_SZ (SZ_DM text, SZ_MC text);
+create table ZD_SZ (ZSXM_DM text, ZSXM_MC text);
 insert into ZD_SZ values ('02', '营业税');
 insert into ZD_SZ values ('35', '烟叶税');
 create table ZD_SBLX (SBLX_DM text, SBLX_MC text);
@@ -656,10 +667,14 @@ create table SB_SBZL_SDSZSFS (ZLID text, ZSFS_DM text, YJFS_DM text, YSSDL decim
 create table SB_JKS (ZLID text, JKSH text);
 create table SB_DZ (SBBH text);
 create table SB_SB_YYSNSSBB (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, ZSXM text, ZSPM text, NSRSBH text, FDDBR text, NSRLXDH text, CWFZR text, BSR text, DLRMC text, DLR text, DLRLXDH text, JBR text, SLR text, SLRQ datetime, SLSWJG text);
+create table SB_SB_NSSBB (ZLID text, NSRBH text, NSRSBH text, BSQ text, TBRQ datetime, FDDBR text, NSRSMRQ datetime, SQR text, WTR text, SQRSMRQ datetime, DLRMC text, DLRSMRQ datetime, ZSRY text, SLRQ datetime, BSY text);
+create table SB_SB_NSSBB_MX (ZLID text, XH text, ZSXM_DM text, ZSXM_MC text, ZSPM_DM text, ZSPM_MC text, SKQSRQ datetime, SKZZRQ datetime, YNSXM text, YYXSSR decimal, KCXM_MC text, KCXM_JE decimal, JSYJ_JE decimal, JSYJ_SL decimal, SL decimal, YNSE decimal, JMS_XM text, JMXM_DM text, JMXM_MC text, JMS_JE decimal, BQYJSE_XM text, BQYJSE_JE decimal, QQDJDBQSK decimal, YJSE decimal, YQJNSE decimal, YYSJMBZ text, SFJM_MC text);
 create table SB_SB_YYSNSSBB_MX (ZLID text, XH text, ZL text, ZL_MC text, YYJE decimal, SL decimal, YNSE decimal, YINSE decimal, YRKSE decimal);
 create table SB_SB_GS_KJGRSDSBGB_NEW (ZLID text, TBRQ datetime, SKQSRQ datetime, SKZZRQ datetime, DLRMC text);
 create table SB_SB_GS_KJGRSDSBGB_NEW_MX (ZLID text, XH text, NSRXM text, SFZZLX_DM text, SFZZHM text, ZSPM_DM text, YNSXM_DM text, SRSSQJQ datetime, SRSSQJZ datetime, SRE decimal, MSSRE decimal, YALBXKC decimal, YILBXKC decimal, SYBXKC decimal, ZFGJJKC decimal, CCYZKC decimal, YXKCSF decimal, QTKC decimal, HJKC decimal, JCFY decimal, ZYKCJZE decimal, YNSSDE decimal, SL decimal, SSKCS decimal, YNSE decimal, JMSE decimal, YKSE decimal, YIKSE decimal, YBTSE decimal, BZ text, SFZLX_MC text, ZSPM_MC text, YNSXM_MC text);
 create table SB_SB_QYSDSNDBB_FB02_2 (ZLID text, JE01 decimal, JE02 decimal, JE03 decimal, JE04 decimal, JE05 decimal, JE06 decimal, JE07 decimal, JE08 decimal, JE09 decimal, JE10 decimal, JE11 decimal, JE12 decimal, JE13 decimal, JE14 decimal, JE15 decimal, JE16 decimal, JE17 decimal, JE18 decimal, JE19 decimal, JE20 decimal, JE21 decimal, JE22 decimal, JE23 decimal, JE24 decimal, JE25 decimal, JE26 decimal, JE27 decimal, JE28 decimal, JE29 decimal, JE30 decimal, JE31 decimal, JE32 decimal, JE33 decimal, JE34 decimal, JE35 decimal, JE36 decimal, JE37 decimal, JE38 decimal, JE39 decimal, JE40 decimal, JE41 decimal, JE42 decimal, JE43 decimal, JE44 decimal, JE45 decimal, JE46 decimal, JE47 decimal, JE48 decimal, JE49 decimal, JE50 decimal, FDDBR text, BSY text, TBRQ datetime, DLRMC text, BSQ text);
+create table JS_SB_SDS_JMQYQS_FB_SYCCJSHFP (ZLID text, NSRSBH text, BSQ text, DLRMC text, TBRQ datetime, ZCKBXJZHJYJG decimal, QSFY decimal, ZGGZ decimal, SHBXFY decimal, FDBCJ decimal, QSSJJFJ decimal, QSSDSE decimal, YQNDQSE decimal, QTZW decimal, SYCC decimal, SYCC_LJYYGJ decimal, SYCC_LJWFPLR decimal);
+create table JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX (ZLID text, XH text, GDMC text, CYQSQYQYXTZBL decimal, TZE decimal, FPCCJE decimal, FPCCJE_QRWGXJE decimal);
 create table JS_SB_SDS_FJMJS_ND (ZLID text, NSRBH text, DLRMC text, BSQ text, TBRQ datetime, QTYSXM_DZJEZZJE decimal, LRKSZEZZJE decimal, YYW_ZCZZJE decimal, YYW_SRZZJE decimal, YYLR_ZZJE decimal, CWFY_ZZJE decimal, GLFYZZJE decimal, YYFY_ZZJE decimal, BNDYBTQYSDSEBZ text, YQND_SYYB_T_QYSDSEBZ text, YFSB_BNDYBTQYSDSE decimal, YFSB_YQNDSYYBT_QYSDSE decimal, BNDYYJQYSDSEBZ text, JNWSJYNSDSEBZ text, YFSB_BNDYYJQYSDSE decimal, YFSBJN_WSJYNQYSDSE decimal, JWSDYBSDSEBZ text, JMQYSDSE_BZ text, YFSBJW_SDYBQYSDSE decimal, YFSB_JMQYSDSE decimal, SJYNSDSEBZ text, SJZSLBZ text, YFSB_SJYNQY_SDSE decimal, SJZSL decimal, YNQY_SDSEBZ text, FDSL_BZ text, YFSB_YNQYSDSEJE decimal, FDSL decimal, QYYNSSDEBZ text, AGDKMB_YQNDKSEBZ text, QTYSXM_DZJE_BZ text, LRKSZEBZ text, YYW_ZC_BZ text, YYWSR_BZ text, YYLR_BZ text, YFSB_LRKSZE decimal, YFSB_YNSSDE decimal, YFSB_AGDKMB_YQNDKSJE decimal, YFSB_QTYSXMDZJE decimal, YFSB_CWFYJE decimal, YFSB_GLFYJE decimal, YFSB_YYFYJE decimal, YFSB_YYWZCJE decimal, YFSB_YYWSRJE decimal, YFSB_YYLRJE decimal, GJ text, CWFYBZ text, YFSB_YYSJJFJJE decimal, GLFYBZ text, YYFY_BZ text, YFSB_YYCBJE decimal, YFSB_YYSRJE decimal, YYSJ_FJBZ text, YYSJ_FJZZJE decimal, YYCBBZ text, YYSR_BZ text, YYCBZZJE decimal, YYSR_ZZJE decimal, SKSSQZ datetime, SKSSQQ datetime);
 
 -- 027 tobacco purchase report (3210): leaf grades, purchase amount = unit price x quantity, report tables

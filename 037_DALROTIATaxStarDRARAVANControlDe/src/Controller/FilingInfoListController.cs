@@ -146,8 +146,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             row["YSKM_DM"] = FirstCode("ZD_YSKM", "YSKM_DM", "ZSXM_DM='" + row["ZSXM_DM"] + "'");
             row["YSFPBL_DM"] = FirstCode("ZD_YSFPBL", "YSFPBL_DM", "");
             // 税种名称和税款所属期(yyyy-MM至yyyy-MM)，申报时按它们检查
-            DataRow[] sz = _codeTables != null && _codeTables.Tables.Contains("ZD_SZ") ? _codeTables.Tables["ZD_SZ"].Select("SZ_DM='" + row["ZSXM_DM"] + "'") : new DataRow[0];
-            row["SZ"] = sz.Length > 0 ? sz[0]["SZ_MC"].ToString() : "";
+            DataRow[] sz = _codeTables != null && _codeTables.Tables.Contains("ZD_SZ") ? _codeTables.Tables["ZD_SZ"].Select("ZSXM_DM='" + row["ZSXM_DM"] + "'") : new DataRow[0];
+            row["SZ"] = sz.Length > 0 ? sz[0]["ZSXM_MC"].ToString() : "";
             row["SKSQ"] = Convert.ToDateTime(skxx["SKQSRQ"]).ToString("yyyy-MM") + "至" + Convert.ToDateTime(skxx["SKZZRQ"]).ToString("yyyy-MM");
             row["SBRQ"] = _sbrq.ToString("yyyy-MM-dd");
             row["NSRBH"] = _nsrbh;
