@@ -9,7 +9,7 @@ namespace DALROTIA.CommonControls
 {
 	/// <summary>
 	/// 只能选择不能输入的代码下拉框(DALROTIA.TaxStar.Control.UIControls.ComboBoxNotInput由它派生)。
-	/// Bind绑定代码表，Value为选中行的代码(未选中时为"")；Link让另一个下拉框只显示代码表中
+	/// Bind绑定代码表，Value为选中行的代码(没有绑定代码表时为选中的项，未选中时为"")；Link让另一个下拉框只显示代码表中
 	/// column列等于本框代码的行
 	/// </summary>
 	public class ComboBoxNotInput : ComboBox
@@ -37,7 +37,7 @@ namespace DALROTIA.CommonControls
 		[Browsable(false)]
 		public object Value
 		{
-			get { return SelectedIndex < 0 || SelectedValue == null ? "" : SelectedValue; }
+			get { return SelectedIndex < 0 ? "" : ValueMember == "" ? SelectedItem : (object)SelectedValue ?? ""; }
 			set { SelectIndex(this, FindValue(this, value)); }
 		}
 

@@ -134,6 +134,7 @@ namespace IncomeTaxReturns.Tests
                 Assert.Contains("必须满足：L10<L06", Host.Message.Shown);
                 Value(report, "txtJE010", "0.00");
                 Save(report);
+                Assert.Equal("保存成功", Host.Message.Shown[Host.Message.Shown.Count - 1]);
             });
 
             DataRow saved = Host.ReportCom.GeSingleFilingReport(zlid, "33QE").Tables["JS_SB_QYSDS_GGXCFMXB_2014"].Rows[0];
@@ -141,6 +142,7 @@ namespace IncomeTaxReturns.Tests
             Assert.Equal(40000m, Convert.ToDecimal(saved["JE07"]));
             Assert.Equal(50000m, Convert.ToDecimal(saved["JE012"]));
             Assert.Equal("50000.00", Reopen(zlid, "txtJE012"));
+            Assert.Equal("0.15", Reopen(zlid, "cobSSGDKCL"));
         }
 
         /// <summary>

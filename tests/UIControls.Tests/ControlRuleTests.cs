@@ -137,5 +137,26 @@ namespace UIControls.Tests
 			Assert.Equal("", cobZspm.Value);
 			form.Dispose();
 		}
+
+		/// <summary>
+		/// A list box of plain items (33QE's rates) reads back the item chosen, so the value a screen keeps from
+		/// its start sets the list back to that item.
+		/// </summary>
+		[Fact]
+		public void ListOfPlainItemsReadsBackTheItemChosen()
+		{
+			ComboBoxNotInput cobSSGDKCL = new ComboBoxNotInput();
+			Form form = new Form();
+			form.Controls.Add(cobSSGDKCL);
+			cobSSGDKCL.Items.AddRange(new object[] { "0.00", "0.15", "0.30" });
+			cobSSGDKCL.SelectedIndex = 0;
+			object fresh = cobSSGDKCL.Value;
+
+			cobSSGDKCL.Value = "0.15";
+			Assert.Equal("0.15", cobSSGDKCL.Value);
+			cobSSGDKCL.Value = fresh;
+			Assert.Equal(0, cobSSGDKCL.SelectedIndex);
+			form.Dispose();
+		}
 	}
 }
