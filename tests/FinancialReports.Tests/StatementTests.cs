@@ -99,6 +99,32 @@ namespace FinancialReports.Tests
         }
 
         /// <summary>
+        /// A new-standard balance sheet of 043 (2768) or 044 (2767) on its Golden Tax III layout: one with its two
+        /// matching lines apart is refused with the screen's message; a balanced one is stored in the statement's
+        /// table and found again with every box entered.
+        /// </summary>
+        [Theory]
+        [InlineData("2768", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_JR), "SB_CW_ZCFZB_JR_NEW", "txtL19C1", "txtL44C1", "19行的期末余额必须等于44行的期末余额")]
+        [InlineData("2767", typeof(DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View.ZCFZB_XQY), "SB_CW_ZCFZB_XQY_NEW", "txtL30C1", "txtL53C1", "53行的期末余额必须等于30行的期末余额")]
+        public void NewStandardBalanceSheetKeepsEveryBox(string code, Type view, string table, string first, string second, string message)
+        {
+            string year = (DateTime.Now.Year - 1).ToString();
+            DefaultReportUI report = Statements.Open(Jsjdm, code, null);
+            Assert.IsType(view, report);
+            Assert.Null(Statements.Save(report, "txtBSQ", year, first, "650000.00", second, "600000.00"));
+            Assert.Equal(message, LastMessage());
+
+            string[] boxes = { "txtBSQ", year, "txtL1C1", "1234.56", first, "650000.00", second, "650000.00", "txtDlrmc", "赵敏" };
+            string zlid = Statements.Save(report, boxes);
+            Assert.NotNull(zlid);
+            Assert.Equal(650000m, Convert.ToDecimal(Host.ReportCom.GeSingleFilingReport(zlid, code).Tables[table].Rows[0][second.Substring(3)]));
+            DefaultReportUI found = Statements.Open(Jsjdm, code, zlid);
+            for (int i = 0; i < boxes.Length; i += 2)
+                Assert.Equal(boxes[i + 1], found.Controls.Find(boxes[i], true)[0].Text);
+            found.FindForm().Close();
+        }
+
+        /// <summary>
         /// A Golden Tax III statement (8033) held by the office opens by its code from 037's cancel screen, the one
         /// host screen that loads a configured view as a plain report screen, and shows its stored lines.
         /// </summary>
