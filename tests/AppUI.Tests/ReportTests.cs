@@ -99,8 +99,9 @@ namespace AppUI.Tests
                 main.Show();
                 FpSpread sp = OpenReturn(main);
                 SheetView a100 = Sheet(sp, "A100000");
-                Assert.Equal("1000000.00", a100.Cells[4, 3].Text);
-                Assert.Equal("400000.00", a100.Cells[6, 3].Text);
+                // line n of the main table stands in row n + 6, its amount in column 6
+                Assert.Equal("1000000.00", a100.Cells[7, 6].Text);
+                Assert.Equal("400000.00", a100.Cells[19, 6].Text);
                 SheetView donation = Sheet(sp, "A105070");
                 Assert.Equal("20000.00", donation.Cells[4, 2].Text);
                 Assert.Equal("8000.00", donation.Cells[4, 6].Text);
@@ -108,7 +109,7 @@ namespace AppUI.Tests
                 // a changed revenue changes the profit total after the recalculation
                 new BLL.TaxItem().Update("10010", "1500000");
                 sp = OpenReturn(main);
-                Assert.Equal("900000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+                Assert.Equal("900000.00", Sheet(sp, "A100000").Cells[19, 6].Text);
             }
         }
 
@@ -152,9 +153,9 @@ namespace AppUI.Tests
             HSSFWorkbook wb;
             using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
             var main = wb.GetSheet("A100000中华人民共和国企业所得税年度纳税申报表（A类）");
-            Assert.Equal("1000000.00", main.GetRow(4).GetCell(3).StringCellValue);
-            Assert.Equal("400000.00", main.GetRow(6).GetCell(3).StringCellValue);
-            Assert.Equal("罚款支出", wb.GetSheet("表20").GetRow(2).GetCell(0).StringCellValue);
+            Assert.Equal("1000000.00", main.GetRow(7).GetCell(6).StringCellValue);
+            Assert.Equal("400000.00", main.GetRow(19).GetCell(6).StringCellValue);
+            Assert.Equal("罚款支出", wb.GetSheet("其他纳税调整明细表").GetRow(2).GetCell(0).StringCellValue);
         }
         private static List<string> Findings(FpSpread sp, int from, int to)
         {
@@ -227,7 +228,8 @@ namespace AppUI.Tests
                 Assert.DoesNotContain(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率异常"));
                 Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率<营业成本变动率"));
             }
-            // the tax burden 10280/10010 against industry C's bounds in HISDATA\FC.xml (1%-5%)
+            // the tax burden 10280/10010 against industry C's bounds in HISDATA\FC.xml (1%-5%): the tax
+            // worked out at 25% of the 400,000 profit
             Func<string[]> shown = () =>
             {
                 using (var sy = new AppUI.Industry.DangerTsSy())
@@ -237,9 +239,10 @@ namespace AppUI.Tests
                     return fx.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["fxts"]).ToArray();
                 }
             };
-            Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险" }, shown());
-            new BLL.TaxItem().Update("10280", "60000");
             Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, shown());
+            new BLL.TaxItem().Update("10020", "830000");
+            new BLL.jsClass().Begin(new ProgressBar());
+            Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险" }, shown());
         }
 
         /// <summary>Types amounts into lines (行次) of the main table's entry book, opened from the 数据采集 tree as its A100000 node opens it, and saves.</summary>
@@ -301,6 +304,67 @@ namespace AppUI.Tests
                 Field<Button>(wages, "btn_Save").PerformClick();
             }
             Assert.False(wagesAsked());
+        }
+
+        /// <summary>Types amounts into rows of a schedule's grid, works its results out and saves it.</summary>
+        private static void Schedule(AppUI.TaxItem.TaxItemBaseForm form, string grid, params object[] rowColumnAmount)
+        {
+            form.Show();
+            DataGridView g = Field<DataGridView>(form, grid);
+            for (int i = 0; i < rowColumnAmount.Length; i += 3)
+                g.Rows[(int)rowColumnAmount[i]].Cells[(string)rowColumnAmount[i + 1]].Value = Convert.ToDecimal(rowColumnAmount[i + 2]);
+            form.GetType().GetMethod("GetResultValue").Invoke(form, null);
+            Field<Button>(form, "btn_Save").PerformClick();
+            form.Dispose();
+        }
+
+        [Fact]
+        public void CheckAndExport_CarryTheSchedulesAdjustmentsThroughTheMainTable()
+        {
+            Company();
+            Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
+            company.AccSystem = 1; company.IsCheckCompany = false; company.PrepaidIncomeTax = 300000m;
+            new BLL.CompanyInformation().Update(company);
+            new BLL.CompanyInformation().TaxItemUpdate(); // as the company form does when it closes
+            using (Form main = new Form())
+                MainTable(main, "1", "12000000", "2", "8500000", "4", "600000", "5", "1200000", "6", "100000", "11", "50000");
+            Schedule(new AppUI.TaxItem.ZgxcNstzmxb(), "dgvzgxc", 0, "zzje", 3000000, 0, "sjfse", 3000000, 0, "ssje", 3000000, 2, "zzje", 450000, 2, "sjfse", 450000,
+                4, "zzje", 90000, 4, "sjfse", 90000, 6, "zzje", 70000, 6, "sjfse", 70000);
+            Schedule(new AppUI.TaxItem.InvestmentIncomeAdjustForm(), "dgvtzsy", 0, "cyZzje", 100000, 0, "cySsje", 50000,
+                5, "czKjcrCzsr", 300000, 5, "czZmjz", 200000, 5, "czSsjsCzsr", 300000, 5, "czJsjc", 220000);
+            new BLL.OthProce().Add(new Entity.OthProce { ProName = "税收滞纳金", ProClass = "调增", ProAdd = 50000m });
+            new BLL.OthProce().TaxItemUpdate();
+            // the check screen recalculates and shows, without the other systems' sheets, A100000 and then A105000
+            Func<string[]> check = () =>
+            {
+                string[] seen = null;
+                new BLL.jsClass().Begin(new ProgressBar());
+                Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
+                {
+                    if (!(f is AppUI.NPrepay.TaxReports)) return;
+                    SheetView a100 = Field<FpSpread>(f, "fpSpread1").Sheets[0], a105 = Field<FpSpread>(f, "fpSpread1").Sheets[3];
+                    seen = new[] { 13, 15, 16, 23, 25, 31, 33 }.Select(n => a100.Cells[n + 6, 6].Text)
+                        .Concat(new[] { a105.Cells[19, 5].Text, a105.Cells[9, 6].Text, a105.Cells[47, 5].Text }).ToArray();
+                    f.Close();
+                });
+                return seen;
+            };
+            // wages 55,000 and other items 53,000 increase, investment income 70,000 decreases; 25% of 1,633,000 less 300,000 prepaid
+            Assert.Equal(new[] { "1650000.00", "108000.00", "70000.00", "1688000.00", "422000.00", "422000.00", "122000.00", "55000.00", "70000.00", "53000.00" }, check());
+            Assert.Equal(200000m, new BLL.TaxItem().GetValueItemD("1026"));
+            using (var f = new AppUI.Report.DangerYJ())
+                Assert.DoesNotContain(Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>(), r => ((string)r["TS"]).Contains("A104000》必录"));
+            string file = Path.Combine(Dir, "return.xls");
+            File.Delete(file);
+            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
+            HSSFWorkbook wb;
+            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            Assert.Equal("422000.00", wb.GetSheetAt(0).GetRow(31).GetCell(6).StringCellValue);
+            Assert.Equal("55000.00", wb.GetSheet("A105000纳税调整项目明细表").GetRow(19).GetCell(5).StringCellValue);
+
+            // a changed schedule changes the lines it reaches
+            Schedule(new AppUI.TaxItem.ZgxcNstzmxb(), "dgvzgxc", 6, "zzje", 90000, 6, "sjfse", 90000);
+            Assert.Equal(new[] { "1650000.00", "128000.00", "70000.00", "1708000.00", "427000.00", "427000.00", "127000.00", "75000.00", "70000.00", "53000.00" }, check());
         }
 
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>

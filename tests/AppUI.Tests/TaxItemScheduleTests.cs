@@ -242,7 +242,7 @@ namespace AppUI.Tests
                 Assert.Equal(110m, Convert.ToDecimal(grid.Rows[15].Cells["nstzje"].Value));
                 Find<Button>(form, "btn_Back").PerformClick();
 
-                Assert.Equal(110m, new BLL.TaxItem().GetValueItemD("13870"));
+                Assert.Equal(110m, new BLL.TaxItem().GetValueItemD("13830"));
             }
             using (Form main = new Form())
             {

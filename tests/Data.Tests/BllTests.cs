@@ -66,19 +66,19 @@ namespace Data.Tests
         public void JsClass_Begin_WorksOutFormulaItems()
         {
             Fresh();
-            Item("10100", 1000m, "", "");
-            Item("10200", 300m, "", "");
-            Item("10300", 0m, "10100-10200", "1");
-            Item("10400", 0m, "10300*0.25", "1");
-            Item("10500", 9m, "10100", "0");
+            Item("90100", 1000m, "", "");
+            Item("90200", 300m, "", "");
+            Item("90300", 0m, "90100-90200", "1");
+            Item("90400", 0m, "90300*0.25", "1");
+            Item("90500", 9m, "90100", "0");
             new BLL.jsClass().Begin(new ProgressBar());
             var items = new BLL.TaxItem();
-            Assert.Equal(700m, items.GetValueItemD("10300"));
+            Assert.Equal(700m, items.GetValueItemD("90300"));
             // a formula over a formula item is worked out from the base values
-            Assert.Equal(175m, items.GetValueItemD("10400"));
+            Assert.Equal(175m, items.GetValueItemD("90400"));
             // Jsflag 0 keeps an item out of the recalculation
-            Assert.Equal(9m, items.GetValueItemD("10500"));
-            Assert.Equal(875m, Convert.ToDecimal(new BLL.jsClass().result("10300+10400")));
+            Assert.Equal(9m, items.GetValueItemD("90500"));
+            Assert.Equal(875m, Convert.ToDecimal(new BLL.jsClass().result("90300+90400")));
         }
     }
 }

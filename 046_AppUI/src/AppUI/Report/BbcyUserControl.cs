@@ -1693,48 +1693,59 @@ namespace AppUI.Report
                     {
                         break;
                     }
-                    // Sheet c is filled from INI section c, so the section order in the INI must
-                    // match the sheet order of the workbook. Every sheet is widened to 70 rows by
-                    // 23 columns so that the ranges ending at 69,22 below exist.
-                    fpSpread1.Sheets[c].RowCount = 70;
-                    fpSpread1.Sheets[c].ColumnCount = 23;
+                    // The map is shared with the check screen (NPrepay.TaxReports), whose template
+                    // holds its sheets in another order, so section c fills the sheet named as it
+                    // is (without the 《》 marks); a section whose sheet this template lacks is
+                    // passed over. Every sheet is widened to 70 rows by 23 columns so that the
+                    // ranges ending at 69,22 below exist.
+                    int s = -1;
+                    for (int k = 0; k < fpSpread1.Sheets.Count && s < 0; k++)
+                    {
+                        if (fpSpread1.Sheets[k].SheetName == SectionList[c].Replace("《", "").Replace("》", "")) s = k;
+                    }
+                    if (s < 0)
+                    {
+                        continue;
+                    }
+                    fpSpread1.Sheets[s].RowCount = 70;
+                    fpSpread1.Sheets[s].ColumnCount = 23;
 
                     if (SectionList[c].Contains("《投资收益纳税调整明细表》") || SectionList[c].Contains("《专项用途财政性资金纳税调整明细表》") ||
                         SectionList[c].Contains("《资产折旧、摊销情况及纳税调整明细表》") || SectionList[c].Contains("《资产折旧、摊销情况及纳税调整明细表》") || SectionList[c].Contains("《综合利用资源生产产品取得的收入优惠明细表》") || SectionList[c].Contains("《综合利用资源生产产品取得的收入优惠明细表》"))
                     {
-                        fpSpread1.Sheets[c].Cells[6, 2, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[6, 2, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("软件、集成电路") || SectionList[c].Contains("《税额抵免优惠明细表》"))
                     {
-                        fpSpread1.Sheets[c].Cells[5, 3, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[5, 3, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("捐赠支出纳税调整"))
                     {
-                        fpSpread1.Sheets[c].Cells[6, 3, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[6, 3, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("《固定资产加速折旧、扣除明细表》"))
                     {
-                        fpSpread1.Sheets[c].Cells[9, 2, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[9, 2, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("跨年度结转抵免境外"))
                     {
-                        fpSpread1.Sheets[c].Cells[7, 2, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[7, 2, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("境外"))
                     {
-                        fpSpread1.Sheets[c].Cells[11, 2, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[11, 2, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("《中华人民共和国企业所得税年度纳税申报表（A类）》"))
                     {
-                        fpSpread1.Sheets[c].Cells[3, 3, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[3, 3, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("《股息红利优惠明细表》") || SectionList[c].Contains("《研发费用加计扣除优惠明细表》"))
                     {
-                        fpSpread1.Sheets[c].Cells[15, 3, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[15, 3, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("《高新技术企业优惠情况及明细表》"))
                     {
-                        fpSpread1.Sheets[c].Cells[9, 3, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[9, 3, 69, 22].CellType = ctc;
                     }
                     else if (SectionList[c].Contains("《企业基础信息表》"))
                     {
@@ -1742,18 +1753,18 @@ namespace AppUI.Report
                     }
                     else
                     {
-                        fpSpread1.Sheets[c].Cells[3, 2, 69, 22].CellType = ctc;
+                        fpSpread1.Sheets[s].Cells[3, 2, 69, 22].CellType = ctc;
                     }
 
                     Inifiles.ReadSection(SectionList[c], KeyList);
                     Inifiles.ReadSectionValues(SectionList[c], KeyValue);
                     value = 0;
                     int ind = c;
-                    // Section 2 belongs to the basic information sheet. Its keys are "row,col"
+                    // The section of the basic information sheet. Its keys are "row,col"
                     // counted from 1, and its values are names of CompanyInformation properties.
                     // Example: key "10,4" with value v104 writes the property v104 into cell
                     // [9,3].
-                    if (c == 2)
+                    if (SectionList[c].Contains("《企业基础信息表》"))
                     {
                         foreach (PropertyInfo v in property)
                         {
@@ -1775,12 +1786,12 @@ namespace AppUI.Report
                                         // percentages: 0.35 becomes "35.00%".
                                         if (ki >= 33 && ki <= 37 && kj == 6 || (ki >= 41 && ki <= 45 && kj == 5))
                                         {
-                                            fpSpread1.Sheets[c].Cells[ki, kj].Text = (Convert.ToDecimal(v.GetValue(cominfor, null)) * 100).ToString("0.00") + "%";
+                                            fpSpread1.Sheets[s].Cells[ki, kj].Text = (Convert.ToDecimal(v.GetValue(cominfor, null)) * 100).ToString("0.00") + "%";
                                         }
                                         else if (ki >= 33 && ki <= 37 && kj == 3 || (ki >= 41 && ki <= 45 && kj == 1))
                                         {
-                                            fpSpread1.Sheets[c].Cells[ki, kj].CellType = ctc;
-                                            fpSpread1.Sheets[c].Cells[ki, kj].Text = v.GetValue(cominfor, null).ToString();
+                                            fpSpread1.Sheets[s].Cells[ki, kj].CellType = ctc;
+                                            fpSpread1.Sheets[s].Cells[ki, kj].Text = v.GetValue(cominfor, null).ToString();
                                         }
                                         else
                                         {
@@ -1789,11 +1800,11 @@ namespace AppUI.Report
                                             // other type is shown with its own ToString.
                                             if (v.PropertyType.Name == "Decimal")
                                             {
-                                                fpSpread1.Sheets[c].Cells[ki, kj].Text = Convert.ToDecimal(v.GetValue(cominfor, null)).ToString("0.00");
+                                                fpSpread1.Sheets[s].Cells[ki, kj].Text = Convert.ToDecimal(v.GetValue(cominfor, null)).ToString("0.00");
                                             }
                                             else
                                             {
-                                                fpSpread1.Sheets[c].Cells[ki, kj].Text = v.GetValue(cominfor, null).ToString();
+                                                fpSpread1.Sheets[s].Cells[ki, kj].Text = v.GetValue(cominfor, null).ToString();
                                             }
                                         }
                                     }
@@ -1831,9 +1842,9 @@ namespace AppUI.Report
                             // the value from the previous key.
                             if (flag == false) { value = 0; }
 
-                            fpSpread1.Sheets[c].Cells[ki, kj].HorizontalAlignment = CellHorizontalAlignment.Right;
-                            fpSpread1.Sheets[c].Cells[ki, kj].Font = new System.Drawing.Font("宋体", 10F);
-                            fpSpread1.Sheets[c].Cells[ki, kj].Text = value.ToString("0.00");
+                            fpSpread1.Sheets[s].Cells[ki, kj].HorizontalAlignment = CellHorizontalAlignment.Right;
+                            fpSpread1.Sheets[s].Cells[ki, kj].Font = new System.Drawing.Font("宋体", 10F);
+                            fpSpread1.Sheets[s].Cells[ki, kj].Text = value.ToString("0.00");
                         }
 
 
