@@ -24,7 +24,7 @@ namespace AppUI.Tests
         }
 
         /// <summary>Runs the action while message boxes are answered OK; returns their texts.</summary>
-        private static List<string> Answering(Action action)
+        internal static List<string> Answering(Action action)
         {
             var shown = new List<string>();
             var timer = new Timer { Interval = 200 };
@@ -43,7 +43,7 @@ namespace AppUI.Tests
             return shown;
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
+        internal static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
         }
@@ -53,7 +53,7 @@ namespace AppUI.Tests
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
-        private static NewCompany FillCompany(string name)
+        internal static NewCompany FillCompany(string name)
         {
             NewCompany form = new NewCompany();
             form.Show();

@@ -134,6 +134,30 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void AuditCompanySetUpInTheCompanyFormFilesOnline()
+        {
+            string prefix = NewCompanyWithReturn("1");
+            SqlHelper.ExecuteNonQuery("delete from CompanyInformation");
+            AppUI.CompanyInformation.NewCompany form = HomePanelTests.FillCompany("燕赵机械有限公司");
+            HomePanelTests.Find<NumericUpDown>(form, "ssndnumer").Value = 2017;
+            HomePanelTests.Answering(() => HomePanelTests.Find<Button>(form, "btn_save").PerformClick());
+            form.Close();
+            string store = Path.Combine(Dir, "received");
+            if (Directory.Exists(store)) Directory.Delete(store, true);
+            TaxOfficeServices.TaxOfficeServer server = new TaxOfficeServices.TaxOfficeServer(prefix, store, "yzjx", "pass2017");
+            server.Start();
+            try
+            {
+                Assert.Contains("提示", FileOnline("yzjx", "pass2017"));
+                Assert.Contains("<SKQSRQ>2017-01-01", File.ReadAllText(Path.Combine(store, "33Q1.xml")));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void UnreachableServiceShowsUploadFailed()
         {
             NewCompanyWithReturn();

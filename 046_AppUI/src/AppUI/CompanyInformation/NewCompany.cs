@@ -1537,6 +1537,8 @@ namespace AppUI.CompanyInformation
                 // The tax period always covers the whole calendar year of the chosen year.
                 comInfo.CompanyBeginTime = new DateTime(ssnd, 1, 1);
                 comInfo.CompanyEndTime = new DateTime(ssnd, 12, 31);
+                // The filing reads the tax year from v403.
+                comInfo.v403 = ssnd.ToString();
                 #region 验证
 
                 if (txtMergerRate.Enabled)

@@ -97,8 +97,8 @@ namespace AppUI.DEMO
 
         private void worker_DoWork(object sender, DoWorkEventArgs e)
         {
-            try
-            {
+            // Read here, not once with the screen: the company may be saved after the screen opened.
+            companyInfo = new BLL.CompanyInformation().GetModel();
     
 
                 // Only hdfs "1" builds and sends the filing request; any other value only updates
@@ -121,19 +121,17 @@ namespace AppUI.DEMO
                     BuildQysdsReportXml();
                     getretrn = TaxItem.PublicMethod.GetSbDataMore(serviceId, declarationBody);
                 }
-
-
-
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("导出错误" + ex.Message);
-            }
         }
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
       wait.Close();
+      // An error of the worker is shown here, on the screen's thread, once the wait dialog is gone.
+      if (e.Error != null)
+      {
+          MessageBox.Show("导出错误" + e.Error.Message);
+          return;
+      }
 
       // The reply holds one result per '#'-separated segment, matching the '#'-terminated request
       // and service id.
@@ -143,7 +141,7 @@ namespace AppUI.DEMO
 
       string Reason = string.Empty;
 
-      bool  rt = false;
+      bool  rt = true;
 
 
 
@@ -154,13 +152,7 @@ namespace AppUI.DEMO
          
     
 
-          if (rnt.rtn_code == "0" &&rnt.Code =="000")
-          {
-
-              rt = true;
-     
-          }
-          else
+          if (rnt.rtn_code != "0" || rnt.Code != "000")
           {
 
                rt = false;
@@ -174,8 +166,6 @@ namespace AppUI.DEMO
 
       }
 
-      // rt is overwritten on every segment, so only the last segment of the split reply decides
-      // between the success message and the error dialog.
       if (rt)
 
       {
