@@ -14,6 +14,12 @@ namespace AppUI.Tests
     {
         const string Url = "http://127.0.0.1:8742/";
 
+        // A100000 as typed in 数据采集 (营业收入 .. 利润总额, 纳税调整后所得), A104000's and A105000's totals: code, tag, value
+        static readonly string[][] Figures = {
+            new[] { "10010", "yysr", "1358000.5" }, new[] { "10020", "yycb", "980000" }, new[] { "10040", "xsfy", "45000" }, new[] { "10050", "glfy", "120000" },
+            new[] { "10060", "cwfy", "8000.25" }, new[] { "10110", "yywsr", "3500" }, new[] { "10130", "lrze", "208500.25" }, new[] { "10190", "nstzhsd", "208500.25" },
+            new[] { "12350", "hjxsfy", "45000" }, new[] { "14110", "hjtzje", "1200" } };
+
         [Fact]
         public void AnnualReturnMessagesReachStandIn()
         {
@@ -21,8 +27,8 @@ namespace AppUI.Tests
             {
                 Assert.Equal(new[] { "协同软件|申报成功,请登录河北地税电子税务局客户端进行缴费。" }, shown);
                 string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
-                Assert.Contains("<yysr>823456.78</yysr>", annual);
-                Assert.Contains("<lrze>64000.5</lrze>", annual);
+                foreach (string[] figure in Figures)
+                    Assert.Contains("<" + figure[1] + ">" + figure[2] + "</" + figure[1] + ">", annual);
                 Assert.Contains("乙有限公司", File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*QYSDSCZZSNBBCNSRJBXX*")[0]));
             });
         }
@@ -70,9 +76,13 @@ namespace AppUI.Tests
             // The screen is opened before the company is saved.
             DEMO.SjscControl screen = new DEMO.SjscControl();
             new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911301000000000001", v402 = "乙有限公司", hdfs = "1", v206 = "否", v30111 = "", v30112 = "", CompanyBeginTime = new DateTime(2016, 1, 1) });
-            foreach (string[] item in new[] { new[] { "10010", "823456.78" }, new[] { "10110", "1500" }, new[] { "10130", "64000.5" } })
-                SqlHelper.ExecuteNonQuery("insert into TaxItem (XMCode,XMName,ValueItem,Gjgx,Jsflag,Xsflag,flag,Freedom2) values (?,?,?,'','0','0','0','0')",
-                    new OleDbParameter("@XMCode", item[0]), new OleDbParameter("@XMName", item[0]), new OleDbParameter("@ValueItem", decimal.Parse(item[1])));
+            // Each line the upload map names stands in TaxItem; one that Tax.sql does not hold yet is added at 0.
+            foreach (string line in File.ReadAllLines(Path.Combine(dir, "INI", "ReportINI.INI")))
+                if (line.Contains("=") && !line.StartsWith(";") && Convert.ToInt32(SqlHelper.ExecuteScalar("select count(1) from TaxItem where XMCode=?", new OleDbParameter("@XMCode", line.Split('=')[1]))) == 0)
+                    SqlHelper.ExecuteNonQuery("insert into TaxItem (XMCode,XMName,ValueItem,Gjgx,Jsflag,Xsflag,flag,Freedom2) values (?,?,0,'','0','0','0','0')",
+                        new OleDbParameter("@XMCode", line.Split('=')[1]), new OleDbParameter("@XMName", line.Split('=')[0]));
+            foreach (string[] figure in Figures)
+                SqlHelper.ExecuteNonQuery("update TaxItem set ValueItem=? where XMCode=?", new OleDbParameter("@v", decimal.Parse(figure[2])), new OleDbParameter("@c", figure[0]));
 
             HXZGServer.HxzgServer server = new HXZGServer.HxzgServer(Url, Path.Combine(Path.GetTempPath(), "hxzg" + Guid.NewGuid().ToString("N")));
             if (firstAnswer != null)
