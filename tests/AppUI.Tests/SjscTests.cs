@@ -64,7 +64,26 @@ namespace AppUI.Tests
             }, "<rtn_msg><Code>");
         }
 
-        static void Upload(string djxh, Action<List<string>, HXZGServer.HxzgServer> check, string firstAnswer = null)
+        [Fact]
+        public void EveryLineTheMapsNameStandsInTaxItem()
+        {
+            string dir = Fresh();
+            // the upload map, the return sheets' map and the filing maps name item codes as values; ysgxb names them as zbxmh
+            List<string> named = new List<string>();
+            List<string> maps = new List<string>(Directory.GetFiles(Path.Combine(dir, "INI"))) { Path.Combine(dir, "ReportOutOption.ini") };
+            foreach (string file in maps)
+                foreach (string line in File.ReadAllLines(file))
+                    if (!line.StartsWith(";") && System.Text.RegularExpressions.Regex.IsMatch(line, "=[0-9]{4,5}$"))
+                        named.Add(line.Substring(line.IndexOf('=') + 1));
+            foreach (Entity.ysgxb map in new DAL.ysgxb().GetListArray(""))
+                named.Add(map.zbxmh);
+            HashSet<string> items = new HashSet<string>(new BLL.TaxItem().GetListArrayAll("").ConvertAll(t => t.XMCode));
+            Assert.True(named.Count > 1000);
+            Assert.Empty(named.FindAll(code => !items.Contains(code)));
+        }
+
+        /// <summary>A new Tax.dat made from Tax.sql alone; gives the program folder.</summary>
+        static string Fresh()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             GC.Collect();
@@ -73,14 +92,15 @@ namespace AppUI.Tests
             foreach (string f in new[] { "Tax.dat", "Tax.dat-wal", "Tax.dat-shm" })
                 File.Delete(Path.Combine(dir, f));
             BLL.Updatsql.ExcuteSql(dir);
+            return dir;
+        }
+
+        static void Upload(string djxh, Action<List<string>, HXZGServer.HxzgServer> check, string firstAnswer = null)
+        {
+            string dir = Fresh();
             // The screen is opened before the company is saved.
             DEMO.SjscControl screen = new DEMO.SjscControl();
             new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911301000000000001", v402 = "乙有限公司", hdfs = "1", v206 = "否", v30111 = "", v30112 = "", CompanyBeginTime = new DateTime(2016, 1, 1) });
-            // Each line the upload map names stands in TaxItem; one that Tax.sql does not hold yet is added at 0.
-            foreach (string line in File.ReadAllLines(Path.Combine(dir, "INI", "ReportINI.INI")))
-                if (line.Contains("=") && !line.StartsWith(";") && Convert.ToInt32(SqlHelper.ExecuteScalar("select count(1) from TaxItem where XMCode=?", new OleDbParameter("@XMCode", line.Split('=')[1]))) == 0)
-                    SqlHelper.ExecuteNonQuery("insert into TaxItem (XMCode,XMName,ValueItem,Gjgx,Jsflag,Xsflag,flag,Freedom2) values (?,?,0,'','0','0','0','0')",
-                        new OleDbParameter("@XMCode", line.Split('=')[1]), new OleDbParameter("@XMName", line.Split('=')[0]));
             foreach (string[] figure in Figures)
                 SqlHelper.ExecuteNonQuery("update TaxItem set ValueItem=? where XMCode=?", new OleDbParameter("@v", decimal.Parse(figure[2])), new OleDbParameter("@c", figure[0]));
 

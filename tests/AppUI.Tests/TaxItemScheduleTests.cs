@@ -284,6 +284,40 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void DeemedSales_SaveReachesItsLinesA105000AndTheMainTable()
+        {
+            Fresh();
+            new BLL.TaxItem().Update("10010", "1000000");
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.DeemedSalesRealEstateAdjustmentForm form = Open<AppUI.TaxItem.DeemedSalesRealEstateAdjustmentForm>(Main(main));
+                DataGridView grid = Find<DataGridView>(form, "dgvStxs");
+                // line 5 (goods for staff welfare) and line 15 (their cost), as the program's own rows
+                Type(grid, 4, "ssje", "80000");
+                Type(grid, 4, "nstzje", "80000");
+                Type(grid, 14, "ssje", "60000");
+                Type(grid, 14, "nstzje", "60000");
+                Find<Button>(form, "btn_Save").PerformClick();
+            }
+            BLL.TaxItem items = new BLL.TaxItem();
+            // the schedule's own lines 1, 5 and 11, then A105000 lines 2 (increase) and 12 (decrease)
+            Assert.Equal(80000m, items.GetValueItemD("14140"));
+            Assert.Equal(80000m, items.GetValueItemD("14210"));
+            Assert.Equal(60000m, items.GetValueItemD("14340"));
+            Assert.Equal(80000m, items.GetValueItemD("12470"));
+            Assert.Equal(0m, items.GetValueItemD("12480"));
+            Assert.Equal(60000m, items.GetValueItemD("12920"));
+            new BLL.jsClass().Begin(new ProgressBar());
+            Assert.Equal(80000m, items.GetValueItemD("14110"));
+            Assert.Equal(60000m, items.GetValueItemD("14120"));
+            Assert.Equal(80000m, items.GetValueItemD("10150"));
+            Assert.Equal(60000m, items.GetValueItemD("10160"));
+            // profit 1,000,000 plus the net deemed-sale increase, taxed at 25%
+            Assert.Equal(1020000m, items.GetValueItemD("10190"));
+            Assert.Equal(255000m, items.GetValueItemD("10250"));
+        }
+
+        [Fact]
         public void SpecialFund_TotalLineWritesNonTaxableIncomeAndItsExpense()
         {
             Fresh();
