@@ -121,8 +121,12 @@ namespace AppUI.Tests
             {
                 his.Show();
                 FpSpread sp = Field<FpSpread>(his, "fpSpread1");
-                Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[4, 3].Text);
-                Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[6, 3].Text);
+                // line n of the main table stands in row n + 6, its amount in column 6; the general
+                // enterprise keeps A104000 and A105000
+                Assert.Equal("800000.00", Sheet(sp, "A100000").Cells[7, 6].Text);
+                Assert.Equal("300000.00", Sheet(sp, "A100000").Cells[19, 6].Text);
+                Assert.Equal("75000.00", Sheet(sp, "A100000").Cells[31, 6].Text);
+                Assert.NotNull(Sheet(sp, "A105000"));
                 Assert.Equal("红十字会", Sheet(sp, "A105070").Cells[5, 1].Text);
             }
             // the 2015/2016 returns, filed under the company's registration number (djxh)
@@ -133,11 +137,11 @@ namespace AppUI.Tests
                 host.Controls.Add(ls);
                 host.Show();
                 Assert.Equal(3, ls.treeList.Nodes.Count);
-                Assert.Equal("750000.00", Sheet(ls.fpSpread1, "A100000").Cells[4, 3].Text);
+                Assert.Equal("750000.00", Sheet(ls.fpSpread1, "A100000").Cells[7, 6].Text);
                 Assert.Equal("制造业", Sheet(ls.fpSpread1, "A000000").Cells[9, 3].Text);
                 Assert.Equal("慈善总会", Sheet(ls.fpSpread1, "A105070").Cells[5, 1].Text);
                 Field<ComboBox>(ls, "cbbnd").SelectedIndex = 1;
-                Assert.Equal("700000.00", Sheet(ls.fpSpread1, "A100000").Cells[4, 3].Text);
+                Assert.Equal("700000.00", Sheet(ls.fpSpread1, "A100000").Cells[7, 6].Text);
             }
         }
 

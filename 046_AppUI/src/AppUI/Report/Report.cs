@@ -293,26 +293,27 @@ namespace AppUI.Report
 
                 // Industry-specific sheets are removed from the highest index down, so each
                 // removal does not shift the indexes still to be removed. This runs after readINI,
-                // which relies on the unremoved order.
+                // which relies on the unremoved order: A000000, A100000, then the general (2, 4),
+                // financial (3, 5) and public-institution (6) income and cost sheets.
                 if (Convert.ToDouble(industry) == 1)
                 {
-                    fpSpread1.Sheets.RemoveAt(8);
-                    fpSpread1.Sheets.RemoveAt(7);
+                    fpSpread1.Sheets.RemoveAt(6);
                     fpSpread1.Sheets.RemoveAt(5);
+                    fpSpread1.Sheets.RemoveAt(3);
                 }
                 else if (Convert.ToDouble(industry) == 2)
                 {
-                    fpSpread1.Sheets.RemoveAt(8);
                     fpSpread1.Sheets.RemoveAt(6);
                     fpSpread1.Sheets.RemoveAt(4);
+                    fpSpread1.Sheets.RemoveAt(2);
                 }
                 else
                 {
-                    // Any industry other than 1 or 2 loses sheets 4 to 7.
-                    fpSpread1.Sheets.RemoveAt(7);
-                    fpSpread1.Sheets.RemoveAt(6);
+                    // Any industry other than 1 or 2 loses sheets 2 to 5.
                     fpSpread1.Sheets.RemoveAt(5);
                     fpSpread1.Sheets.RemoveAt(4);
+                    fpSpread1.Sheets.RemoveAt(3);
+                    fpSpread1.Sheets.RemoveAt(2);
                 }
             }
         }
