@@ -104,6 +104,8 @@ namespace AppUI.Tests
                 Assert.Contains("燕赵机械有限公司", filed);
                 Assert.Contains("<L01>1234567.89</L01>", filed);
                 Assert.Contains("<L02>0.1</L02>", filed);
+                // the filing removes only the files it generated: the upload's templates stay
+                Assert.True(File.Exists(Path.Combine(Dir, "Data", "Top3.xml")));
             }
             finally
             {

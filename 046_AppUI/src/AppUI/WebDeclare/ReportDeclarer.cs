@@ -116,10 +116,11 @@ namespace AppUI.WebDeclare
 
                 ReadIni ri = new ReadIni();
 
-                #region 申报前先删除生成的fr文件
-                // Removes every file and subfolder under Data. This throws if the folder does not
-                // exist, and the outer catch then shows the message.
-                DeleteFolder(path);
+                #region 申报前先删除上次申报生成的fr文件（33*.fr），Data下的模板和数据文件保留
+                foreach (string fr in Directory.GetFiles(path, "33*.fr"))
+                {
+                    File.Delete(fr);
+                }
                 #endregion
 
                 bool xz = false;
@@ -333,9 +334,9 @@ namespace AppUI.WebDeclare
 
         private SendGroupData[] BuildGroupData()
         {
-            string[] fileNames = Directory.GetFiles(path);
-            // One entry per file in Data. Any file there that is not a compressed DataSet makes
-            // this throw.
+            string[] fileNames = Directory.GetFiles(path, "33*.fr");
+            // One entry per file the filing generated in Data (33*.fr); the templates and data
+            // files beside them are not sent.
             SendGroupData[] sendGroupData = new SendGroupData[fileNames.Length];
 
             Hashtable ht = new Hashtable();
