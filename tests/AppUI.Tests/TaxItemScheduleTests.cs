@@ -149,6 +149,23 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void Donation_OneSaveStoresThisYearsExcessInTheTotalLine()
+        {
+            Fresh();
+            // revenue 100000 and no costs, a profit of 100000: this year's public-welfare donations
+            // are deductible up to 12000
+            new BLL.TaxItem().Update("10010", "100000");
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.DonationAdjustmentForm form = Open<AppUI.TaxItem.DonationAdjustmentForm>(Main(main));
+                Type(Find<DataGridView>(form, "dgvJzzc"), 6, "zzje", "20000");
+                Find<Button>(form, "btn_Save").PerformClick();
+            }
+            // the total line, which A105000 reads, holds the 8000 added back
+            Assert.Equal(8000m, new BLL.JzzcNstzmxb().GetListArray().Find(x => x.hc == 8).nstzje);
+        }
+
+        [Fact]
         public void Tree_OpensEverySchedule()
         {
             Fresh();

@@ -233,6 +233,9 @@ namespace AppUI.TaxItem
             // Clearing the current cell ends any open edit, so the typed value reaches the list
             // before it is written.
             dgvJzzc.CurrentCell = null;
+            // The recompute sets line 7's increase after summing lines 3 and 8, so a second pass
+            // brings the totals up to it before they are stored.
+            getHJvalue();
             try
             {
                 new BLL.TaxItem().OpenConnection();
