@@ -22,6 +22,7 @@ namespace AppUI.Report
         /// NPOI线程
         /// </summary>
         private Thread beginInvokeThread = null;
+        private Form2 form;
 
         private string path=string.Empty;
 
@@ -73,11 +74,11 @@ namespace AppUI.Report
                 {
                     
                     // The progress form runs modally on its own thread so it stays responsive
-                    // while this thread builds the workbook. The finally block aborts that thread
-                    // whether the build succeeds or throws.
+                    // while this thread builds the workbook. The finally block closes it whether
+                    // the build succeeds or throws.
                     ThreadStart u = delegate()
                     {
-                        Form2 form = new Form2();
+                        form = new Form2();
                         form.ShowDialog();
                     };
                     // 记录后台线程实例，借以在主线程结速之前中止它
@@ -91,7 +92,12 @@ namespace AppUI.Report
                 }
                 finally
                 {
-                    beginInvokeThread.Abort();
+                    // Closed on its own thread rather than aborted: under Mono an aborted thread
+                    // leaves its modal dialog standing, and the program takes no more input.
+                    while (!beginInvokeThread.Join(100))
+                    {
+                        if (form != null && form.IsHandleCreated) form.BeginInvoke(new MethodInvoker(form.Close));
+                    }
                 }
             }
         }
