@@ -25,6 +25,7 @@ namespace AppUI.NPrepay
         AppUI.Report.IniFiles Inifiles;
         System.Data.DataTable dtothproce = new DataTable();
         System.Threading.Thread beginInvokeThread;
+        AppUI.Report.Form2 wait;
         private System.ComponentModel.IContainer components = null;
         #endregion
 
@@ -57,8 +58,8 @@ namespace AppUI.NPrepay
             {
                 // The wait dialog runs its own message loop on its own thread so it can stay up
                 // while this thread fills the sheets; an error there ends only the dialog. The
-                // finally block aborts it whether the fill works or throws.
-                beginInvokeThread = new Thread(() => { AppUI.Report.Form2 wait = new AppUI.Report.Form2(); try { Application.Run(wait); } catch (Exception) { } finally { wait.Dispose(); } });
+                // finally block closes it whether the fill works or throws.
+                beginInvokeThread = new Thread(() => { wait = new AppUI.Report.Form2(); try { Application.Run(wait); } catch (Exception) { } finally { wait.Dispose(); } });
                 beginInvokeThread.Start();
                 // setInfo removes sheets at its end. Every sheet index used after this call, such
                 // as index 3 in Cybgnstzmxb, refers to the reduced workbook.
@@ -108,7 +109,12 @@ namespace AppUI.NPrepay
             }
             finally
             {
-                beginInvokeThread.Abort();
+                // Closed on its own thread rather than aborted: under Mono the abort shows as an
+                // error report and can leave the dialog standing.
+                while (!beginInvokeThread.Join(100))
+                {
+                    if (wait != null && wait.IsHandleCreated) wait.BeginInvoke(new MethodInvoker(wait.Close));
+                }
                 this.Refresh();
                 // The user is offered the check report whether filling worked or not.
                 DialogResult result = MessageBox.Show("是否立即查看查验报告", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
