@@ -7,7 +7,7 @@ using DALROTIA.TaxStar.ZG.Common.Exceptions;
 namespace DALROTIA.TaxStar.Control.UIControls
 {
 	/// <summary>
-	/// 文本框的基类。IMaxLength按字节数限制长度(与数据库字段一致，汉字按系统编码计字节)；
+	/// 文本框的基类。IMaxLength按字节数限制输入的长度(与数据库字段一致，汉字按系统编码计字节)，程序写进的文字不受它限制；
 	/// 按键会使文字不合规则时不接受这个键；给Value赋不合规则的值，或读Value时文字不合规则，
 	/// 抛出CheckControlValueException(界面保存时捕获并显示其Message)
 	/// </summary>
@@ -71,7 +71,7 @@ namespace DALROTIA.TaxStar.Control.UIControls
 		/// </summary>
 		protected virtual string CheckText(string text, bool complete)
 		{
-			if (Encoding.Default.GetByteCount(text) > _iMaxLength)
+			if (!complete && Encoding.Default.GetByteCount(text) > _iMaxLength)
 				return "输入的内容“" + text + "”超过了最大长度" + _iMaxLength + "个字节";
 			return null;
 		}

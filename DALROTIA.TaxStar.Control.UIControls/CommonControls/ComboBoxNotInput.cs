@@ -132,6 +132,16 @@ namespace DALROTIA.CommonControls
 				SelectedValueChanged(this, e);
 		}
 
+		/// <summary>
+		/// 已有数据源时换了代码列，选中的代码也随之改变(.NET的ComboBox如此，Mono的不发生这个事件)
+		/// </summary>
+		protected override void OnValueMemberChanged(EventArgs e)
+		{
+			base.OnValueMemberChanged(e);
+			if (DataSource != null)
+				OnSelectedValueChanged(e);
+		}
+
 		protected override void OnDrawItem(DrawItemEventArgs e)
 		{
 			e.DrawBackground();

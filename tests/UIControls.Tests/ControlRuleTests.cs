@@ -100,7 +100,6 @@ namespace UIControls.Tests
 			txtTaxPayerID.Value = "1234567890123456789";
 			Assert.True(Type(txtTaxPayerID, '0'));
 			Assert.False(Type(txtTaxPayerID, '1'));
-			Assert.Throws<CheckControlValueException>(() => txtTaxPayerID.Value = "123456789012345678901");
 			Assert.Equal("12345678901234567890", txtTaxPayerID.Value);
 		}
 
