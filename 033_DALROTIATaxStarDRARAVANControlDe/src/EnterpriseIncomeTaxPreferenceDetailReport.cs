@@ -10,6 +10,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
     /// </summary>
     public partial class EnterpriseIncomeTaxPreferenceDetailReport : DefaultDeclaredReport
     {
+        public EnterpriseIncomeTaxPreferenceDetailReport()
+        {
+            InitializeComponent();
+        }
+
         protected override void Init()
         {
             TableName = new string[] { "SB_SBZL", "SB_SB_QYSDS_JCDLYHMXB_2014" };

@@ -73,14 +73,13 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.Container
             #endregion
 
             #region 绑定DataTable的列名
-            // This list is not aligned with the others. It has 24 entries in a different order,
-            // adds the code columns SBLX_DM and ZSPM_DM, and ends with the display names SBLX_MC
-            // and ZSPM_MC. Do not pair it with ControlNames by index.
+            // In the order of ControlNames, with the code columns SBLX_DM and ZSPM_DM for the two
+            // lists, then the display names SBLX_MC and ZSPM_MC.
             TableColumnNames = new string[] {   "XH",
+                                                "SBLX_DM",
                                                 "SWJGMC", 
                                                 "Xmmc",
                                                 "XMBH",
-                                                "SBLX_DM",
                                                 "ZSPM_DM",
                                                 "YNSXM",
                                                 "YSSR", 

@@ -33,14 +33,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             // and the display-name columns after them.
             _config = new DataGridContainerConfigration();
             _config.FirstControlName = "txtXh";
-            _config.TableColumnNames = TaxListCZJZFCSSYMXBConst.TABLE_COLUMNNAMES;
-            _config.ColumnNames = TaxListCZJZFCSSYMXBConst.COLUMNNAMES;
-            _config.ColumnWidths = TaxListCZJZFCSSYMXBConst.COLUMNWIDTH;
-            _config.ControlNames = TaxListCZJZFCSSYMXBConst.CONTROLNAMES;
+            _config.TableColumnNames = TaxListCJJZFCSSYMXBConst.TABLE_COLUMNNAMES;
+            _config.ColumnNames = TaxListCJJZFCSSYMXBConst.COLUMNNAMES;
+            _config.ColumnWidths = TaxListCJJZFCSSYMXBConst.COLUMNWIDTH;
+            _config.ControlNames = TaxListCJJZFCSSYMXBConst.CONTROLNAMES;
             // The row is committed from this control, so it should stay the last data-entry
             // control in the sequence.
             _config.EventControlName = "txtBQJMSE";
-            _config.HeadTexts = TaxListCZJZFCSSYMXBConst.HEADTEXTS;
+            _config.HeadTexts = TaxListCJJZFCSSYMXBConst.HEADTEXTS;
             _config.IDControlName = "txtXh";
             _config.RowFilter = "XH = '{0}'";
             _config.TableName = "JS_SB_CJJZFCSSYMXB_MX";
@@ -48,7 +48,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             // These are positions in the control name list, starting at zero. Here they are the
             // property name, use and rented area controls. Reordering the list changes which
             // fields are required.
-            _notEmptyControlIndexs = TaxListCZJZFCSSYMXBConst.NOT_EMPTY_CONTROL_INDEXS;
+            _notEmptyControlIndexs = TaxListCJJZFCSSYMXBConst.NOT_EMPTY_CONTROL_INDEXS;
 
             // Pre-fills the row number field so the first row gets a number before the user types
             // anything.
@@ -195,7 +195,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         public override void BuildDataTableOperator()
         {
             // Only the listed money columns are totalled, giving the grid's summary values.
-            this._dataTableOperator = new DataTableOperatorForSummary(TaxListCZJZFCSSYMXBConst.SUMCOLUMNNAMES, _dg);
+            this._dataTableOperator = new DataTableOperatorForSummary(TaxListCJJZFCSSYMXBConst.SUMCOLUMNNAMES, _dg);
         }
     }
 }

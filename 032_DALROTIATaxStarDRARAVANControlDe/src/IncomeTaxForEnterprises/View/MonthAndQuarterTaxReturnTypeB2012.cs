@@ -574,7 +574,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         protected override void Init()
         {
             this.TableName = new string[] { "SB_SBZL", "SB_SB_QYSDSYJDSBB_B_2012" };
-            base.ZLZJZL = "23B4";
+            base.ZLZJZL = "23B7";
             base.FirstReportControl = this.dtpSkqsrq;
             base.ReportPanel = this.palReport;
             base.TaxPayerIDTextBox = this.txtTaxPayerID;
