@@ -67,6 +67,7 @@ namespace TaxStarHost
         {
             FilingUI ui = new FilingUI();
             FilingController controller = new FilingController(ReportCom, Bims, ui, Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
+            ((IUIControlWithValue)Find(ui, "txtTaxPayerID")).Value = jsjdm;
             controller.GetTaxPayerInfo(jsjdm, true);
             DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(ReportCom, Message);
             WhenShown(delegate(DefaultFunctionControlWrap report)

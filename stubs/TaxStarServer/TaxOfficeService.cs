@@ -228,8 +228,12 @@ namespace TaxStarServer
             return done;
         }
 
+        /// <summary>
+        /// The report is voided, and its declared tax rows with it
+        /// </summary>
         public bool CancelReport(string zlid)
         {
+            db.Execute("update SB_SBZS set SBZFBZ = 'Y' where ZLID = @p0", zlid);
             return db.Execute("update SB_SBZL set ZFBZ = 'Y' where ID = @p0 and ZFBZ = 'N'", zlid) > 0;
         }
 
@@ -271,8 +275,9 @@ namespace TaxStarServer
         }
 
         /// <summary>
-        /// Files the reports: they get a filing number (SBBH) and the tax rows (SB_SBZS) and the archive record
-        /// (DA_ZGZL) are stored under it; the taxpayer's append information sent with them is the office's own
+        /// Files the reports: they get a filing number (SBBH) and the tax rows (SB_SBZS, marked declared and not voided)
+        /// and the archive record (DA_ZGZL) are stored under it; the taxpayer's append information sent with them is the
+        /// office's own
         /// </summary>
         public bool SaveTaxFiling(DataSet ds)
         {
@@ -285,6 +290,11 @@ namespace TaxStarServer
                 DataTable copy = t.Copy();
                 if (!copy.Columns.Contains("SBBH")) copy.Columns.Add("SBBH");
                 foreach (DataRow row in copy.Rows) row["SBBH"] = sbbh;
+                if (t.TableName == "SB_SBZS")
+                {
+                    SetIfEmpty(copy, "SBBZ", "Y");
+                    SetIfEmpty(copy, "SBZFBZ", "N");
+                }
                 db.Insert(copy);
             }
             return true;

@@ -1,7 +1,9 @@
 // Stand-in for the tax office database behind the TaxStar server: one SQLite file (Mono.Data.Sqlite).
 // Queries take their values as parameters (@p0, @p1, ...); tables grow the columns of what is stored.
+// The Oracle functions the screens' own SQL calls (nvl, to_date) are registered as SQLite functions.
 using System;
 using System.Data;
+using System.Globalization;
 using Mono.Data.Sqlite;
 
 namespace TaxStarServer
@@ -10,6 +12,12 @@ namespace TaxStarServer
     {
         readonly string connectionString;
         readonly object sync = new object();
+
+        static TaxStarDb()
+        {
+            SqliteFunction.RegisterFunction(typeof(Nvl));
+            SqliteFunction.RegisterFunction(typeof(ToDate));
+        }
 
         public TaxStarDb(string file)
         {
@@ -108,6 +116,31 @@ namespace TaxStarServer
             if (t == typeof(decimal) || t == typeof(double) || t == typeof(float)) return "DECIMAL";
             if (t == typeof(int) || t == typeof(long) || t == typeof(short)) return "INTEGER";
             return "TEXT";
+        }
+
+        /// <summary>
+        /// nvl(a, b): b when a is null
+        /// </summary>
+        [SqliteFunction(Name = "nvl", Arguments = 2, FuncType = FunctionType.Scalar)]
+        class Nvl : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                return args[0] == null || args[0] == DBNull.Value ? args[1] : args[0];
+            }
+        }
+
+        /// <summary>
+        /// to_date(text, format) with an Oracle format (yyyy, mm, dd, hh24, mi, ss): the date as stored dates compare
+        /// </summary>
+        [SqliteFunction(Name = "to_date", Arguments = 2, FuncType = FunctionType.Scalar)]
+        class ToDate : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                string format = args[1].ToString().ToLower().Replace("mm", "MM").Replace("hh24", "HH").Replace("mi", "mm");
+                return DateTime.ParseExact(args[0].ToString(), format, CultureInfo.InvariantCulture);
+            }
         }
 
         SqliteCommand Command(SqliteConnection cn, string sql, object[] values)

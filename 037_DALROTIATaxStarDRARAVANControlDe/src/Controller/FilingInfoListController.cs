@@ -125,9 +125,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
         private DataTable BuildFilingTable()
         {
             DataTable dt = new DataTable("SB_SBZS");
-            foreach (string name in new string[] { "ZLID", "ZLZJZL_DM", "SBLX_DM", "ZSXM_DM", "ZSPM_DM", "YSKM_DM", "YSFPBL_DM", "SKQSRQ", "SKZZRQ", "SBRQ", "LRR_DM", "SWJG_DM", "NSRBH", "SZ", "SKSQ" })
+            foreach (string name in new string[] { "ZLID", "ZLZJZL_DM", "SBLX_DM", "ZSXM_DM", "ZSPM_DM", "YSKM_DM", "YSFPBL_DM", "SBRQ", "LRR_DM", "SWJG_DM", "NSRBH", "SZ", "SKSQ" })
                 dt.Columns.Add(name);
-            foreach (string name in new string[] { "JSYJ", "SL", "YNSE", "JMSE", "SNSE" })
+            dt.Columns.Add("SKQSRQ", typeof(DateTime));
+            dt.Columns.Add("SKZZRQ", typeof(DateTime));
+            foreach (string name in new string[] { "YYXSSR", "JSYJ", "SL", "YNSE", "JMSE", "SNSE" })
                 dt.Columns.Add(name, typeof(decimal));
             return dt;
         }
@@ -138,7 +140,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             foreach (DataColumn col in _dtFiling.Columns)
             {
                 if (skxx.Table.Columns.Contains(col.ColumnName) && skxx[col.ColumnName] != DBNull.Value)
-                    row[col] = col.DataType == typeof(decimal) ? (object)Convert.ToDecimal(skxx[col.ColumnName]) : skxx[col.ColumnName].ToString();
+                    row[col] = col.DataType == typeof(string) ? skxx[col.ColumnName].ToString() : Convert.ChangeType(skxx[col.ColumnName], col.DataType);
             }
             decimal ynse = row["YNSE"] == DBNull.Value ? 0 : (decimal)row["YNSE"];
             decimal jmse = row["JMSE"] == DBNull.Value ? 0 : (decimal)row["JMSE"];
