@@ -170,13 +170,52 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// 032's monthly return B of 2012 files as 23B7: for the construction company, assessed at 8% of its receipts, the
+        /// tax is 25% of that; its calculator's tax line and the return are stored under 23B7 and found again
+        /// </summary>
+        [Fact]
+        public void MonthlyReturnB2012FilesAs23B7AtTheAssessedRate()
+        {
+            string zlid = Fill("23B7", delegate(DefaultReportUI report)
+            {
+                Value(report, "dtpSkqsrq", "2026-10-01");
+                Value(report, "dtpSkzzrq", "2026-12-31");
+                Value(report, "txtL01", "600000.00");
+                Save(report);
+            }, "21303000456");
+
+            DataSet saved = Host.ReportCom.GeSingleFilingReport(zlid, "23B7");
+            Assert.Equal("23B7", saved.Tables["SB_SBZL"].Rows[0]["ZLZJZL_DM"]);
+            Assert.Equal(48000m, Convert.ToDecimal(saved.Tables["SB_SBB_SKXX"].Rows[0]["JSYJ"]));
+            Assert.Equal(12000m, Convert.ToDecimal(saved.Tables["SB_SBB_SKXX"].Rows[0]["YNSE"]));
+            Assert.Equal("12000.000000", Reopen(zlid, "txtL12", "21303000456"));
+        }
+
+        /// <summary>
+        /// 033's preference detail of 2014 (23QY) opens, saves its boxes and finds them again
+        /// </summary>
+        [Fact]
+        public void PreferenceDetail23QYSavesItsBoxes()
+        {
+            string zlid = Fill("23QY", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtRDZSBH", "GR201613000123");
+                Value(report, "txtJMJE", "150000.00");
+                Save(report);
+            });
+
+            Assert.Equal(150000m, Convert.ToDecimal(Host.ReportCom.GeSingleFilingReport(zlid, "23QY").Tables["SB_SB_QYSDS_JCDLYHMXB_2014"].Rows[0]["JMJE"]));
+            Assert.Equal("GR201613000123", Reopen(zlid, "txtRDZSBH"));
+        }
+
+        /// <summary>
         /// Opens the return by its code, fills and saves it through fill; the report ID, or null
         /// </summary>
-        static string Fill(string code, Action<DefaultReportUI> fill)
+        static string Fill(string code, Action<DefaultReportUI> fill, string jsjdm = Jsjdm)
         {
             FilingUI ui = new FilingUI();
             FilingController controller = new FilingController(Host.ReportCom, Host.Bims, ui, Host.Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
-            controller.GetTaxPayerInfo(Jsjdm, true);
+            controller.GetTaxPayerInfo(jsjdm, true);
             DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(Host.ReportCom, Host.Message);
             Exception failed = null;
             WhenShown(delegate(DefaultReportUI report)
@@ -191,11 +230,11 @@ namespace IncomeTaxReturns.Tests
         /// <summary>
         /// Finds the report in the query screen, opens it and reads one control
         /// </summary>
-        static string Reopen(string zlid, string control)
+        static string Reopen(string zlid, string control, string jsjdm = Jsjdm)
         {
             FilingQueryUI ui = new FilingQueryUI();
             FilingQueryController controller = new FilingQueryController(Host.ReportCom, ui, Host.Message);
-            controller.GetTaxPayerInfo(Jsjdm);
+            controller.GetTaxPayerInfo(jsjdm);
             DataView dv = ((UIDataGrid)Find(ui, "dgReportInfo")).DataSource;
             int index = -1;
             for (int i = 0; dv != null && i < dv.Count; i++)
@@ -203,7 +242,7 @@ namespace IncomeTaxReturns.Tests
             if (index < 0) return null;
             string value = null;
             WhenShown(delegate(DefaultReportUI report) { value = Convert.ToString(((IUIControlWithValue)Find(report, control)).Value); });
-            controller.Show(index, Jsjdm);
+            controller.Show(index, jsjdm);
             return value;
         }
 

@@ -74,5 +74,36 @@ namespace LocalTaxes.Tests
 			Assert.Equal("服务业", found[0]["ZSPM_MC"].ToString());
 			Assert.Equal(5500m, decimal.Parse(found[0]["YJSE"].ToString()));
 		}
+
+		/// <summary>
+		/// 023 insurance schedule 6 (3113): choosing a kind of insurance names the line after it, however long the name,
+		/// a premium in dollars is turned into yuan at the rate entered, saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void InsuranceScheduleNamesTheLineAndConvertsThePremium()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("3113", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobBxzl", "0101");
+				Filing.Set(r, "cobBxzl_xl", "010101");
+				Filing.Set(r, "cobBz", "840");
+				Filing.Set(r, "txtZhl", "7");
+				Filing.Set(r, "txtYssr", "10000.00");
+				Filing.Enter(r, "txtMssr");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			});
+			DataRow line = grid.Select("BXZL_XL_DM = '010101'")[0];
+			Assert.Equal("      1．企业财产保险", line["BXZL_MC"].ToString());
+			Assert.Equal("美元", line["BZ_MC"].ToString());
+			Assert.Equal(70000m, decimal.Parse(line["ZRMB_YSSR"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			found.RowFilter = "BXZL_XL_DM = '010101'";
+			Assert.Equal(70000m, decimal.Parse(found[0]["ZRMB_YSSR"].ToString()));
+		}
 	}
 }

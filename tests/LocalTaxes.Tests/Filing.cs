@@ -36,13 +36,13 @@ namespace LocalTaxes.Tests
 		/// <summary>
 		/// Files the return: act fills it on the open screen and saves; the saved data set, or null
 		/// </summary>
-		public static DataSet File(string code, Action<DefaultReportUI> act)
+		public static DataSet File(string code, Action<DefaultReportUI> act, string jsjdm = Taxpayer)
 		{
 			Connect();
 			Host.Message.Shown.Clear();
 			FilingUI ui = new FilingUI();
 			FilingController controller = new FilingController(Host.ReportCom, Host.Bims, ui, Host.Message, (DALROTIA.TaxStar.Control.UIControls.ListView)Find(ui, "lvReportList"), (UIDataGrid)Find(ui, "dgTaxFiling"));
-			controller.GetTaxPayerInfo(Taxpayer, true);
+			controller.GetTaxPayerInfo(jsjdm, true);
 			DeclaredReportDataOperator dataOperator = new DeclaredReportDataOperator(Host.ReportCom, Host.Message);
 			WhenShown(delegate(DefaultFunctionControlWrap c) { act((DefaultReportUI)c); });
 			controller.ShowUserControl(code, code, dataOperator);
@@ -52,17 +52,17 @@ namespace LocalTaxes.Tests
 		/// <summary>
 		/// Opens the stored return from the query screen; act reads it
 		/// </summary>
-		public static bool Query(string zlid, Action<DefaultReportUI> act)
+		public static bool Query(string zlid, Action<DefaultReportUI> act, string jsjdm = Taxpayer)
 		{
 			FilingQueryUI ui = new FilingQueryUI();
 			FilingQueryController controller = new FilingQueryController(Host.ReportCom, ui, Host.Message);
-			controller.GetTaxPayerInfo(Taxpayer);
+			controller.GetTaxPayerInfo(jsjdm);
 			DataView dv = ((UIDataGrid)Find(ui, "dgReportInfo")).DataSource;
 			for (int i = 0; dv != null && i < dv.Count; i++)
 			{
 				if (dv[i]["ID"].ToString() != zlid) continue;
 				WhenShown(delegate(DefaultFunctionControlWrap c) { act((DefaultReportUI)c); });
-				controller.Show(i, Taxpayer);
+				controller.Show(i, jsjdm);
 				return true;
 			}
 			return false;

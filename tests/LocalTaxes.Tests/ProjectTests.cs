@@ -3,9 +3,11 @@ using System.Configuration;
 using System.Data;
 using DALROTIA.TaxStar.ZENTANIA.Control.DJCommon;
 using DALROTIA.TaxStar.ZENTANIA.Control.Report;
+using DALROTIA.TaxStar.SBZS.Control.Common.Report;
 using DALROTIA.TaxStar.ZENTANIA.Interface;
 using TaxStarHost;
 using Xunit;
+using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 
 namespace LocalTaxes.Tests
 {
@@ -64,6 +66,42 @@ namespace LocalTaxes.Tests
 			DataTable progress = estate.GetProjectProgress(xmbh, "202604");
 			Assert.Equal(800000m, Convert.ToDecimal(progress.Rows[0]["BQGCJSJE"]));
 			Assert.Equal(16m, Convert.ToDecimal(progress.Rows[0]["LJXMJD"]));
+		}
+
+		/// <summary>
+		/// 021 construction work filed elsewhere (2363): each box of the line lands in its own column, the taxable
+		/// turnover is the receipts less the part paid to the subcontractor, taxed at the construction rate less the
+		/// tax paid, saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void WorkFiledElsewhereIsTaxedSavedAndFoundAgain()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("2363", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobSBLX", "101");
+				Filing.Set(r, "txtSWJGMC", "唐山市路北区地方税务局");
+				Filing.Set(r, "txtXMMC", "路北区商业广场");
+				Filing.Set(r, "txtXmbh", "JZ2026018");
+				Filing.Set(r, "cobZspm", "0301");
+				Filing.Set(r, "txtYSSR", "500000.00");
+				Filing.Set(r, "txtZFFBRGCJK", "100000.00");
+				Filing.Set(r, "txtBQYJSE_YN", "2000.00");
+				Filing.Enter(r, "txtBQYJSE_KJ");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			}, "21303000456");
+			DataRow line = grid.Rows[0];
+			Assert.Equal(new object[] { "101", "唐山市路北区地方税务局", "路北区商业广场", "JZ2026018" }, new object[] { line["SBLX_DM"], line["SWJGMC"], line["Xmmc"], line["XMBH"] });
+			Assert.Equal(400000m, decimal.Parse(line["YSYYE"].ToString()));
+			Assert.Equal(12000m, decimal.Parse(line["BQYNSE"].ToString()));
+			Assert.Equal(10000m, decimal.Parse(line["YJSE"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }, "21303000456"));
+			Assert.Equal("建筑业", found[0]["ZSPM_MC"].ToString());
+			Assert.Equal(10000m, decimal.Parse(found[0]["YJSE"].ToString()));
 		}
 	}
 }

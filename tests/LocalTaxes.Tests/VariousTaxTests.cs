@@ -36,5 +36,61 @@ namespace LocalTaxes.Tests
 			Assert.Equal("中等烟", found[0]["YYDJMC"].ToString());
 			Assert.Equal(1500m, decimal.Parse(found[0]["SGSL"].ToString()));
 		}
+
+		/// <summary>
+		/// 027 property tax on the value (3215): the line takes the boxes of this list, the tax is the value less the
+		/// part let, at 70% and 1.2%, for the months filed; saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void PropertyTaxOnValueIsTaxedForTheMonthsFiled()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("3215", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "txtFCMC", "烟叶仓库");
+				Filing.Set(r, "txtFCYZ", "2000000.00");
+				Filing.Set(r, "txtCZWYZ", "500000.00");
+				Filing.Set(r, "txtJSYFS", "6");
+				Filing.Enter(r, "txtBQJMSE");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			});
+			Assert.Equal("烟叶仓库", grid.Rows[0]["FCMC"].ToString());
+			Assert.Equal(6300m, decimal.Parse(grid.Rows[0]["BQYNSE"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			Assert.Equal("从价计征", found[0]["ZSPMMC"].ToString());
+			Assert.Equal(6300m, decimal.Parse(found[0]["BQYNSE"].ToString()));
+		}
+
+		/// <summary>
+		/// 030 resource tax (23H1): the item's rate comes from its code table, the tax is the sales at that rate,
+		/// saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void ResourceTaxIsTaxedAtTheItemRate()
+		{
+			DataTable grid = null;
+			DataSet saved = Filing.File("23H1", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobZSPM", "0216");
+				Filing.Set(r, "cobZSZM", "021601");
+				Filing.Set(r, "txtJE03", "100000");
+				Filing.Set(r, "txtJE04", "300000.00");
+				Filing.Enter(r, "txtJE11");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+				Filing.Save(r);
+			});
+			Assert.Equal(0.06m, decimal.Parse(grid.Rows[0]["SL"].ToString()));
+			Assert.Equal(18000m, decimal.Parse(grid.Rows[0]["BQYBTSE"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			Assert.Equal("陆上天然气", found[0]["ZSZM_MC"].ToString());
+			Assert.Equal(18000m, decimal.Parse(found[0]["BQYNSE"].ToString()));
+		}
 	}
 }

@@ -90,6 +90,24 @@ namespace TaxStarHost.Tests
             Assert.Contains("至少填写一张报表", Host.Message.Shown);
         }
 
+        /// <summary>
+        /// 030 general tax return (2301) of a small turnover: a month's return claiming the relief of turnovers up to
+        /// 30,000 a month is declared with its turnover; a second return of that month is refused the relief, as the
+        /// return's check adds the turnover declared before (the office's own SQL over SB_SBZS, with nvl and to_date)
+        /// </summary>
+        [Fact]
+        public void SmallTurnoverReliefCountsTheTurnoverDeclaredBefore()
+        {
+            string month = "cobZsxm=02 cobZspm=0601 dtpSkqsrq=2026-11-01 dtpSkzzrq=2026-11-30 ";
+            List<string> ids = Host.Declare(Jsjdm, new List<string[]> { ("2301 " + month + "txtYyxssr=20000.00 txtYjmsje=1000.00 txtYqjnse").Split(' ') }, new Dictionary<string, string>());
+
+            DataRow tax = Host.SbzsCommon.TbSelect("select * from SB_SBZS where ZLID = '" + ids[ids.Count - 1] + "'").Rows[0];
+            Assert.Equal(20000m, Convert.ToDecimal(tax["YYXSSR"]));
+            Assert.Equal(0m, Convert.ToDecimal(tax["SNSE"]));
+            Assert.Null(Host.File("2301", Jsjdm, (month + "txtYyxssr=15000.00 txtYjmsje=750.00 txtYqjnse").Split(' ')));
+            Assert.Contains("本次申报营业税的营业收入 15000.00+ 累计申报金额20000=35000.00,超过3万不能享受“月营业额3万以内的企业”的税收优惠", Host.Message.Shown);
+        }
+
         [Fact]
         public void EveryRegisteredCodeNamesABuiltScreen()
         {
