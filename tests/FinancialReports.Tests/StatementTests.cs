@@ -125,6 +125,23 @@ namespace FinancialReports.Tests
         }
 
         /// <summary>
+        /// A quarterly statement of 041's switch kept in two tables (2782, small enterprises' income statement: the
+        /// quarter's lines and the year to date): every box entered, of either table, is found again
+        /// </summary>
+        [Fact]
+        public void QuarterlyIncomeStatementKeepsBothTables()
+        {
+            string[] boxes = { "txtL1C1", "1234.56", "txtL1C1_BNLJ", "5678.90", "txtDlrmc", "赵敏" };
+            string zlid = Statements.Save(Statements.Open(Jsjdm, "2782", null), boxes);
+            Assert.NotNull(zlid);
+
+            DefaultReportUI found = Statements.Open(Jsjdm, "2782", zlid);
+            for (int i = 0; i < boxes.Length; i += 2)
+                Assert.Equal(boxes[i + 1], found.Controls.Find(boxes[i], true)[0].Text);
+            found.FindForm().Close();
+        }
+
+        /// <summary>
         /// A Golden Tax III statement (8033) held by the office opens by its code from 037's cancel screen, the one
         /// host screen that loads a configured view as a plain report screen, and shows its stored lines.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -167,6 +168,23 @@ namespace IncomeTaxReturns.Tests
             Assert.Equal(1700000m, Convert.ToDecimal(saved.Tables["JS_SB_SDS_JMQYQS_FB_SYCCJSHFP"].Rows[0]["SYCC"]));
             Assert.Equal("秦皇岛港城投资有限公司", saved.Tables["JS_SB_SDS_JMQYQS_FB_SYCCJSHFP_MX"].Rows[0]["GDMC"]);
             Assert.Equal("1700000.00", Reopen(zlid, "txtSYCC"));
+        }
+
+        /// <summary>
+        /// A return whose list keeps its lines in a table of their own (2316's branches): the boxes and the line entered
+        /// come back when the return is found again in the query screen
+        /// </summary>
+        [Fact]
+        public void BranchAllocation2316KeepsItsBranchLine()
+        {
+            string zlid = Host.File("2316", Jsjdm, "txtSwdjzhm=130302700000123", "txtDlrmc=赵敏", "txtXh=1", "txtNsrsbh_fjg=130302700000123",
+                "txtFjgmc=秦皇岛分公司", "txtSrze_fjg=500000.00", "txtGzze_fjg=120000.00", "txtZcze_fjg=800000.00", "txtFpbl=1", "txtFpse");
+
+            Dictionary<string, string> found = Host.Query(Jsjdm, zlid, "txtDlrmc");
+            Assert.Equal("赵敏", found["txtDlrmc"]);
+            Assert.Equal("秦皇岛分公司", found["FJGMC[1]"]);
+            Assert.Equal(500000m, decimal.Parse(found["SRZE[1]"]));
+            Assert.Equal("合计", found["XH[2]"]);
         }
 
         /// <summary>
