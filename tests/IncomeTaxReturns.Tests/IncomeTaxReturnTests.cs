@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Reflection;
@@ -206,6 +207,23 @@ namespace IncomeTaxReturns.Tests
 
             Assert.Equal(150000m, Convert.ToDecimal(Host.ReportCom.GeSingleFilingReport(zlid, "23QY").Tables["SB_SB_QYSDS_JCDLYHMXB_2014"].Rows[0]["JMJE"]));
             Assert.Equal("GR201613000123", Reopen(zlid, "txtRDZSBH"));
+        }
+
+        /// <summary>
+        /// A return whose list keeps its lines in a table of their own (2316's branches): the boxes and the line entered
+        /// come back when the return is found again in the query screen
+        /// </summary>
+        [Fact]
+        public void BranchAllocation2316KeepsItsBranchLine()
+        {
+            string zlid = Host.File("2316", Jsjdm, "txtSwdjzhm=130302700000123", "txtDlrmc=赵敏", "txtXh=1", "txtNsrsbh_fjg=130302700000123",
+                "txtFjgmc=秦皇岛分公司", "txtSrze_fjg=500000.00", "txtGzze_fjg=120000.00", "txtZcze_fjg=800000.00", "txtFpbl=1", "txtFpse");
+
+            Dictionary<string, string> found = Host.Query(Jsjdm, zlid, "txtDlrmc");
+            Assert.Equal("赵敏", found["txtDlrmc"]);
+            Assert.Equal("秦皇岛分公司", found["FJGMC[1]"]);
+            Assert.Equal(500000m, decimal.Parse(found["SRZE[1]"]));
+            Assert.Equal("合计", found["XH[2]"]);
         }
 
         /// <summary>
