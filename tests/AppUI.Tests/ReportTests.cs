@@ -371,6 +371,24 @@ namespace AppUI.Tests
             Assert.Equal(new[] { "1650000.00", "128000.00", "70000.00", "1708000.00", "427000.00", "427000.00", "127000.00", "75000.00", "70000.00", "53000.00" }, check());
         }
 
+        [Fact]
+        public void MainTable_ReopenedAfterAScheduleSave_ShowsAndKeepsTheWorkedOutLines()
+        {
+            Company();
+            string[] lines = { "13", "15", "16", "19", "23", "25" };
+            using (Form main = new Form())
+            {
+                MainTable(main, "1", "12000000", "2", "8500000", "4", "600000", "5", "1200000", "6", "100000", "11", "50000").FindForm().Close();
+                // welfare 450,000 over 14% of 3,000,000 pay adds 30,000 to A105000's increases
+                Schedule(new AppUI.TaxItem.ZgxcNstzmxb(), "dgvzgxc", 0, "zzje", 3000000, 0, "sjfse", 3000000, 0, "ssje", 3000000, 2, "zzje", 450000, 2, "sjfse", 450000);
+                DataGridView grid = MainTable(main);
+                Assert.Equal(new[] { 1650000m, 30000m, 0m, 1680000m, 1680000m, 420000m },
+                    lines.Select(n => (decimal)grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Nd"].Value == n).Cells["ValueItem"].Value));
+                grid.FindForm().Close();
+            }
+            Assert.Equal(new[] { 1650000m, 30000m, 0m, 1680000m, 1680000m, 420000m }, lines.Select(n => new BLL.TaxItem().GetValueItemD("10" + n + "0")));
+        }
+
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
         private static void InvestmentAdjustment(decimal amount)
         {

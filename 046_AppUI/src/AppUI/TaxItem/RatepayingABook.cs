@@ -17,6 +17,8 @@ namespace AppUI.TaxItem
         {
             Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
             string type = new BLL.CompanyInformation().GetComType(company.v201.ToString());
+            // The return is worked out first, as the home panel's 报表查验 does, so the lines shown (and stored on closing) are current.
+            new BLL.jsClass().Begin(new System.Windows.Forms.ProgressBar());
             items = bll.GetListArrayAll("");
             foreach (Entity.CodeClass code in new BLL.CodeClass().GetListArrByLevel("0"))
             {
