@@ -286,9 +286,9 @@ namespace AppUI.Tests
                 Assert.Equal(0m, new BLL.TaxItem().GetValueItemD("10010"));
                 Assert.False(flagged());
                 // 利润总额 (line 13) follows its formula and can't be typed into
-                DataGridView grid = MainTable(main, "1", "500000", "2", "300000", "4", "30000");
+                DataGridView grid = MainTable(main, "1", "500000", "2", "300000");
                 DataGridViewRow profit = grid.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["Nd"].Value == "13");
-                Assert.Equal(170000m, profit.Cells["ValueItem"].Value);
+                Assert.Equal(200000m, profit.Cells["ValueItem"].Value);
                 Assert.True(profit.Cells["ValueItem"].ReadOnly);
             }
             Assert.True(flagged());
@@ -308,6 +308,18 @@ namespace AppUI.Tests
                 Field<Button>(wages, "btn_Save").PerformClick();
             }
             Assert.False(wagesAsked());
+        }
+
+        [Fact]
+        public void LogicCheck_DropsTheExpenseFindingOnceTheExpensesAreSaved()
+        {
+            Company();
+            new BLL.TaxItem().Update("10040", "600000");
+            new BLL.TaxItem().Update("10050", "1200000");
+            new BLL.TaxItem().Update("10060", "100000");
+            // no 报表查验 in between: the check works A104000's totals out of the expenses itself
+            using (var f = new AppUI.Report.DangerYJ())
+                Assert.DoesNotContain(Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>(), r => (string)r["TSXM"] == "期间费用明细表是否填写");
         }
 
         /// <summary>Types amounts into rows of a schedule's grid, works its results out and saves it.</summary>

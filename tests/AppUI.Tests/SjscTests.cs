@@ -18,7 +18,7 @@ namespace AppUI.Tests
         static readonly string[][] Figures = {
             new[] { "10010", "yysr", "1358000.5" }, new[] { "10020", "yycb", "980000" }, new[] { "10040", "xsfy", "45000" }, new[] { "10050", "glfy", "120000" },
             new[] { "10060", "cwfy", "8000.25" }, new[] { "10110", "yywsr", "3500" }, new[] { "10130", "lrze", "208500.25" }, new[] { "10190", "nstzhsd", "208500.25" },
-            new[] { "12350", "hjxsfy", "45000" }, new[] { "14110", "hjtzje", "1200" } };
+            new[] { "12350", "hjxsfy", "45000" } };
 
         [Fact]
         public void AnnualReturnMessagesReachStandIn()
@@ -30,6 +30,29 @@ namespace AppUI.Tests
                 foreach (string[] figure in Figures)
                     Assert.Contains("<" + figure[1] + ">" + figure[2] + "</" + figure[1] + ">", annual);
                 Assert.Contains("乙有限公司", File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*QYSDSCZZSNBBCNSRJBXX*")[0]));
+            });
+        }
+
+        [Fact]
+        public void UploadWorksTheReturnOutAfterAScheduleIsSaved()
+        {
+            // 管理费用 reaches A104000's total, and the wage schedule's union dues (70,000, no wages) the adjustment and tax lines
+            Upload("10113101000012345", (shown, server) =>
+            {
+                string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
+                foreach (string tag in new[] { "<hjglfy>120000</hjglfy>", "<nstzzje>70000</nstzzje>", "<nstzhsd>278500.25</nstzhsd>", "<ynsdse>69625.06</ynsdse>" })
+                    Assert.Contains(tag, annual);
+            }, null, () =>
+            {
+                using (AppUI.TaxItem.ZgxcNstzmxb wages = new AppUI.TaxItem.ZgxcNstzmxb())
+                {
+                    wages.Show();
+                    DataGridView grid = (DataGridView)wages.Controls.Find("dgvzgxc", true)[0];
+                    grid.Rows[6].Cells["zzje"].Value = 70000m;
+                    grid.Rows[6].Cells["sjfse"].Value = 70000m;
+                    wages.GetResultValue();
+                    ((Button)wages.Controls.Find("btn_Save", true)[0]).PerformClick();
+                }
             });
         }
 
@@ -95,7 +118,7 @@ namespace AppUI.Tests
             return dir;
         }
 
-        static void Upload(string djxh, Action<List<string>, HXZGServer.HxzgServer> check, string firstAnswer = null)
+        static void Upload(string djxh, Action<List<string>, HXZGServer.HxzgServer> check, string firstAnswer = null, Action saved = null)
         {
             string dir = Fresh();
             // The screen is opened before the company is saved.
@@ -103,6 +126,8 @@ namespace AppUI.Tests
             new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v401 = "911301000000000001", v402 = "乙有限公司", hdfs = "1", v206 = "否", v30111 = "", v30112 = "", CompanyBeginTime = new DateTime(2016, 1, 1) });
             foreach (string[] figure in Figures)
                 SqlHelper.ExecuteNonQuery("update TaxItem set ValueItem=? where XMCode=?", new OleDbParameter("@v", decimal.Parse(figure[2])), new OleDbParameter("@c", figure[0]));
+            if (saved != null)
+                saved();
 
             HXZGServer.HxzgServer server = new HXZGServer.HxzgServer(Url, Path.Combine(Path.GetTempPath(), "hxzg" + Guid.NewGuid().ToString("N")));
             if (firstAnswer != null)

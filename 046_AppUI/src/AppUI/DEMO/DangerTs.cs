@@ -236,6 +236,8 @@ namespace AppUI.DEMO
             // Single quotes in the company type are doubled so the value cannot break out of the
             // filter string. Freedom2='0' items are included for every company type.
             string ss = "(Freedom2='0'or Freedom2='" + (gyl ?? string.Empty).Replace("'", "''") + "')";
+            // The return is worked out first, as the home panel does, so the lines read below are current.
+            new BLL.jsClass().Begin(new ProgressBar());
             listtaxitem = new BLL.TaxItem().GetListArrayAll(ss);
 
             //税负的配置表

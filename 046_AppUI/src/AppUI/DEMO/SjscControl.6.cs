@@ -369,6 +369,8 @@ namespace AppUI.DEMO
         {
             // The worker is started before the modal progress dialog is shown. ShowDialog blocks
             // this handler until the dialog closes, so the work runs while the dialog is open.
+            // The return is worked out first, as the home panel does, so the messages carry current lines.
+            new BLL.jsClass().Begin(new ProgressBar());
             worker.RunWorkerAsync();
 
             wait = new Report.ProgressSc();

@@ -62,6 +62,8 @@ namespace AppUI.Industry
             // This filter selects tax items with Freedom2 equal to 0 or equal to the company's
             // type code.
             var listitemValueStr = "(Freedom2='0'or Freedom2='" + Freedom2 + "')";//完整身份查询语句
+            // The return is worked out first, as the home panel does, so the lines read below are current.
+            new BLL.jsClass().Begin(new ProgressBar());
             listtaxitem = new BLL.TaxItem().GetListArrayAll(listitemValueStr);
 
             fcxmlpath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA" + "\\" + "FC" + ".xml");

@@ -25,6 +25,8 @@ namespace AppUI.Report
         public DangerYJ()
         {
             InitializeComponent();
+            // The return is worked out first, as the home panel does, so the lines read below are current.
+            new BLL.jsClass().Begin(new ProgressBar());
             com = new BLL.CompanyInformation().GetModel();
             DataTable dataTable = new BLL.CompanyInformation().GetYJ();
             // Clone copies only the schema, so the grid shows just the flagged rules plus the

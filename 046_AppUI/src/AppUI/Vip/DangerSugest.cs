@@ -23,6 +23,8 @@ namespace AppUI.Vip
             int level1 = 0;
             string dantext = string.Empty;
             int danger = 0;
+            // The return is worked out first, as the home panel does, so the lines read below are current.
+            new BLL.jsClass().Begin(new ProgressBar());
             decimal valuense01 = Convert.ToDecimal(bllpg.GetValueItem("10001") ?? "0");
             decimal valuenNse04 = Convert.ToDecimal(bllpg.GetValueItem("10004") ?? "0");
             decimal valuenNse07 = Convert.ToDecimal(bllpg.GetValueItem("10007") ?? "0");
