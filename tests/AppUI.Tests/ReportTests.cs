@@ -371,6 +371,46 @@ namespace AppUI.Tests
             Assert.Equal(new[] { "1650000.00", "128000.00", "70000.00", "1708000.00", "427000.00", "427000.00", "127000.00", "75000.00", "70000.00", "53000.00" }, check());
         }
 
+        [Fact]
+        public void CheckAndExport_ShowTheReliefAndForeignIncomeSchedules()
+        {
+            Company();
+            // a project added above the first subtotal of the relief schedule: 800,000 - 500,000 - 20,000 - 30,000 exempt
+            var relief = new AppUI.TaxItem.ReliefDetailForm();
+            relief.Show();
+            DataGridView g = Field<DataGridView>(relief, "dgvsdjm");
+            g.CurrentCell = g.Rows[0].Cells["Xmmc"];
+            Field<Button>(relief, "btn_Ad").PerformClick();
+            g.Rows[0].Cells["Xmmc"].Value = "蔬菜种植";
+            Schedule(relief, "dgvsdjm", 0, "xmse", 800000, 0, "xmcb", 500000, 0, "xgsf", 20000, 0, "yftqjfy", 30000, 0, "nstze", 0);
+            // foreign income credited directly: 300,000 earned, 400,000 with its tax, 60,000 creditable
+            var foreign = new AppUI.TaxItem.JWSDFDLDK();
+            foreign.Show();
+            Field<Button>(foreign, "btn_Ad").PerformClick();
+            Schedule(foreign, "dgvJwsdsfldkDir", 0, "Jwsd1", 300000, 0, "Jwsdhswhssd1", 400000, 0, "Jwsdkdmse1", 60000);
+            // A107040 row 14 holds the relief (column 7); A108000 rows 6, 10 and 14 hold the income and credit (total, direct)
+            Func<Func<int, int, string>, Func<int, int, string>, string[]> cells = (a107040, a108000) => new[] { a107040(13, 6),
+                a108000(5, 2), a108000(5, 3), a108000(9, 2), a108000(13, 2), a108000(13, 3), a108000(13, 4) };
+            string[] expected = { "250000.00", "300000.00", "300000.00", "400000.00", "60000.00", "60000.00", "0.00" };
+            new BLL.jsClass().Begin(new ProgressBar());
+            string[] seen = null;
+            Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
+            {
+                if (!(f is AppUI.NPrepay.TaxReports)) return;
+                FpSpread sp = Field<FpSpread>(f, "fpSpread1");
+                seen = cells((r, c) => Sheet(sp, "A107040").Cells[r, c].Text, (r, c) => Sheet(sp, "A108000").Cells[r, c].Text);
+                f.Close();
+            });
+            Assert.Equal(expected, seen);
+            string file = Path.Combine(Dir, "relief.xls");
+            File.Delete(file);
+            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
+            HSSFWorkbook wb;
+            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            Assert.Equal(expected, cells((r, c) => wb.GetSheet("A107040减免所得税优惠明细表").GetRow(r).GetCell(c).StringCellValue,
+                (r, c) => wb.GetSheet("A108000境外所得税收抵免明细表").GetRow(r).GetCell(c).StringCellValue));
+        }
+
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
         private static void InvestmentAdjustment(decimal amount)
         {
