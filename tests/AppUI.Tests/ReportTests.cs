@@ -371,6 +371,42 @@ namespace AppUI.Tests
             Assert.Equal(new[] { "1650000.00", "128000.00", "70000.00", "1708000.00", "427000.00", "427000.00", "127000.00", "75000.00", "70000.00", "53000.00" }, check());
         }
 
+        [Fact]
+        public void CheckAndExport_ShowTheDonationLinesAndTheLossCarriedForward()
+        {
+            Company();
+            // a profit of 400,000 allows 48,000 of this year's public-welfare donations; 60,000 is typed and saved
+            var donation = new AppUI.TaxItem.DonationAdjustmentForm { Size = new System.Drawing.Size(1000, 700) };
+            donation.Show();
+            DataGridView grid = Field<DataGridView>(donation, "dgvJzzc");
+            grid.CurrentCell = grid.Rows[6].Cells["zzje"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "60000";
+            grid.EndEdit();
+            Field<Button>(donation, "btn_Save").PerformClick();
+            donation.Dispose();
+            // last year's loss of 300,000, of which 100,000 is made up this year
+            Dialogs(() => Schedule(new AppUI.TaxItem.LossCarryforwardForm(), "DgvKuisunBen", 4, "JE2", -300000, 4, "JE10", 100000), DialogResult.OK);
+            new BLL.jsClass().Begin(new ProgressBar());
+            string[] seen = null;
+            Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
+            {
+                if (!(f is AppUI.NPrepay.TaxReports)) return;
+                SheetView a105070 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A105070"), a106000 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A106000");
+                seen = new[] { a105070.Cells[10, 1].Text, a105070.Cells[10, 2].Text, a105070.Cells[10, 4].Text, a105070.Cells[10, 6].Text, a106000.Cells[11, 3].Text, a106000.Cells[11, 12].Text };
+                f.Close();
+            });
+            // this year's line (7) of A105070: book amount, limit, increase; A106000's last year: its loss and what is carried on
+            Assert.Equal(new[] { "本年", "60000.00", "48000.00", "12000.00", "-300000.00", "200000.00" }, seen);
+            string file = Path.Combine(Dir, "return.xls");
+            File.Delete(file);
+            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
+            HSSFWorkbook wb;
+            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            Assert.Equal("12000.00", wb.GetSheet("A105070捐赠支出纳税调整明细表").GetRow(10).GetCell(6).StringCellValue);
+            Assert.Equal("200000.00", wb.GetSheet("A106000企业所得税弥补亏损明细表").GetRow(11).GetCell(12).StringCellValue);
+        }
+
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
         private static void InvestmentAdjustment(decimal amount)
         {
