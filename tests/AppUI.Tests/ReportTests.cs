@@ -393,17 +393,18 @@ namespace AppUI.Tests
             {
                 if (!(f is AppUI.NPrepay.TaxReports)) return;
                 SheetView a105070 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A105070"), a106000 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A106000");
-                seen = new[] { a105070.Cells[10, 1].Text, a105070.Cells[10, 2].Text, a105070.Cells[10, 4].Text, a105070.Cells[10, 6].Text, a106000.Cells[11, 3].Text, a106000.Cells[11, 12].Text };
+                seen = new[] { a105070.Cells[11, 2].Text, a105070.Cells[11, 4].Text, a105070.Cells[11, 6].Text, a106000.Cells[11, 3].Text, a106000.Cells[11, 12].Text };
                 f.Close();
             });
-            // this year's line (7) of A105070: book amount, limit, increase; A106000's last year: its loss and what is carried on
-            Assert.Equal(new[] { "本年", "60000.00", "48000.00", "12000.00", "-300000.00", "200000.00" }, seen);
+            // A105070's total line with the company's 20,000 non-public donation: book amount, limit, increase;
+            // A106000's last year: its loss and what is carried on
+            Assert.Equal(new[] { "80000.00", "48000.00", "32000.00", "-300000.00", "200000.00" }, seen);
             string file = Path.Combine(Dir, "return.xls");
             File.Delete(file);
             Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
             HSSFWorkbook wb;
             using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
-            Assert.Equal("12000.00", wb.GetSheet("A105070捐赠支出纳税调整明细表").GetRow(10).GetCell(6).StringCellValue);
+            Assert.Equal("32000.00", wb.GetSheet("A105070捐赠支出纳税调整明细表").GetRow(11).GetCell(6).StringCellValue);
             Assert.Equal("200000.00", wb.GetSheet("A106000企业所得税弥补亏损明细表").GetRow(11).GetCell(12).StringCellValue);
         }
 

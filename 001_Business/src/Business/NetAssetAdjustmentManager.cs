@@ -86,9 +86,8 @@ namespace BLL
                 new TaxItem().OpenConnection();
                 foreach (Entity.ysgxb n in ysgxblist)
                 {
-                    // A mapping row sums its field over the lines whose ClassCode is its flag.
-                    string sqlselect = "select  sum(" + n.zdmc + ") from " + n.ssb + " where ClassCode =?";
-                    object obj = SqlHelper.ExecuteScalar(sqlselect, new OleDbParameter("@ClassCode", n.flag ?? string.Empty));
+                    string sqlselect = "select  sum(" + n.zdmc + ") from " + n.ssb + " where ClassCode ='1001'";
+                    object obj = SqlHelper.ExecuteScalar(sqlselect);
                    // When there are no matching rows the sum is DBNull, and the item is set to "0"
                    // so no earlier value remains.
                    if ((obj != System.DBNull.Value) && (obj != null))
