@@ -2395,6 +2395,13 @@ INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('27500','可结转以后年度弥补的亏损额合计（可结转以后年度弥补的亏损额）','A106000','26950+27060+27170+27280+27390',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18540','捐赠支出合计（账载金额）','A105070','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18590','捐赠支出合计（纳税调整金额）','A105070','',0,'1','0');
+-- A105070's total line (8), the one the donation schedule's save carries into the items: 1858 + column; its book
+-- amount and increase are 18540 and 18590 above.
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18582','合计（1+2+3）（以前年度结转可扣除的捐赠额）','A105070','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18583','合计（1+2+3）（按税收规定计算的扣除限额）','A105070','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18584','合计（1+2+3）（税收金额）','A105070','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18586','合计（1+2+3）（纳税调减金额）','A105070','',0,'1','0');
+INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('18587','合计（1+2+3）（可结转以后年度扣除的捐赠额）','A105070','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('21200','合计（账载金额（资产账载金额））','A105080','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('21210','合计（账载金额（本年折旧、摊销额））','A105080','',0,'1','0');
 INSERT INTO [TaxItem] ([XMCode],[XMName],[FormCode],[Gjgx],[ValueItem],[Jsflag],[Freedom2]) VALUES ('21220','合计（账载金额（累计折旧、摊销额））','A105080','',0,'1','0');
@@ -3450,6 +3457,11 @@ INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('KuiSunHBFL','JE4','27
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('KuiSunHBFL','JE11','27390','100106');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','zzje','18540','1001');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','nstzje','18590','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','yqndjzkkcdjze','18582','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','assgdjsdkcxe','18583','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','ssje','18584','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','nstjje','18586','1001');
+INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('JzzcNstzmxb','kjzyhndkcdjze','18587','1001');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZcsssqkcNstzmxb','zzje','23900','1001');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZcsssqkcNstzmxb','ssje','23910','1001');
 INSERT INTO [ysgxb] ([ssb],[zdmc],[zbxmh],[flag]) VALUES ('ZcsssqkcNstzmxb','nstzje','23920','1001');
