@@ -351,30 +351,18 @@ namespace AppUI.Tests
             new BLL.OthProce().Add(new Entity.OthProce { ProName = "税收滞纳金", ProClass = "调增", ProAdd = 50000m });
             new BLL.OthProce().TaxItemUpdate();
             // the check screen recalculates and shows, without the other systems' sheets, A100000 and then A105000
-            Func<string[]> check = () =>
+            Func<string[]> check = () => Checked(sp =>
             {
-                string[] seen = null;
-                new BLL.jsClass().Begin(new ProgressBar());
-                Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
-                {
-                    if (!(f is AppUI.NPrepay.TaxReports)) return;
-                    SheetView a100 = Field<FpSpread>(f, "fpSpread1").Sheets[0], a105 = Field<FpSpread>(f, "fpSpread1").Sheets[3];
-                    seen = new[] { 13, 15, 16, 23, 25, 31, 33 }.Select(n => a100.Cells[n + 6, 6].Text)
-                        .Concat(new[] { a105.Cells[19, 5].Text, a105.Cells[9, 6].Text, a105.Cells[47, 5].Text }).ToArray();
-                    f.Close();
-                });
-                return seen;
-            };
+                SheetView a100 = sp.Sheets[0], a105 = sp.Sheets[3];
+                return new[] { 13, 15, 16, 23, 25, 31, 33 }.Select(n => a100.Cells[n + 6, 6].Text)
+                    .Concat(new[] { a105.Cells[19, 5].Text, a105.Cells[9, 6].Text, a105.Cells[47, 5].Text }).ToArray();
+            });
             // wages 55,000 and other items 53,000 increase, investment income 70,000 decreases; 25% of 1,633,000 less 300,000 prepaid
             Assert.Equal(new[] { "1650000.00", "108000.00", "70000.00", "1688000.00", "422000.00", "422000.00", "122000.00", "55000.00", "70000.00", "53000.00" }, check());
             Assert.Equal(200000m, new BLL.TaxItem().GetValueItemD("1026"));
             using (var f = new AppUI.Report.DangerYJ())
                 Assert.DoesNotContain(Field<System.Data.DataTable>(f, "fxtbale").Rows.Cast<System.Data.DataRow>(), r => ((string)r["TS"]).Contains("A104000》必录"));
-            string file = Path.Combine(Dir, "return.xls");
-            File.Delete(file);
-            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
-            HSSFWorkbook wb;
-            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            HSSFWorkbook wb = Exported("return.xls");
             Assert.Equal("422000.00", wb.GetSheetAt(0).GetRow(31).GetCell(6).StringCellValue);
             Assert.Equal("55000.00", wb.GetSheet("A105000纳税调整项目明细表").GetRow(19).GetCell(5).StringCellValue);
 
@@ -422,21 +410,8 @@ namespace AppUI.Tests
             Func<Func<int, int, string>, Func<int, int, string>, string[]> cells = (a107040, a108000) => new[] { a107040(13, 6),
                 a108000(5, 2), a108000(5, 3), a108000(9, 2), a108000(13, 2), a108000(13, 3), a108000(13, 4) };
             string[] expected = { "250000.00", "300000.00", "300000.00", "400000.00", "60000.00", "60000.00", "0.00" };
-            new BLL.jsClass().Begin(new ProgressBar());
-            string[] seen = null;
-            Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
-            {
-                if (!(f is AppUI.NPrepay.TaxReports)) return;
-                FpSpread sp = Field<FpSpread>(f, "fpSpread1");
-                seen = cells((r, c) => Sheet(sp, "A107040").Cells[r, c].Text, (r, c) => Sheet(sp, "A108000").Cells[r, c].Text);
-                f.Close();
-            });
-            Assert.Equal(expected, seen);
-            string file = Path.Combine(Dir, "relief.xls");
-            File.Delete(file);
-            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
-            HSSFWorkbook wb;
-            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            Assert.Equal(expected, Checked(sp => cells((r, c) => Sheet(sp, "A107040").Cells[r, c].Text, (r, c) => Sheet(sp, "A108000").Cells[r, c].Text)));
+            HSSFWorkbook wb = Exported("relief.xls");
             Assert.Equal(expected, cells((r, c) => wb.GetSheet("A107040减免所得税优惠明细表").GetRow(r).GetCell(c).StringCellValue,
                 (r, c) => wb.GetSheet("A108000境外所得税收抵免明细表").GetRow(r).GetCell(c).StringCellValue));
         }
@@ -457,25 +432,40 @@ namespace AppUI.Tests
             donation.Dispose();
             // last year's loss of 300,000, of which 100,000 is made up this year
             Dialogs(() => Schedule(new AppUI.TaxItem.LossCarryforwardForm(), "DgvKuisunBen", 4, "JE2", -300000, 4, "JE10", 100000), DialogResult.OK);
-            new BLL.jsClass().Begin(new ProgressBar());
-            string[] seen = null;
-            Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
+            string[] seen = Checked(sp =>
             {
-                if (!(f is AppUI.NPrepay.TaxReports)) return;
-                SheetView a105070 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A105070"), a106000 = Sheet(Field<FpSpread>(f, "fpSpread1"), "A106000");
-                seen = new[] { a105070.Cells[11, 2].Text, a105070.Cells[11, 4].Text, a105070.Cells[11, 6].Text, a106000.Cells[11, 3].Text, a106000.Cells[11, 12].Text };
-                f.Close();
+                SheetView a105070 = Sheet(sp, "A105070"), a106000 = Sheet(sp, "A106000");
+                return new[] { a105070.Cells[11, 2].Text, a105070.Cells[11, 4].Text, a105070.Cells[11, 6].Text, a106000.Cells[11, 3].Text, a106000.Cells[11, 12].Text };
             });
             // A105070's total line with the company's 20,000 non-public donation: book amount, limit, increase;
             // A106000's last year: its loss and what is carried on
             Assert.Equal(new[] { "80000.00", "48000.00", "32000.00", "-300000.00", "200000.00" }, seen);
-            string file = Path.Combine(Dir, "return.xls");
-            File.Delete(file);
-            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
-            HSSFWorkbook wb;
-            using (var f = File.OpenRead(file)) wb = new HSSFWorkbook(f);
+            HSSFWorkbook wb = Exported("return.xls");
             Assert.Equal("32000.00", wb.GetSheet("A105070捐赠支出纳税调整明细表").GetRow(11).GetCell(6).StringCellValue);
             Assert.Equal("200000.00", wb.GetSheet("A106000企业所得税弥补亏损明细表").GetRow(11).GetCell(12).StringCellValue);
+        }
+
+        /// <summary>Works the return out as 报表查验 does, opens the check screen and reads its sheets.</summary>
+        private static string[] Checked(Func<FpSpread, string[]> read)
+        {
+            string[] seen = null;
+            new BLL.jsClass().Begin(new ProgressBar());
+            Dialogs(() => new AppUI.NPrepay.TaxReports().ShowDialog(), DialogResult.No, f =>
+            {
+                if (!(f is AppUI.NPrepay.TaxReports)) return;
+                seen = read(Field<FpSpread>(f, "fpSpread1"));
+                f.Close();
+            });
+            return seen;
+        }
+
+        /// <summary>Exports the return as the check screen's 另存为 does and reads the file back.</summary>
+        private static HSSFWorkbook Exported(string name)
+        {
+            string file = Path.Combine(Dir, name);
+            File.Delete(file);
+            Dialogs(() => new AppUI.Report.NPOI().GetExcel(file), DialogResult.OK);
+            using (var f = File.OpenRead(file)) return new HSSFWorkbook(f);
         }
 
         /// <summary>The investment-income schedule's first line taxed at the amount; saving writes its total and the check recalculates.</summary>
