@@ -1464,7 +1464,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                     // Writing txtJE05 raises txtJE05_TextChanged, which in the EI client calls
                     // this method again. The loop stops only because the second write leaves the
                     // text unchanged.
-                    this.txtJE05.Text = (Convert.ToDecimal(sl.ToString())).ToString();
+                    if (!this.txtJE05.Focused)
+                    {
+                        this.txtJE05.Text = (Convert.ToDecimal(sl.ToString())).ToString();
+                    }
                     // Column 7 = column 4 × column 5 × column 6, rounded to two places. For
                     // example, 10000.00 × 0.05 × 0.8 gives "400.00". The double result goes
                     // through a string into a decimal before it is formatted.
