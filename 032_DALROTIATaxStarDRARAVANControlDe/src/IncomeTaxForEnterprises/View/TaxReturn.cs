@@ -1601,9 +1601,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 				decimal count1 = Convert.ToDecimal(this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE);
 				// Under fixed-amount collection the assessed tax is split by the divisor that ht
 				// maps to the filing-period code, e.g. 1200 with code "20" gives 1200 / 12 = 100.
-				// A code missing from ht yields null, and the division then throws
-				// DivideByZeroException.
-				this.txtYjsdse_Bqs.Text = (count1/Convert.ToDecimal(ht[nsqx_dm])).ToString(".##");
+				// A code missing from ht leaves this period's tax as it is.
+				if(ht.ContainsKey(nsqx_dm))
+				{
+					this.txtYjsdse_Bqs.Text = (count1/Convert.ToDecimal(ht[nsqx_dm])).ToString(".##");
+				}
 				this.txtYjsdse_Bqs.ReadOnly = true ;
 				this.txtYnssde_Bqs.Text = "";
 				this.txtSysl_Bqs.Text ="";
@@ -1745,16 +1747,22 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		private void txtSrze_Ljs_TextChanged(object sender, System.EventArgs e)
 		{
 			// Entering year-to-date income clears both cost boxes, both period and year to date.
-			this.txtCbfy_Bqs.Text="";
-			this.txtCbfy_Ljs.Text="";
+			if(this.txtSrze_Ljs.Text.Trim().Length > 0)
+			{
+				this.txtCbfy_Bqs.Text="";
+				this.txtCbfy_Ljs.Text="";
+			}
 			m_SetLjCaculate();
 		}
 
 		private void txtCbfy_Ljs_TextChanged(object sender, System.EventArgs e)
 		{
 			// Entering year-to-date costs clears both income boxes, period and year to date.
-			this.txtSrze_Bqs.Text="";
-			this.txtSrze_Ljs.Text="";
+			if(this.txtCbfy_Ljs.Text.Trim().Length > 0)
+			{
+				this.txtSrze_Bqs.Text="";
+				this.txtSrze_Ljs.Text="";
+			}
 			m_SetLjCaculate();
 		}
 		private void m_SetLjCaculate()
