@@ -109,9 +109,17 @@ namespace AppUI.Tests
             }
             using (Form main = new Form())
             {
-                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.GjbForm>(Main(main)), "dgvGjb");
+                AppUI.TaxItem.GjbForm form = Open<AppUI.TaxItem.GjbForm>(Main(main));
+                DataGridView grid = Find<DataGridView>(form, "dgvGjb");
                 Assert.Equal(1200.50m, Convert.ToDecimal(grid.Rows[0].Cells["fse"].Value));
                 Assert.Equal(1500.50m, new BLL.TaxItem().GetValueItemD("10500"));
+
+                // deleting a row leaves the other's amount as it was, on the screen and once saved
+                grid.CurrentCell = grid.Rows[1].Cells["fse"];
+                HomePanelTests.Answering(() => Find<Button>(form, "btn_Delete").PerformClick());
+                Assert.Equal(1200.50m, Convert.ToDecimal(grid.Rows[0].Cells["fse"].Value));
+                Find<Button>(form, "btn_Save").PerformClick();
+                Assert.Equal(1200.50m, new BLL.TaxItem().GetValueItemD("10500"));
             }
         }
 

@@ -165,9 +165,9 @@ namespace AppUI.TaxItem
         {
             for (int i = 0; i < this.dgvGjb.Rows.Count; i++)
             {
-                // Each pass scales every stored amount in place. Example: 500.00 becomes 50.00,
-                // and a second call makes it 5.00.
-                this.dgvGjb.Rows[i].Cells["fse"].Value = Convert.ToDecimal(this.dgvGjb.Rows[i].Cells["fse"].Value) * Convert.ToDecimal(0.1);
+                // Each pass normalises every stored amount to a decimal without changing its value.
+                // Example: 500.00 stays 500.00, however often this runs.
+                this.dgvGjb.Rows[i].Cells["fse"].Value = Convert.ToDecimal(this.dgvGjb.Rows[i].Cells["fse"].Value);
             }
             //计算合计额
             zhlyHJ = new Entity.Gjbqt();
