@@ -353,7 +353,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
 
 
-            this.txtMonthCount.Text = ht[nsqx].ToString();
+            this.txtMonthCount.Text = Convert.ToString(ht[nsqx]);
 
 
 
@@ -748,7 +748,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     }
 
 
-                    if (this.txtL16BQ.Text == "")
+                    if (this.txtL16BQ.Text == "" && ht.ContainsKey(nsqx))
 
                     {
 

@@ -2353,10 +2353,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
             }
             // ht maps the filing-period code to periods per year: "20" gives 12, "30" gives 4,
-            // "40" gives 1, "41" gives 2. Any other code returned for item "04" makes ht[nsqx]
-            // null, and ToString then throws. If no item "04" exists, nsqx keeps its default of
-            // "20", which means monthly.
-            txtMonthCount.Text = ht[nsqx].ToString();
+            // "40" gives 1, "41" gives 2. Any other code returned for item "04" leaves the count
+            // empty. If no item "04" exists, nsqx keeps its default of "20", which means monthly.
+            txtMonthCount.Text = Convert.ToString(ht[nsqx]);
             if (_taxCansultantForReportInfo.taxPaymentFoundationMode != null)
             {
                 strYjfs_dm = _taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM;
@@ -2494,9 +2493,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 {
                     dec = Convert.ToDecimal(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE);
                 }
-                if(txtL16BQ.Text=="")
+                if(txtL16BQ.Text=="" && ht.ContainsKey(nsqx))
                 {
-                    // Line 16 is filled only when it is empty. It holds the yearly assessed tax
+                    // Line 16 is filled only when it is empty and the code has a count. It holds the yearly assessed tax
                     // spread over the periods in a year. For example, with HDSE 12000 and nsqx
                     // "30" (4 periods), 12000 / 4 gives 3000. The ".##" format drops a leading
                     // zero, so 0.5 shows as ".5".

@@ -221,7 +221,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     break;
                 }
             }
-            txtMonthCount.Text = ht[this.nsqx].ToString();
+            txtMonthCount.Text = Convert.ToString(ht[this.nsqx]);
             if (count <= 0)
             {
                 DateTime dtsqr = DateTime.Parse(dtpSkzzrq.Value.ToString());
@@ -423,7 +423,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 {
                     hdse = Convert.ToDecimal(this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE);
                 }
-                if (this.txtL16BQ.Text == "")
+                if (this.txtL16BQ.Text == "" && ht.ContainsKey(this.nsqx))
                 {
                     this.txtL16BQ.Text = (hdse / Convert.ToDecimal(ht[this.nsqx])).ToString(".##");
                 }
