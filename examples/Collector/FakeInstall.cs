@@ -23,16 +23,16 @@ namespace Collector
             string sql = Path.Combine(dir, "SqlServer");
             Encoding gbk = Encoding.GetEncoding(936);
 
-            // The program's empty database, copied by 002, 007 and 014 as their output file.
+            // The program's empty database, copied by part, gf5000 and gf2000or3000 as their output file.
             string tax = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tax.dat");
             if (!File.Exists(tax)) Db(tax, "VACUUM");
 
-            // 002 用友u8 (SQL Server)
+            // part 用友u8 (SQL Server)
             Db(Path.Combine(sql, "UFSystem.db"),
                 Tbl("UA_Account", "cAcc_Id varchar(3), cAcc_Name varchar(50), cUnitName varchar(50)", "'001','演示账套','北京示例商贸有限公司'"),
                 Tbl("UA_Period", "cAcc_Id varchar(3), iYear int, iId int", "'001',2019,1", "'001',2019,2", "'001',2020,1"));
             Db(Path.Combine(sql, "UFDATA_001_2019.db"), U8Ledger());
-            // 003 金蝶 K3/KIS
+            // juKisSqlServer 金蝶 K3/KIS
             Db(Path.Combine(sql, "AIS20190101.db"),
                 Tbl("t_SystemProfile", "FCategory varchar(30), FKey varchar(30), FValue varchar(255)", "'General','CompanyName','上海示例贸易有限公司'", "'GL','CurrentYear','2019'"),
                 Tbl("t_Voucher", "FVoucherID int, FDate datetime, FYear int, FPeriod int, FNumber int, FExplanation varchar(255)", "1,'2019-01-05',2019,1,1,'提现'", "2,'2019-02-10',2019,2,1,'销售'"),
@@ -42,7 +42,7 @@ namespace Collector
                 Tbl("T_User", "FUserID int, FName varchar(30), FSID varchar(50)", "16394,'manager','x'"),
                 Tbl("t_QuantityBalance", "FYear int, FPeriod int, FAccountID int, FBeginQty decimal(18,4)", "2019,1,1001,0"),
                 Tbl("t_Currency", "FCurrencyID int, FNumber varchar(10), FName varchar(40)", "1,'RMB','人民币'"));
-            // 007 速达 5000 (catalogue SD5000_SDACCSET names ledger 001 -> SD5000_001)
+            // gf5000 速达 5000 (catalogue SD5000_SDACCSET names ledger 001 -> SD5000_001)
             Db(Path.Combine(sql, "SD5000_SDACCSET.db"), Tbl("ACCSET", "Name varchar(20), corpName varchar(80)", "'001','广州示例五金有限公司'"));
             Db(Path.Combine(sql, "SD5000_001.db"),
                 Tbl("al_subject", "subcode varchar(20), subname varchar(60), direction int", "'1001','库存现金',1", "'6001','主营业务收入',-1"),
@@ -51,7 +51,7 @@ namespace Collector
                 Tbl("aa_creditem", "credid int, itemno int, subcode varchar(20), debit decimal(18,2), credit decimal(18,2)", "1,1,'1001',200,0", "1,2,'6001',0,200"),
                 Tbl("al_credtype", "typeid int, typename varchar(20)", "1,'记'"),
                 Tbl("m_operator", "opid int, opname varchar(20)", "1,'系统管理员'"));
-            // 014 速达 2000/3000 (catalogue SD2000_SDACCSET names ledger 002 -> SD2000_002)
+            // gf2000or3000 速达 2000/3000 (catalogue SD2000_SDACCSET names ledger 002 -> SD2000_002)
             Db(Path.Combine(sql, "SD2000_SDACCSET.db"), Tbl("ACCSET", "ACCSETNAME varchar(20), corpName varchar(80)", "'002','深圳示例电子有限公司'"));
             Db(Path.Combine(sql, "SD2000_002.db"),
                 Tbl("subject", "subcode varchar(20), subname varchar(60)", "'1001','库存现金'", "'1122','应收账款'"),
@@ -59,7 +59,7 @@ namespace Collector
                 Tbl("Credence", "credid int, creddate datetime, memo varchar(100)", "1,'2019-01-03','收货款'"),
                 Tbl("creditem", "credid int, subcode varchar(20), debit decimal(18,2), credit decimal(18,2)", "1,'1001',90,0", "1,'1122',0,90"),
                 Tbl("credtype", "typeid int, typename varchar(20)", "1,'记'"));
-            // 011 浪潮 MyGS (cwmaster lists ledger LCSJ01 owned by lc0001)
+            // gfMyGSpSeries6X10X 浪潮 MyGS (cwmaster lists ledger LCSJ01 owned by lc0001)
             Db(Path.Combine(sql, "cwmaster.db"),
                 Tbl("gsdbztxx", "gsdbztxx_ztbh varchar(4), gsdbztxx_ztmc varchar(80), gsdbztxx_base varchar(30), gsdbztxx_owner varchar(30)", "'01','济南示例机械厂','LCSJ01','lc0001'"));
             Db(Path.Combine(sql, "LCSJ01.db"),
@@ -74,7 +74,7 @@ namespace Collector
                 Tbl("zwkmsl", "kmbh varchar(20), sl decimal(18,4)", "'1001',1"),
                 Tbl("zwkmwb", "kmbh varchar(20), wbje decimal(18,2)", "'1001',0"));
 
-            // 004 金算盘6 (Access): HKLM\SOFTWARE\gasoft\STD PATH -> ACCOUNT.INI [金算盘软件] DATA -> *.GDB
+            // jujspaccesss 金算盘6 (Access): HKLM\SOFTWARE\gasoft\STD PATH -> ACCOUNT.INI [金算盘软件] DATA -> *.GDB
             string gasoft = Path.Combine(dir, "gasoft");
             Reg(@"SOFTWARE\gasoft\STD", "PATH", gasoft);
             Directory.CreateDirectory(gasoft);
@@ -87,7 +87,7 @@ namespace Collector
                 gdb.Add(Tbl(t, "lngID int, strCode varchar(20), strName varchar(60)", "1,'01','" + t + " 一'", "2,'02','" + t + " 二'"));
             Db(Path.Combine(gasoft, "data", "DEMO.GDB"), gdb.ToArray());
 
-            // 005 四方财务管理系统 (Access): Uninstall\4Fang 财务管理系统* -> Config\CONFIG.INI, data\sys.mdb, Data\DB4F_<n>.mdb
+            // jusfcwaccess 四方财务管理系统 (Access): Uninstall\4Fang 财务管理系统* -> Config\CONFIG.INI, data\sys.mdb, Data\DB4F_<n>.mdb
             string sifang = Path.Combine(dir, "4Fang");
             Reg(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\4Fang 财务管理系统 V6", "UninstallString", Path.Combine(sifang, "unins000.exe"));
             Directory.CreateDirectory(Path.Combine(sifang, "Config"));
@@ -100,7 +100,7 @@ namespace Collector
                 Tbl("D2019CredenceItem", "凭证号 int, 科目代码 varchar(20), 借方 decimal(18,2), 贷方 decimal(18,2), 来自模块 varchar(20)", "1,'101',30,0,''", "1,'102',0,30,'GL'"),
                 Tbl("D2019Credence", "凭证号 int, 日期 datetime, 摘要 varchar(100)", "1,'2019-06-01','存现'"));
 
-            // 013 雨佳会计 (Access): Uninstall\雨佳会计* UninstallString ...\UNWISE.EXE -> Data\wgAccList.ini, Data\<ledger file>
+            // zentarex 雨佳会计 (Access): Uninstall\雨佳会计* UninstallString ...\UNWISE.EXE -> Data\wgAccList.ini, Data\<ledger file>
             string yujia = Path.Combine(dir, "yujia");
             Reg(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\雨佳会计 V5", "UninstallString", yujia + @"\UNWISE.EXE " + yujia + @"\INSTALL.LOG");
             Db(Path.Combine(yujia, "Data", "yj001.mdb"),
@@ -110,7 +110,7 @@ namespace Collector
                 Tbl("wgDocRecs", "DocID int, AccCode varchar(20), Debit decimal(18,2), Credit decimal(18,2)", "1,'1001',10,0"));
             File.WriteAllText(Path.Combine(yujia, "Data", "wgAccList.ini"), "001\t示例账套\tyj001.mdb\t武汉示例物流有限公司\t2019\t1\t正式\r\n", Encoding.Default);
 
-            // 017 用友U8 V8.x (Access): {SystemPath}UFSYSTEM\UFSYSTEM.MDB -> <cAcc_Path>\ZT<id>\<year>\UFDATA.MDB
+            // xjyyu8accessDemo 用友U8 V8.x (Access): {SystemPath}UFSYSTEM\UFSYSTEM.MDB -> <cAcc_Path>\ZT<id>\<year>\UFDATA.MDB
             string u8 = Path.Combine(dir, "UFSOFT");
             Db(Path.Combine(u8, "UFSYSTEM", "UFSYSTEM.MDB"),
                 Tbl("UA_Account", "cAcc_Id varchar(3), cAcc_Name varchar(50), cUnitName varchar(50), cAcc_Path varchar(200)", "'001','演示账套','西安示例科技有限公司','" + u8 + "'"),

@@ -1,7 +1,7 @@
-// Example host of the TaxStar filing screens (037): reaches the tax office server named by the setting
+// Example host of the TaxStar filing screens (DeclaredReport.Operator): reaches the tax office server named by the setting
 // ServiceHostUrl (and starts the stand-in in this process when nobody answers there), signs in the
-// officer of the setting SWRYBH, and files, queries and cancels a report by its code through 037's
-// controllers, filling the report screen the way a user would, and declares reports from 037's filing list.
+// officer of the setting SWRYBH, and files, queries and cancels a report by its code through DeclaredReport.Operator's
+// controllers, filling the report screen the way a user would, and declares reports from DeclaredReport.Operator's filing list.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -80,7 +80,7 @@ namespace TaxStarHost
         }
 
         /// <summary>
-        /// Declares from 037's filing list as its user does: shows the list, enters the taxpayer and shows every form, files
+        /// Declares from DeclaredReport.Operator's filing list as its user does: shows the list, enters the taxpayer and shows every form, files
         /// each return given (its code, then its boxes as in Fill) with the list's Add and the return's Save, and presses the
         /// list's Save (申报). When the office has the electronic archive on, its capture dialog gets a page from the camera
         /// for each document it lists (written to captured: name -> status). The IDs of the reports in the list.

@@ -1,11 +1,11 @@
 // TaxStarHost [computer code] [purchase amount] [tax already paid] [filer]: files a tobacco-leaf return (2384)
 // for the taxpayer, finds it in the query screen, cancels it, and shows that a wrong code is refused.
-// TaxStarHost file <code> <computer code> box=value ...: opens the return of the code through 037, enters the values as
+// TaxStarHost file <code> <computer code> box=value ...: opens the return of the code through DeclaredReport.Operator, enters the values as
 // Host.Fill does, saves, and finds it again in the query screen; statement <code> <computer code> box=value ...: the same
-// for a financial statement through 041; project <computer code> box=value ...: registers a construction project (020);
-// progress <project no> box=value ...: reports its progress (021, 2361) and reads the stored month back;
+// for a financial statement through FinancialReport.Querys; project <computer code> box=value ...: registers a construction project (ZENTANIA.Control.DJCommon);
+// progress <project no> box=value ...: reports its progress (ZENTANIA.Control.Report, 2361) and reads the stored month back;
 // declare <computer code> [<code> box=value ...] ...: files the returns and declares them with the reports the taxpayer
-// has filed but not declared, from 037's filing list, and prints the declaration and the archive as the server holds them.
+// has filed but not declared, from DeclaredReport.Operator's filing list, and prints the declaration and the archive as the server holds them.
 using System;
 using System.Collections.Generic;
 using System.Configuration;

@@ -1,6 +1,6 @@
-// Financial statements through 041: a statement is opened by its code the way 041's query screens do
+// Financial statements through FinancialReport.Querys: a statement is opened by its code the way FinancialReport.Querys's query screens do
 // (CommonQueryController.Show, whose code -> screen switch picks the view), filled, saved, and found again
-// in 041's list of the taxpayer's reports.
+// in FinancialReport.Querys's list of the taxpayer's reports.
 using System.Data;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.Common;

@@ -1,5 +1,5 @@
 // Stand-in for the client of the tax office's business notice platform (ETax366), which tells the taxpayer of a
-// business the office handled (030's general tax return sends one after a relief document is saved). No platform
+// business the office handled (DeclaredReport's general tax return sends one after a relief document is saved). No platform
 // is reachable here: the notice is written to the trace and answered as received. Called members only.
 using System.Diagnostics;
 

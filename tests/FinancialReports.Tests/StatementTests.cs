@@ -14,7 +14,7 @@ using Xunit;
 namespace FinancialReports.Tests
 {
     /// <summary>
-    /// Each family's statement, from the example host through 041 and the server stand-in: opened by its code,
+    /// Each family's statement, from the example host through FinancialReport.Querys and the server stand-in: opened by its code,
     /// filled with lines that sum, checked, saved and found again.
     /// </summary>
     public class StatementTests
@@ -39,7 +39,7 @@ namespace FinancialReports.Tests
 
         /// <summary>
         /// Line total = first - second (100.00 - 23.45); a wrong year and a wrong total are refused, the right
-        /// one is stored, listed again in 041's list of the taxpayer's reports and opened from it by its code.
+        /// one is stored, listed again in FinancialReport.Querys's list of the taxpayer's reports and opened from it by its code.
         /// </summary>
         void SavesAndIsFoundAgain(string code, Type view, string table, string total, string first, string second, string message)
         {
@@ -99,7 +99,7 @@ namespace FinancialReports.Tests
         }
 
         /// <summary>
-        /// A new-standard balance sheet of 043 (2768) or 044 (2767) on its Golden Tax III layout: one with its two
+        /// A new-standard balance sheet of FinancialReportNew.Banking (2768) or FinancialReportNew.SmallEnterprise (2767) on its Golden Tax III layout: one with its two
         /// matching lines apart is refused with the screen's message; a balanced one is stored in the statement's
         /// table and found again with every box entered.
         /// </summary>
@@ -125,7 +125,7 @@ namespace FinancialReports.Tests
         }
 
         /// <summary>
-        /// A quarterly statement of 041's switch kept in two tables (2782, small enterprises' income statement: the
+        /// A quarterly statement of FinancialReport.Querys's switch kept in two tables (2782, small enterprises' income statement: the
         /// quarter's lines and the year to date): every box entered, of either table, is found again
         /// </summary>
         [Fact]
@@ -142,7 +142,7 @@ namespace FinancialReports.Tests
         }
 
         /// <summary>
-        /// A Golden Tax III statement (8033) held by the office opens by its code from 037's cancel screen, the one
+        /// A Golden Tax III statement (8033) held by the office opens by its code from DeclaredReport.Operator's cancel screen, the one
         /// host screen that loads a configured view as a plain report screen, and shows its stored lines.
         /// </summary>
         [Fact]

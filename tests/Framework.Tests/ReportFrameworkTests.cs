@@ -14,7 +14,7 @@ namespace Framework.Tests
 		private MessageRecorder _messages = new MessageRecorder();
 
 		/// <summary>
-		/// Opens the report the way 037's FilingController does: its own data operator, the local
+		/// Opens the report the way DeclaredReport.Operator's FilingController does: its own data operator, the local
 		/// taxpayer code, hosted in frmNew.
 		/// </summary>
 		private TestReport Open(frmNew form)

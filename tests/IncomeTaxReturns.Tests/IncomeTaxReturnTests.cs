@@ -19,7 +19,7 @@ using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 namespace IncomeTaxReturns.Tests
 {
     /// <summary>
-    /// One enterprise income tax return of each family, opened by its code through 037's filing controller and the server stand-in
+    /// One enterprise income tax return of each family, opened by its code through DeclaredReport.Operator's filing controller and the server stand-in
     /// </summary>
     public class IncomeTaxReturnTests
     {
@@ -171,7 +171,7 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
-        /// 032's monthly return B of 2012 files as 23B7: for the construction company, assessed at 8% of its receipts, the
+        /// DeclaredReport.IncomeTaxForEnterprises's monthly return B of 2012 files as 23B7: for the construction company, assessed at 8% of its receipts, the
         /// tax is 25% of that; its calculator's tax line and the return are stored under 23B7 and found again
         /// </summary>
         [Fact]
@@ -193,7 +193,7 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
-        /// 033's preference detail of 2014 (23QY) opens, saves its boxes and finds them again
+        /// DeclaredReport.IncomeTaxForEnterprises2014's preference detail of 2014 (23QY) opens, saves its boxes and finds them again
         /// </summary>
         [Fact]
         public void PreferenceDetail23QYSavesItsBoxes()

@@ -18,7 +18,7 @@ namespace IndividualIncomeTax.Tests
 		}
 
 		/// <summary>
-		/// 026 withholding list (33G3): normal wages less the 3500 standard taxed by the brackets, a wrong ID number refused,
+		/// TaxGold3 IndividulIncomeTaxNew withholding list (33G3): normal wages less the 3500 standard taxed by the brackets, a wrong ID number refused,
 		/// saved and found again
 		/// </summary>
 		[Fact]

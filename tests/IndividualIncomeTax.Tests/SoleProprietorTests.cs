@@ -8,7 +8,7 @@ namespace IndividualIncomeTax.Tests
 	public class SoleProprietorTests
 	{
 		/// <summary>
-		/// 035 return of a sole proprietor on a fixed quota (2394): a month's business tax at the services rate, the
+		/// DeclaredReport.IndividulIncomeTax return of a sole proprietor on a fixed quota (2394): a month's business tax at the services rate, the
 		/// income tax entered, the month's total due; saved with its month and found again in the query screen
 		/// </summary>
 		[Fact]

@@ -19,7 +19,7 @@ namespace IndividualIncomeTax.Tests
 		}
 
 		/// <summary>
-		/// 035 withholding list (2398): wages less the 3500 standard taxed by the brackets, a wrong ID number refused,
+		/// DeclaredReport.IndividulIncomeTax withholding list (2398): wages less the 3500 standard taxed by the brackets, a wrong ID number refused,
 		/// saved and found again with its dates
 		/// </summary>
 		[Fact]

@@ -9,7 +9,7 @@ namespace LocalTaxes.Tests
 	public class BusinessTaxTests
 	{
 		/// <summary>
-		/// 023 business tax return, service industry (3103): one agency line is taxed at the item's rate, a
+		/// TaxGold3 IncomeSalesTax business tax return, service industry (3103): one agency line is taxed at the item's rate, a
 		/// second line of the same item is refused, the return is saved and found again in the query screen
 		/// </summary>
 		[Fact]
@@ -40,7 +40,7 @@ namespace LocalTaxes.Tests
 			Assert.Equal(3500m, decimal.Parse(found[0]["BQQMYJSE"].ToString()));
 		}
 		/// <summary>
-		/// 030 general tax return (2301): a business tax line with no turnover is refused, a service line is taxed on
+		/// DeclaredReport general tax return (2301): a business tax line with no turnover is refused, a service line is taxed on
 		/// turnover less the deduction, the payable is net of the tax already paid, saved and found again
 		/// </summary>
 		[Fact]
@@ -76,7 +76,7 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
-		/// 023 insurance schedule 6 (3113): choosing a kind of insurance names the line after it, however long the name,
+		/// TaxGold3 IncomeSalesTax insurance schedule 6 (3113): choosing a kind of insurance names the line after it, however long the name,
 		/// a premium in dollars is turned into yuan at the rate entered, saved and found again in the query screen
 		/// </summary>
 		[Fact]

@@ -18,7 +18,7 @@ using UIDataGrid = DALROTIA.TaxStar.Control.UIControls.DataGrid;
 namespace LocalTaxes.Tests
 {
 	/// <summary>
-	/// Opens a return by its code through 037's filing and query controllers on the example host's server
+	/// Opens a return by its code through DeclaredReport.Operator's filing and query controllers on the example host's server
 	/// </summary>
 	static class Filing
 	{

@@ -14,8 +14,8 @@ namespace LocalTaxes.Tests
 	public class ProjectTests
 	{
 		/// <summary>
-		/// 020 construction project registration: a start after the completion date is refused, the project is
-		/// registered; 021 progress report (2361) finds it by its number, refuses progress 0 with a settlement
+		/// ZENTANIA.Control.DJCommon construction project registration: a start after the completion date is refused, the project is
+		/// registered; ZENTANIA.Control.Report progress report (2361) finds it by its number, refuses progress 0 with a settlement
 		/// amount, saves the month's progress, which the project service returns again
 		/// </summary>
 		[Fact]
@@ -69,7 +69,7 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
-		/// 021 construction work filed elsewhere (2363): each box of the line lands in its own column, the taxable
+		/// ZENTANIA.Control.Report construction work filed elsewhere (2363): each box of the line lands in its own column, the taxable
 		/// turnover is the receipts less the part paid to the subcontractor, taxed at the construction rate less the
 		/// tax paid, saved and found again in the query screen
 		/// </summary>

@@ -10,7 +10,7 @@ namespace LocalTaxes.Tests
 	public class TobaccoLeafTaxTests
 	{
 		/// <summary>
-		/// 030 tobacco leaf tax return (2384): saving with no purchase line is refused, a purchase is taxed at
+		/// DeclaredReport tobacco leaf tax return (2384): saving with no purchase line is refused, a purchase is taxed at
 		/// 20% less the tax already paid, saved and found again in the query screen
 		/// </summary>
 		[Fact]

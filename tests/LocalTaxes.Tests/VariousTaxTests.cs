@@ -10,7 +10,7 @@ namespace LocalTaxes.Tests
 	public class VariousTaxTests
 	{
 		/// <summary>
-		/// 027 tobacco purchase report (3210): saving with no purchase is refused, one purchase is priced
+		/// TaxGold3 VariousIncomeTax tobacco purchase report (3210): saving with no purchase is refused, one purchase is priced
 		/// from unit price and quantity, saved and found again in the query screen
 		/// </summary>
 		[Fact]
@@ -38,7 +38,7 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
-		/// 027 property tax on the value (3215): the line takes the boxes of this list, the tax is the value less the
+		/// TaxGold3 VariousIncomeTax property tax on the value (3215): the line takes the boxes of this list, the tax is the value less the
 		/// part let, at 70% and 1.2%, for the months filed; saved and found again in the query screen
 		/// </summary>
 		[Fact]
@@ -66,7 +66,7 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
-		/// 030 resource tax (23H1): the item's rate comes from its code table, the tax is the sales at that rate,
+		/// DeclaredReport resource tax (23H1): the item's rate comes from its code table, the tax is the sales at that rate,
 		/// saved and found again in the query screen
 		/// </summary>
 		[Fact]

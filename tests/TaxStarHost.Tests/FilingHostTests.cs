@@ -10,7 +10,7 @@ using Xunit;
 namespace TaxStarHost.Tests
 {
     /// <summary>
-    /// The host jobs on the tobacco-leaf return 2384, through 037's controllers and the server stand-in
+    /// The host jobs on the tobacco-leaf return 2384, through DeclaredReport.Operator's controllers and the server stand-in
     /// </summary>
     public class FilingHostTests
     {
@@ -91,7 +91,7 @@ namespace TaxStarHost.Tests
         }
 
         /// <summary>
-        /// 030 general tax return (2301) of a small turnover: a month's return claiming the relief of turnovers up to
+        /// DeclaredReport general tax return (2301) of a small turnover: a month's return claiming the relief of turnovers up to
         /// 30,000 a month is declared with its turnover; a second return of that month is refused the relief, as the
         /// return's check adds the turnover declared before (the office's own SQL over SB_SBZS, with nvl and to_date)
         /// </summary>

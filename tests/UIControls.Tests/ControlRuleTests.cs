@@ -9,7 +9,7 @@ using Xunit;
 namespace UIControls.Tests
 {
 	/// <summary>
-	/// The controls of 030's TobaccoLeafTaxReturn, set up with the property values of its
+	/// The controls of DeclaredReport's TobaccoLeafTaxReturn, set up with the property values of its
 	/// InitializeComponent (the view itself needs parts of the framework that do not build yet).
 	/// </summary>
 	public class ControlRuleTests
