@@ -193,6 +193,17 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// DeclaredReport.IncomeTaxForEnterprises's monthly return A (2315) opens and saves for the construction company,
+        /// whose item 04 is filed under period code 06, one that has no number of periods a year
+        /// </summary>
+        [Fact]
+        public void MonthlyReturnA2315OpensForAPeriodCodeWithoutACount()
+        {
+            string zlid = Fill("2315", Save, "21303000456");
+            Assert.Equal("2315", Host.ReportCom.GeSingleFilingReport(zlid, "2315").Tables["SB_SBZL"].Rows[0]["ZLZJZL_DM"]);
+        }
+
+        /// <summary>
         /// DeclaredReport.IncomeTaxForEnterprises2014's preference detail of 2014 (23QY) opens, saves its boxes and finds them again
         /// </summary>
         [Fact]
