@@ -163,12 +163,6 @@ namespace AppUI.TaxItem
         //计算合计额
         private void getHJvalue()
         {
-            for (int i = 0; i < this.dgvGjb.Rows.Count; i++)
-            {
-                // Each pass normalises every stored amount to a decimal without changing its value.
-                // Example: 500.00 stays 500.00, however often this runs.
-                this.dgvGjb.Rows[i].Cells["fse"].Value = Convert.ToDecimal(this.dgvGjb.Rows[i].Cells["fse"].Value);
-            }
             //计算合计额
             zhlyHJ = new Entity.Gjbqt();
             for (int i = 0; i < this.dgvGjb.Rows.Count; i++)
