@@ -269,7 +269,7 @@ namespace BLL
                         if (model != null)
                         {
                             dal.Add(model);
-                            dt.AcceptChanges();
+                            tmpdrv.Row.AcceptChanges();
                         }
 
                     }
