@@ -115,7 +115,7 @@ namespace BLL
                         if (model != null)
                         {
                             dal.Add(model);
-                            dt.AcceptChanges();
+                            drvAdd.Row.AcceptChanges();
                         }
                     }
                 }
@@ -156,7 +156,7 @@ namespace BLL
 
             object CurrentYear = new TaxInformation().GetYear();
             int CurrentYearInt = 0;
-            if (CurrentYear != null && CurrentYear != DBNull.Value)
+            if (CurrentYear != null && CurrentYear != DBNull.Value && Convert.ToString(CurrentYear) != "")
             {
                 CurrentYearInt = Convert.ToInt32(CurrentYear)- 5;
             }
