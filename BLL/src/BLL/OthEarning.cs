@@ -98,7 +98,7 @@ namespace BLL
                             {
                                 dal.Add(model);
                             }
-                            dt.AcceptChanges();
+                            drvAdd.Row.AcceptChanges();
                         }
                     }
                 }
