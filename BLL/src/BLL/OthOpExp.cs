@@ -136,9 +136,9 @@ namespace BLL
                             {
                                 this.dal.Add(model);
                             }
-                            // Accepting changes here clears the Added state of every row, so later
-                            // rows in the outer loop no longer match the Added branch.
-                            dt.AcceptChanges();
+                            // Accepting changes here clears the Added state of this row only, so it
+                            // is not inserted again when the outer loop reaches it.
+                            d.Row.AcceptChanges();
                         }
                     }
                 }
