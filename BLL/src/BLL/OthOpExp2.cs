@@ -123,7 +123,7 @@ namespace BLL
                             {
                                 dal.Add(model);
                             }
-                            dt.AcceptChanges();
+                            drvAdd.Row.AcceptChanges();
 
 
                         }
