@@ -95,7 +95,7 @@ namespace BLL
                             {
                                 this.dal.Add(model);
                             }
-                            dt.AcceptChanges();
+                            d.Row.AcceptChanges();
                         }
                     }
                 }
