@@ -95,9 +95,9 @@ namespace BLL
                             {
                                 this.dal.Add(model);
                             }
-                            // AcceptChanges stops later outer-loop rows from rerunning this pass
+                            // Accepting this row stops later outer-loop rows from rerunning this pass
                             // over the same added rows.
-                            dt.AcceptChanges();
+                            d.Row.AcceptChanges();
                         }
                     }
                 }
