@@ -133,7 +133,7 @@ namespace BLL
                         if (model != null)
                         {
                             this.dal.Add(model);
-                            dt.AcceptChanges();
+                            d.Row.AcceptChanges();
                         }
                     }
                 }
