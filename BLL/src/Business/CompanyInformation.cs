@@ -71,13 +71,13 @@ else if (ZJG == "Y")
 else if (ANLZJG == "Y")
 { model.v101 = "2"; }
 //注册资本(万元)
-model.v102 = dr["ZCZB"] == null ? 0 : Convert.ToDecimal(dr["ZCZB"].ToString());
+model.v102 = (dr["ZCZB"] == null || dr["ZCZB"].ToString() == "") ? 0 : Convert.ToDecimal(dr["ZCZB"].ToString());
 //行业代码
 model.v103 = new CompanyTrade().GetTradeCode(dr["HYDM"] == null ? "" : dr["HYDM"].ToString());
 //从业人数
-model.v104 = dr["CYRS"] == null ? 0 : Convert.ToInt32(dr["CYRS"].ToString());
+model.v104 = (dr["CYRS"] == null || dr["CYRS"].ToString() == "") ? 0 : Convert.ToInt32(dr["CYRS"].ToString());
 //资产总额
-model.v105 = dr["ZCZE"] == null ? 0 : Convert.ToDecimal(dr["ZCZE"].ToString());
+model.v105 = (dr["ZCZE"] == null || dr["ZCZE"].ToString() == "") ? 0 : Convert.ToDecimal(dr["ZCZE"].ToString());
 //企业是否属于省级及省级以下国家机关、事业单位
 string S_JZGX_JN = dr["JMQY_S"] == null ? "" : dr["JMQY_S"].ToString();
 string S_JZGX_F = dr["JMQY_F"] == null ? "" : dr["JMQY_F"].ToString();
