@@ -70,17 +70,22 @@ namespace BLL
             foreach (DataRow dr in dt.Rows)
             {
                 model.ID = Convert.ToInt32(dr["ID"]);
-                // Reads each value through ToString before converting, so a DBNull becomes "" and
-                // Convert.ToDecimal throws on it.
-                model.ybZzje = Convert.ToDecimal(dr["ybZzje"].ToString());
-                model.ybSsje = Convert.ToDecimal(dr["ybSsje"].ToString());
-                model.ybNstzje = Convert.ToDecimal(dr["ybNstzje"].ToString());
-                model.tsZzje = Convert.ToDecimal(dr["tsZzje"].ToString());
-                model.tsSsje = Convert.ToDecimal(dr["tsSsje"].ToString());
-                model.tsNstzje = Convert.ToDecimal(dr["tsNstzje"].ToString());
-                model.nstzje = Convert.ToDecimal(dr["nstzje"].ToString());
+                // Reads each value through ToString before converting; an empty cell counts as zero.
+                model.ybZzje = ToAmount(dr["ybZzje"]);
+                model.ybSsje = ToAmount(dr["ybSsje"]);
+                model.ybNstzje = ToAmount(dr["ybNstzje"]);
+                model.tsZzje = ToAmount(dr["tsZzje"]);
+                model.tsSsje = ToAmount(dr["tsSsje"]);
+                model.tsNstzje = ToAmount(dr["tsNstzje"]);
+                model.nstzje = ToAmount(dr["nstzje"]);
                 bll.Update(model);
             }
+        }
+
+        private static decimal ToAmount(object value)
+        {
+            string s = value.ToString();
+            return s.Trim().Length == 0 ? 0m : Convert.ToDecimal(s);
         }
 
         /// <summary>
