@@ -96,8 +96,10 @@ namespace BLL
                 DataTable dt = new DataTable();
                 string strHeaderOledb = "Provider=Microsoft.Jet.OLEDB.4.0;"
                 + "Data Source=" + input + " ;" + "Extended Properties='Excel 8.0;HDR=Yes;IMEX=1';";
-                OleDbConnection myHeaderConnection = new OleDbConnection(strHeaderOledb);
-                myHeaderConnection.Open();
+                using (OleDbConnection myHeaderConnection = new OleDbConnection(strHeaderOledb))
+                {
+                    myHeaderConnection.Open();
+                }
                 OleDbDataAdapter Adap = null;
                 // Reads at most A1:L4000 of sheet EquBook, which is 3999 data rows after the
                 // header. EquCode and EquClCode start empty, and the four computed columns start
