@@ -88,12 +88,12 @@ namespace BLL
                     obj = row["Jwsdynse"];
                     if (obj != null && obj != DBNull.Value)
                     {
-                        model.Jwsdynse = Convert.ToInt32(obj);
+                        model.Jwsdynse = Convert.ToDecimal(obj);
                     }
                     obj = row["Jwsdkdmse"];
                     if (obj != null && obj != DBNull.Value)
                     {
-                        model.Jwsdkdmse = Convert.ToInt32(obj);
+                        model.Jwsdkdmse = Convert.ToDecimal(obj);
                     }
                     obj = row["Jwsdskcxe"];
                     if (obj != null && obj != DBNull.Value)
@@ -222,12 +222,12 @@ namespace BLL
                         obj = rowView["Jwsdynse"];
                         if (obj != null && obj != DBNull.Value)
                         {
-                            model.Jwsdynse = Convert.ToInt32(obj);
+                            model.Jwsdynse = Convert.ToDecimal(obj);
                         }
                         obj = rowView["Jwsdkdmse"];
                         if (obj != null && obj != DBNull.Value)
                         {
-                            model.Jwsdkdmse = Convert.ToInt32(obj);
+                            model.Jwsdkdmse = Convert.ToDecimal(obj);
                         }
                         obj = rowView["Jwsdskcxe"];
                         if (obj != null && obj != DBNull.Value)
@@ -426,10 +426,8 @@ namespace BLL
                     // This runs only after the distribution above, because Jwynssde depends on the
                     // final Kmbjnks of each row.
                     list[i].Jwynssde = list[i].Mbkqjwsd - list[i].Kmbjnks;
-                    // Here the rate is a fixed 0.25 and ignores the row's Zgfdsl. createJwsd
-                    // multiplies by Zgfdsl instead, so the two paths agree only when Zgfdsl is
-                    // 0.25.
-                    list[i].Jwsdynse = list[i].Jwynssde * Convert.ToDecimal("0.25");
+                    // The rate is the row's Zgfdsl, as in createJwsd.
+                    list[i].Jwsdynse = list[i].Jwynssde * Convert.ToDecimal(list[i].Zgfdsl);
                     // The credit used this year is the smaller of the creditable amount and the
                     // limit. On a tie it takes Jwsdkdmse, which is equal in that case.
                     if (Convert.ToDecimal(list[i].Jwsdkdmse) > Convert.ToDecimal(list[i].Jwsdskcxe))
@@ -458,14 +456,14 @@ namespace BLL
                             list[i].Cgjwsdskcxeye = 0;
                         }
                         // The amount of prior years' credit used this year is the smaller of this
-                        // year's excess and the prior-year unused balance Qwnjwsdyjskwdkye.
-                        if (Convert.ToDecimal(list[i].Cgjwsdskcxeye) > Convert.ToDecimal(list[i].Qwnjwsdyjskwdkye))
+                        // year's unused limit and the prior-year unused balance Qwnjwsdyjskwdkye.
+                        if (Convert.ToDecimal(list[i].WCgjwsdskcxeye) > Convert.ToDecimal(list[i].Qwnjwsdyjskwdkye))
                         {
                             list[i].Bnkdkyqndsdse = list[i].Qwnjwsdyjskwdkye;
                         }
                         else
                         {
-                            list[i].Bnkdkyqndsdse = list[i].Cgjwsdskcxeye;
+                            list[i].Bnkdkyqndsdse = list[i].WCgjwsdskcxeye;
                         }
                     }
                     else
@@ -611,8 +609,7 @@ namespace BLL
                     }
                     row["Qwnjwsdyjskwdkye"] = Convert.ToDecimal(dt.Rows[t]["Qwnjwsdyjskwdkye"].ToString()); ;
                     // The direct path caps the prior-year credit by the unused limit
-                    // WCgjwsdskcxeye. jisuan caps it by Cgjwsdskcxeye, so the two give different
-                    // results for the same row.
+                    // WCgjwsdskcxeye, as jisuan does.
                     if (Convert.ToDecimal(dt.Rows[t]["WCgjwsdskcxeye"].ToString()) > Convert.ToDecimal(dt.Rows[t]["Qwnjwsdyjskwdkye"].ToString()))
                     {
                         row["Bnkdkyqndsdse"] = Convert.ToDecimal(dt.Rows[t]["Qwnjwsdyjskwdkye"].ToString()); ;
@@ -738,8 +735,8 @@ namespace BLL
             {
                 conn.Open();
                 // All sums are read inside the transaction, and the updates are applied only
-                // afterwards. A failure in any update rolls back the whole batch, and no error is
-                // reported.
+                // afterwards. A failure in any update rolls back the whole batch, and the error is
+                // passed on to the caller.
                 var trans = conn.BeginTransaction();
                 var cmd = conn.CreateCommand();
                 cmd.Transaction = trans;
@@ -816,6 +813,7 @@ namespace BLL
                 catch
                 {
                     trans.Rollback();
+                    throw;
                 }
                 cmd.Dispose();
                 trans.Dispose();
