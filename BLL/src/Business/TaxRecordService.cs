@@ -168,7 +168,7 @@ namespace BLL
 
                     decimal clje = 0;//处理的金额
                     decimal _jwjsfze4USE;
-                    _jwjsfze4USE = jwsd[i].jwsd18.Value;
+                    _jwjsfze4USE = jwsd[i].jwsd18.GetValueOrDefault();
 
                     if (jwsd[i].jwsd18.GetValueOrDefault() > 0 )
                     {
@@ -230,7 +230,7 @@ namespace BLL
                     }
 
                     //之七
-                    if (jwsd[i].jwsd18 <= 0)
+                    if (jwsd[i].jwsd18.GetValueOrDefault() <= 0)
                     {
                         jwsd[i].jwsz14 = jwsd[i].jwsz7;
                     }
@@ -245,7 +245,7 @@ namespace BLL
                             jwsd[i].jwsz14 =Math.Abs(jwsd[i].jwsd18.Value - jwsd[i].jwsz7.Value);
                         }
                     }
-                    if (jwsd[i].jwsd18 <= 0)
+                    if (jwsd[i].jwsd18.GetValueOrDefault() <= 0)
                     {
                         jwsd[i].jwsz15 = jwsd[i].jwsz8;
                     }
@@ -263,7 +263,7 @@ namespace BLL
                                          jwsd[i].jwsz8.Value);
                         }
                     }
-                    if (jwsd[i].jwsd18 <= 0)
+                    if (jwsd[i].jwsd18.GetValueOrDefault() <= 0)
                     {
                         jwsd[i].jwsz16 = jwsd[i].jwsz9;
                     }
@@ -281,7 +281,7 @@ namespace BLL
                                          jwsd[i].jwsz8.Value - jwsd[i].jwsz9.Value);
                         }
                     }
-                    if (jwsd[i].jwsd18 <= 0)
+                    if (jwsd[i].jwsd18.GetValueOrDefault() <= 0)
                     {
                         jwsd[i].jwsz17 = jwsd[i].jwsz10;
                     }
@@ -309,7 +309,7 @@ namespace BLL
 
 
                     decimal jwddmm18z;
-                    jwddmm18z= jwsd[i].jwsddmmx13.Value;
+                    jwddmm18z= jwsd[i].jwsddmmx13.GetValueOrDefault();
                     if (jwddmm18z <= 0)
                     {
                         jwsd[i].kndj8 = jwsd[i].kndj9 = jwsd[i].kndj10 = jwsd[i].kndj11 = jwsd[i].kndj12 = jwsd[i].kndj13 = 0;
@@ -381,8 +381,8 @@ namespace BLL
                     }
                     jwsd[i].kndj19 = jwsd[i].kndj14 + jwsd[i].kndj15 + jwsd[i].kndj16 + jwsd[i].kndj17 + jwsd[i].kndj18;
 
-                    jwsd[i].jwsddmmx5 = jwsd[i].jwsddmmx3 - jwsd[i].jwsddmmx4;
                     jwsd[i].jwsddmmx4 = jwsd[i].jwsz4 + jwsd[i].jwsz13;
+                    jwsd[i].jwsddmmx5 = jwsd[i].jwsddmmx3 - jwsd[i].jwsddmmx4;
 
                     //股权投资当年可抵扣所得
                     if (_jwjsfze >= 0)
@@ -446,6 +446,7 @@ namespace BLL
                     {
                         jwsd[i].kndj18 = 0;
                     }
+                    jwsd[i].kndj19 = jwsd[i].kndj14 + jwsd[i].kndj15 + jwsd[i].kndj16 + jwsd[i].kndj17 + jwsd[i].kndj18;
                     jwsd[i].jwsddmmx13 = jwsd[i].jwsddmmx11 - jwsd[i].jwsddmmx12;
                     jwsd[i].jwsddmmx14 = jwsd[i].kndj13;
                     jwsd[i].jwsddmmx19 = jwsd[i].jwsddmmx12 + jwsd[i].jwsddmmx14 + jwsd[i].axj18;
@@ -485,7 +486,7 @@ namespace BLL
             }
             else
             {
-                if (jwsd[i].jwsd18 >= 0)
+                if (jwsd[i].jwsd18.GetValueOrDefault() >= 0)
                 {
                     jwsd[i].jwsz3 = new decimal(0);
                     jwsd[i].jwsz12 = new decimal(0);
