@@ -34,7 +34,7 @@ namespace BLL
                 // marker is cut off.
                 if (index > 0)
                 {
-                    v = m.Value.Substring(index, m.Value.Length - index);
+                    v = m.Value.Substring(index + temValue.Length);
                 }
 
                 string[] strRows = v.Split('#');
@@ -59,9 +59,8 @@ namespace BLL
 
                 for (int i = 0; i < strRows.Length; i++)
                 {
-                    // Only the text after the first ':' is kept, so a value containing ':' gets
-                    // truncated.
-                    dr[i] = strRows[i].Split(':')[1].Replace("\"", "").Replace("：", ":").Replace("\"", "");
+                    // All text after the first ':' is kept as the value.
+                    dr[i] = strRows[i].Substring(strRows[i].IndexOf(':') + 1).Replace("\"", "").Replace("：", ":").Replace("\"", "");
                 }
 
                 dt.Rows.Add(dr);
@@ -78,8 +77,8 @@ namespace BLL
         /// <returns>字符串</returns>
         public static string DataTable2Json(DataTable dt)
         {
-            // Gives {"ds":[{"a":"1","b":"2"}]}; every value is written as a quoted string with no
-            // escaping.
+            // Gives {"ds":[{"a":"1","b":"2"}]}; every value is written as a quoted string with
+            // quotes and backslashes escaped.
             if (dt != null && dt.Rows.Count > 0)
             {
                 StringBuilder jsonBuilder = new StringBuilder();
@@ -94,9 +93,9 @@ namespace BLL
 
                     for (int j = 0; j < dt.Columns.Count; j++)
                     {
-                        jsonBuilder.Append("\"" + dt.Columns[j].ColumnName + "\"");
+                        jsonBuilder.Append("\"" + EscapeJson(dt.Columns[j].ColumnName) + "\"");
                         jsonBuilder.Append(":\"");
-                        jsonBuilder.Append(dt.Rows[i][j].ToString());
+                        jsonBuilder.Append(EscapeJson(dt.Rows[i][j].ToString()));
                         jsonBuilder.Append("\",");
                     }
 
@@ -118,6 +117,11 @@ namespace BLL
                 return "{\"ds\":{}}";
             }
 
+        }
+
+        private static string EscapeJson(string s)
+        {
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
     }
