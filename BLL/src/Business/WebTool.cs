@@ -84,9 +84,9 @@ namespace BLL
                 }
                 // The listed item codes are left out of the total, so values in them never move
                 // the wizard forward.
-                string sql = "select sum(valueitem) from taxitem  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
+                string sql = "select sum(valueitem) from " + table + "  where xmcode not in('12410','14090','32510','32390','32270','32150','32030','31910','31560','01757','10370') ";
                 object obj = SqlHelper.ExecuteScalar(sql);
-                total = obj == null ? 0 : Convert.ToDecimal(obj);
+                total = obj == null || obj == DBNull.Value ? 0 : Convert.ToDecimal(obj);
             }
             // A total above 10 or below 0 counts as data already entered. A total of 0 to 10, such
             // as 5, takes the branch below.
