@@ -149,12 +149,12 @@ namespace jujspaccesss
                     CreadAccess();
                 }
                 catch { }
+                // conn holds the string built by the last GetZtName or GetYear call, so
+                // GetYear must have run for the chosen ledger before this.
+                OleDbHelper.ExecuteSqlTran(conn, arrlist);
                 dbconn.Open();
                 try
                 {
-                    // conn holds the string built by the last GetZtName or GetYear call, so
-                    // GetYear must have run for the chosen ledger before this.
-                    OleDbHelper.ExecuteSqlTran(conn, arrlist);
                     string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
                     // ds.xml is removed first so DataSetToDB starts from a fresh file.
                     if (File.Exists(dbPath.ToString()))
@@ -171,8 +171,8 @@ namespace jujspaccesss
                     接口设计.Model.Instance.log.log("安易v5采集失败" + E.Message);
                 }
 
-                // The settings file is written after the connection closes, whether or not the
-                // copy succeeded.
+                // The settings file is written after the connection closes; a failed copy has
+                // already thrown above.
                 dbconn.Close();
                 CreatIni();
 
