@@ -87,13 +87,13 @@ namespace DAL
             {
                 strSql.Append("xvalues= null ,");
             }
-            if (model.Xsflag != null)
+            if (!string.IsNullOrEmpty(model.Xsflag))
             {
                 strSql.Append("xsflag=" + model.Xsflag + ",");
             }
             else
             {
-                // A null Xsflag stores 0, not null, so every updated row ends up with a numeric
+                // A null or empty Xsflag stores 0, not null, so every updated row ends up with a numeric
                 // flag.
                 strSql.Append("xsflag= 0 ,");
             }
