@@ -79,7 +79,7 @@ namespace DAL
                     model = ReaderBind(dataReader);
                 }
             }
-            return model.Code;
+            return model != null ? model.Code : null;
         }
 
        
