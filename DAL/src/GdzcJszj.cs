@@ -121,6 +121,42 @@ namespace DAL
                 strSql1.Append("DzsbLjzj,");
                 strSql2.Append("" + model.DzsbLjzj + ",");
             }
+            if (model.Qtyz11 != null)
+            {
+                strSql1.Append("Qtyz11,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Qtyz11", model.Qtyz11));
+            }
+            if (model.Qtsszj12 != null)
+            {
+                strSql1.Append("Qtsszj12,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Qtsszj12", model.Qtsszj12));
+            }
+            if (model.Kjzje14 != null)
+            {
+                strSql1.Append("Kjzje14,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Kjzje14", model.Kjzje14));
+            }
+            if (model.Sszje16 != null)
+            {
+                strSql1.Append("Sszje16,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Sszje16", model.Sszje16));
+            }
+            if (model.Nsjse17 != null)
+            {
+                strSql1.Append("Nsjse17,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Nsjse17", model.Nsjse17));
+            }
+            if (model.Jszjyhtje18 != null)
+            {
+                strSql1.Append("Jszjyhtje18,");
+                strSql2.Append("?,");
+                parameters.Add(new OleDbParameter("@Jszjyhtje18", model.Jszjyhtje18));
+            }
             if (model.Hjyz != null)
             {
                 strSql1.Append("Hjyz,");
@@ -627,7 +663,7 @@ namespace DAL
             string sqlval = Convert.ToString(resobj);
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + sqlval.Replace("'", "''") + "'");
-            strSql.Append(" where XMCode='" + taxItemModel.zbxmh + " ' ");
+            strSql.Append(" where XMCode='" + taxItemModel.zbxmh + "' ");
             return strSql.ToString();
         }
         #endregion
