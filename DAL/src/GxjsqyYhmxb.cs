@@ -165,7 +165,7 @@ namespace DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("select xvalue");
             strSql.Append(" FROM GxjsqyYhmxb where classcode='" + EscapeQuote(classcode) + "'");
-            str = SqlHelper.ExecuteScalarOpenOnce(strSql.ToString()).ToString();
+            str = Convert.ToString(SqlHelper.ExecuteScalarOpenOnce(strSql.ToString()));
             return str;
         }
 
