@@ -112,7 +112,7 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + result.Replace("'", "''") + "'");
           
-            strSql.Append(" where XMCode='" + Convert.ToString((object)ysgxbmodel.zbxmh).Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + Convert.ToString((object)ysgxbmodel.zbxmh).Replace("'", "''") + "' ");
             return strSql.ToString();
         }
 
