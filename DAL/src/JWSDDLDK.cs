@@ -221,7 +221,7 @@ namespace DAL
             strSql.Append("update TaxItem set ");
             strSql.Append("ValueItem='" + EscapeSql(itemvalue) + "'");
             
-            strSql.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + " ' ");
+            strSql.Append(" where XMCode='" + EscapeSql(ysgxbmodel.zbxmh) + "' ");
             return strSql.ToString();
         }
         /// <summary>
