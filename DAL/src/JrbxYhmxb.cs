@@ -147,7 +147,11 @@ namespace DAL
             }
             obj.hc = dataReader["hc"].ToString();
             obj.xm = dataReader["xm"].ToString();
-            obj.je = Convert.ToDecimal(dataReader["je"]?.ToString()??"0");
+            ojb = dataReader["je"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                obj.je = Convert.ToDecimal(ojb);
+            }
             obj.ClassCode = dataReader["ClassCode"].ToString();
             return obj;
         }
