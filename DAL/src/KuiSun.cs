@@ -38,6 +38,8 @@ namespace DAL
 					kui = ReaderBind(sdr);
 					list.Add(kui);
 				}
+				sdr.Close();
+				conn.Close();
 				return list;
 			}
 			catch
@@ -124,6 +126,8 @@ namespace DAL
 					kuis = ReaderBind(sdr);
 					list.Add(kuis);
 				}
+				sdr.Close();
+				conn.Close();
 				return list;
 			}
 			catch
@@ -170,7 +174,7 @@ namespace DAL
 			// ValueItem is always written as a quoted string literal, whatever the runtime type of
 			// resobj.
 			sb.Append("ValueItem="+"'" + revvalue + "'");
-			sb.Append(" where XMCode='" + code +" ' ");  
+			sb.Append(" where XMCode='" + code +"' ");  
 			return sb.ToString();
 		}
 
