@@ -47,6 +47,11 @@ namespace DAL
 				strSql1.Append("kyear,");
 				strSql2.Append(""+model.kyear+",");
 			}
+			if (model.EquClCode != null)
+			{
+				strSql1.Append("EquClCode,");
+				strSql2.Append("?,");
+			}
 			if (model.JE2 != null)
 			{
 				strSql1.Append("JE2,");
@@ -147,7 +152,7 @@ namespace DAL
 			strSql.Append(strSql2.ToString().Remove(strSql2.Length-1));
 			strSql.Append(")");
 			// Returns true only when the database reports at least one inserted row.
-			rows=SqlHelper.ExecuteNonQuery(strSql.ToString());
+			rows=model.EquClCode != null ? SqlHelper.ExecuteNonQuery(strSql.ToString(), new OleDbParameter("@EquClCode", model.EquClCode)) : SqlHelper.ExecuteNonQuery(strSql.ToString());
 			if (rows > 0)
 			{
 				return true;
