@@ -191,6 +191,11 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
+            ojb = dataReader["Period"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.Period = ojb.ToString();
+            }
             ojb = dataReader["BeginTime"];
             if (ojb != null && ojb != DBNull.Value)
             {
