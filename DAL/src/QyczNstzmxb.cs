@@ -179,17 +179,17 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc =Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc =Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.ybZzje = Convert.ToDecimal(dataReader["ybZzje"].ToString());
-            model.ybSsje = Convert.ToDecimal(dataReader["ybSsje"].ToString());
-            model.ybNstzje = Convert.ToDecimal(dataReader["ybNstzje"].ToString());
-            model.tsZzje = Convert.ToDecimal(dataReader["tsZzje"].ToString());
-            model.tsSsje = Convert.ToDecimal(dataReader["tsSsje"].ToString());
-            model.tsNstzje = Convert.ToDecimal(dataReader["tsNstzje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["ybZzje"] != DBNull.Value) model.ybZzje = Convert.ToDecimal(dataReader["ybZzje"].ToString());
+            if (dataReader["ybSsje"] != DBNull.Value) model.ybSsje = Convert.ToDecimal(dataReader["ybSsje"].ToString());
+            if (dataReader["ybNstzje"] != DBNull.Value) model.ybNstzje = Convert.ToDecimal(dataReader["ybNstzje"].ToString());
+            if (dataReader["tsZzje"] != DBNull.Value) model.tsZzje = Convert.ToDecimal(dataReader["tsZzje"].ToString());
+            if (dataReader["tsSsje"] != DBNull.Value) model.tsSsje = Convert.ToDecimal(dataReader["tsSsje"].ToString());
+            if (dataReader["tsNstzje"] != DBNull.Value) model.tsNstzje = Convert.ToDecimal(dataReader["tsNstzje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
         #endregion  BasicMethod
