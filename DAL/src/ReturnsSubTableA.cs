@@ -266,9 +266,6 @@ namespace DAL {
             if (model.FirstTaxRateSum != null) {
                 strSql.Append("FirstTaxRateSum='" + Escape(model.FirstTaxRateSum) + "',");
             }
-            if (model.ID != null) {
-                strSql.Append("ID=" + model.ID + ",");
-            }
             if (model.IncomeSum != null) {
                 strSql.Append("IncomeSum='" + Escape(model.IncomeSum) + "',");
             }
