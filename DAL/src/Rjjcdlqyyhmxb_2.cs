@@ -39,7 +39,7 @@ namespace DAL
             }
             int n = strSql1.ToString().LastIndexOf(",");
             strSql1.Remove(n, 1);
-            strSql1.Append(" where ID in (" + xvalue+") ");
+            strSql1.Append(" where ID in (" + ToNumberList(xvalue) + ") ");
             SqlHelper.ExecuteNonQueryOpenOnce(strSql1.ToString());
         }
         public void Update(Entity.Rjjcdlqyyhmxb_2 model)
@@ -116,7 +116,7 @@ namespace DAL
             }
             else
             {
-                strSql.Append(" where XsFlag in (" +XsFlag+") "+ "   order by ID");
+                strSql.Append(" where XsFlag in (" + ToNumberList(XsFlag) + ") "+ "   order by ID");
             }
             List<int> list = new List<int>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
@@ -167,7 +167,7 @@ namespace DAL
             }
             else
             {
-                strSql.Append(" where XsFlag in (" + XsFlag + ") " + "   order by ID");
+                strSql.Append(" where XsFlag in (" + ToNumberList(XsFlag) + ") " + "   order by ID");
             }
             List<Entity.Rjjcdlqyyhmxb_2> list = new List<Entity.Rjjcdlqyyhmxb_2>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
@@ -253,6 +253,15 @@ namespace DAL
             }
             return list;
 
+        }
+
+        private static string ToNumberList(string list)
+        {
+            if (list == null)
+            {
+                return "";
+            }
+            return string.Join(",", list.Split(',').Select(p => long.Parse(p.Trim()).ToString()).ToArray());
         }
     }
 }
