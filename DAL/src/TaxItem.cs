@@ -26,7 +26,7 @@ namespace DAL
         public List<Entity.TaxItem> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select TaxItem.ID, XMCode,XMName,FormCode,ValueItem,smclasscode,Gjgx,Jsflag from TaxItem,CodeClass where TaxItem.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItem.OrderCode ;");
+            strSql.Append("select TaxItem.ID, XMCode,XMName,FormCode,ValueItem,TaxItem.Xsflag,smclasscode,Gjgx,Jsflag,TaxItem.flag from TaxItem,CodeClass where TaxItem.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItem.OrderCode ;");
             
             List<Entity.TaxItem> objs = new List<Entity.TaxItem>();
             IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString());
@@ -197,7 +197,7 @@ namespace DAL
            
             StringBuilder strSql = new StringBuilder();
             List<OleDbParameter> parameters = new List<OleDbParameter>();
-            strSql.Append("select ID, XMCode,XMName,FormCode,ValueItem,Xsflag,smclasscode,Gjgx,Freedom2,Jsflag from TaxItem where  (Freedom2=?  or Freedom2='0')  ");
+            strSql.Append("select ID, XMCode,XMName,FormCode,ValueItem,Xsflag,smclasscode,Gjgx,Freedom2,Jsflag,flag from TaxItem where  (Freedom2=?  or Freedom2='0')  ");
             parameters.Add(new OleDbParameter("@Freedom2", ds ?? ""));
             if(XMName.Contains("滞纳"))
             {
@@ -388,7 +388,7 @@ namespace DAL
                     {
                         if (table[j].Gjgx != "")
                         {
-                            j_X = jsgs.Replace(table[j].XMCode, "(" + table[j].Gjgx + ")");
+                            j_X = string.Join("", ary, 0, i) + "(" + table[j].Gjgx + ")" + string.Join("", ary, i + 1, ary.Length - i - 1);
                         }
                     }
                 }
