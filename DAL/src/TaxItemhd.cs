@@ -76,7 +76,7 @@ namespace DAL
         public List<Entity.TaxItemhd> GetListArray()
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select TaxItemhd.ID,Nd, XMCode,XMName,FormCode,ValueItem,smclasscode,Gjgx,Jsflag from TaxItemhd,CodeClass where TaxItemhd.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItemhd.OrderCode ;");
+            strSql.Append("select TaxItemhd.ID,Nd, XMCode,XMName,FormCode,ValueItem,TaxItemhd.Xsflag,smclasscode,Gjgx,Jsflag from TaxItemhd,CodeClass where TaxItemhd.SmClassCode=CodeClass.Code and Xsflag='0' order by TaxItemhd.OrderCode ;");
             List<Entity.TaxItemhd> list = new List<Entity.TaxItemhd>();
             using (IDataReader dataReader = SqlHelper.ExecuteReader(strSql.ToString()))
                {
