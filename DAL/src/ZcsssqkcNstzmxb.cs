@@ -37,12 +37,12 @@ namespace DAL
                 strSql1.Append("zzje,");
                 strSql2.Append("" + model.zzje + ",");
             }
-            if (model.zzje != null)
+            if (model.zcczsr != null)
             {
                 strSql1.Append("zcczsr,");
                 strSql2.Append("" + model.zcczsr + ",");
             }
-            if (model.zzje != null)
+            if (model.pcsr != null)
             {
                 strSql1.Append("pcsr,");
                 strSql2.Append("" + model.pcsr + ",");
@@ -100,11 +100,11 @@ namespace DAL
             {
                 strSql.Append("zzje=" + model.zzje + ",");
             }
-            if (model.zzje != null)
+            if (model.zcczsr != null)
             {
                 strSql.Append("zcczsr=" + model.zcczsr + ",");
             }
-            if (model.zzje != null)
+            if (model.pcsr != null)
             {
                 strSql.Append("pcsr=" + model.pcsr + ",");
             }
@@ -192,14 +192,42 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            ojb = dataReader["hc"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.hc = Convert.ToInt32(ojb.ToString());
+            }
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.zcczsr = Convert.ToDecimal(dataReader["zcczsr"].ToString());
-            model.pcsr = Convert.ToDecimal(dataReader["pcsr"].ToString());
-            model.zcsjjc = Convert.ToDecimal(dataReader["zcsjjc"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            ojb = dataReader["zzje"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.zzje = Convert.ToDecimal(ojb.ToString());
+            }
+            ojb = dataReader["zcczsr"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.zcczsr = Convert.ToDecimal(ojb.ToString());
+            }
+            ojb = dataReader["pcsr"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.pcsr = Convert.ToDecimal(ojb.ToString());
+            }
+            ojb = dataReader["zcsjjc"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.zcsjjc = Convert.ToDecimal(ojb.ToString());
+            }
+            ojb = dataReader["ssje"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.ssje = Convert.ToDecimal(ojb.ToString());
+            }
+            ojb = dataReader["nstzje"];
+            if (ojb != null && ojb != DBNull.Value)
+            {
+                model.nstzje = Convert.ToDecimal(ojb.ToString());
+            }
             model.ClassCode = dataReader["ClassCode"].ToString();
             return model;
         }
