@@ -212,17 +212,17 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.sjfse = Convert.ToDecimal(dataReader["sjfse"].ToString());
-            model.ssgdkcl = Convert.ToDecimal(dataReader["ssgdkcl"].ToString());
-            model.ycndLjkce = Convert.ToDecimal(dataReader["ycndLjkce"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
-            model.yhndLjkce = Convert.ToDecimal(dataReader["yhndLjkce"].ToString());
+            if (dataReader["zzje"] != DBNull.Value) model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
+            if (dataReader["sjfse"] != DBNull.Value) model.sjfse = Convert.ToDecimal(dataReader["sjfse"].ToString());
+            if (dataReader["ssgdkcl"] != DBNull.Value) model.ssgdkcl = Convert.ToDecimal(dataReader["ssgdkcl"].ToString());
+            if (dataReader["ycndLjkce"] != DBNull.Value) model.ycndLjkce = Convert.ToDecimal(dataReader["ycndLjkce"].ToString());
+            if (dataReader["ssje"] != DBNull.Value) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["yhndLjkce"] != DBNull.Value) model.yhndLjkce = Convert.ToDecimal(dataReader["yhndLjkce"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
 
