@@ -267,20 +267,20 @@ namespace DAL
                 // The direct cast requires ID to be read as Int32.
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.cpmc = dataReader["cpmc"].ToString();
-            // A null or unparsable date throws FormatException, because the value is converted
-            // from its text form.
-            model.rdzsQdsj = Convert.ToDateTime(dataReader["rdzsQdsj"].ToString());
-            model.rdzsYxq = Convert.ToDateTime(dataReader["rdzsYxq"].ToString());
+            // An unparsable date throws FormatException, because the value is converted
+            // from its text form. A null date leaves the property unset.
+            if (dataReader["rdzsQdsj"] != DBNull.Value) model.rdzsQdsj = Convert.ToDateTime(dataReader["rdzsQdsj"].ToString());
+            if (dataReader["rdzsYxq"] != DBNull.Value) model.rdzsYxq = Convert.ToDateTime(dataReader["rdzsYxq"].ToString());
             model.rdzsBh = dataReader["rdzsBh"].ToString();
             model.yhmlLb = dataReader["yhmlLb"].ToString();
             model.zhlyzy = dataReader["zhlyzy"].ToString();
-            // Nulls in the decimal columns throw FormatException, so they must be filled in.
-            model.zhlyBl = Convert.ToDecimal(dataReader["zhlyBl"].ToString());
+            // Nulls in the decimal columns leave their properties unset.
+            if (dataReader["zhlyBl"] != DBNull.Value) model.zhlyBl = Convert.ToDecimal(dataReader["zhlyBl"].ToString());
             model.yhmlBz = dataReader["yhmlBz"].ToString();
-            model.zhlySrze = Convert.ToDecimal(dataReader["zhlySrze"].ToString());
-            model.zhlyJjsr = Convert.ToDecimal(dataReader["zhlyJjsr"].ToString());
+            if (dataReader["zhlySrze"] != DBNull.Value) model.zhlySrze = Convert.ToDecimal(dataReader["zhlySrze"].ToString());
+            if (dataReader["zhlyJjsr"] != DBNull.Value) model.zhlyJjsr = Convert.ToDecimal(dataReader["zhlyJjsr"].ToString());
             return model;
         }
 
