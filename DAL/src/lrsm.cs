@@ -25,7 +25,7 @@ namespace DAL
             StringBuilder strSql = new StringBuilder();
             List<OleDbParameter> parameters = new List<OleDbParameter>();
             strSql.Append("update lrsm set ");
-            model.sjkm = "  ";
+            model.sjkm = model.sjkm ?? "  ";
             if (model.sjkm != null)
             {
                 strSql.Append("sjkm=?,");
