@@ -258,7 +258,7 @@ namespace DAL
             strSql.Append("ValueItem='" + (sRelationQcye ?? "").Replace("'", "''") + "'");
           
             // Adding "" turns a null zbxmh into "" before the single quotes are doubled.
-            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh + "").Replace("'", "''") + " ' ");
+            strSql.Append(" where XMCode='" + (ysgxbmodel.zbxmh + "").Replace("'", "''") + "' ");
             // Only the statement text is returned. Nothing is executed here.
             return strSql.ToString(); 
         }
