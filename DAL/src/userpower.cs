@@ -145,8 +145,12 @@ namespace DAL
             }
             if (model.UserPassword != null)
             {
-                strSql.Append("UserPassword=?");
+                strSql.Append("UserPassword=?,");
                 parameters.Add(new OleDbParameter("@UserPassword", model.UserPassword));
+            }
+            if (strSql[strSql.Length - 1] == ',')
+            {
+                strSql.Length--;
             }
             strSql.Append(" where UserID=" + model.UserID + " ");
             
@@ -240,6 +244,9 @@ namespace DAL
                         model = ReaderBind(oleddr);
                         ls.Add(model);
                     }
+                    oleddr.Close();
+                    oleda1.Dispose();
+                    ole1.Close();
                     return ls;
                 }
                 catch
