@@ -10,13 +10,13 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
 {
     public class gf浪潮6to10 : IAutoSearch
     {
-        /// <summary>
-        /// Entries accumulate across calls, so repeated calls of GetztDataFile return earlier names
-        /// again.
-        /// </summary>
         List<string> ztnameList = new List<string>();
         List<string> dbnameList = new List<string>();
         List<string> yearList = new List<string>();
+        /// <summary>
+        /// Replaced with a new list on each call of GetztDataFile, so earlier names are not returned
+        /// again.
+        /// </summary>
         List<string> unitnameList = new List<string>();
         private IDbConnection icon;
         /// <summary>
@@ -60,15 +60,16 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         {
 
             string sqlstringon = "data source = (local);initial catalog = " + cp.ZtName + "; Integrated Security = true";
-            string strsql = "select gsdbztxx_owner from cwmaster..gsdbztxx";
+            string strsql = "select gsdbztxx_owner,gsdbztxx_base from cwmaster..gsdbztxx";
             List<string> nameList = new List<string>();
             SqlDataReader data = SqlHelper.ExecuteReader(sqlstringon, CommandType.Text, strsql);
             while (data.Read())
             {
-                nameList.Add(data[0].ToString());
+                if (data[1].ToString() == cp.ZtName)
+                    nameList.Add(data[0].ToString());
             }
-            // The schema owner is the one on the last row read; a null row yields "", and no rows
-            // makes the index -1 and this throws.
+            // The schema owner is the one on the chosen ledger's row; a null owner yields "", and
+            // no such row makes the index -1 and this throws.
             structonwer = nameList[nameList.Count - 1];
             // The first branch takes the four characters after "ZWPZK" from nine-character table
             // names, e.g. ZWPZK2015 gives 2015; the second adds the configured fiscal year with an
@@ -86,6 +87,7 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
 
             SqlDataReader data = SqlHelper.ExecuteReader(sqlstringon, CommandType.Text, sql);
 
+            unitnameList = new List<string>();
             while (data.Read())
             {
                 unitnameList.Add(data[0].ToString());
