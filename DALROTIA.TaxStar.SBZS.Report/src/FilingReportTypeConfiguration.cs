@@ -62,7 +62,7 @@ namespace DALROTIA.TaxStar.SBZS.Report
             return config;
         }
 
-        private static FilingReportTypeConfiguration config = null;
+        private static volatile FilingReportTypeConfiguration config = null;
         /// <summary>
         /// Only the first call builds the instance; later calls ignore their table even if it
         /// differs. The double null check keeps two threads from both building it.
@@ -75,17 +75,18 @@ namespace DALROTIA.TaxStar.SBZS.Report
                 {
                     if (config == null)//生成单一实例
                     {
-                        config = new FilingReportTypeConfiguration();
+                        FilingReportTypeConfiguration instance = new FilingReportTypeConfiguration();
                         // Each row links one schedule to one main report, so a schedule appearing
                         // in three rows ends up with three allowed main reports.
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             string reportCode = dt.Rows[i]["ZLZJZL_FB_DM"].ToString();
-                            if (!config.hash.Contains(reportCode))
-                                config.hash.Add(reportCode, new FilingReportTypeConfigurationItem(reportCode));
+                            if (!instance.hash.Contains(reportCode))
+                                instance.hash.Add(reportCode, new FilingReportTypeConfigurationItem(reportCode));
 
-                            ((FilingReportTypeConfigurationItem)config.hash[reportCode]).mainReportList.Add(new CodeTemplete(dt.Rows[i]["ZLZJZL_ZB_DM"].ToString(), dt.Rows[i]["ZLZJZL_MC"].ToString()));
+                            ((FilingReportTypeConfigurationItem)instance.hash[reportCode]).mainReportList.Add(new CodeTemplete(dt.Rows[i]["ZLZJZL_ZB_DM"].ToString(), dt.Rows[i]["ZLZJZL_MC"].ToString()));
                         }
+                        config = instance;
                     }
                 }
 
