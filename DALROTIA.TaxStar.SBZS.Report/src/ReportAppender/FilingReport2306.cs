@@ -63,9 +63,8 @@ namespace DALROTIA.TaxStar.SBZS.Report.ReportAppender
             }
             if(dt.Columns.Contains("XMXZ_DM2"))
             {
-                // IndexOf > 0 only catches a "1" after the first character; a "1" in first place
-                // does not trigger this error.
-                if(dt.Rows[0]["XMXZ_DM2"].ToString().IndexOf("1") > 0)
+                // IndexOf >= 0 catches a "1" in any position, including the first character.
+                if(dt.Rows[0]["XMXZ_DM2"].ToString().IndexOf("1") >= 0)
                 {
                     throw new ApplicationException(string.Format("房地产企业纳税申报表 土地增值税错误，错误原因:\r\n“项目” {0} 项目性质中有销售经济适用住房，不允许预征土地增值税", xmbh));
                 }
@@ -100,8 +99,8 @@ namespace DALROTIA.TaxStar.SBZS.Report.ReportAppender
         private void builldXMBHFromReportTable(DataSet ds)
         {
             _reportXMList = new List<FilingReport2306Info>();
-            // Only rows whose ZSXM_DM is "15" are taken from the attached table, but database rows
-            // for 2306 entries are all kept unfiltered.
+            // Only rows whose ZSXM_DM is "15" are taken, both from the attached table and from
+            // database rows for 2306 entries.
             if (ds.Tables.Contains("SB_SB_FDC_NSSBB_MX"))
             {
                 DataTable dt = ds.Tables["SB_SB_FDC_NSSBB_MX"];
@@ -126,6 +125,7 @@ namespace DALROTIA.TaxStar.SBZS.Report.ReportAppender
 
                         for (int j = 0; j < dt.Rows.Count; j++)
                         {
+                            if (dt.Rows[j]["ZSXM_DM"].ToString() != "15") continue;
                             FilingReport2306Info info = new FilingReport2306Info(dt.Rows[j]["XMBH"].ToString(), dt.Rows[j]["XKZH"].ToString(),
                                 dt.Rows[j]["ZSPM_DM"].ToString(), ValueConverter.ConvertToDouble(dt.Rows[j]["SL"]));
                             _reportXMList.Add(info);
