@@ -9,7 +9,7 @@ namespace DALROTIA.TaxStar.SBZS.Report.Utils
     public class ReportCodeConfiguration
     {
         private static object syncObject = new object();
-        private static ReportCodeConfiguration config = null;
+        private static volatile ReportCodeConfiguration config = null;
         private ReportCodeConfiguration(){}
         private Hashtable configData = new Hashtable();
         private Hashtable tableNameConfigData = new Hashtable();
@@ -26,23 +26,24 @@ namespace DALROTIA.TaxStar.SBZS.Report.Utils
                 {
                     if (config == null)
                     {
-                        // The field is set before the tables are loaded, so another thread passing
-                        // the outer check can get an instance that is still being filled.
-                        config = new ReportCodeConfiguration();
+                        // The field is set only after the tables are loaded, so another thread passing
+                        // the outer check never gets an instance that is still being filled.
+                        ReportCodeConfiguration newConfig = new ReportCodeConfiguration();
                         DataSet ds = reportDataAccess.GetReportCodeConfiguration();
                         String[] tableNames;
                         for (int i = 0; i < ds.Tables["CFG_SB_SBB_TABLE"].Rows.Count; i++)
                         {
                             // TNAME holds table names separated by '|'.
                             tableNames = ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["TNAME"].ToString().Split('|');
-                            config.configData[ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["ZLZJZL_DM"].ToString()] = 
+                            newConfig.configData[ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["ZLZJZL_DM"].ToString()] = 
                                 new ReportCodeTableConfigurationData(tableNames, ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["SBB"].ToString() == "Y");
                             for (int j = 0; j < tableNames.Length; j++)
                             {
                                 // If two report codes list the same table, the later row wins.
-                                config.tableNameConfigData[tableNames[j]] = ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["ZLZJZL_DM"].ToString();
+                                newConfig.tableNameConfigData[tableNames[j]] = ds.Tables["CFG_SB_SBB_TABLE"].Rows[i]["ZLZJZL_DM"].ToString();
                             }
                         }
+                        config = newConfig;
                     }
                 }
             }
