@@ -172,7 +172,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
                 }
                 // Archive collection only applies to report types whose ZLZJZL starts with "27";
                 // ZLZJZL must be at least two characters long.
-                if (_dzdaOnline && ZLZJZL.Substring(0, 2) == "27")
+                if (_dzdaOnline && previewphoto != null && ZLZJZL.Substring(0, 2) == "27")
                 {
                     //判是否需要强制采集附送资料
                     try
