@@ -36,8 +36,8 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
                 tmpI.taxCategoryType = "1";//税种类型
                 tmpI.taxCategoryCode = "02";
                 tmpI.taxItemCode = "0102";
-                // Every item takes its rate from detail row 0, not from row i.
-                tmpI.taxRate = ValueConverter.ConvertToDouble(dtmx.Rows[0]["SL"].ToString());//税率
+                // Every item takes its rate from its own detail row i.
+                tmpI.taxRate = ValueConverter.ConvertToDouble(dtmx.Rows[i]["SL"].ToString());//税率
 
                 // The period comes from the first row of the main table, so that table must have
                 // at least one row.
