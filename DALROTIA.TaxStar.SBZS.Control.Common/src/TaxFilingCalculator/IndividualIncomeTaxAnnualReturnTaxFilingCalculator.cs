@@ -29,7 +29,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
             // Works on a copy, so the added SBJE column and its values never reach the source data
             // set.
             DataTable mxTable = grsdsndsbb_jw_mxDataTable.Copy();
-            mxTable.Columns.Add("SBJE");
+            mxTable.Columns.Add("SBJE", typeof(double));
 
             DataView mxDataView = new DataView(mxTable);
             double yjse = 0;
