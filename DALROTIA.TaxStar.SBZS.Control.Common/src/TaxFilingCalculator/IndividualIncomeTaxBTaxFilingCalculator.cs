@@ -47,9 +47,9 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 				// 150.
 				item.derationAmount = ValueConverter.ConvertToDouble( dataTable.Rows[i]["JWYNSE"].ToString()) + ValueConverter.ConvertToDouble( dataTable.Rows[i]["WBKSE"].ToString());
 
-				// The sign test is on "YNSE", but the value stored is "YBJSE". A negative "YNSE"
-				// gives zero, and otherwise "YBJSE" passes through unchecked.
-				if (ValueConverter.ConvertToDouble( dataTable.Rows[i]["YNSE"].ToString()) < 0.0)
+				// The sign test and the value stored are both "YBJSE". A negative "YBJSE"
+				// gives zero, and otherwise "YBJSE" passes through.
+				if (ValueConverter.ConvertToDouble( dataTable.Rows[i]["YBJSE"].ToString()) < 0.0)
 				{
 					item.taxLiability = 0.0;
 				}
