@@ -55,9 +55,9 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 
 				tmpTaxFilingInfoItem.taxAssessmentBasis = ValueConverter.ConvertToDouble(dtBiz.Rows[i]["L5C1"].ToString());	//应纳税所得额
 				tmpTaxFilingInfoItem.derationAmount = ValueConverter.ConvertToDouble(dtBiz.Rows[i]["YIJE"].ToString());	//已减免额
-				// The sign test uses L15C1 but the amount comes from L13C1 minus YIJE, so a
-				// negative L13C1 - YIJE with a non-negative L15C1 passes through unclamped.
-				if( ValueConverter.ConvertToDouble(dtBiz.Rows[i]["L15C1"].ToString() ) < 0)
+				// The sign test uses the same L13C1 minus YIJE amount that is stored, so a
+				// negative L13C1 - YIJE is floored at zero.
+				if( ValueConverter.ConvertToDouble(dtBiz.Rows[i]["L13C1"].ToString()) - ValueConverter.ConvertToDouble(dtBiz.Rows[i]["YIJE"]) < 0)
 				{
 					tmpTaxFilingInfoItem.taxLiability = 0;
 				}
