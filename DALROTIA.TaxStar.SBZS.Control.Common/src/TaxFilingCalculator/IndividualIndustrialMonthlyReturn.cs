@@ -72,7 +72,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
             }
             else
             {
-                item.taxRate = ValueConverter.ConvertToDouble( dt.Rows[0]["TXTLJJE7"].ToString()); //累计已交税额
+                item.taxRate = ValueConverter.ConvertToDouble( dt.Rows[0]["SL"].ToString()); //税率
             }
 
             //2019-07-18， 定率应纳税所得额及所得税的husu计算调整
