@@ -301,6 +301,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
                     tempInfoItem.taxLiability = ValueConverter.ConvertToDouble(dt.Rows[0]["L18BQ"].ToString());
                 }
                 tempCollection.Add(tempInfoItem);
+                tempInfoItem = GettempTaxFilingInfoItem(dt, yjfs, fj);
                 if (ValueConverter.ConvertToDouble(dt.Rows[0]["L19BQ"].ToString()) < 0)
                 {
                     tempInfoItem.taxLiability = 0;
