@@ -27,6 +27,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
             // The collection carries the ID of the first SB_SBZL row; further rows are ignored.
             items.zlid = ds.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
             double taxLiabilityVal = 0;
+            bool grsdsAdded = false;
             // The detail table holds one row per line, and the loop walks it in row order, so
             // items come out row by row, tax by tax.
             DataTable temptable_k = ds.Tables["SB_SB_DQDEGTGSHNSFYHZSBB_MX"];
@@ -111,22 +112,22 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
                 //个人所得税（　５　）
                 taxLiabilityVal = ValueConverter.ConvertToDouble(temptable_k.Rows[i]["GRSDS_YNSE"].ToString()) - ValueConverter.ConvertToDouble(temptable_k.Rows[i]["GRSDS_YINSE"].ToString());
                 // The positive check uses the detail table's amounts, but the item values below
-                // come from the header table at the same index i.
-                if (taxLiabilityVal > 0)
+                // come from the header table's first row, so the item is added only once.
+                if (taxLiabilityVal > 0 && !grsdsAdded)
                 {
+                    grsdsAdded = true;
                     TempTaxFilingInfoItem item = new TempTaxFilingInfoItem();
                     item.submitionType = "101";
                     item.taxCategoryType = "1";
                     item.taxCategoryCode = "06";
                     item.taxItemCode = "0101";
-                    // This indexes the header table by the detail row index, so it throws once i
-                    // reaches the header table's row count.
-                    item.taxRate = ValueConverter.ConvertToDouble(temptable_m.Rows[i]["SL"].ToString());
+                    // The header table's first row supplies these values for every detail row.
+                    item.taxRate = ValueConverter.ConvertToDouble(temptable_m.Rows[0]["SL"].ToString());
                     item.taxPaymentAllowDate = new TaxPaymentAllowDate(Convert.ToDateTime(temptable_m.Rows[0]["SKQSRQ"]), Convert.ToDateTime(temptable_m.Rows[0]["SKZZRQ"]));
-                    item.taxAssessmentBasis = ValueConverter.ConvertToDouble(temptable_m.Rows[i]["YNSSDE"].ToString());
-                    item.derationAmount = ValueConverter.ConvertToDouble(temptable_m.Rows[i]["YINSDSE"].ToString());
+                    item.taxAssessmentBasis = ValueConverter.ConvertToDouble(temptable_m.Rows[0]["YNSSDE"].ToString());
+                    item.derationAmount = ValueConverter.ConvertToDouble(temptable_m.Rows[0]["YINSDSE"].ToString());
                     // Liability comes straight from YBSDSE rather than from taxLiabilityVal.
-                    item.taxLiability = ValueConverter.ConvertToDouble(temptable_m.Rows[i]["YBSDSE"].ToString());
+                    item.taxLiability = ValueConverter.ConvertToDouble(temptable_m.Rows[0]["YBSDSE"].ToString());
                     items.Add(item);
                 }
 
