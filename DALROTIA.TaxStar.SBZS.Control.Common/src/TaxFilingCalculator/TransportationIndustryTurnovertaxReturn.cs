@@ -41,14 +41,16 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 
                 if (tempTaxFilingInfoItemThis != null)
                 {
-                    // On a merge the basis, prepaid and due amounts are summed. A merged row's
-                    // derateRevenue and derateTaxLiability are not added.
+                    // On a merge the basis, prepaid and due amounts are summed, as are a merged
+                    // row's derateRevenue and derateTaxLiability.
                     tempTaxFilingInfoItemThis.taxAssessmentBasis += ValueConverter.ConvertToDouble(mainTable.Rows[i]["YSYYE"].ToString()) - ValueConverter.ConvertToDouble(mainTable.Rows[i]["MSSR"].ToString());//计税依据                
                     ((TempTaxFilingInfoItem)tempTaxFilingInfoItemThis).derationAmount += ValueConverter.ConvertToDouble(mainTable.Rows[i]["BQYJSE_XJ"].ToString());
                     double taxLiability = ValueConverter.ConvertToDouble(mainTable.Rows[i]["BQQMYJSE"].ToString()) + ValueConverter.ConvertToDouble(mainTable.Rows[i]["MJSE"].ToString());
                     // Unlike a new item, the accumulated amount due is not clamped at zero, so a
                     // negative row can lower or flip an earlier total.
                     tempTaxFilingInfoItemThis.taxLiability += taxLiability;
+                    tempTaxFilingInfoItemThis.derateRevenue += ValueConverter.ConvertToDouble(mainTable.Rows[i]["MSSR"].ToString()); //免税额
+                    tempTaxFilingInfoItemThis.derateTaxLiability += ValueConverter.ConvertToDouble(mainTable.Rows[i]["MJSE"].ToString()); //减免税额
                 }
                 else
                 {
