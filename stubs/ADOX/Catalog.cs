@@ -18,7 +18,27 @@ namespace ADOX
             if (File.Exists(path))
                 throw new COMException("Database already exists.");
             File.Create(path).Close();
+            ActiveConnection = new Connection(ConnectString);
             return null;
+        }
+
+        /// <summary>The connection Create left open on the new database (an ADODB.Connection in the real
+        /// library), null before Create; the caller closes it to release the file. Here Create keeps no
+        /// handle on the file, so Close only ends the connection's open state.</summary>
+        public virtual object ActiveConnection { get; private set; }
+
+        public class Connection
+        {
+            public Connection(string connectionString) { ConnectionString = connectionString; State = 1; }
+            public string ConnectionString { get; private set; }
+            /// <summary>1 open, 0 closed (ADO's ObjectStateEnum).</summary>
+            public int State { get; private set; }
+            public void Close()
+            {
+                if (State == 0)
+                    throw new COMException("Operation is not allowed when the object is closed.");
+                State = 0;
+            }
         }
 
         private static string DataSource(string connectString)

@@ -5,6 +5,7 @@ using System.IO;
 using System.Collections.Generic;
 using ADOX;
 using System.Data.OleDb;
+using System.Reflection;
 namespace xjyyu8accessDemo
 {
     public class juyyu8access : IAutoSearch
@@ -101,6 +102,8 @@ namespace xjyyu8accessDemo
             Catalog newDatabase = new Catalog();
             // Engine Type 5 creates a Jet 4.0 format file.
             newDatabase.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathToCreatedDatabase + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = newDatabase.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", BindingFlags.InvokeMethod, null, activeConnection, null);
         }
 
         public override List<string> GetztDataFile()
