@@ -215,29 +215,32 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.DJCommon.DataOperator
 				}					
 			}			
 
+			bool b_fbdjdoing = false;
+			// Switching GCFBQK from N to Y first checks project progress; Y to N is refused
+			// while subcontract registrations exist. Both checks run before the save.
+			if(fieldList.Contains("GCFBQK"))
+			{
+				if(copyDs.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("Y")
+					&& _initialData.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("N"))
+				{
+					CheckXMJD(copyDs.Tables[GetMainTableName()].Rows[0]["XMBH"].ToString());
+					b_fbdjdoing = true;
+				}
+
+				if(copyDs.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("N")
+					&& _initialData.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("Y"))
+				{
+					CheckHaveNormalFBDJ(copyDs.Tables[GetMainTableName()].Rows[0]["XMBH"].ToString());
+				}
+			}
+
 			if(EstateOperator.Save(copyDs))
 			{
-				bool b_fbdjdoing = false;					
 				MyEstateDecorator.SaveButtonEnabled = false;
 				string message = "保存成功";
-				// Switching GCFBQK from N to Y first checks project progress; Y to N is refused
-				// while subcontract registrations exist. Both checks run after the save has
-				// succeeded.
-				if(fieldList.Contains("GCFBQK"))
+				if(b_fbdjdoing)
 				{
-					if(copyDs.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("Y")
-						&& _initialData.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("N"))
-					{
-						CheckXMJD(copyDs.Tables[GetMainTableName()].Rows[0]["XMBH"].ToString());
-						message += "，请到分包项目登记模块做分包登记";
-						b_fbdjdoing = true;
-					}
-
-					if(copyDs.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("N")
-						&& _initialData.Tables[GetMainTableName()].Rows[0]["GCFBQK"].Equals("Y"))
-					{
-						CheckHaveNormalFBDJ(copyDs.Tables[GetMainTableName()].Rows[0]["XMBH"].ToString());
-					}
+					message += "，请到分包项目登记模块做分包登记";
 				}
 
 				_showMessage.Show(message);
