@@ -43,11 +43,11 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.DataOperator
             }
             else
             {
-                // If the column already exists, every row's XKZH is overwritten with "000000". The
-                // permit checks below then compare only against that value.
+                // If the column already exists, only rows with an empty XKZH are filled with "000000".
+                // Permit numbers entered by the user are kept for the checks below.
                 foreach (DataRow drCr in dsReport.Tables["JA_FDC_LPH"].Rows)
                 {
-                    drCr["XKZH"] = "000000";
+                    if (drCr["XKZH"].ToString() == "") drCr["XKZH"] = "000000";
                 }
             }
             foreach (DataRow dr in dsReport.Tables["JA_FDC_LPH"].Rows)
