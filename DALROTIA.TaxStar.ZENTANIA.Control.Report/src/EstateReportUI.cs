@@ -100,6 +100,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
         public EstateReportUI()
         {
             InitializeComponent();
+            this.Load += new EventHandler(ProgressUI_Load);
             _reportType = ReportType.FieldTaxPayers;
                                                 
         }
