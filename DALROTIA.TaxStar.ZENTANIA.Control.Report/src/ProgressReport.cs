@@ -88,6 +88,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
             txbFbqk.Text = "";
             // It is re-enabled here because modify mode leaves it read-only.
             this.txtXmbh.Enabled = true;
+            this.txtXmbh.ReadOnly = false;
             this.txtXmbh.Focus();
         }
         #endregion
