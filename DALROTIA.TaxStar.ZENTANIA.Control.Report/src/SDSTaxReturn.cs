@@ -943,6 +943,11 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 
 		private void SDSTaxReturn_Load(object sender, System.EventArgs e)
 		{
+			CustemInit();
+			if((object)this._taxCansultantForReportInfo == null || (object)this._taxCansultantForReportInfo.taxPaymentFoundationMode == null)
+			{
+				return;
+			}
 			// The recalculation handlers are wired only when the form is editable, so a queried
 			// return shows its stored values unchanged.
 			if(!this.queryState)
