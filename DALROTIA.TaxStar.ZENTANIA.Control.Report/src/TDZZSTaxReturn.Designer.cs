@@ -51,7 +51,8 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
         }
         private void txtJE23_TextChanged(object sender, System.EventArgs e)
         {
-            if (this.txtJE23.Text!="" && Convert.ToDouble(this.txtJE23.Text) >= 0.2)
+            double rate;
+            if (this.txtJE23.Text!="" && double.TryParse(this.txtJE23.Text, out rate) && rate >= 0.2)
             {
                
             }
