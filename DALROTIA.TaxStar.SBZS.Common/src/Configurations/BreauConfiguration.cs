@@ -78,7 +78,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 				{
 					if (breauConfiguration == null)
 					{
-						breauConfiguration = new BreauConfiguration();
+						BreauConfiguration config = new BreauConfiguration();
                         if (dt != null)
                         {
                             for (int i = 0; i < dt.Rows.Count;i++ )
@@ -92,9 +92,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
                                 // position. A non-numeric value throws FormatException, and a
                                 // duplicate key keeps the last row.
                                 PostponeDaysConfiguration c = new PostponeDaysConfiguration(int.Parse(dt.Rows[i][1].ToString()), qsrq);
-                                breauConfiguration.configData[dt.Rows[i][0].ToString()] = c;
+                                config.configData[dt.Rows[i][0].ToString()] = c;
                             }
                         }
+						breauConfiguration = config;
 					}
 				}
 			}
