@@ -39,6 +39,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
         /// </summary>
         private static TaxItemCalculateConfiguration taxItemCalculateConfiguration = null;
         /// <summary>
+        /// Instance being filled inside Build; published only once complete.
+        /// </summary>
+        private static TaxItemCalculateConfiguration instanceUnderBuild = null;
+        /// <summary>
         /// 税处理配置信息，包括税率、计税公式、是否计算等
         ///		代码名称：ZSXM_DM + ZSPM_DM
         /// </summary>
@@ -155,12 +159,14 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
                     {
                         // With a null dt the new instance stays empty, and every key then gets the
                         // default rate, formula and flag.
-                        taxItemCalculateConfiguration = new TaxItemCalculateConfiguration();
+                        instanceUnderBuild = new TaxItemCalculateConfiguration();
                         if (dt != null)
                         {
                             BuildTaxItemRate(dt);
                             BuildTaxItemDynamicRate(dt);
                         }
+                        taxItemCalculateConfiguration = instanceUnderBuild;
+                        instanceUnderBuild = null;
                     }
                 }
             }
@@ -186,14 +192,14 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
         {
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                taxItemCalculateConfiguration.taxItemRateConfigData[dt.Rows[i][0].ToString() + dt.Rows[i][1].ToString()] =
+                instanceUnderBuild.taxItemRateConfigData[dt.Rows[i][0].ToString() + dt.Rows[i][1].ToString()] =
                     new TaxItemCalculateConfigurationInfo(GetSL(dt.Rows[i]), GetJSGS(dt.Rows[i]), GetSPSL(dt.Rows[i]));
                 //税种属性为16，即地方收费，记录税率对应的税目代码
                 if (dt.Rows[i][0].ToString() == "16" && dt.Rows[i][1].ToString().StartsWith("03"))
                 {
                     // Keyed by rate, so when two category-16 items share a rate the last row read
                     // wins.
-                    taxItemCalculateConfiguration.taxItemRateConfigDataForCategoryCodeIs16[GetSL(dt.Rows[i])] = dt.Rows[i][1].ToString();
+                    instanceUnderBuild.taxItemRateConfigDataForCategoryCodeIs16[GetSL(dt.Rows[i])] = dt.Rows[i][1].ToString();
                 }
             }
         }
@@ -273,7 +279,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
                     }
                     // Stored under the parent's key, in the same ZSXM_DM + ZSPM_DM form as the
                     // static data.
-                    taxItemCalculateConfiguration.taxItemDynamicRateConfigData[dataViewBackBoxTable[i]["ZSXM_DM"].ToString() + dataViewBackBoxTable[i]["ZSPM_DM"].ToString()] = taxItemDynamicRateCollection;
+                    instanceUnderBuild.taxItemDynamicRateConfigData[dataViewBackBoxTable[i]["ZSXM_DM"].ToString() + dataViewBackBoxTable[i]["ZSPM_DM"].ToString()] = taxItemDynamicRateCollection;
                 }
             }
         }
