@@ -69,8 +69,8 @@ namespace DALROTIA.TaxStar.SBZS.Common.File
 								}
 								catch
 								{
-									// Falls back to today's date if the rewrite fails.
-									dr[columnRelations[j].ColumnName.ToUpper().Trim()] = DateTime.Now.ToString("yyyy-MM-dd");
+									// Passes the conversion error on to the caller if the rewrite fails.
+									throw;
 								}
 
 							}
