@@ -44,10 +44,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Helper
 			item.CZFDBZ		= dt.Rows[position]["CZFDBZ"].ToString();
 			item.FE			= Convert.ToDouble(dt.Rows[position]["FE"].ToString());
 			item.GZZE		= Convert.ToDouble(dt.Rows[position]["GZZE"].ToString());
-			// RS, ZJY_FE and ZJY_RS go through Int16, so a non-integer or out-of-range value
+			// RS and ZJY_RS go through Int16, so a non-integer or out-of-range value
 			// throws a FormatException or an OverflowException.
 			item.RS			= Convert.ToInt16(dt.Rows[position]["RS"].ToString());
-			item.ZJY_FE		= Convert.ToInt16(dt.Rows[position]["ZJY_FE"].ToString());
+			item.ZJY_FE		= Convert.ToDouble(dt.Rows[position]["ZJY_FE"].ToString());
 			item.ZJY_RS		= Convert.ToInt16(dt.Rows[position]["ZJY_RS"].ToString());
 			TaxItem taxitem = new TaxItem();
 			taxitem.ZSXM_DM = dt.Rows[position]["ZSXM_DM"].ToString();
