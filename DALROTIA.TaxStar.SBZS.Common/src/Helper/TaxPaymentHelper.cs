@@ -146,10 +146,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Helper
 					if (taxPayment.TaxFiling.TaxFilingItems[i].SBXH == dv[j]["sbxh"].ToString())
 					{
 						taxPayment.TaxPaymentItems.Add(new TaxPaymentItem(taxPayment.TaxFiling.TaxFilingItems[i].Copy()));
-						taxPayment.TaxPaymentItems[i].SDH = dv[j]["SDH"].ToString();
-						taxPayment.TaxPaymentItems[i].SDXH = dv[j]["SDXH"].ToString();
-						taxPayment.TaxPaymentItems[i].JMYY_DM = dv[j]["JMYY_DM"].ToString();
-						taxPayment.TaxPaymentItems[i].SPH = dv[j]["SPH"].ToString();
+						taxPayment.TaxPaymentItems[taxPayment.TaxPaymentItems.Count-1].SDH = dv[j]["SDH"].ToString();
+						taxPayment.TaxPaymentItems[taxPayment.TaxPaymentItems.Count-1].SDXH = dv[j]["SDXH"].ToString();
+						taxPayment.TaxPaymentItems[taxPayment.TaxPaymentItems.Count-1].JMYY_DM = dv[j]["JMYY_DM"].ToString();
+						taxPayment.TaxPaymentItems[taxPayment.TaxPaymentItems.Count-1].SPH = dv[j]["SPH"].ToString();
 
 					}
 				}
