@@ -76,7 +76,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Money
 					if (sm.Count > 0)
 					{
 						string unit = Convert.ToString(su.Pop());
-						if (unit == "亿" || unit == "万" || unit == "元")
+						if (unit == "亿" || unit == "元" || (unit == "万" && !sReturn.EndsWith("亿")))
 						{
 							//如果是“亿,万,元”，但是千百十位都为0,则只保存单位
 							sReturn += unit;
