@@ -58,9 +58,9 @@ namespace DALROTIA.TaxStar.SBZS.Common.Money
 				{
 					if (taxPaymentItem.taxFilingItem.WSPZXH !=null)
 					{
-						// A WSPZXH starting with "JC888" charges the full base. The value must
-						// have at least five characters here.
-						if (taxPaymentItem.taxFilingItem.WSPZXH.Substring(0,5) == "JC888")
+						// A WSPZXH starting with "JC888" charges the full base. Shorter values
+						// do not match.
+						if (taxPaymentItem.taxFilingItem.WSPZXH.StartsWith("JC888", StringComparison.Ordinal))
 						{
 							YNSE = JSYJ;
 						}
