@@ -227,9 +227,9 @@ namespace DALROTIA.TaxStar.SBZS.Common.Money
 						taxFiling.TaxFilingItems[i].taxItem.YNSE = 2;
 					else
 					{
-						// The amount uses the last "02" item's YNSE. For ZSPM_DM "0601" it is then
+						// The amount uses the JSYJ total of all "02" items. For ZSPM_DM "0601" it is then
 						// held between 1 and 5, e.g. 8000 × 0.001 = 8 becomes 5.
-						taxFiling.TaxFilingItems[i].taxItem.YNSE =  System.Math.Round(	overduYE * taxFiling.TaxFilingItems[i].taxItem.SL,2);
+						taxFiling.TaxFilingItems[i].taxItem.YNSE =  System.Math.Round(	bqsjje * taxFiling.TaxFilingItems[i].taxItem.SL,2);
 						if(taxFiling.TaxFilingItems[i].taxItem.ZSPM_DM=="0601")
 						{
 							if(taxFiling.TaxFilingItems[i].taxItem.YNSE<1)
