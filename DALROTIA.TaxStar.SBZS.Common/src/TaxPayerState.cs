@@ -101,7 +101,7 @@ namespace DALROTIA.TaxStar.SBZS.Common
 			}
 			else
 			{
-				return promt.Contains(_DM)?promt[_DM].ToString():"";
+				return _DM!=null && promt.Contains(_DM)?promt[_DM].ToString():"";
 			}
 		}
 
