@@ -100,7 +100,7 @@ namespace DALROTIA.TaxStar.SBZS.Common
 				oldCount++;
 				// Example: the 8th item with one key exceeds 7, so it starts a new slip as
 				// position 01.
-				if(oldCount >maxStrip)
+				if(oldCount >maxStrip && oldCount > 1)
 				{
 					oldCount = 1;
 					_taxPaymentItemIndexs[i] = ticketIndex;
@@ -164,7 +164,7 @@ namespace DALROTIA.TaxStar.SBZS.Common
                     ticketIndex++;
                 }
                 oldCount++;
-                if (oldCount > maxStrip)
+                if (oldCount > maxStrip && oldCount > 1)
                 {
                     oldCount = 1;
                     _taxPaymentItemIndexs[i] = ticketIndex;
