@@ -19,7 +19,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Utils
 			if(left == null && right == null) return true;
 
 			//两个的Reference相等
-			if(left.Equals(right)) return true;
+			if(left != null && left.Equals(right)) return true;
 
 			//转换为double类型的值进行比较
 			double leftValue	= ValueConverter.ConvertToDouble(left);
