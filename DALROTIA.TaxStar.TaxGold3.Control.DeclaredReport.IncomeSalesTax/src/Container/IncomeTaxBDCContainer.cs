@@ -88,15 +88,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                 foreach (DataRowView rowView in dv)
                 {
                     // A row whose XH matches the current sequence number is the row being edited,
-                    // and finding it ends the whole check with no error. Rows after it are not
-                    // compared and the tax period is not checked in that case.
-                    if (xh == rowView["XH"].ToString()) return;
-                    // Only rows met before the current row are compared, so a tax item already
-                    // used earlier in the grid is rejected.
+                    // so it is skipped and the remaining rows are still compared.
+                    if (xh == rowView["XH"].ToString()) continue;
+                    // Every other row is compared, so a tax item already used elsewhere in the
+                    // grid is rejected.
                     if (zspmdm == rowView["ZSPM_DM"].ToString()) throw new CheckControlValueException("已存在相同的征收品目记录！");
                 }
             }
-            // The period is only checked when no existing row matched the current sequence number.
+            // The period is always checked once the rows have been compared.
             CheckSksq();
         }
 
