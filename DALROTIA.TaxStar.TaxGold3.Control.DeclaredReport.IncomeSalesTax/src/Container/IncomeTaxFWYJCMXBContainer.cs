@@ -66,11 +66,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             {
                 for (int i = 0; i < xz_view.Count; i++)
                 {
-                    // Reaching a row with the entered XH ends the check at once, so later rows and
-                    // the tax period are not checked. A different row with the same ZSPM_DM and
+                    // A row with the entered XH is skipped, and the remaining rows and the tax
+                    // period are still checked. A different row with the same ZSPM_DM and
                     // JCXMMC is rejected as a duplicate.
                     if (xh == xz_view[i]["XH"].ToString())
-                        return;
+                        continue;
                     else if (zspm == xz_view[i]["ZSPM_DM"].ToString() && jcxmmc == xz_view[i]["JCXMMC"].ToString())
                         throw new CheckControlValueException("已存在相同的征收品目和减除项目名称！");
                 }
