@@ -70,11 +70,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // A matching XH means the row being edited is already in the grid. It returns
-                    // at once, so the duplicate-item scan stops and the period check is skipped.
+                    // A matching XH means the row being edited is already in the grid. That row is
+                    // skipped, and the scan goes on over the other rows.
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     else if (jyxmDm == dv[i]["JYXM_DM"].ToString())
                     {
