@@ -102,7 +102,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                     {
                         if (strXh == dv[i]["XH"].ToString())
                         {
-                            return;
+                            continue;
                         }
                         if (strZspm == dv[i]["ZSPM_DM"].ToString())
                         {
@@ -114,17 +114,17 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             else
             {
                 strZspm = this._container.GetUIControlWithName("cobZSPM1").Value.ToString();
-                strXh = this._container.GetUIControlWithName("txtXh").Value.ToString();
+                strXh = this._container.GetUIControlWithName("txtXh1").Value.ToString();
                 dv = _dg.DataSource;
                 if (dv.Count > 0)
                 {
                     for (int i = 0; i < dv.Count; i++)
                     {
-                        // A row with the same XH as the entered one ends the check with no error,
-                        // so rows after it are not compared. Returning here also skips CheckSksq.
+                        // A row with the same XH as the entered one is the row being edited; it is
+                        // skipped and the rows after it are still compared.
                         if (strXh == dv[i]["XH"].ToString())
                         {
-                            return;
+                            continue;
                         }
                         if (strZspm == dv[i]["ZSPM_DM"].ToString())
                         {
