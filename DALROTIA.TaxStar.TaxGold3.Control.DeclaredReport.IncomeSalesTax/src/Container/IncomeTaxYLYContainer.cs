@@ -52,8 +52,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             base.CheckWhenAddNew();
 
             // A row whose XH matches the entered sequence number is the one being edited.
-            // Returning there skips both the duplicate check and the period check. So a duplicate
-            // item is rejected only when it appears before the edited row in the view.
+            // That row is skipped in the duplicate check. So a duplicate item is rejected
+            // wherever it appears in the view.
             string ZSPM_DM = _container.GetUIControlWithName("cobZSPM").Value.ToString();
             string XH = _container.GetUIControlWithName("txtXh").Value.ToString();
 
@@ -64,7 +64,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                 {
                     if (XH == dataSource[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
 
                     if (ZSPM_DM == dataSource[i]["ZSPM_DM"].ToString())
