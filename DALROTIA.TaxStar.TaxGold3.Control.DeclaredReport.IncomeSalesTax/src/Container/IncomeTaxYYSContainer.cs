@@ -44,8 +44,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
         }
 
         /// <summary>
-        /// Rejects a second row for the same tax item, then checks the tax period. Matching the
-        /// current XH first means editing an existing row skips both checks.
+        /// Rejects a second row for the same tax item, then checks the tax period. The row with the
+        /// current XH is skipped so an edited row is not compared with itself.
         /// </summary>
         public override void CheckWhenAddNew()
         {
@@ -57,11 +57,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             {
                 for (int i = 0; i < dataSource.Count; i++)
                 {
-                    // Returns on the first row whose XH matches, so rows after it are never
-                    // compared against the tax item.
+                    // Skips the row whose XH matches, so it is not compared with itself.
                     if (str2 == dataSource[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     if (str == dataSource[i]["ZSPM_DM"].ToString())
                     {
@@ -69,7 +68,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                     }
                 }
             }
-            // Runs only when no row already carries the current XH.
+            // Runs for new and edited rows alike.
             this.CheckSksq();
         }
 
