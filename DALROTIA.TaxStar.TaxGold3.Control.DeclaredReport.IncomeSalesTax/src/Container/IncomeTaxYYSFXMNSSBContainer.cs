@@ -75,7 +75,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                 {
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     // Two rows may not share a ZSPM_DM item code.
                     if (zspm_dm == dv[i]["ZSPM_DM"].ToString())
@@ -84,7 +84,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                     }
                 }
             }
-             // Reached only when no row holds the entered XH. A duplicate item is therefore
+             // Reached once every other row has been checked. A duplicate item is therefore
              // reported before any period error.
              CheckSksq();
          }
