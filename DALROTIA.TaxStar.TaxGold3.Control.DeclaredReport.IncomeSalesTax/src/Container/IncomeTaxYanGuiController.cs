@@ -171,12 +171,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
 					ysx+=Convert.ToDecimal(dt[i]["YSX"].ToString ()==""?"0":dt[i]["YSX"].ToString ());
 					jcx+=Convert.ToDecimal(dt[i]["JCX"].ToString ()==""?"0":dt[i]["JCX"].ToString ());
 					jsyj+=Convert.ToDecimal(dt[i]["JSYJ"].ToString ()==""?"0":dt[i]["JSYJ"].ToString ());
-					// These four columns are tested for blank on JSYJ, not on their own column, so
-					// a blank in them still goes to Convert.ToDecimal.
-					bqynse+=Convert.ToDecimal(dt[i]["JSYJ"].ToString ()==""?"0":dt[i]["BQYNSE"].ToString ());
-					bqjmse+=Convert.ToDecimal(dt[i]["JSYJ"].ToString ()==""?"0":dt[i]["BQJMSE"].ToString ());
-					bqyjse+=Convert.ToDecimal(dt[i]["JSYJ"].ToString ()==""?"0":dt[i]["BQYJSE_1"].ToString ());
-					bqybtse+=Convert.ToDecimal(dt[i]["JSYJ"].ToString ()==""?"0":dt[i]["BQYBTSE"].ToString ());
+					// These four columns are each tested for blank on their own column.
+					bqynse+=Convert.ToDecimal(dt[i]["BQYNSE"].ToString ()==""?"0":dt[i]["BQYNSE"].ToString ());
+					bqjmse+=Convert.ToDecimal(dt[i]["BQJMSE"].ToString ()==""?"0":dt[i]["BQJMSE"].ToString ());
+					bqyjse+=Convert.ToDecimal(dt[i]["BQYJSE_1"].ToString ()==""?"0":dt[i]["BQYJSE_1"].ToString ());
+					bqybtse+=Convert.ToDecimal(dt[i]["BQYBTSE"].ToString ()==""?"0":dt[i]["BQYBTSE"].ToString ());
 				}
 			}
 
@@ -355,12 +354,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
 				else
 				{
 					decimal hje=GetTaxAmount(dt,ti);
-					// The tax period is looked up only once, from the first item needing a new
-					// row, and used for every row added in this call.
-					if(al==null)
-					{
-						al=GetSksq(dt,ti);
-					}
+					// The tax period is looked up for each item needing a new row, from an "02"
+					// row of that item's period length.
+					al=GetSksq(dt,ti);
 					// If no "02" row matches the period length, no new row is made, as it would
 					// have no period or base.
 					if(al!=null)
