@@ -54,6 +54,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
 
         public static readonly string[] ROWFILTER_CONTROL_NAME = new string[] { "txtXh", "txtXh1" };
         public static readonly string[] EVENT_CONTROL_NAME = new string[] { "txtBQKDKSE", "txtBQKDKSE1" };
-        public static readonly int[][] NOT_EMPTY_CONTROL_INDEXS = new int[][]{new int[] { 3, 4, 5, 7,8, 9, 10}, new int[] {3, 4, 5, 7,8, 9, 10 }};
+        public static readonly int[][] NOT_EMPTY_CONTROL_INDEXS = new int[][]{new int[] { 3, 4, 5, 7,8, 9, 10}, new int[] {3, 4, 5, 6, 8, 9, 10, 11 }};
     }
 }
