@@ -11,7 +11,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
         {
            // Each sum column must also appear in the table columns of
            // ReSourceTaxReturnTowConfigration.
-           SUMCOLUMNNAMES=new string[]{"XSE","DWSE","BQYNSE","BQJMXL","BQJMSE","BQYJSE","BQYBTSE"};
+           SUMCOLUMNNAMES=new string[]{"XSE","BQYNSE","BQJMXL","BQJMSE","BQYJSE","BQYBTSE"};
         }
         /// <summary>
         /// Each combo box shows its name column. The matching code column sits at the same position
