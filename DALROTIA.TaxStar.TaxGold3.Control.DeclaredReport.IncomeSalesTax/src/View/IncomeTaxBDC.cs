@@ -2103,7 +2103,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
                     txtQQDJSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["QQDJSE"].ToString()) + getTxtValueDouble(txtQQDJSETOTAL));
                     txtBQYJSEXJTOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["BQYJSEXJ"].ToString()) + getTxtValueDouble(txtBQYJSEXJTOTAL));
                     txtYJBQYNSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["YJBQYNSE"].ToString()) + getTxtValueDouble(txtYJBQYNSETOTAL));
-                    txtBQYJQJSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["YJBQYNSE"].ToString()) + getTxtValueDouble(txtBQYJQJSETOTAL));
+                    txtBQYJQJSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["BQYJQJSE"].ToString()) + getTxtValueDouble(txtBQYJQJSETOTAL));
                     txtBQYJNSEXJTOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["BQYJNSEXJ"].ToString()) + getTxtValueDouble(txtBQYJNSEXJTOTAL));
                     txtBQQMYNSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["BQQMYJSE"].ToString()) + getTxtValueDouble(txtBQQMYNSETOTAL));
                     txtBQQMYJQJSETOTAL.Text = Convert.ToString(Double.Parse(dv1[i]["BQQMYJQJSE"].ToString()) + getTxtValueDouble(txtBQQMYJQJSETOTAL));
