@@ -438,9 +438,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 			this.txtZhl.BehindDotLength = 2;
 			this.txtZhl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.txtZhl.ForwardDotLength = 2;
-			this.txtZhl.IMaxLength = 2;
+			this.txtZhl.IMaxLength = 32767;
 			this.txtZhl.Location = new System.Drawing.Point(252, 31);
-			this.txtZhl.MaxLength = 2;
+			this.txtZhl.MaxLength = 32767;
 			this.txtZhl.MaxValue = new decimal(new int[] {
 															 -1,
 															 -1,
