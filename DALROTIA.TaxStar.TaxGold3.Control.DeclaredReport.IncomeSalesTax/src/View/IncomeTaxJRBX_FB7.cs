@@ -551,9 +551,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.txtZhl.BehindDotLength = 2;
             this.txtZhl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtZhl.ForwardDotLength = 2;
-            this.txtZhl.IMaxLength = 2;
+            this.txtZhl.IMaxLength = 32767;
             this.txtZhl.Location = new System.Drawing.Point(383, 19);
-            this.txtZhl.MaxLength = 2;
+            this.txtZhl.MaxLength = 32767;
             this.txtZhl.MaxValue = new System.Decimal(new int[] {
                                                                     -1,
                                                                     -1,
