@@ -134,7 +134,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
                     // code writes the rate.
                     this.txtSL_2.ReadOnly = false;
                     dv = new DataView(this.ds_Data.Tables["JS_ZD_SM"]);
-                    dv.RowFilter = "ZSPM_DM='" + this.cobZSPM.SelectedValue + "'";
+                    dv.RowFilter = "ZSPM_DM='" + this.cobZSPM1.SelectedValue + "'";
                     this.txtSL_2.Text = dv[0]["SL_1"].ToString();
                     this.txtSL_2.ReadOnly = true;
                     break;
@@ -166,7 +166,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
                 {
                     this.txtSL_2.ReadOnly = false;
                     dv = new DataView(this.ds_Data.Tables["JS_ZD_SM"]);
-                    dv.RowFilter = "ZSPM_DM='" + this.cobZSPM.SelectedValue + "'";
+                    dv.RowFilter = "ZSPM_DM='" + this.cobZSPM1.SelectedValue + "'";
                     this.txtSL_2.Text = dv[0]["SL_1"].ToString();
                     this.txtSL_2.ReadOnly = true;
                 }
