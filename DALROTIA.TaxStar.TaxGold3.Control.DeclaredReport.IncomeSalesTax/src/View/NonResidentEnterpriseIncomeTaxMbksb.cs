@@ -63,7 +63,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
         /// <summary>
         /// Empty text or a lone minus sign, which appears while a negative number is being typed,
         /// counts as zero so the calculation can run on every keystroke. Any other text goes to
-        /// decimal.Parse.
+        /// decimal.TryParse, and text that does not parse also counts as zero.
         /// </summary>
         private decimal ConvertDecimal(TextBox txt)
         {
@@ -71,7 +71,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             {
                 return 0;
             }
-            return decimal.Parse(txt.Text);
+            decimal value;
+            if (!decimal.TryParse(txt.Text, out value))
+            {
+                return 0;
+            }
+            return value;
         }
 
         private void txtL02C07_TextChanged(object sender, System.EventArgs e)
