@@ -1835,7 +1835,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             cobJMXZ.ValueMember = "JMXZ_DM";
 
             //从价-减免性质
-            cobJMXZ1.DataSource = ds_Data.Tables["ZD_JMXZ"].DefaultView;
+            cobJMXZ1.DataSource = new DataView(ds_Data.Tables["ZD_JMXZ"]);
             cobJMXZ1.DisplayMember = "JMXZ_MC";
             cobJMXZ1.ValueMember = "JMXZ_DM";
 
