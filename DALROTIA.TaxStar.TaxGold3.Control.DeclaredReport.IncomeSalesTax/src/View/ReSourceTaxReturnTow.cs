@@ -1176,7 +1176,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.taxLiabilityCalculator = new TaxLiabilityCalculator(this._dataOperator);
             this.taxLiabilityCalculator.JSYJ_Control = this.txtJE04;
             this.taxLiabilityCalculator.SL_Control = this.txtJE05;
-            this.taxLiabilityCalculator.YJSE_Control = this.txtJE07;
+            this.taxLiabilityCalculator.YJSE_Control = this.txtJE06;
             this.taxLiabilityCalculator.ZSPM_DM_Control = this.cobZSPM;
             // The tax-item code is fixed for this screen; the calculator is not given a control to
             // choose it.
