@@ -36,19 +36,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 // Each year may use only what is left after the earlier rows. Example: L6C4 = 100
                 // and L1C10 = 60 allow L2C10 up to 40.
-                if (this.getValue(value3) > (this.getValue(valCtrl) - this.getValue(control)))
+                if ((decimal) this.getValue(value3) > ((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)))
                 {
                     throw new ApplicationException("L2C10必须<=L6C4-L1C10");
                 }
-                if (this.getValue(value4) > ((this.getValue(valCtrl) - this.getValue(control)) - this.getValue(value3)))
+                if ((decimal) this.getValue(value4) > (((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)))
                 {
                     throw new ApplicationException("L3C10必须<=L6C4-L1C10-L2C10");
                 }
-                if (this.getValue(value5) > (((this.getValue(valCtrl) - this.getValue(control)) - this.getValue(value3)) - this.getValue(value4)))
+                if ((decimal) this.getValue(value5) > ((((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)) - (decimal) this.getValue(value4)))
                 {
                     throw new ApplicationException("L4C10必须<=L6C4-L1C10-L2C10- L3C10");
                 }
-                if (this.getValue(value6) > ((((this.getValue(valCtrl) - this.getValue(control)) - this.getValue(value3)) - this.getValue(value4)) - this.getValue(value5)))
+                if ((decimal) this.getValue(value6) > (((((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)) - (decimal) this.getValue(value4)) - (decimal) this.getValue(value5)))
                 {
                     throw new ApplicationException("L5C10必须<=L6C4-L1C10-L2C10- L3C10-L4C10");
                 }
