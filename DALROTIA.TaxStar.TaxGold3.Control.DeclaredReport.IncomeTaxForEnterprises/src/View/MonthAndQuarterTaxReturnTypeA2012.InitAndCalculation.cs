@@ -1127,8 +1127,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     else
                     {
 
-                        double dd = sel * (9 / double.Parse(dtpsbrq.Month.ToString("0.00")) * 0.05)
-                            + sel * ((double.Parse(dtpsbrq.Month.ToString("0.00")) - 9) / double.Parse(dtpsbrq.Month.ToString("0.00"))) * 0.15;
+                        double dd = sel * (Math.Min(9, double.Parse(dtpsbrq.Month.ToString("0.00"))) / double.Parse(dtpsbrq.Month.ToString("0.00")) * 0.05)
+                            + sel * (Math.Max(double.Parse(dtpsbrq.Month.ToString("0.00")) - 9, 0) / double.Parse(dtpsbrq.Month.ToString("0.00"))) * 0.15;
 
                         this.txtxxqyyhjelj1.Text = dd.ToString("0.00");
 
@@ -1215,7 +1215,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else
             {
-                if (this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "01")
+                if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "01")
                 {
 
                     string sel = this.txtxxqyyhjelj1.Text;
@@ -1233,7 +1233,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
                 }
 
-                if (this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "02")
+                if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "02")
                 {
 
                     string sel = this.txtxxqyyhjebq2.Text;
