@@ -242,7 +242,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else
             {
-                txtL14_new.Text = (Math.Round(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 4 * 100) / 100).ToString();
+                txtL14_new.Text = (Math.Round(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 12 * 100) / 100).ToString();
             }
         }
 
@@ -381,7 +381,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         }
                         else
                         {
-                            double l17 = l3 * (9 / double.Parse(dtr.Month.ToString("0.00")) * 0.05) + l3 * ((double.Parse(dtr.Month.ToString("0.00")) - 9) / double.Parse(dtr.Month.ToString("0.00"))) * 0.15;
+                            double l17 = l3 * (9 / double.Parse(Math.Max(dtr.Month, 9).ToString("0.00")) * 0.05) + l3 * ((double.Parse(Math.Max(dtr.Month, 9).ToString("0.00")) - 9) / double.Parse(Math.Max(dtr.Month, 9).ToString("0.00"))) * 0.15;
                             txtyhje.Text = l17.ToString("0.00");
                             txtjbzs.Text = l17.ToString("0.00");
                         }
@@ -417,7 +417,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         }
                         else
                         {
-                            double l17 = (l6 * (9 / double.Parse(dtr.Month.ToString("0.00")) * 0.05) + l6 * ((double.Parse(dtr.Month.ToString("0.00")) - 9) / double.Parse(dtr.Month.ToString("0.00"))) * 0.15);
+                            double l17 = (l6 * (9 / double.Parse(Math.Max(dtr.Month, 9).ToString("0.00")) * 0.05) + l6 * ((double.Parse(Math.Max(dtr.Month, 9).ToString("0.00")) - 9) / double.Parse(Math.Max(dtr.Month, 9).ToString("0.00"))) * 0.15);
                             txtyhje.Text = l17.ToString("0.00");
                             txtjbzs.Text = l17.ToString("0.00");
                         }
