@@ -63,8 +63,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     _row["YHJE"] = "15000";
                 }
                 _row["BZ"] = "";
-                // The tax year comes from server time, not from the return period.
-                _row["SSND"] = GetServerTime().Year.ToString();
+                // The tax year comes from the return period, not from server time.
+                _row["SSND"] = Convert.ToDateTime(dtpSkzzrq.Value).Year.ToString();
 
                 _row["ZSXM_MC"] = "企业所得税";
                 _row["ZSPM_MC"] = "企业所得税";
@@ -369,11 +369,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                                 }
                                 else
                                 {
-                                    // For 2015 the rate blends by period-end month N as 9/N at 5%
+                                    // For 2015 the rate blends by period-end month N (taken as at least 9) as 9/N at 5%
                                     // plus (N-9)/N at 15%. For N = 12 that is 0.0375 + 0.0375 =
                                     // 0.075, so 100000 in L06 gives 7500.00.
-                                    tmprate = tmpD * ((9 / double.Parse(temp.Month.ToString("0.00")) * 0.05) + (double.Parse(temp.Month.ToString("0.00"))
-                                        - 9) / double.Parse(temp.Month.ToString("0.00")) * 0.15);
+                                    tmprate = tmpD * ((9 / double.Parse(Math.Max(temp.Month, 9).ToString("0.00")) * 0.05) + (double.Parse(Math.Max(temp.Month, 9).ToString("0.00"))
+                                        - 9) / double.Parse(Math.Max(temp.Month, 9).ToString("0.00")) * 0.15);
                                     txtyhje.Text = tmprate.ToString("0.00");
                                     txtjbzs.Text = tmprate.ToString("0.00");
                                 }
