@@ -66,8 +66,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     yh_ws_ssyhsqspba_sqmxNewRow["YHJE"] = "15000";
                 }
                 yh_ws_ssyhsqspba_sqmxNewRow["BZ"] = "";
-                // The year is taken from server time, not from the tax period.
-                yh_ws_ssyhsqspba_sqmxNewRow["SSND"] = GetServerTime().Year.ToString();
+                // The year is taken from the end of the tax period, not from server time.
+                yh_ws_ssyhsqspba_sqmxNewRow["SSND"] = Convert.ToDateTime(dtpSkzzrq.Value).Year.ToString();
 
                 yh_ws_ssyhsqspba_sqmxNewRow["ZSXM_MC"] = "企业所得税";
                 yh_ws_ssyhsqspba_sqmxNewRow["ZSPM_MC"] = "企业所得税";
@@ -435,10 +435,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                                }
                                else  //新增加的政策处理，原部分按计算5%后，剩余部分按照15%算
                                {
-                                   // The 2015 split weights the amount by the end month M: 9/M of
+                                   // The 2015 split weights the amount by the end month M (taken as at least 9): 9/M of
                                    // it at 5% and (M−9)/M at 15%. With M = 12 and L06 = 100000
                                    // that is 100000 × (0.75 × 0.05 + 0.25 × 0.15) = 7500.
-                                   Is_zsed = L_txtL06 * ((9d / Double.Parse( object_dtpskzzrq.Month.ToString("0.00")))*0.05) + L_txtL06 * (((Double.Parse( object_dtpskzzrq.Month.ToString("0.00"))) - 9d) / Double.Parse( object_dtpskzzrq.Month.ToString("0.00"))) * 0.15;
+                                   Is_zsed = L_txtL06 * ((9d / Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00")))*0.05) + L_txtL06 * (((Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00"))) - 9d) / Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00"))) * 0.15;
                                    txtyhje.Text = Is_zsed.ToString("0.00");
                                    txtjbzs.Text = Is_zsed.ToString("0.00");
                                }
