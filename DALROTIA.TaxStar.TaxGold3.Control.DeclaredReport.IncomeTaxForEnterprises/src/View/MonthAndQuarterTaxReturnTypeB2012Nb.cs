@@ -422,7 +422,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         }
                         else
                         {
-                            double sdl = l03 * (9 / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l03 * (((Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
+                            double sdl = l03 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l03 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
                             txtyhje.Text = sdl.ToString("0.00");
                             txtjbzs.Text = sdl.ToString("0.00");
                         }
@@ -456,7 +456,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         }
                         else
                         {
-                            double sdl = l06 * (9 / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l06 * (((Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
+                            double sdl = l06 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l06 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
                             txtyhje.Text = sdl.ToString("0.00");
                             txtjbzs.Text = sdl.ToString("0.00");
                         }
