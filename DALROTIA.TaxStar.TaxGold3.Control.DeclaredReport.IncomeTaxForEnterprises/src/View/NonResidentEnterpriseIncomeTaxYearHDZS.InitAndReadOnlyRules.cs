@@ -38,15 +38,21 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.btnExit.Click += new EventHandler(this.btnExit_Click);
             this.btnRef.Click += new EventHandler(this.btnRef_Click);
 
-            // This reads taxPaymentFoundationMode.YSSDL directly, so _taxCansultantForReportInfo
-            // and its taxPaymentFoundationMode must already be set when Init runs. The null guard
-            // in CustemInit does not cover this line.
+            // This reads taxPaymentFoundationMode.YSSDL only when _taxCansultantForReportInfo and
+            // its taxPaymentFoundationMode are set; otherwise the default value is passed and
+            // CustemInit shows the no-assessment message.
             dataGridContainerExtend = new NonResidentEnterpriseIncomeTaxYearHDZSContainerExtend(null,
-                this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL);
+                ValueOrDefault(this._taxCansultantForReportInfo != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode != null,
+                    () => this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL));
 
             // Kept last so the table names, panels, button handlers and container are all assigned
             // before the base initialisation runs.
             base.Init();
+        }
+
+        private static T ValueOrDefault<T>(bool available, Func<T> getter)
+        {
+            return available ? getter() : default(T);
         }
 
         /// <summary>
