@@ -136,13 +136,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtSBJE11_TextChanged(object sender, EventArgs e)
         {
-            double je1 = this.getTxtValueDouble2(txtSBJE11);
+            double je1 = this.getTxtValueDouble2(txtSBJE11) + this.getTxtValueDouble2(txtSBJE15) + this.getTxtValueDouble2(txtSBJE19);
 
             // Tax due is income times the rate in txtSBJE22, with an empty rate taken as 0. For
             // example, 10000 at 0.1 gives 1000.00.
             double je2 = je1 * Convert.ToDouble(this.txtSBJE22.Text.Trim() == "" ? "0" : this.txtSBJE22.Text);
-            // This writes only this line's product into txtSBJE23. The handlers for rows 15 and 19
-            // write the same box, so it holds whichever field changed last.
+            // This writes the product of the combined income of rows 11, 15 and 19 into txtSBJE23.
+            // The handlers for rows 15 and 19 write the same total into the same box.
             this.txtSBJE23.Text = je2.ToString("0.00");
         }
 
@@ -151,7 +151,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtSBJE15_TextChanged(object sender, EventArgs e)
         {
-            double je1 = this.getTxtValueDouble2(txtSBJE15);
+            double je1 = this.getTxtValueDouble2(txtSBJE11) + this.getTxtValueDouble2(txtSBJE15) + this.getTxtValueDouble2(txtSBJE19);
 
             double je2 = je1 * Convert.ToDouble(this.txtSBJE22.Text.Trim() == "" ? "0" : this.txtSBJE22.Text);
             this.txtSBJE23.Text = je2.ToString("0.00");
@@ -162,7 +162,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtSBJE19_TextChanged(object sender, EventArgs e)
         {
-            double je1 = this.getTxtValueDouble2(txtSBJE19);
+            double je1 = this.getTxtValueDouble2(txtSBJE11) + this.getTxtValueDouble2(txtSBJE15) + this.getTxtValueDouble2(txtSBJE19);
 
             double je2 = je1 * Convert.ToDouble(this.txtSBJE22.Text.Trim() == "" ? "0" : this.txtSBJE22.Text);
             this.txtSBJE23.Text = je2.ToString("0.00");
