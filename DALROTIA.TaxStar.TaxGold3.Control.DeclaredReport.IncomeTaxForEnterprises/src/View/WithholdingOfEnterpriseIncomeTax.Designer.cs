@@ -530,6 +530,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             // 
             // palReport
             // 
+            this.palReport.AutoScroll = true;
             this.palReport.BackColor = System.Drawing.Color.White;
             this.palReport.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.palReport.Controls.Add(this.cobGJHDQSZ_DM);
