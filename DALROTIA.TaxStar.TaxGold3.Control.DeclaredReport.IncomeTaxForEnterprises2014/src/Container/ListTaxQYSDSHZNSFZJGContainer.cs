@@ -41,11 +41,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         public override void CheckWhenAddNew()
         {
             base.CheckWhenAddNew();
-            // A null Value fails here on ToString().
-            string txtlyfpblTemp = _container.GetUIControlWithName("txtFPBL").Value.ToString();
-            // Double.Parse uses the current culture and throws on blank or non-numeric text.
+            // A null Value gives an empty string here.
+            string txtlyfpblTemp = Convert.ToString(_container.GetUIControlWithName("txtFPBL").Value);
+            // Double.TryParse uses the current culture; blank or non-numeric text is not checked here.
             // Exactly 1 passes, and only values above 1 are rejected.
-            if (Double.Parse(txtlyfpblTemp) > 1)
+            double lyfpbl;
+            if (Double.TryParse(txtlyfpblTemp, out lyfpbl) && lyfpbl > 1)
             {
                 throw new CheckControlValueException("分配比例不能大于1");
             }
