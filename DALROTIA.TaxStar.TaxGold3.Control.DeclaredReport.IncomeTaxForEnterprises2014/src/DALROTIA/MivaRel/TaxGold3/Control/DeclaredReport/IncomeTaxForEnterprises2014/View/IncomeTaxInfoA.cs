@@ -376,7 +376,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 
                 drNew["BZ"] = "";
-                drNew["SSND"] = GetServerTime().Year.ToString();
+                drNew["SSND"] = Convert.ToDateTime(dtpSkqsrq.Value).Year.ToString();
                 drNew["ZSXM_MC"] = "企业所得税";
                 drNew["ZSPM_MC"] = "企业所得税";
                 drNew["YHDL_MC"] = "促进中小微企业发展";
