@@ -407,6 +407,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtJE07.Text = "0.00";
             this.txtJE07.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtJE07.Value = "0.00";
+            this.txtJE07.TextChanged += new System.EventHandler(this.txtJE07_TextChanged);
             // 
             // txtJE06
             // 
@@ -911,6 +912,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtJE13.Text = "0.00";
             this.txtJE13.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtJE13.Value = "0.00";
+            this.txtJE13.TextChanged += new System.EventHandler(this.txtJE07_TextChanged);
             // 
             // txtJE12
             // 
@@ -953,6 +955,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtJE11.Text = "0.00";
             this.txtJE11.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtJE11.Value = "0.00";
+            this.txtJE11.TextChanged += new System.EventHandler(this.txtJE10_TextChanged);
             // 
             // txtJE10
             // 
@@ -974,6 +977,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtJE10.Text = "0.00";
             this.txtJE10.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtJE10.Value = "0.00";
+            this.txtJE10.TextChanged += new System.EventHandler(this.txtJE10_TextChanged);
             // 
             // txtJE09
             // 
@@ -1347,6 +1351,22 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.txtJE13.Text = this.txtJE12.Text;
                 this.txtJE14.Text = "0.00";
             }
+        }
+
+        /// <summary>
+        /// Row 12 is row 10 plus row 11.
+        /// </summary>
+        private void txtJE10_TextChanged(object sender, EventArgs e)
+        {
+            this.txtJE12.Text = Convert.ToString(getValue(this.txtJE10) + getValue(this.txtJE11));
+        }
+
+        /// <summary>
+        /// Row 15 is row 7 plus row 13.
+        /// </summary>
+        private void txtJE07_TextChanged(object sender, EventArgs e)
+        {
+            this.txtJE15.Text = Convert.ToString(getValue(this.txtJE07) + getValue(this.txtJE13));
         }
     }
 }
