@@ -708,9 +708,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.label10.Size = new System.Drawing.Size(370, 20);
             this.label10.StarMark = false;
             this.label10.TabIndex = 1661;
-            this.label10.Text = "机器设备和其他固定资产";
+            this.label10.Text = "合计";
             this.label10.TextAlign = ContentAlignment.MiddleCenter;
-            this.label10.Value = "机器设备和其他固定资产";
+            this.label10.Value = "合计";
             this.label7.BackColor = System.Drawing.Color.White;
             this.label7.BorderStyle = BorderStyle.FixedSingle;
             this.label7.Location = new System.Drawing.Point(517, 39);
