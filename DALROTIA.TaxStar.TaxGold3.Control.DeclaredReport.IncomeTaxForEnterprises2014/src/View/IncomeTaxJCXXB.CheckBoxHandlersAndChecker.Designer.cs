@@ -92,7 +92,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void CHKZCSB_CheckedChanged(object sender, EventArgs e)
         {
-            if (CHKGZSB.Checked)
+            if (CHKZCSB.Checked)
             {
                 CHKBCSB.Checked = false;
                 CHKGZSB.Checked = false;
