@@ -297,6 +297,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
 				this.chkKJZE_SYDW.Checked = false;
@@ -319,6 +320,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_QY.Checked = false;
 				this.chkKJZE_SYDW.Checked = false;
@@ -341,6 +343,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_SYDW.Checked = false;
@@ -363,6 +366,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -385,6 +389,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -407,6 +412,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -429,6 +435,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -451,6 +458,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -473,6 +481,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -495,6 +504,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -517,6 +527,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -539,6 +550,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
@@ -561,6 +573,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				this.chkKJZE_YBQY.Checked = false;
 				this.chkKJZE_YH.Checked = false;
 				this.chkKJZE_ZQ.Checked = false;
+				this.chkKJZE_BX.Checked = false;
 				this.chkKJZE_DB.Checked = false;
 				this.chkKJZE_XQY.Checked = false;
 				this.chkKJZE_QY.Checked = false;
