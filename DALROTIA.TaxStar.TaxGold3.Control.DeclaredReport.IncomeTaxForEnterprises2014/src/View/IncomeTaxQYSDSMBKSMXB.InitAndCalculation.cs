@@ -260,6 +260,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         private void txtL01C02_KeyUp(object sender, KeyEventArgs e)
         {
             this.reChecktwothree(txtL01C02, txtL01C03, txtL01C04);//减免/免征额4列1行=2列1行+3列1行
+            this.reCheckFour(txtL01C04, txtL01C05, txtL01C06, txtL01C07, txtL01C08, txtL01C10, txtL01C10);
         }
 
         private void txtL02C02_KeyUp(object sender, KeyEventArgs e)
