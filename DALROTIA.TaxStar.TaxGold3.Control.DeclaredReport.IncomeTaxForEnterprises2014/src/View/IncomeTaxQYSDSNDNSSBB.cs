@@ -891,14 +891,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		/// </summary>
 		private void dtpSSRQQ_Enter(object sender, System.EventArgs e)
 		{
-			// The start date is January 1 of last year. Example: today is 2024-03-15. AddYears(-1)
-			// gives 2023-03-15, AddMonths(1-3) gives 2023-01-15, and AddDays(1-15) gives
+			// The start date is January 1 of last year. Example: today is 2024-03-15. AddMonths(1-3)
+			// gives 2024-01-15, AddDays(1-15) gives 2024-01-01, and AddYears(-1) gives
 			// 2023-01-01. The current time of day carries through unchanged.
-			this.dtpSSRQQ.Value = DateTime.Now.AddYears(-1).AddMonths(1 - System.DateTime.Now.Month).AddDays(1 - System.DateTime.Now.Day);
-			// The end date is December 31 of the same year. Example: from 2023-03-15,
-			// AddMonths(12-3) gives 2023-12-15, then AddDays(31-15) gives 2023-12-31. The months
-			// are moved before the days, so the day offset is applied within December.
-			this.dtpSSRQZ.Value = DateTime.Now.AddYears(-1).AddMonths(12 - System.DateTime.Now.Month).AddDays(31 - System.DateTime.Now.Day);
+			this.dtpSSRQQ.Value = DateTime.Now.AddMonths(1 - System.DateTime.Now.Month).AddDays(1 - System.DateTime.Now.Day).AddYears(-1);
+			// The end date is December 31 of last year. Example: from 2024-03-15,
+			// AddMonths(12-3) gives 2024-12-15, AddDays(31-15) gives 2024-12-31, and AddYears(-1)
+			// gives 2023-12-31. The months are moved before the days, so the day offset is applied
+			// within December.
+			this.dtpSSRQZ.Value = DateTime.Now.AddMonths(12 - System.DateTime.Now.Month).AddDays(31 - System.DateTime.Now.Day).AddYears(-1);
 		}
 	}
 }
