@@ -844,6 +844,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtQSSYZC.Text = "0.00";
             this.txtQSSYZC.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtQSSYZC.Value = "0.00";
+            this.txtQSSYZC.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtWFPLRHGJJ_KeyUp);
             // 
             // txtWFPLRHGJJ
             // 
