@@ -102,9 +102,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    // Non-negative values go straight to the same comparison as the negative
+                    // Non-negative values that parse go to the same comparison as the negative
                     // branch.
-                    if (double.Parse(((TextBoxJE)txtL1C11).Text) > double.Parse(((TextBoxJE)txtL1C4).Text) - double.Parse(((TextBoxJE)txtL1C10).Text))
+                    double l1c11, l1c4, l1c10;
+                    if (!double.TryParse(((TextBoxJE)txtL1C11).Text, out l1c11) || !double.TryParse(((TextBoxJE)txtL1C4).Text, out l1c4) || !double.TryParse(((TextBoxJE)txtL1C10).Text, out l1c10))
+                    {
+                        return;
+                    }
+                    if (l1c11 > l1c4 - l1c10)
                     {
                         MessageBox.Show("L1C11必须小于等于L1C4-L1C10！");
                         ((TextBoxJE)txtL1C11).Text = "";
@@ -349,7 +354,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    if (double.Parse(((TextBoxJE)txtL6C11).Text) > double.Parse(((TextBoxJE)txtL6C4).Text))
+                    double l6c11, l6c4;
+                    if (!double.TryParse(((TextBoxJE)txtL6C11).Text, out l6c11) || !double.TryParse(((TextBoxJE)txtL6C4).Text, out l6c4))
+                    {
+                        return;
+                    }
+                    if (l6c11 > l6c4)
                     {
                         MessageBox.Show("L6C11必须小于等于L6C4！");
                         ((TextBoxJE)txtL6C11).Text = "";
