@@ -488,9 +488,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtL6C7.Name = "txtL6C7";
             this.txtL6C7.Size = new System.Drawing.Size(60, 20);
             this.txtL6C7.TabIndex = 1300;
-            this.txtL6C7.Text = "6.00";
+            this.txtL6C7.Text = "0.00";
             this.txtL6C7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtL6C7.Value = "6.00";
+            this.txtL6C7.Value = "0.00";
             // 
             // txtL4C11
             // 
