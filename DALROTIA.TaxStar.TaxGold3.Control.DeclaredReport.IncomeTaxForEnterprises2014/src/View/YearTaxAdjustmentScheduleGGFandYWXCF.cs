@@ -1026,6 +1026,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             {
                 this.txtJE09.Text = Convert.ToString(this.getValue(this.txtJE06) - this.getValue(this.txtJE03));
             }
+            this.txtJE011_TextChanged(sender, e);
         }
 
         /// <summary>
