@@ -209,6 +209,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		{
 			"SRE",
 			"MSSRE",
+			"YALBXKC",
 			"YILBXKC",
 			"SYBXKC",
 			"ZFGJJKC",
