@@ -196,6 +196,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		public static readonly string[] SUMCOLUMNNAMES = {
 									"SRE",//收入额
                                     "MSSRE",//免税所得
+									"YALBXKC",//基本养老保险费扣除
 									"YILBXKC",//基本医疗保险费扣除
                                     "SYBXKC",//失业保险费扣除
                                     "ZFGJJKC",//住房公积金
