@@ -50,11 +50,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
             // Reads the withheld tax amount (txtYkse) straight from the control before the row is
             // added.
             object yk = this._container.GetUIControlWithName("txtYkse").Value;
-            string s = yk.ToString();
-            // double.Parse throws when the text cannot be read as a number, so an empty or
-            // non-numeric withheld tax is rejected by that exception rather than by the message
-            // below. Zero is allowed.
-            if (double.Parse(s) < 0)
+            string s = yk == null ? string.Empty : yk.ToString().Trim();
+            // An empty withheld tax is accepted because the field is optional. A non-numeric
+            // withheld tax is rejected with a validation message. Zero is allowed.
+            if (s.Length == 0)
+            {
+                return;
+            }
+            double ykse;
+            if (!double.TryParse(s, out ykse))
+            {
+                throw new CheckControlValueException("应扣缴税额必须为数字");
+            }
+            if (ykse < 0)
             {
                 throw new CheckControlValueException("应扣缴税额不能为负数");
             }
