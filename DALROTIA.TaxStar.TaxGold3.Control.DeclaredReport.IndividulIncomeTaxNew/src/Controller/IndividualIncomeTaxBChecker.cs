@@ -64,6 +64,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 			}
 
 			// In reverse, every country in the detail needs a summary row.
+			dv.RowFilter ="";
 			for(int j=0;j<dv.Count;j++)
 			{
 				if(dv[j]["GJ_DM"].ToString()!="")
@@ -76,6 +77,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 				}
 			}
 
+			dv1.RowFilter ="";
 			for(int j=0;j<dv1.Count;j++)
 			{
 				if(dv1[j]["GJ_DM"].ToString()!="")
@@ -132,8 +134,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 						decimal ynse=decimal.Parse(dvDetail[j]["YNSE"].ToString()==""?"0":dvDetail[j]["YNSE"].ToString());
                         // For example, with JWYNSE 100, KCXE 3 and three rows of YNSE 1, the rows
                         // get 33.33, 33.33 and then the remainder.
-                        dvDetail[j]["JWYNSE"]=Math.Round(jwse*(ynse/kcxe),2);
-						dvDetail[j]["WBKSE"]=Math.Round(wbks*(ynse/kcxe),2);
+                        dvDetail[j]["JWYNSE"]=kcxe==0?0m:Math.Round(jwse*(ynse/kcxe),2);
+						dvDetail[j]["WBKSE"]=kcxe==0?0m:Math.Round(wbks*(ynse/kcxe),2);
 						dvDetail[j]["YBJSE"]=ynse-decimal.Parse(dvDetail[j]["JWYNSE"].ToString()==""?"0":dvDetail[j]["JWYNSE"].ToString())-decimal.Parse(dvDetail[j]["WBKSE"].ToString()==""?"0":dvDetail[j]["WBKSE"].ToString());
 						
 						// The last row takes the summary total minus what earlier rows received,
