@@ -124,7 +124,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		#region 个人应纳税所得额计算方法
 		private void CaculateOne()
 		{
-			_YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_SRE_Control)- ConvertControlValueToDouble(_MSSRE_Control) -  ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();
+			_YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_MSSRE_Control) -  ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();
 		}
 
 		private void CaculateTwo()
@@ -135,7 +135,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		{
 			// The current payment is added only when it is below 1600. For example, 1500 adds
 			// 1500, while 1600 or more adds 0.
-			_YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) + Convert.ToDouble(currentPayment)*(Convert.ToDouble(currentPayment)<1600?1:0) - ConvertControlValueToDouble(_SRE_Control)- ConvertControlValueToDouble(_MSSRE_Control) -  ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();		
+			_YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) + Convert.ToDouble(currentPayment)*(Convert.ToDouble(currentPayment)<1600?1:0) - ConvertControlValueToDouble(_MSSRE_Control) -  ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();		
 		}
 
 		private void Caculate()
