@@ -65,12 +65,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             DataView dv = _dg.DataSource;
             if (dv.Count > 0)
             {
-                // Rows are scanned in grid order. When a row with the same XH is met, the method
-                // returns at once, so later rows and the period check are not reached.
+                // Rows are scanned in grid order. When a row with the same XH is met, it is
+                // skipped, so a row is not compared with itself.
                 for (int i = 0; i < dv.Count; i++)
                 {
                     if (xh == dv[i]["XH"].ToString())
-                        return;
+                        continue;
                     if (zsxmdm == dv[i]["ZSPM_DM"].ToString())
                         throw new CheckControlValueException("已存在相同的征收品目记录！");
                 }
