@@ -72,7 +72,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 
         /// <summary>
         /// Runs before a row is added or updated. If the row number already exists, the row is
-        /// being edited, and the duplicate, tax period and month count checks are all skipped.
+        /// being edited, and only that row itself is left out of the duplicate check.
         /// </summary>
         public override void CheckWhenAddNew()
         {
@@ -89,15 +89,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // Rows are compared in grid order. A matching row number returns at once, even
-                    // if an earlier row shares the same tax item.
+                    // Rows are compared in grid order. The row with a matching row number is the
+                    // row being edited and is not compared with itself.
                     if (new_xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
 
                     // A new row may not repeat a tax item code already in the grid. This holds
-                    // only for rows checked before any matching row number.
+                    // for every row other than the one being edited.
                     if (new_zspmDmValue == dv[i]["ZSPM_DM"].ToString())
                     {
                         throw new CheckControlValueException("已存在相同的征收品目记录！");
