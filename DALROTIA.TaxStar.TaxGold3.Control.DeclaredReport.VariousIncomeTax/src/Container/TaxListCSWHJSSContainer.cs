@@ -66,16 +66,16 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             DataView dv = _dg.DataSource;
             if (dv.Count > 0)
             {
-                // Rows are checked in order: reaching the row with the same XH ends the check, so
-                // rows after it are not compared, and neither are the period rules below.
+                // Rows are checked in order: the row with the same XH is passed over, and every
+                // other row is compared.
                 for (int i = 0; i < dv.Count; i++)
                 {
                     /// 重新选择序号时，再次提取出重新选择的序号
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        // Saving over an existing row skips the duplicate and period checks, so an
+                        // Saving over an existing row skips comparing it with itself, so an
                         // existing row may keep its own tax item.
-                        return;
+                        continue;
                     }
                     else if (zspm == dv[i]["ZSPM_DM"].ToString())
                     {
@@ -84,7 +84,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 }
             }
 
-            // The period is checked only when no row with the same XH was found.
+            // The period is checked once the tax item is found to be unique.
             CheckSksq();
         }
         /// <summary>
