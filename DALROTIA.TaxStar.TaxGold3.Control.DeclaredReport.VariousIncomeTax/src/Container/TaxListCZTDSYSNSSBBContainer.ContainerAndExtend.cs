@@ -61,13 +61,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             DataView dv = _dg.DataSource;
             if (dv.Count > 0)
             {
-                // Rows are scanned in view order. Reaching the row with the current XH ends the
-                // method early, without comparing later rows and without the date checks.
+                // Rows are scanned in view order. The row with the current XH is skipped, so it
+                // is not compared with itself.
                 for (int i = 0; i < dv.Count; i++)
                 {
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     // Codes are compared as strings after ToString on both sides.
                     if (ZSPM_DM == dv[i]["ZSPM_DM"].ToString())
