@@ -55,13 +55,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             DataView dv = _dg.DataSource;
             if (dv.Count > 0)
             {
-                // The scan stops as soon as it reaches the row being edited. Only rows before it
-                // are compared, and the date checks are skipped in that case.
+                // The row being edited is skipped, so it is not compared with itself. All other
+                // rows are compared, and the date checks always run.
                 for (int i = 0; i < dv.Count; i++)
                 {
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     // The codes are compared as strings, so the combo value and the stored column
                     // must use the same format.
