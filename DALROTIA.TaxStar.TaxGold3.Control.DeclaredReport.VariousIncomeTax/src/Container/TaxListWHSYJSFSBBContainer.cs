@@ -56,13 +56,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             DataView dv = _dg.DataSource;
             if (dv.Count > 0)
             {
-                // The loop exits at the row whose XH matches the edited row. Later rows are not
-                // compared, and the date checks do not run.
+                // The row whose XH matches the edited row is skipped; all other rows are compared.
                 for (int i = 0; i < dv.Count; i++)
                 {
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     // The comparison is on the string form of the code.
                     if (ZSPM_DM == dv[i]["ZSPM_DM"].ToString())
