@@ -47,11 +47,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // A row with the same XH means the entry edits that row. The scan stops there
-                    // and the period check is not run.
+                    // A row with the same XH means the entry edits that row. That row is skipped
+                    // and the scan goes on.
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
 
                     // Any other row with the same item and grade is rejected, so each
