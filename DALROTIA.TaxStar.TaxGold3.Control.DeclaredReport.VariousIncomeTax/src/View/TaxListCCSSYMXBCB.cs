@@ -1005,7 +1005,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             dv2 = (DataView)dgGridData.DataSource;
             // Keeps txtSBCBZS current whenever grid rows are added, removed or changed.
             dv2.ListChanged += new ListChangedEventHandler(dv_ListChanged);
-            if (_dataOperator.IsEIClient)
+            if (_dataOperator.IsEIClient || !ds_Data.Tables.Contains("JS_ZD_SM"))
             {
                 // A DataTable can belong to only one DataSet, so the combo's table is copied
                 // before it is added here.
@@ -1024,8 +1024,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         }
         void dv_ListChanged(object sender, ListChangedEventArgs e)
         {
-            // The shown count is one less than the grid's row count. For example, 4 rows in the
-            // view show 3, and an empty view shows -1.
+            // The view's last row is the totals row, so it is not counted: 3 ships and the
+            // totals row show 3.
             txtSBCBZS.Text = (dv2.Count - 1).ToString();
         }
         DataSet ds_Data = new DataSet();
