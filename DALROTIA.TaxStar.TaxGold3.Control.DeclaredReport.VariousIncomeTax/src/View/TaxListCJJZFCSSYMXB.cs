@@ -1366,12 +1366,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             DateTime dtSH2ZssRq1 = Convert.ToDateTime(TaxPeriodEndPicker.Value);//税款所属期_止;
             DateTime dtFCCSQDRQ = Convert.ToDateTime(dtpCSQDRQ.Value);
 
-            if (cobFYBH.SelectedValue == null)
+            if (cobFYBH.SelectedValue == null || Convert.ToString(cobFYBH.SelectedValue) == "")
             {
-                // Only the month numbers are compared here.
-                if (dtFCCSQDRQ.Month >= dtSH2QssRq1.Month)
+                // Year and month are compared here.
+                if (dtFCCSQDRQ.Year * 12 + dtFCCSQDRQ.Month >= dtSH2QssRq1.Year * 12 + dtSH2QssRq1.Month)
                 {
-                    txtJSYFS.Text = Convert.ToString(dtSH2ZssRq1.Month - dtFCCSQDRQ.Month);
+                    txtJSYFS.Text = Convert.ToString((dtSH2ZssRq1.Year * 12 + dtSH2ZssRq1.Month) - (dtFCCSQDRQ.Year * 12 + dtFCCSQDRQ.Month));
                 }
                 else
                 {
