@@ -1248,12 +1248,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.txtJSYF.Text = dataSet.Tables[0].DefaultView[0]["jsyfs"].ToString();
 			// Months are derived only when no parcel number is selected; otherwise the
 			// synchronised jsyfs value written above stands.
-			if (this.cobTDSYBH.SelectedValue == null)
+			if (this.cobTDSYBH.SelectedValue == null || Convert.ToString(this.cobTDSYBH.SelectedValue) == "")
 			{
 				DateTime dateTime = Convert.ToDateTime(this.TaxPeriodStartPicker.Value);
 				DateTime dateTime2 = Convert.ToDateTime(this.TaxPeriodEndPicker.Value);
 				DateTime dateTime3 = Convert.ToDateTime(this.dtpCSQDSJ.Value);
-				if (dateTime3.Month >= dateTime.Month)
+				if (dateTime3.Year * 12 + dateTime3.Month >= dateTime.Year * 12 + dateTime.Month)
 				{
 					this.txtJSYF.Text = Convert.ToString(dateTime2.Month - dateTime3.Month);
 				}
@@ -1273,11 +1273,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			DateTime dateTime = Convert.ToDateTime(this.TaxPeriodStartPicker.Value);
 			DateTime dateTime2 = Convert.ToDateTime(this.TaxPeriodEndPicker.Value);
 			DateTime dateTime3 = Convert.ToDateTime(this.dtpCSQDSJ.Value);
-			// Only month numbers are compared, not years. For a 04-01..06-30 period: acquired in
+			// Year and month are compared, not days. For a 04-01..06-30 period: acquired in
 			// May gives 6 - 5 = 1; acquired in February gives 6 - 4 + 1 = 3.
-			if (this.cobTDSYBH.SelectedValue == null)
+			if (this.cobTDSYBH.SelectedValue == null || Convert.ToString(this.cobTDSYBH.SelectedValue) == "")
 			{
-				if (dateTime3.Month >= dateTime.Month)
+				if (dateTime3.Year * 12 + dateTime3.Month >= dateTime.Year * 12 + dateTime.Month)
 				{
 					this.txtJSYF.Text = Convert.ToString(dateTime2.Month - dateTime3.Month);
 				}
