@@ -1115,6 +1115,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             // Single quotes in the project number are doubled so that a quote inside the value
             // cannot end the filter's string literal early.
             ds.Tables[0].DefaultView.RowFilter = "bdcxmbh='" + Convert.ToString(cobXMBH.Value).Replace("'", "''") + "'";
+            if (ds.Tables[0].DefaultView.Count == 0)
+            {
+                return;
+            }
             // Row 0 of the filtered view is the entry whose bdcxmbh equals the selected value.
             // Name and address are read without a column check, so the file must contain bdcxmmc
             // and xmdz.
