@@ -795,9 +795,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             this.txtJE3_4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtJE3_4.Value = "0.00";
             this.txtJE8_4.BackColor = System.Drawing.Color.White;
-            this.txtJE8_4.BehindDotLength = 6;
+            this.txtJE8_4.BehindDotLength = 2;
             this.txtJE8_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtJE8_4.ForwardDotLength = 5;
+            this.txtJE8_4.ForwardDotLength = 12;
             this.txtJE8_4.IMaxLength = 32767;
             this.txtJE8_4.Location = new System.Drawing.Point(606, 358);
             this.txtJE8_4.MaxValue = new decimal(new int[] {
