@@ -1340,9 +1340,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             }            
             DataView dv=new DataView(ds_Data.Tables["JS_ZD_SM"]);           
             // If no row matches, for instance when SelectedValue is null and the filter becomes
-            // ZSPM_DM='', dv[0] throws.
+            // ZSPM_DM='', the rate is left as it is.
             dv.RowFilter = "ZSPM_DM='" +cobZSPM_DM.SelectedValue + "'";
-            txtSYSL.Text =dv[0]["SL_1"].ToString();
+            if (dv.Count > 0)
+                txtSYSL.Text =dv[0]["SL_1"].ToString();
             // From here on, changing the document type looks up the rate again.
             i++;
             // The first day of the previous month, with the current time of day kept. Days are
