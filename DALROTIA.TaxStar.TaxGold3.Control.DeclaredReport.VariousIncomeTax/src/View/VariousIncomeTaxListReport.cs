@@ -128,7 +128,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             txtWNYBJSEHJ.Text = "0.00";
             txtZNJHJ1.Text = "0.00";
             txtSJJNZNJ.Text = "0.00";
-            for (int i = 0; i < dv1.Table.Rows.Count; i++)
+            for (int i = 0; i < dv1.Count; i++)
             {
                 // The row at view index dv1.Count - 1 is left out of every total.
                 if (i != (dv1.Count - 1))
@@ -346,7 +346,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             txtWNYBJSEHJ.Text = "0.00";
             txtZNJHJ1.Text = "0.00";
             txtSJJNZNJ.Text = "0.00";
-            for (int i = 0; i < dv1.Table.Rows.Count; i++)
+            for (int i = 0; i < dv1.Count; i++)
             {
                 if (i != (dv1.Count - 1))
                 {
