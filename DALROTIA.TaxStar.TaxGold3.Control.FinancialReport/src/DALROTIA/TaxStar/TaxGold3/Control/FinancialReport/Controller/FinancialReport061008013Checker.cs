@@ -53,7 +53,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             // Column 1 must satisfy row 2 >= row 3 + row 4 + row 5; e.g. 100 < 40+30+40 = 110
             // fails.
-            if (getValue(l2c1) < (getValue(l3c1) + getValue(l4c1) + getValue(l5c1)))
+            if ((decimal)getValue(l2c1) < ((decimal)getValue(l3c1) + (decimal)getValue(l4c1) + (decimal)getValue(l5c1)))
             {
                 throw new ApplicationException(s1 + "必须满足：2行>=3+4+5");
             }
@@ -66,7 +66,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             // The same rule for column 2, checked only once column 1 has passed, so at most one
             // rule is reported per call.
-            if (getValue(l2c2) < (getValue(l3c2) + getValue(l4c2) + getValue(l5c2)))
+            if ((decimal)getValue(l2c2) < ((decimal)getValue(l3c2) + (decimal)getValue(l4c2) + (decimal)getValue(l5c2)))
             {
                 throw new ApplicationException(s2 + "必须满足：2行>=3+4+5");
             }
