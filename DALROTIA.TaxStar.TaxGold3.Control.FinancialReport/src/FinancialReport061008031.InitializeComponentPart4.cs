@@ -32,7 +32,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.View
             this.Label36.Font = new System.Drawing.Font("宋体", 9F);
             this.Label36.Location = new System.Drawing.Point(386, 20);
             this.Label36.Name = "Label36";
-            this.Label36.Size = new System.Drawing.Size(29, 1);
+            this.Label36.Size = new System.Drawing.Size(29, 63);
             this.Label36.StarMark = false;
             this.Label36.TabIndex = 7;
             this.Label36.Text = "行次   ";
