@@ -132,6 +132,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
             }
             // Totals are written to the last row of the view, which is treated as the total row.
             dt[dt.Count - 1]["YNSE"] = ynse;
+            dt[dt.Count - 1]["JMS_JE"] = jms_je;
             dt[dt.Count - 1]["YJSE"] = yjse;
         }
 
