@@ -69,8 +69,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
                     // stays in effect after this call.
                     ds.Tables["ZD_SZ"].DefaultView.RowFilter = "ZSXM_MC='" + row[2].ToString().Trim().Replace("'", "''") + "'";
                     dv = ds.Tables["ZD_SZ"].DefaultView;
-                    // dv[0] assumes the name matched at least one row; an unknown tax type name
-                    // throws an index error here rather than the message in the else branch.
+                    // An unknown tax type name is reported with the Excel row number before dv[0]
+                    // is read.
+                    if (dv.Count == 0)
+                        throw new System.ApplicationException("Excel行 " + rowIndex + " 的税种错误，请检查是否输入税种的名称");
                     row[2] = dv[0].Row["ZSXM_DM"].ToString();
                 }
                 else
@@ -82,6 +84,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
                 {
                     ds.Tables["ZD_SM"].DefaultView.RowFilter = "ZSPM_MC='" + row[3].ToString().Trim().Replace("'", "''") + "'";
                     dv = ds.Tables["ZD_SM"].DefaultView;
+                    if (dv.Count == 0)
+                        throw new System.ApplicationException("Excel行 " + rowIndex + " 的税目错误，请检查是否输入税目的名称");
                     row[3] = dv[0].Row["ZSPM_DM"].ToString();
                 }
                 else
