@@ -2398,12 +2398,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                         }
                         // A combined turnover below 20,000 per month sets flag20000. AppendTable
                         // then picks the other preference item and exemption-nature codes. The
-                        // flag is never reset to false on this form, so after one low run it stays
-                        // set for later clicks.
-                        if (dckj < (intPoor * 20000))
-                        {
-                            flag20000 = true;
-                        }
+                        // flag is set again on every click, so an earlier low run does not carry
+                        // over.
+                        flag20000 = dckj < (intPoor * 20000);
                         // The full grid view is passed, not just the business-tax rows.
                         // AppendTable filters it again on zsxm_dm and a positive JMS_JE.
                         CreateYhws(dv1);
@@ -2567,7 +2564,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                 {
                     // Only business-tax rows with a positive exemption become application lines.
                     // xh is the row's position in the grid view, so the numbers can skip values.
-                    if (dvGrid[j]["zsxm_dm"].ToString() == "02" && decimal.Parse(dvGrid[j]["JMS_JE"].ToString()) > new decimal(0))//找出营业税金额数据
+                    if (dvGrid[j]["zsxm_dm"].ToString() == "02" && decimal.Parse(dvGrid[j]["JMS_JE"].ToString() == "" ? "0" : dvGrid[j]["JMS_JE"].ToString()) > new decimal(0))//找出营业税金额数据
                     {
                         DataRow dr = dtSqMx.NewRow();
                         dr["wspzxh"] = wspzxh;
