@@ -1617,8 +1617,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 			base.Init();
 			NewtaxLiabilityCalculator();
 			// Must come after NewtaxLiabilityCalculator, because taxLiabilityCalculator is null
-			// until then. It subscribes the calculator instance that exists at this point.
-			this.cobYsxm_xl.SelectedValueChanged +=new DALROTIA.CommonControls.ComboBoxNotInput.SelectedValueChangedEventHandler(taxLiabilityCalculator.TaxItemChange);
+			// until then. The handler forwards to whichever calculator instance is current.
+			this.cobYsxm_xl.SelectedValueChanged +=new DALROTIA.CommonControls.ComboBoxNotInput.SelectedValueChangedEventHandler(cobYsxm_xl_TaxItemChange);
 		}
 		#endregion
 		private void TransportationIndustryTurnovertaxReturn_Load(object sender, System.EventArgs e)
@@ -1708,6 +1708,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 		private void cobYsxm_xl_SelectedValueChanged(object sender, System.EventArgs e)
 		{
 			this.txtYsxm.Text =this.cobYsxm_xl.SelectedText;
+		}
+
+		private void cobYsxm_xl_TaxItemChange(object sender, System.EventArgs e)
+		{
+			taxLiabilityCalculator.TaxItemChange(sender,e);
 		}
 
 		private void txtYsxm_TextChanged(object sender, EventArgs e)
