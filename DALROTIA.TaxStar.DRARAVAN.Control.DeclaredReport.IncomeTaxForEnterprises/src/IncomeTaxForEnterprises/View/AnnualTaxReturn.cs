@@ -118,6 +118,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         txtJE19.ReadOnly = true;
         txtJE19.Text = "0";
+
+        //触发事件
+        CalculateL20();
+        CalculateL21();
+        CalculateL22();
       }
       else
       {
