@@ -1172,8 +1172,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.txtJE53.ReadOnly = true;
                 this.txtJE61.ReadOnly = true;
                 this.txtJE62.ReadOnly = true;
-                this.txtJE63.ReadOnly = true;
                 //末级科目层可录入项
+                this.txtJE63.ReadOnly = false;
                 this.txtJE11.ReadOnly = false;
                 this.txtJE12.ReadOnly = false;
                 this.txtJE13.ReadOnly = false;
@@ -1199,8 +1199,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.txtJE13.ReadOnly = true;
                 this.txtJE23.ReadOnly = true;
                 this.txtJE33.ReadOnly = true;
-                this.txtJE63.ReadOnly = true;
                 //末级科目层可录入项
+                this.txtJE63.ReadOnly = false;
                 this.txtJE53.ReadOnly = false;
                 this.txtJE61.ReadOnly = false;
                 this.txtJE62.ReadOnly = false;
