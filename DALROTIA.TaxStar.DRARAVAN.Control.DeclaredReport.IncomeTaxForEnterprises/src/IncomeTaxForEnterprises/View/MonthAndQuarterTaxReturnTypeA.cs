@@ -2344,7 +2344,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             arr2.Add(txtL16LJ);
             // This loop assumes taxItemForReportInfos is not null. The first item with code "04"
             // decides the filing period.
-            for (int i = 0; i < _taxCansultantForReportInfo.taxItemForReportInfos.Length;i++ )
+            for (int i = 0; _taxCansultantForReportInfo != null && i < _taxCansultantForReportInfo.taxItemForReportInfos.Length;i++ )
             {
                 if(_taxCansultantForReportInfo.taxItemForReportInfos[i].ZSXM_DM=="04")
                 {
@@ -2356,7 +2356,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             // "40" gives 1, "41" gives 2. Any other code returned for item "04" leaves the count
             // empty. If no item "04" exists, nsqx keeps its default of "20", which means monthly.
             txtMonthCount.Text = Convert.ToString(ht[nsqx]);
-            if (_taxCansultantForReportInfo.taxPaymentFoundationMode != null)
+            if (_taxCansultantForReportInfo != null && _taxCansultantForReportInfo.taxPaymentFoundationMode != null)
             {
                 strYjfs_dm = _taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM;
                 strZsfs_dm = _taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
@@ -2489,7 +2489,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 decimal dec = 0;
                 // Without an assessment record, dec stays 0 and line 16 becomes 0 / periods. That
                 // value formats as an empty string.
-                if (_taxCansultantForReportInfo.taxPaymentFoundationMode != null)
+                if (_taxCansultantForReportInfo != null && _taxCansultantForReportInfo.taxPaymentFoundationMode != null)
                 {
                     dec = Convert.ToDecimal(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE);
                 }
