@@ -635,7 +635,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
 
 
-            if (this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "01")
+            if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "01")
             {
                 if (this.txtxxqyyhjelj1.Text == "" || this.txtxxqyyhjelj1.Text == "0")
                 {
@@ -643,7 +643,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     return;
                 }
             }
-            if (this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "02")
+            if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "02")
             {
                 if (this.txtxxqyyhjebq2.Text == "" || this.txtxxqyyhjebq2.Text == "0")
                 {
