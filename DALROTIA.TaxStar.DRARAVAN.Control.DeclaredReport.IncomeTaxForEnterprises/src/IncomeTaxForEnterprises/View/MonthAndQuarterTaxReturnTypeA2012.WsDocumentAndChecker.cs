@@ -125,7 +125,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 dr1["YHZZRQ"] = Convert.ToDateTime(dtpSkzzrq.Value).Year.ToString() + "-12-31"; //优惠终止日期
                 dr1["YHJE"] = "15000"; //优惠金额
                 dr1["BZ"] = ""; //备注
-                dr1["SSND"] = GetServerTime().Year.ToString(); //税款所属年度
+                dr1["SSND"] = Convert.ToDateTime(dtpSkqsrq.Value).Year.ToString(); //税款所属年度
                 dr1["ZSXM_MC"] = "企业所得税";//征收项目名称
                 dr1["ZSPM_MC"] = "企业所得税";//征收品目名称
                 dr1["YHDL_MC"] = "促进中小微企业发展";//优惠大类名称
