@@ -101,8 +101,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		private TextBoxChar txtZsfs;
 		private TextBoxChar txtHdfs;
 		/// <summary>
-		/// This value stands as the levy method until the load handler copies the assessed one,
-		/// which it skips in query state.
+		/// This value stands as the levy method until the load handler copies the assessed one.
 		/// </summary>
 		private string _zsfsdmTemp="10";
 		private string _hdfsdmTemp="";
@@ -166,20 +165,27 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		private void MonthAndQuarterTaxReturnTypeB_Load(object sender, System.EventArgs e)
 		{
 			
+			bool hasMode=this._taxCansultantForReportInfo!=null && this._taxCansultantForReportInfo.taxPaymentFoundationMode!=null;
+			// These copies keep the levy method assessed by the tax office.
+			// dtpSkzzrq_Leave overwrites taxPaymentFoundationMode and restores it from
+			// these fields whenever the period is not a full January-to-December year, so
+			// they must be taken before that handler first runs.
+			if (hasMode)
+			{
+				_zsfsdmTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
+				_hdfsdmTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM;
+				_yssdlTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL;
+				_hdseTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE;
+			}
 			if (!queryState)
 			{
 				dtpTbrq.Value=GetServerTime(); ;
-					// These copies keep the levy method assessed by the tax office.
-					// dtpSkzzrq_Leave overwrites taxPaymentFoundationMode and restores it from
-					// these fields whenever the period is not a full January-to-December year, so
-					// they must be taken before that handler first runs.
-					_zsfsdmTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
-					_hdfsdmTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM;
-					_yssdlTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL;
-					_hdseTemp=this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE;
 					// Runs the period check and line setup once on load, as if the user had left
 					// the end-date picker.
-					dtpSkzzrq_Leave(this.dtpSkzzrq,new System.EventArgs());
+					if (hasMode)
+						dtpSkzzrq_Leave(this.dtpSkzzrq,new System.EventArgs());
+					else
+						this.CustemInit();
 
 			}
 		}
@@ -403,9 +409,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 					this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE=this._hdseTemp;
 				}
 				// CustemInit sets the editable lines for the method just chosen. SetYnsdse runs
-				// after it, so line 12 ends up holding the prorated HDSE share.
+				// after it except for method "44", whose line 12 comes from the calculator.
 				this.CustemInit();
-				SetYnsdse();
+				if(this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM!="44")
+					SetYnsdse();
 			}
 		}
 
