@@ -110,7 +110,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 dbrSQ["YHZZRQ"] = Convert.ToDateTime(dtpSkzzrq.Value).Year.ToString() + "-12-31";
                 dbrSQ["YHJE"] = "15000";
                 dbrSQ["BZ"] = "";
-                dbrSQ["SSND"] = this.GetServerTime().Year.ToString();
+                dbrSQ["SSND"] = Convert.ToDateTime(dtpSkzzrq.Value).Year.ToString();
                 dbrSQ["ZSXM_MC"] = "企业所得税";
                 dbrSQ["ZSPM_MC"] = "企业所得税";
                 dbrSQ["YHDL_MC"] = "促进中小微企业发展";
@@ -221,8 +221,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Entries above 15000 are clamped to the same figure that AppendTable writes to YHJE.
             // Setting Text fires this handler again, and the second pass stops because 15000 is
-            // not above the limit. Non-numeric text makes double.Parse throw.
-            double yhje = double.Parse(this.txtyhje.Text == "" ? "0.00" : this.txtyhje.Text);
+            // not above the limit. Text that does not parse as a number is left as it is.
+            double yhje;
+            if (!double.TryParse(this.txtyhje.Text == "" ? "0.00" : this.txtyhje.Text, out yhje))
+            {
+                return;
+            }
             if (yhje > 15000)
             {
                 this.txtyhje.Text = "15000";
