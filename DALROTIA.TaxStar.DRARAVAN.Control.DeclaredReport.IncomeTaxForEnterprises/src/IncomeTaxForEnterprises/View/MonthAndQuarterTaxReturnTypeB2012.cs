@@ -552,6 +552,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             if (!base.queryState)
             {
                 this.dtpTbrq.Value = this.GetServerTime();
+                if ((this._taxCansultantForReportInfo == null) || (this._taxCansultantForReportInfo.taxPaymentFoundationMode == null))
+                {
+                    this.CustemInit();
+                }
+                else
+                {
                 // These copies let later date changes restore the assessment after an
                 // annual-period override has replaced it.
                 this._zsfsdmTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
@@ -562,6 +568,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 // the assessment fields, and the saved copies are the only way back to the values
                 // as loaded.
                 this.dtpSkzzrq_Leave(this.dtpSkzzrq, new EventArgs());
+                }
                 if (this._dataOperator.IsEIClient)
                 {
                     // In the EI client, Init never obtains the remote service object that the
