@@ -503,6 +503,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
             this.palReport.Name = "palReport";
             this.palReport.Size = new System.Drawing.Size(570, 573);
             this.palReport.TabIndex = 11;
+            this.palReport.AutoScroll = true;
             // 
             // txtFddbr
             // 
