@@ -122,9 +122,9 @@ namespace BLL
                         if (model != null)
                         {
                             this.dal.Add(model);
-                            // Accepting changes inside the loop turns the other added rows
-                            // unchanged, but the view has already captured them for this pass.
-                            dt.AcceptChanges();
+                            // Accepting this row only keeps it from being inserted again; the
+                            // view has already captured the other added rows for this pass.
+                            d.Row.AcceptChanges();
                         }
                     }
                 }
