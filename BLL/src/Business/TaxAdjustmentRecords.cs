@@ -63,20 +63,25 @@ return dal.GetListArray();
 public void chgAddSave(DataTable dt)
 {
 // One model instance is reused for every row, and each row is saved before the next overwrites it.
-// All six amount columns must be numeric, because an empty value makes Convert throw.
+// An empty amount counts as zero.
 Entity.ZgxcNstzmxb model = new Entity.ZgxcNstzmxb();
 ZgxcNstzmxb bll = new ZgxcNstzmxb();
 foreach (DataRow dr in dt.Rows)
 {
 model.ID = Convert.ToInt32(dr["ID"]);
-model.zzje = Convert.ToDecimal(dr["zzje"].ToString());
-model.ssgdkcl = Convert.ToDecimal(dr["ssgdkcl"].ToString());
-model.ycndLjkce = Convert.ToDecimal(dr["ycndLjkce"].ToString());
-model.ssje = Convert.ToDecimal(dr["ssje"].ToString());
-model.nstzje = Convert.ToDecimal(dr["nstzje"].ToString());
-model.yhndLjkce = Convert.ToDecimal(dr["yhndLjkce"].ToString());
+model.zzje = ToAmount(dr["zzje"]);
+model.ssgdkcl = ToAmount(dr["ssgdkcl"]);
+model.ycndLjkce = ToAmount(dr["ycndLjkce"]);
+model.ssje = ToAmount(dr["ssje"]);
+model.nstzje = ToAmount(dr["nstzje"]);
+model.yhndLjkce = ToAmount(dr["yhndLjkce"]);
 bll.Update(model);
 }
+}
+private static decimal ToAmount(object value)
+{
+string s = value.ToString();
+return s.Trim().Length == 0 ? 0m : Convert.ToDecimal(s);
 }
 /// <summary>
 /// For each mapping, reads column zdmc of the ZgxcNstzmxb row whose ClassCode equals the mapping's
