@@ -273,9 +273,9 @@ namespace BLL
                         if (model != null)
                         {
                             dal.Add(model);
-                            dt.AcceptChanges();
+                            rowView.Row.AcceptChanges();
                         }
-                        dt.AcceptChanges();
+                        rowView.Row.AcceptChanges();
                     }
 
 
@@ -893,7 +893,7 @@ namespace BLL
                 }
 
                 // The updates run as a single batch, so if any of them fails they are all rolled
-                // back, silently.
+                // back, and the error is passed on to the caller.
                 try
                 {
                     foreach (var item in s)
@@ -906,6 +906,7 @@ namespace BLL
                 catch
                 {
                     trans.Rollback();
+                    throw;
                 }
                 cmd.Dispose();
                 trans.Dispose();
