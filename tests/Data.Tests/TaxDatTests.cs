@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Data.OleDb;
+using System.Linq;
 using System.IO;
 using Utility;
 using Xunit;
@@ -35,6 +37,26 @@ namespace Data.Tests
             Assert.Equal(30m, Assert.Single(bll.GetListArray()).OthAcc);
             bll.Delete(row.ID.Value);
             Assert.Empty(bll.GetListArray());
+        }
+
+        [Fact]
+        public void OthOpInp_UpdateTable_SavesEditsBelowAnAddedRow()
+        {
+            Fresh();
+            var bll = new BLL.OthOpInp();
+            bll.Add(new Entity.OthOpInp { OthCode = "1001", OthName = "利息收入", OthAcc = 10m, OthMemo = "" });
+            bll.Add(new Entity.OthOpInp { OthCode = "1002", OthName = "租金收入", OthAcc = 20m, OthMemo = "" });
+            DataTable dt = bll.GetList().Tables[0];
+            // a row put in at the top of the grid, then the stored rows below it edited and deleted
+            DataRow added = dt.NewRow();
+            added["OthCode"] = "1003"; added["OthName"] = "补贴收入"; added["OthAcc"] = 30m; added["OthMemo"] = "";
+            dt.Rows.InsertAt(added, 0);
+            dt.Rows[1]["OthAcc"] = 15m;
+            dt.Rows[2].Delete();
+            bll.Update(dt);
+            var rows = bll.GetListArray();
+            Assert.Equal(new[] { "1001", "1003" }, rows.Select(r => r.OthCode));
+            Assert.Equal(new[] { 15m, 30m }, rows.Select(r => r.OthAcc));
         }
 
         [Fact]
