@@ -153,6 +153,8 @@ public class yyu8sqlserver:IAutoSearch
             // Engine Type=5 creates a Jet 4.0 format database at the same path GetCwData writes
             // to.
             cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + newpath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
 
         }
 
