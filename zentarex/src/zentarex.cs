@@ -212,6 +212,8 @@ namespace zentarex
 
             // Engine Type 5 creates a Jet 4.0 format database.
             cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + str + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
             
         }
 
