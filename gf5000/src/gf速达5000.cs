@@ -204,6 +204,8 @@ namespace gf速达5000
             // Engine Type 5 makes a Jet 4.0 format file. Any earlier file is deleted first because
             // Create fails when the path exists.
             cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strAccessPath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
             string conn = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strAccessPath + "";
             //建立科目表
             string sql1 = "create table KMK (KMBH varchar(32), KMMC varchar(64),KMFX varchar(64))";
