@@ -225,6 +225,8 @@ namespace ju金蝶Kis专业版_SqlServer_
             var cat = new CatalogClass();
             cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                 accesspath + ";" + "Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
         }
         public override void DataConvert(string path)
         {
