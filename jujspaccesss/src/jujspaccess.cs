@@ -192,6 +192,8 @@ namespace jujspaccesss
             // Engine Type=5 creates the file in Jet 4.0 format, the same engine used to read the
             // ledgers.
             cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + apppath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
         }
 
         public override void DataConvert(string path)
