@@ -170,6 +170,8 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             // Engine Type 5 makes a Jet 4.0 format database, matching the Jet 4.0 provider used to
             // fill it.
             g.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = g.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
         }
 
         public override void DataConvert(string path)
