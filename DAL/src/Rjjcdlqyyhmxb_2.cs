@@ -72,7 +72,7 @@ namespace DAL
             {
                 strSql.Append("xvalues= null ,");
             }
-            if (model.Xsflag != null)
+            if (!string.IsNullOrEmpty(model.Xsflag))
             {
                 strSql.Append("xsflag=" + model.Xsflag + ",");
             }
