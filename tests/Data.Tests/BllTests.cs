@@ -80,5 +80,16 @@ namespace Data.Tests
             Assert.Equal(9m, items.GetValueItemD("90500"));
             Assert.Equal(875m, Convert.ToDecimal(new BLL.jsClass().result("90300+90400")));
         }
+
+        [Fact]
+        public void JsClass_Result_ExpandsOnlyWholeItemCodes()
+        {
+            Fresh();
+            Item("11910", 50m, "", "");
+            Item("90100", 10m, "", "");
+            Item("1191", 0m, "90100*2", "1");
+            // 1191 is also the start of 11910: only the whole code takes its formula
+            Assert.Equal(70m, Convert.ToDecimal(new BLL.jsClass().result("11910+1191")));
+        }
     }
 }
