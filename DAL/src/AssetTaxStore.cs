@@ -185,14 +185,13 @@ namespace DAL
                 // InvalidCastException.
                 model.ID = (int)ogID;
             }
-            // A DBNull column turns into "" through ToString, and converting "" throws
-            // FormatException, so these columns must hold values.
-            model.xh = Convert.ToInt32(dataReader["xh"].ToString());
+            // A DBNull column leaves its property at the default.
+            if (dataReader["xh"] != DBNull.Value) model.xh = Convert.ToInt32(dataReader["xh"].ToString());
             model.zclb = dataReader["zclb"].ToString();
-            model.zcje = Convert.ToDecimal(dataReader["zcje"].ToString());
-            model.srje = Convert.ToDecimal(dataReader["srje"].ToString());
-            model.ssxe = Convert.ToDecimal(dataReader["ssxe"].ToString());
-            model.tze = Convert.ToDecimal(dataReader["tze"].ToString());
+            if (dataReader["zcje"] != DBNull.Value) model.zcje = Convert.ToDecimal(dataReader["zcje"].ToString());
+            if (dataReader["srje"] != DBNull.Value) model.srje = Convert.ToDecimal(dataReader["srje"].ToString());
+            if (dataReader["ssxe"] != DBNull.Value) model.ssxe = Convert.ToDecimal(dataReader["ssxe"].ToString());
+            if (dataReader["tze"] != DBNull.Value) model.tze = Convert.ToDecimal(dataReader["tze"].ToString());
             return model;
         }
 
