@@ -141,7 +141,7 @@ namespace DAL
 			}
 			model.hc=dataReader["hc"].ToString();
 			model.xm=dataReader["xm"].ToString();
-			model.fse=Convert.ToDecimal(dataReader["fse"].ToString());
+			if (dataReader["fse"] != DBNull.Value) model.fse=Convert.ToDecimal(dataReader["fse"].ToString());
 			return model;
 		}
 
