@@ -209,14 +209,14 @@ namespace DAL
 			{
 				model.ID=(int)ojb;
 			}
-			model.hc= Convert.ToDouble(dataReader["hc"].ToString());			
+			if (dataReader["hc"] != DBNull.Value) model.hc= Convert.ToDouble(dataReader["hc"].ToString());			
 			model.xname= dataReader["xname"].ToString();
 			model.xvalue= dataReader["xvalue"].ToString();
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
-            model.Bnd = Convert.ToDecimal(dataReader["bnd"].ToString());
-            model.Qynd = Convert.ToDecimal(dataReader["qynd"].ToString());
-            model.Qend = Convert.ToDecimal(dataReader["qend"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["bnd"] != DBNull.Value) model.Bnd = Convert.ToDecimal(dataReader["bnd"].ToString());
+            if (dataReader["qynd"] != DBNull.Value) model.Qynd = Convert.ToDecimal(dataReader["qynd"].ToString());
+            if (dataReader["qend"] != DBNull.Value) model.Qend = Convert.ToDecimal(dataReader["qend"].ToString());
 			return model;
 		}
 
