@@ -176,14 +176,13 @@ namespace DAL
                 // A direct cast needs the provider to return an Int32 for ID.
                 model.ID = (int)ogID;
             }
-            // DBNull becomes "" here, and converting "" throws FormatException, so hc, the amounts
-            // and XsFlag must be non-null in every row.
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            // A DBNull in hc, the amounts or XsFlag leaves that property at the default.
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["ssje"] != DBNull.Value) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
 
