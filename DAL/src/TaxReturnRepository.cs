@@ -192,18 +192,18 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            // These columns go through ToString and then Convert. A DBNull yields an empty string,
-            // which throws FormatException, so every numeric column must hold a value.
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            // These columns go through ToString and then Convert. A DBNull numeric column leaves
+            // its property at the default.
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.htje = Convert.ToDecimal(dataReader["htje"].ToString());
-            model.zzjeBn = Convert.ToDecimal(dataReader["zzjeBn"].ToString());
-            model.zzjeLj = Convert.ToDecimal(dataReader["zzjeLj"].ToString());
-            model.ssjeBn = Convert.ToDecimal(dataReader["ssjeBn"].ToString());
-            model.ssjeLj = Convert.ToDecimal(dataReader["ssjeLj"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["htje"] != DBNull.Value) model.htje = Convert.ToDecimal(dataReader["htje"].ToString());
+            if (dataReader["zzjeBn"] != DBNull.Value) model.zzjeBn = Convert.ToDecimal(dataReader["zzjeBn"].ToString());
+            if (dataReader["zzjeLj"] != DBNull.Value) model.zzjeLj = Convert.ToDecimal(dataReader["zzjeLj"].ToString());
+            if (dataReader["ssjeBn"] != DBNull.Value) model.ssjeBn = Convert.ToDecimal(dataReader["ssjeBn"].ToString());
+            if (dataReader["ssjeLj"] != DBNull.Value) model.ssjeLj = Convert.ToDecimal(dataReader["ssjeLj"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag = Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
 	}
