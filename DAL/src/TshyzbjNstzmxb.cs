@@ -141,13 +141,13 @@ namespace DAL
             {
                 model.ID = (int)ojb;
             }
-            model.hc = Convert.ToInt32(dataReader["hc"].ToString());
+            if (dataReader["hc"] != DBNull.Value) model.hc = Convert.ToInt32(dataReader["hc"].ToString());
             model.xm = dataReader["xm"].ToString();
-            model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
-            model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
-            model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
+            if (dataReader["zzje"] != DBNull.Value) model.zzje = Convert.ToDecimal(dataReader["zzje"].ToString());
+            if (dataReader["ssje"] != DBNull.Value) model.ssje = Convert.ToDecimal(dataReader["ssje"].ToString());
+            if (dataReader["nstzje"] != DBNull.Value) model.nstzje = Convert.ToDecimal(dataReader["nstzje"].ToString());
             model.ClassCode = dataReader["ClassCode"].ToString();
-            model.XsFlag =Convert.ToInt32(dataReader["XsFlag"].ToString());
+            if (dataReader["XsFlag"] != DBNull.Value) model.XsFlag =Convert.ToInt32(dataReader["XsFlag"].ToString());
             return model;
         }
 
