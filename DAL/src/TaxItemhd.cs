@@ -372,7 +372,7 @@ namespace DAL
                     {
                         if (table[j].Gjgx != "")
                         {
-                            gs = jsgs.Replace(table[j].XMCode,"("+table[j].Gjgx+")");
+                            gs = string.Join("", ary, 0, i) + "(" + table[j].Gjgx + ")" + string.Join("", ary, i + 1, ary.Length - i - 1);
                         }
                     }
                 }
