@@ -50,16 +50,17 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 				{
 					if (overDueTaxConfiguration == null) 
 					{
-						overDueTaxConfiguration = new OverDueTaxConfiguration();
+						OverDueTaxConfiguration config = new OverDueTaxConfiguration();
 						if(dt != null) 
 						{
 							for(int i=0;i<dt.Rows.Count;i++) 
 							{
 								// One YSKM_DM per ZSXM_DM. A duplicate ZSXM_DM keeps the last
 								// row's value.
-								overDueTaxConfiguration.configData[dt.Rows[i]["ZSXM_DM"].ToString()]= dt.Rows[i]["YSKM_DM"].ToString();
+								config.configData[dt.Rows[i]["ZSXM_DM"].ToString()]= dt.Rows[i]["YSKM_DM"].ToString();
 							}
 						}
+						overDueTaxConfiguration = config;
 					}
 				}
 			}
