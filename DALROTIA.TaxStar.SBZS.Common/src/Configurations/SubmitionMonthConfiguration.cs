@@ -59,7 +59,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 				{
 					if (submitionMonthConfiguration == null) 
 					{
-						submitionMonthConfiguration = new SubmitionMonthConfiguration();
+						SubmitionMonthConfiguration config = new SubmitionMonthConfiguration();
 						if(dt !=null) 
 						{
 							for(int i=0;i<dt.Rows.Count;i++) 
@@ -67,9 +67,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 								// The key joins ZSXM_DM, NSQX_DM and HDLX with no separator, e.g.
 								// "01"+"06"+"1" gives "01061". A later row with the same key
 								// overwrites an earlier one.
-								submitionMonthConfiguration.configData[dt.Rows[i]["ZSXM_DM"].ToString() +  dt.Rows[i]["NSQX_DM"].ToString() + dt.Rows[i]["HDLX"].ToString()]= dt.Rows[i]["SBYF"].ToString().ToCharArray();
+								config.configData[dt.Rows[i]["ZSXM_DM"].ToString() +  dt.Rows[i]["NSQX_DM"].ToString() + dt.Rows[i]["HDLX"].ToString()]= dt.Rows[i]["SBYF"].ToString().ToCharArray();
 							}	
 						}
+						submitionMonthConfiguration = config;
 					}
 				}
 			}
