@@ -58,7 +58,7 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 				{
 					if (taxItemFluctuateRateConfiguration == null)
 					{
-						taxItemFluctuateRateConfiguration = new TaxItemFluctuateRateConfiguration();
+						TaxItemFluctuateRateConfiguration config = new TaxItemFluctuateRateConfiguration();
 						// A null table still produces an instance, but one with no floating rates.
 						if(dt != null)
 						{
@@ -67,9 +67,10 @@ namespace DALROTIA.TaxStar.SBZS.Common.Configurations
 								// The key comes from column 0. FDXX and FDSX must parse as
 								// doubles, and a later row with the same key overwrites an earlier
 								// one.
-								taxItemFluctuateRateConfiguration.configData[dt.Rows[i][0].ToString()] = new TaxItemFluctuateRate(Convert.ToDouble(dt.Rows[i]["FDXX"].ToString()),Convert.ToDouble(dt.Rows[i]["FDSX"].ToString()));
+								config.configData[dt.Rows[i][0].ToString()] = new TaxItemFluctuateRate(Convert.ToDouble(dt.Rows[i]["FDXX"].ToString()),Convert.ToDouble(dt.Rows[i]["FDSX"].ToString()));
 							}
 						}                        
+						taxItemFluctuateRateConfiguration = config;
 					}
 				}
 			}
