@@ -1767,7 +1767,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                     drSqmx["JSYJ"] = dvGrid[i]["XSE"].ToString();
                     drSqmx["YHJE"] = dvGrid[i]["BQJMSE"].ToString();
                     drSqmx["BZ"] = "";
-                    drSqmx["SSND"] = this.GetServerTime().Year.ToString();
+                    drSqmx["SSND"] = Convert.ToDateTime(this.dtpSkqsrq.Value).Year.ToString();
                     drSqmx["ZSXM_MC"] = "资源税";
                     drSqmx["ZSPM_MC"] = dvGrid[i]["zspm_mc"].ToString();
                     drSqmx["YHXM_MC"] = dvGrid[i]["MC"].ToString();
