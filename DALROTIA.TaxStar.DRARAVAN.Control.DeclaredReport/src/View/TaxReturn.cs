@@ -2584,7 +2584,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                         dr["JSYJ"] = dvGrid[j]["YYXSSR"].ToString();
                         dr["YHJE"] = dvGrid[j]["JMS_JE"].ToString();
                         dr["BZ"] = "";
-                        dr["SSND"] = this.GetServerTime().Year.ToString();
+                        dr["SSND"] = System.Convert.ToDateTime(dvGrid[j]["SKQSRQ"]).Year.ToString();
                         dr["ZSXM_MC"] = dvGrid[j]["zsxm_mc"].ToString();
                         dr["ZSPM_MC"] = dvGrid[j]["zspm_mc"].ToString();
                         dr["YHXM_MC"] = "月营业额3万元以内的企业";
