@@ -549,6 +549,15 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void MonthAndQuarterTaxReturnTypeB2012_Load(object sender, EventArgs e)
         {
+            if ((this._taxCansultantForReportInfo != null) && (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null))
+            {
+                // These copies let later date changes restore the assessment after an
+                // annual-period override has replaced it, in query state too.
+                this._zsfsdmTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
+                this._hdfsdmTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM;
+                this._yssdlTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL;
+                this._hdseTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE;
+            }
             if (!base.queryState)
             {
                 this.dtpTbrq.Value = this.GetServerTime();
@@ -558,12 +567,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                // These copies let later date changes restore the assessment after an
-                // annual-period override has replaced it.
-                this._zsfsdmTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
-                this._hdfsdmTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM;
-                this._yssdlTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL;
-                this._hdseTemp = this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE;
                 // The four saved values must be captured before this call. The handler overwrites
                 // the assessment fields, and the saved copies are the only way back to the values
                 // as loaded.
