@@ -193,6 +193,26 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// DeclaredReport.IncomeTaxForEnterprises's monthly return B (2317) for the construction company, assessed at 8% of its
+        /// receipts (method 44): leaving the end-date picker after the taxable income is typed keeps line 12 at the
+        /// calculator's 25% of it
+        /// </summary>
+        [Fact]
+        public void MonthlyReturnB2317KeepsLine12WhenTheEndDateIsLeft()
+        {
+            string zlid = Fill("2317", delegate(DefaultReportUI report)
+            {
+                Value(report, "dtpSkqsrq", "2026-10-01");
+                Value(report, "dtpSkzzrq", "2026-12-31");
+                Value(report, "txtL03", "48000.00");
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(report, "dtpSkzzrq"), new object[] { EventArgs.Empty });
+                Save(report);
+            }, "21303000456");
+
+            Assert.Equal(12000m, Convert.ToDecimal(Host.ReportCom.GeSingleFilingReport(zlid, "2317").Tables["SB_SB_QYSDSYJDSBB_B"].Rows[0]["L12"]));
+        }
+
+        /// <summary>
         /// DeclaredReport.IncomeTaxForEnterprises's monthly return A (2315) opens and saves for the construction company,
         /// whose item 04 is filed under period code 06, one that has no number of periods a year
         /// </summary>
