@@ -54,10 +54,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // A row whose XH is already in the grid is being edited, not added, so the
-                    // duplicate check and the period check are both skipped for it.
+                    // A row whose XH is already in the grid is the row being edited, so it is
+                    // skipped; the other rows and the period are still checked.
                     if (xh == dv[i]["XH"].ToString())
-                        return;
+                        continue;
 
                     // A new row is refused only when its ZSPM_DM matches a row already in the
                     // grid, so each tax item appears at most once.
