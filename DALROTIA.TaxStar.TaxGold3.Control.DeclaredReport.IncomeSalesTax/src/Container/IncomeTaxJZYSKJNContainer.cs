@@ -87,12 +87,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // A matching XH means the entry is an existing row. The method returns here,
-                    // so later rows and the period check are skipped. A tax item already used by
-                    // an earlier row has still thrown by this point.
+                    // A matching XH means the entry is an existing row. That row is skipped, and
+                    // the other rows and the period are still checked.
                     if (txtXh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
 
                     if (cobZsdm == dv[i]["ZSPM_DM"].ToString())
@@ -101,7 +100,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
                     }
                 }
             }
-            // Reached only when no row has the same XH.
+            // Reached once every other row has been compared.
             this.CheckSksq();
         }
 
