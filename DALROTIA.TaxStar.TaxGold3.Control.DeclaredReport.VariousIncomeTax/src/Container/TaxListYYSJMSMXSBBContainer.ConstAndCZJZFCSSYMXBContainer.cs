@@ -127,9 +127,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 
         }
         /// <summary>
-        /// A row whose XH equals the entered number counts as an edit. The method returns at that
-        /// row and skips the period check. Rows before it are still compared on ZSPM_DM, so a
-        /// duplicate item code in an earlier row throws first.
+        /// A row whose XH equals the entered number counts as an edit and is skipped. Every other
+        /// row is compared on ZSPM_DM, so a duplicate item code throws before the period check.
         /// </summary>
         public override void CheckWhenAddNew()
         {
@@ -144,7 +143,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 {
                     if (xh == dvDg[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
 
                     if (zspmDm == dvDg[i]["ZSPM_DM"].ToString())
@@ -154,7 +153,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 }
             }
 
-            // The period is only validated when the entered XH is new.
+            // The period is validated for new and edited rows alike.
             CheckSksq();
         }
 
