@@ -4,7 +4,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
     /// Every array here has two entries, index 0 for the first table and index 1 for the second.
     /// Both entries at one index must describe the same table. NOT_EMPTY_CONTROL_INDEXS {2, 7, 11}
     /// are positions in CONTROLNAMES and name txtYSSR, txtYSYYE and txtBQSKXJ. SUMCOLUMNNAMES
-    /// totals every column from YSSR to BQQMYJQJSE, except BQYNSE, and includes SL_1. ROWFILTER has
+    /// totals every amount column from YSSR to BQQMYJQJSE; the rate SL_1 is left out. ROWFILTER has
     /// one quoted XH placeholder per table.
     /// </summary>
     public class IncomeTaxJZYConst
@@ -194,8 +194,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
         /// <summary>
         /// 计算合计行时需要计算的列名
         /// </summary>
-        public static readonly string[][] SUMCOLUMNNAMES = { new string[] { "YSSR", "YSJCXMJEXJ", "ZFGFZBRGCJG", "JCSBJK", "QTJCXMJE", "YSYYE", "MSSR", "SL_1", "BQSKXJ", "MJSE", "QCQJSE", "QQDJSE", "BQYJSEXJ", "YJBQYNSE", "BQYBKJSE", "BQYJQJSE", "BQYJNSEXJ", "BQQMYJSE", "BQQMYJQJSE" },
-                                                         new string[] { "YSSR", "YSJCXMJEXJ", "ZFGFZBRGCJG", "JCSBJK", "QTJCXMJE", "YSYYE", "MSSR", "SL_1", "BQSKXJ", "MJSE", "QCQJSE", "QQDJSE", "BQYJSEXJ", "YJBQYNSE", "BQYBKJSE", "BQYJQJSE", "BQYJNSEXJ", "BQQMYJSE", "BQQMYJQJSE" }
+        public static readonly string[][] SUMCOLUMNNAMES = { new string[] { "YSSR", "YSJCXMJEXJ", "ZFGFZBRGCJG", "JCSBJK", "QTJCXMJE", "YSYYE", "MSSR", "BQSKXJ", "BQYNSE", "MJSE", "QCQJSE", "QQDJSE", "BQYJSEXJ", "YJBQYNSE", "BQYBKJSE", "BQYJQJSE", "BQYJNSEXJ", "BQQMYJSE", "BQQMYJQJSE" },
+                                                         new string[] { "YSSR", "YSJCXMJEXJ", "ZFGFZBRGCJG", "JCSBJK", "QTJCXMJE", "YSYYE", "MSSR", "BQSKXJ", "BQYNSE", "MJSE", "QCQJSE", "QQDJSE", "BQYJSEXJ", "YJBQYNSE", "BQYBKJSE", "BQYJQJSE", "BQYJNSEXJ", "BQQMYJSE", "BQQMYJQJSE" }
                                                        };
 
         /// <summary>
