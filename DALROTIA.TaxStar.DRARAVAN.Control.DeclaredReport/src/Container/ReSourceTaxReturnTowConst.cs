@@ -13,7 +13,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 		{
 			// Each name is a table column of ReSourceTaxReturnTowConfigration, and
 			// NOT_EMPTY_CONTROL_INDEXS keeps whatever the base class sets.
-			base.SUMCOLUMNNAMES = new String[]{"XSE", "DWSE", "BQYNSE", "BQJMXL", "BQJMSE", "BQYJSE", "BQYBTSE"};
+			base.SUMCOLUMNNAMES = new String[]{"XSE", "BQYNSE", "BQJMXL", "BQJMSE", "BQYJSE", "BQYBTSE"};
 		}
 		/// <summary>
 		/// Three combo boxes, each mapped to the _MC column at its position in ColumnNames.
