@@ -40,6 +40,32 @@ namespace LocalTaxes.Tests
 			Assert.Equal(3500m, decimal.Parse(found[0]["BQQMYJSE"].ToString()));
 		}
 		/// <summary>
+		/// TaxGold3 IncomeSalesTax service industry (3103): editing the first line to the item of the second is refused, so
+		/// no item is taxed twice
+		/// </summary>
+		[Fact]
+		public void ServiceIndustryEditedLineCannotTakeAnotherLinesItem()
+		{
+			DataTable grid = null;
+			Filing.File("3103", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobZSPM", "101030708");
+				Filing.Set(r, "txtYSSR", "100000.00");
+				Filing.Enter(r, "txtBQYJQJSE");
+				Filing.Set(r, "cobZSPM", "101030701");
+				Filing.Set(r, "txtYSSR", "50000.00");
+				Filing.Enter(r, "txtBQYJQJSE");
+				Filing.Set(r, "txtXh", "1");
+				Filing.Set(r, "cobZSPM", "101030701");
+				Filing.Set(r, "txtYSSR", "100000.00");
+				Filing.Enter(r, "txtBQYJQJSE");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+			});
+			Assert.Contains("已存在相同的征收品目记录！", Host.Message.Shown);
+			Assert.Equal("101030708", grid.Rows[0]["ZSPM_DM"].ToString());
+		}
+
+		/// <summary>
 		/// DeclaredReport general tax return (2301): a business tax line with no turnover is refused, a service line is taxed on
 		/// turnover less the deduction, the payable is net of the tax already paid, saved and found again
 		/// </summary>
