@@ -280,7 +280,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 txtL14_new.Text = (Math.Round(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 4 * 100) / 100).ToString();
             }
             else
-                txtL14_new.Text = (Math.Round(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 4 * 100) / 100).ToString();
+                txtL14_new.Text = (Math.Round(_taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 12 * 100) / 100).ToString();
 
         }
 
