@@ -47,10 +47,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             btnExit.Click += new System.EventHandler(base.btnExit_Click);
             btnRef.Click += new System.EventHandler(base.btnRef_Click);
 
-            // This dereferences taxPaymentFoundationMode, so it must be non-null when Init runs.
-            // Otherwise a NullReferenceException is thrown before base.Init() is reached.
+            // Without collection-method data 0 is passed, and CustemInit shows the message.
             dataGridContainerExtend = new NonResidentEnterpriseIncomeTaxQuarterHDZSContainerExtend(
-                 null, _taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL
+                 null, (_taxCansultantForReportInfo != null && _taxCansultantForReportInfo.taxPaymentFoundationMode != null) ? _taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL : 0
             );
 
             base.Init();
