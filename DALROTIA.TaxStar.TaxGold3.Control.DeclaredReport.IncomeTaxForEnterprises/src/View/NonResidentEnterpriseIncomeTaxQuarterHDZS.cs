@@ -323,7 +323,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		private void txtSBJE11_TextChanged(object sender, System.EventArgs e)
 		{
 		
-			double nsdse=getTxtValueDouble2(txtSBJE11);
+			double nsdse=getTxtValueDouble2(txtSBJE11)+getTxtValueDouble2(txtSBJE15)+getTxtValueDouble2(txtSBJE19);
 			double dsdszss=nsdse * System.Convert.ToDouble((txtSBJE22.Text.Trim()=="")?"0":txtSBJE22.Text);
 
 			txtSBJE23.Text=dsdszss.ToString("0.00");
@@ -335,7 +335,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		/// </summary>
 		private void txtSBJE15_TextChanged(object sender, System.EventArgs e)
 		{
-			double nsdse=getTxtValueDouble2(txtSBJE15);
+			double nsdse=getTxtValueDouble2(txtSBJE11)+getTxtValueDouble2(txtSBJE15)+getTxtValueDouble2(txtSBJE19);
 			double dsdszss=nsdse* System.Convert.ToDouble((txtSBJE22.Text.Trim()=="")?"0":txtSBJE22.Text);
 
 			txtSBJE23.Text=dsdszss.ToString("0.00");
@@ -346,7 +346,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		/// </summary>
 		private void txtSBJE19_TextChanged(object sender, System.EventArgs e)
 		{
-			double nsdse=getTxtValueDouble2(txtSBJE19);
+			double nsdse=getTxtValueDouble2(txtSBJE11)+getTxtValueDouble2(txtSBJE15)+getTxtValueDouble2(txtSBJE19);
 			double dsdszss=nsdse* System.Convert.ToDouble((txtSBJE22.Text.Trim()=="")?"0":txtSBJE22.Text);
 
 			txtSBJE23.Text=dsdszss.ToString("0.00");
