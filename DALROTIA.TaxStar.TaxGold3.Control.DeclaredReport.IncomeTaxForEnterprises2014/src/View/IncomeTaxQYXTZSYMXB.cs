@@ -587,6 +587,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtCGCSTZCB.Text = "0.00";
             this.txtCGCSTZCB.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.txtCGCSTZCB.Value = "0.00";
+            this.txtCGCSTZCB.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtLJWFPLRHYYGJ_KeyUp);
             // 
             // label23
             // 
