@@ -201,6 +201,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
         public static readonly string[] SUMCOLUMNNAMES = {
               "SRE",
               "MSSRE",
+              "YALBXKC",
               "YILBXKC",
               "SYBXKC",
               "ZFGJJKC",
