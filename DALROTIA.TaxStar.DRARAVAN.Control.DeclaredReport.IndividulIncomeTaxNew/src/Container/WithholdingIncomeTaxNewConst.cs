@@ -176,6 +176,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
         /// </summary>
         public readonly static string[] SUMCOLUMNNAMES = new string[]{"SRE",
                                                 "MSSRE",
+                                                "YALBXKC",
                                                 "YILBXKC",
                                                 "SYBXKC",
                                                 "ZFGJJKC",
