@@ -64,6 +64,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 
             // Second pass, the reverse direction: every country in the detail grid needs a summary
             // row, so together each country with data has exactly one set of matching rows.
+            dv_dgB_MX.RowFilter = "";
             for (int i = 0; i < dv_dgB_MX.Count; i++)
             {
                 if (dv_dgB_MX[i]["GJ_DM"].ToString() != "")
@@ -77,6 +78,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
             }
 
             //本期的扣缴限额必须等于明细应纳税额之和
+            dv_dgB_MX_BQ.RowFilter = "";
             for (int i = 0; i < dv_dgB_MX_BQ.Count; i++)
             {
                 if (dv_dgB_MX_BQ[i]["GJ_DM"].ToString() != "")
@@ -128,10 +130,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
                     for (int j = 0; j < dv_dgB_MX.Count; j++)
                     {
                         decimal YNSE = decimal.Parse(dv_dgB_MX[j]["YNSE"].ToString() == "" ? "0" : dv_dgB_MX[j]["YNSE"].ToString());
-                        // Division by a zero KCXE throws DivideByZeroException once a detail row
-                        // exists for that country.
-                        dv_dgB_MX[j]["JWYNSE"] = Math.Round(bq_JWYNSE * (YNSE / bq_KCXE), 2);
-                        dv_dgB_MX[j]["WBKSE"] = Math.Round(bq_WBKSE * (YNSE / bq_KCXE), 2);
+                        // A zero KCXE gives the row no share instead of dividing by zero.
+                        dv_dgB_MX[j]["JWYNSE"] = bq_KCXE == 0 ? 0m : Math.Round(bq_JWYNSE * (YNSE / bq_KCXE), 2);
+                        dv_dgB_MX[j]["WBKSE"] = bq_KCXE == 0 ? 0m : Math.Round(bq_WBKSE * (YNSE / bq_KCXE), 2);
                         // YBJSE is what is left of YNSE after the two rounded shares are taken
                         // off.
                         dv_dgB_MX[j]["YBJSE"] = YNSE - decimal.Parse(dv_dgB_MX[j]["JWYNSE"].ToString() == "" ? "0" : dv_dgB_MX[j]["JWYNSE"].ToString()) - decimal.Parse(dv_dgB_MX[j]["WBKSE"].ToString() == "" ? "0" : dv_dgB_MX[j]["WBKSE"].ToString());
