@@ -184,7 +184,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 		/// </summary>
 		private void CaculateOne()
 		{
-			_YNSSDE_Control.Value = ((ConvertControlValueToDouble(_SRE_Control)) - (ConvertControlValueToDouble(_SRE_Control))
+			_YNSSDE_Control.Value = ((ConvertControlValueToDouble(_SRE_Control))
 					 - (ConvertControlValueToDouble(_MSSRE_Control))
 					 - (ConvertControlValueToDouble(_YXKCDSF_Control))
 					 - (ConvertControlValueToDouble(_FYKCBZ_Control))
@@ -199,7 +199,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 			// The current payment is added only when it is below 1600. For example, 1200 adds 1200
 			// and 1600 adds 0.
 			_YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) + (Convert.ToDouble(currentPayment) < 1600 ? 1 : 0) * Convert.ToDouble(currentPayment)
-				- ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_MSSRE_Control)
+				- ConvertControlValueToDouble(_MSSRE_Control)
 				- ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)
 				).ToString();
 		}
