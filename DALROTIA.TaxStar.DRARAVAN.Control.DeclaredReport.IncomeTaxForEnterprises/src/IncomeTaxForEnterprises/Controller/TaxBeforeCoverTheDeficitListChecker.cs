@@ -69,10 +69,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             return _container.GetUIControlWithName(name);
         }
 
-        private double getValue(object o)
+        private decimal getValue(object o)
         {
             TextBoxJE txt = ((TextBoxJE)o);
-            return Convert.ToDouble(txt.Text == "" ? "0" : txt.Text);
+            return Convert.ToDecimal(txt.Text == "" ? "0" : txt.Text);
         }
     }
 }
