@@ -46,5 +46,25 @@ namespace IndividualIncomeTax.Tests
 			Assert.Equal("周平", found[1]["NSRXM"].ToString());
 			Assert.Equal(45m, decimal.Parse(found[1]["YKSE"].ToString()));
 		}
+
+		/// <summary>
+		/// The same list's total line sums the pension deduction (YALBXKC) like the other insurance columns
+		/// </summary>
+		[Fact]
+		public void GoldTaxWithholdingListTotalsThePensionDeduction()
+		{
+			DataTable grid = null;
+			Filing.File("33G3", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "txtYalbx", "640.00");
+				Person(r, "孙丽", "130302198502022344", "9000.00");
+				Filing.Set(r, "txtYalbx", "400.00");
+				Person(r, "周平", "130302197003031233", "5000.00");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+			});
+			Assert.Equal(3, grid.Rows.Count);
+			string total = grid.Rows[2]["YALBXKC"].ToString();
+			Assert.Equal(1040m, total == "" ? 0m : decimal.Parse(total));
+		}
 	}
 }
