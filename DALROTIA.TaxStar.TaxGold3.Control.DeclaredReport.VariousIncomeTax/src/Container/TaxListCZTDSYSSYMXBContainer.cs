@@ -76,7 +76,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 for (int i = 0; i < dv.Count; i++)
                 {
                     if (currentID == dv[i]["XH"].ToString())
-                        return;
+                        continue;
 
                     // This code is matched against the ZSPM_DM column, although the message shown
                     // to the user speaks of land grade.
@@ -87,8 +87,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 }
             }
 
-            // The period and month checks run only after the duplicate scan has finished without
-            // leaving the method.
+            // The period and month checks run once the duplicate scan has finished.
             CheckSksq();
 
             CheckJsyf();
