@@ -88,17 +88,17 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
             string zspmDm = _container.GetUIControlWithName("cobZSPM").Value.ToString();
             string xh = _container.GetUIControlWithName("txtXh").Value.ToString();
             DataView dv = _dg.DataSource;
-            // The scan stops at the first row with the current XH, so rows after it are not
-            // checked for a duplicate ZSPM_DM.
+            // The row with the current XH is the one being saved and is passed over; every
+            // other row is checked for a duplicate ZSPM_DM.
             if (dv.Count > 0)
             {
                 for (int i = 0; i < dv.Count; i++)
                 {
-                    // A matching XH means the row being saved is an existing one, and the whole
-                    // check returns early, skipping CheckSksq as well.
+                    // A matching XH means the row being saved is an existing one; it is not
+                    // compared with itself.
                     if (xh == dv[i]["XH"].ToString())
                     {
-                        return;
+                        continue;
                     }
                     if (zspmDm == dv[i]["ZSPM_DM"].ToString())
                     {
@@ -107,7 +107,6 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                 }
             }
 
-            // Reached only when no row has the current XH.
             CheckSksq();
         }
 
