@@ -541,10 +541,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 			this.label48.Value = "三、增值额";
 			this.txtJE8_4.BackColor = System.Drawing.Color.WhiteSmoke;
-			this.txtJE8_4.BehindDotLength = 6;
+			this.txtJE8_4.BehindDotLength = 2;
 			this.txtJE8_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.txtJE8_4.ForeColor = System.Drawing.Color.Black;
-			this.txtJE8_4.ForwardDotLength = 5;
+			this.txtJE8_4.ForwardDotLength = 12;
 			this.txtJE8_4.IMaxLength = 32767;
 			this.txtJE8_4.Location = new System.Drawing.Point(500, 385);
 			((TaxTextBoxNumber)this.txtJE8_4).MaxValue = decimal.MaxValue;
