@@ -66,6 +66,35 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
+		/// TaxGold3 VariousIncomeTax property tax on the value (3215): a property acquired in an earlier year is taxed for every
+		/// month of the period, and a line saved over again is still refused for a period not ending on a month's last day
+		/// </summary>
+		[Fact]
+		public void PropertyTaxMonthsAndEditedLinesAreChecked()
+		{
+			string months = null;
+			Filing.File("3215", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "dtpSSRQQ", "2026-01-01");
+				Filing.Set(r, "dtpSSRQZ", "2026-06-30");
+				Filing.Set(r, "dtpCSQDRQ", "2025-09-15");
+				months = Filing.Get(r, "txtJSYFS");
+				Filing.Set(r, "txtFCMC", "烟叶仓库");
+				Filing.Set(r, "txtFCYZ", "2000000.00");
+				Filing.Set(r, "txtJSYFS", "6");
+				Filing.Enter(r, "txtBQJMSE");
+				Filing.Set(r, "txtXh", "1");
+				Filing.Set(r, "txtFCMC", "烟叶仓库");
+				Filing.Set(r, "txtFCYZ", "2000000.00");
+				Filing.Set(r, "txtJSYFS", "6");
+				Filing.Set(r, "dtpSSRQZ", "2026-06-29");
+				Filing.Enter(r, "txtBQJMSE");
+			});
+			Assert.Equal(6m, decimal.Parse(months));
+			Assert.Contains("税款终止日期错误！", Host.Message.Shown);
+		}
+
+		/// <summary>
 		/// DeclaredReport resource tax (23H1): the item's rate comes from its code table, the tax is the sales at that rate,
 		/// saved and found again in the query screen
 		/// </summary>
