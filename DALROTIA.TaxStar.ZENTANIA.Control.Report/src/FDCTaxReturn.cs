@@ -1327,7 +1327,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(569, 198);
             this.dgGridData.TabIndex = 1103;
             this.dgGridData.Value = null;

@@ -795,7 +795,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(569, 142);
             this.dgGridData.TabIndex = 1000;
             this.dgGridData.Value = null;

@@ -237,7 +237,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(569, 231);
             this.dgGridData.TabIndex = 3137;
             this.dgGridData.Value = null;

@@ -2295,7 +2295,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             this.dgData.ReadOnly = true;
             this.dgData.RowHeaderWidth = 30;
             this.dgData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgData.Size = new System.Drawing.Size(570, 178);
             this.dgData.TabIndex = 54;
             this.dgData.Value = null;

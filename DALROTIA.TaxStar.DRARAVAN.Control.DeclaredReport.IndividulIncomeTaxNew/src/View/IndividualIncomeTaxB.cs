@@ -559,7 +559,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 			this.dgGridData1.ReadOnly = true;
 			this.dgGridData1.RowHeaderWidth = 30;
 			this.dgGridData1.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData1.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData1.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData1.Size = new System.Drawing.Size(570, 169);
 			this.dgGridData1.TabIndex = 1149;
 			this.dgGridData1.Value = null;
@@ -1447,7 +1447,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(570, 179);
 			this.dgGridData.TabIndex = 54;
 			this.dgGridData.Value = null;

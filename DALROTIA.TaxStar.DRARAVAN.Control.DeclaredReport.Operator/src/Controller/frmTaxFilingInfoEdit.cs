@@ -210,7 +210,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 			this.dgYhxm.ReadOnly = true;
 			this.dgYhxm.RowHeaderWidth = 30;
 			this.dgYhxm.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgYhxm.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgYhxm.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgYhxm.Size = new System.Drawing.Size(447, 155);
 			this.dgYhxm.TabIndex = 1027;
 			this.dgYhxm.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {

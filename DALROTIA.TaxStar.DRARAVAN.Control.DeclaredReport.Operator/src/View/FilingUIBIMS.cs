@@ -337,7 +337,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
 			this.dgReportList.ReadOnly = true;
 			this.dgReportList.RowHeaderWidth = 30;
 			this.dgReportList.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgReportList.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgReportList.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgReportList.Size = new System.Drawing.Size(586, 167);
 			this.dgReportList.TabIndex = 502;
 			this.dgReportList.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {
@@ -430,7 +430,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
 			this.dgTaxFiling.ReadOnly = true;
 			this.dgTaxFiling.RowHeaderWidth = 30;
 			this.dgTaxFiling.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgTaxFiling.Size = new System.Drawing.Size(586, 169);
 			this.dgTaxFiling.TabIndex = 500;
 			this.dgTaxFiling.Value = null;

@@ -230,7 +230,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
             this.dgTaxFiling.ReadOnly = true;
             this.dgTaxFiling.RowHeaderWidth = 30;
             this.dgTaxFiling.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgTaxFiling.Size = new System.Drawing.Size(586, 152);
             this.dgTaxFiling.TabIndex = 500;
             this.dgTaxFiling.Value = null;

@@ -345,7 +345,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
             this.dgTaxFiling.ReadOnly = true;
             this.dgTaxFiling.RowHeaderWidth = 30;
             this.dgTaxFiling.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgTaxFiling.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgTaxFiling.Size = new System.Drawing.Size(257, 46);
             this.dgTaxFiling.TabIndex = 1029;
             this.dgTaxFiling.Value = null;

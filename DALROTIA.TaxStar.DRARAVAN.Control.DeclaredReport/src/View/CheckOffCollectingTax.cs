@@ -588,7 +588,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(569, 251);
 			this.dgGridData.TabIndex = 3;
 			this.dgGridData.Value = null;

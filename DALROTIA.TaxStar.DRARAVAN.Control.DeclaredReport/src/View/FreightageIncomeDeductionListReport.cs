@@ -235,7 +235,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(570, 231);
 			this.dgGridData.TabIndex = 540;
 			this.dgGridData.Value = null;

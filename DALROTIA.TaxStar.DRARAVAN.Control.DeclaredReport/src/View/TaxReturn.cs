@@ -633,7 +633,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(568, 191);
             this.dgGridData.TabIndex = 1000;
             this.dgGridData.Value = null;

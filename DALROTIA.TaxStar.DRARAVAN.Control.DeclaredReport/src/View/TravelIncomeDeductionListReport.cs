@@ -274,7 +274,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(599, 225);
             this.dgGridData.TabIndex = 540;
             this.dgGridData.Value = null;

@@ -309,7 +309,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
 			dgReportInfo.ReadOnly = true;
 			dgReportInfo.RowHeaderWidth = 30;
 			dgReportInfo.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			dgReportInfo.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			dgReportInfo.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			dgReportInfo.Size = new System.Drawing.Size(586, 238);
 			dgReportInfo.TabIndex = 500;
 			dgReportInfo.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {

@@ -308,7 +308,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
 			this.dgReportInfo.ReadOnly = true;
 			this.dgReportInfo.RowHeaderWidth = 30;
 			this.dgReportInfo.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgReportInfo.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgReportInfo.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgReportInfo.Size = new System.Drawing.Size(586, 238);
 			this.dgReportInfo.TabIndex = 500;
 			this.dgReportInfo.TableStyles.AddRange(new System.Windows.Forms.DataGridTableStyle[] {

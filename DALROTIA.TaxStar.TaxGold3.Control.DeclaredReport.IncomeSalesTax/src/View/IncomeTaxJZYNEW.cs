@@ -1249,7 +1249,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             dgGridData.ReadOnly = true;
             dgGridData.RowHeaderWidth = 30;
             dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             dgGridData.Size = new System.Drawing.Size(588, 188);
             dgGridData.TabIndex = 1346;
             dgGridData.Value = null;

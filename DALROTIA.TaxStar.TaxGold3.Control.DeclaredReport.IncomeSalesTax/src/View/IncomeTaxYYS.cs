@@ -428,7 +428,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(567, 209);
 			this.dgGridData.TabIndex = 1348;
 			this.dgGridData.Value = null;

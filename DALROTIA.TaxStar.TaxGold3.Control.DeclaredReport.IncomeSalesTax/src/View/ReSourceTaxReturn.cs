@@ -411,7 +411,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.dgGridData1.ReadOnly = true;
             this.dgGridData1.RowHeaderWidth = 30;
             this.dgGridData1.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData1.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData1.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData1.Size = new System.Drawing.Size(966, 203);
             this.dgGridData1.TabIndex = 1445;
             this.dgGridData1.Value = null;
@@ -1143,7 +1143,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(966, 188);
             this.dgGridData.TabIndex = 1346;
             this.dgGridData.Value = null;

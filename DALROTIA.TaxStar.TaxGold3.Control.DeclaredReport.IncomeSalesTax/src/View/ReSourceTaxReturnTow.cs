@@ -1007,7 +1007,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.dgData.ReadOnly = true;
             this.dgData.RowHeaderWidth = 30;
             this.dgData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgData.Size = new System.Drawing.Size(570, 188);
             this.dgData.TabIndex = 54;
             this.dgData.Value = null;

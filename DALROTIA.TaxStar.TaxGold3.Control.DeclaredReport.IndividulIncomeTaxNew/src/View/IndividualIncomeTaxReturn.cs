@@ -515,7 +515,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(571, 180);
 			this.dgGridData.TabIndex = 1000;
 			this.dgGridData.Value = null;

@@ -507,7 +507,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.dgGridData0.ReadOnly = true;
 			this.dgGridData0.RowHeaderWidth = 30;
 			this.dgGridData0.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData0.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData0.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData0.Size = new System.Drawing.Size(678, 208);
 			this.dgGridData0.TabIndex = 1753;
 			this.dgGridData0.Value = null;
@@ -1250,7 +1250,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
 			this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-			this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+			this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(680, 193);
 			this.dgGridData.TabIndex = 1690;
 			this.dgGridData.Value = null;

@@ -332,7 +332,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.dgGridData.ReadOnly = true;
 			this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
 			this.dgGridData.Size = new System.Drawing.Size(796, 199);
 			this.dgGridData.TabIndex = 1662;
 			this.dgGridData.Value = null;

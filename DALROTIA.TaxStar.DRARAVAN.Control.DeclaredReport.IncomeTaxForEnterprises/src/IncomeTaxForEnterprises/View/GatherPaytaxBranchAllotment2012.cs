@@ -1050,7 +1050,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(610, 169);
             this.dgGridData.TabIndex = 1135;
             this.dgGridData.Value = null;

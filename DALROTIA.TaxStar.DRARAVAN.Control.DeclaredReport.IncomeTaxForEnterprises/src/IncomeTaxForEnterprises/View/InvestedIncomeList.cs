@@ -1021,7 +1021,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(570, 178);
             this.dgGridData.TabIndex = 54;
             this.dgGridData.Value = null;

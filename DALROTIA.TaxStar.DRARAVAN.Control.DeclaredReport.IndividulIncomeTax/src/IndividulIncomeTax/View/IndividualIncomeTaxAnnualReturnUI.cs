@@ -609,7 +609,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             this.dgGridData.ReadOnly = true;
             this.dgGridData.RowHeaderWidth = 30;
             this.dgGridData.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData.Size = new System.Drawing.Size(608, 199);
             this.dgGridData.TabIndex = 93;
             this.dgGridData.Value = null;
@@ -746,7 +746,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             this.dgGridData0.ReadOnly = true;
             this.dgGridData0.RowHeaderWidth = 30;
             this.dgGridData0.SelectionBackColor = System.Drawing.Color.MidnightBlue;
-            this.dgGridData0.SelectionForeColor = System.Drawing.Color.MidnightBlue;
+            this.dgGridData0.SelectionForeColor = System.Drawing.Color.WhiteSmoke;
             this.dgGridData0.Size = new System.Drawing.Size(608, 122);
             this.dgGridData0.TabIndex = 1119;
             this.dgGridData0.Value = null;
