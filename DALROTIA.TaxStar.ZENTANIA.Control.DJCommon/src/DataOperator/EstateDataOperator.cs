@@ -97,7 +97,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.DJCommon.DataOperator
             {
                 return true;
             }
-            if(left.Equals(right))
+            if(left != null && left.Equals(right))
             {
                 return true;
             }
