@@ -90,15 +90,22 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void MonthAndQuarterTaxReturnTypeB2012Nb_Load(object sender, EventArgs e)
         {
-            if (!queryState)
+            // The assessed levy method is kept in query state too: a later date change restores it from these copies.
+            if (_taxCansultantForReportInfo != null && _taxCansultantForReportInfo.taxPaymentFoundationMode != null)
             {
-                dtpTbrq.Value = this.GetServerTime();
-
                 _zsfsdmTemp = _taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
                 _hdfsdmTemp = _taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM;
                 _yssdlTemp = _taxCansultantForReportInfo.taxPaymentFoundationMode.YSSDL;
                 _hdseTemp = _taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE;
-                dtpSkzzrq_Leave(dtpSkzzrq, new EventArgs());
+            }
+            if (!queryState)
+            {
+                dtpTbrq.Value = this.GetServerTime();
+
+                if (_taxCansultantForReportInfo != null && _taxCansultantForReportInfo.taxPaymentFoundationMode != null)
+                    dtpSkzzrq_Leave(dtpSkzzrq, new EventArgs());
+                else
+                    CustemInit();
 
                 //不显示优惠文书
                 if (_dataOperator.IsEIClient)
