@@ -82,7 +82,7 @@ namespace BLL
             }
         }
 
-        private static decimal ToAmount(object value)
+        internal static decimal ToAmount(object value)
         {
             string s = value.ToString();
             return s.Trim().Length == 0 ? 0m : Convert.ToDecimal(s);

@@ -69,19 +69,14 @@ ZgxcNstzmxb bll = new ZgxcNstzmxb();
 foreach (DataRow dr in dt.Rows)
 {
 model.ID = Convert.ToInt32(dr["ID"]);
-model.zzje = ToAmount(dr["zzje"]);
-model.ssgdkcl = ToAmount(dr["ssgdkcl"]);
-model.ycndLjkce = ToAmount(dr["ycndLjkce"]);
-model.ssje = ToAmount(dr["ssje"]);
-model.nstzje = ToAmount(dr["nstzje"]);
-model.yhndLjkce = ToAmount(dr["yhndLjkce"]);
+model.zzje = QyczNstzmxb.ToAmount(dr["zzje"]);
+model.ssgdkcl = QyczNstzmxb.ToAmount(dr["ssgdkcl"]);
+model.ycndLjkce = QyczNstzmxb.ToAmount(dr["ycndLjkce"]);
+model.ssje = QyczNstzmxb.ToAmount(dr["ssje"]);
+model.nstzje = QyczNstzmxb.ToAmount(dr["nstzje"]);
+model.yhndLjkce = QyczNstzmxb.ToAmount(dr["yhndLjkce"]);
 bll.Update(model);
 }
-}
-private static decimal ToAmount(object value)
-{
-string s = value.ToString();
-return s.Trim().Length == 0 ? 0m : Convert.ToDecimal(s);
 }
 /// <summary>
 /// For each mapping, reads column zdmc of the ZgxcNstzmxb row whose ClassCode equals the mapping's
