@@ -388,7 +388,7 @@ namespace DAL
                     {
                         if (table[j].Gjgx != "")
                         {
-                            j_X = string.Join("", ary, 0, i) + "(" + table[j].Gjgx + ")" + string.Join("", ary, i + 1, ary.Length - i - 1);
+                            j_X = ary[i] = "(" + table[j].Gjgx + ")";
                         }
                     }
                 }
@@ -396,7 +396,7 @@ namespace DAL
 
             if (j_X != "")
             {
-                return operation(j_X, table);
+                return operation(string.Join("", ary), table);
             }
             else
             {

@@ -372,7 +372,7 @@ namespace DAL
                     {
                         if (table[j].Gjgx != "")
                         {
-                            gs = string.Join("", ary, 0, i) + "(" + table[j].Gjgx + ")" + string.Join("", ary, i + 1, ary.Length - i - 1);
+                            gs = ary[i] = "(" + table[j].Gjgx + ")";
                         }
                     }
                 }
@@ -381,7 +381,7 @@ namespace DAL
             #region 进行递归运算 已经没有公式，没有切分
             if (gs != "")
             {
-                return operation(gs, table);
+                return operation(string.Join("", ary), table);
             }
             else
             {
