@@ -329,6 +329,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
                 this.chkKJZE_SYDW.Checked = false;
@@ -351,6 +352,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_QY.Checked = false;
                 this.chkKJZE_SYDW.Checked = false;
@@ -373,6 +375,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_SYDW.Checked = false;
@@ -395,6 +398,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -417,6 +421,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -439,6 +444,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -461,6 +467,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -483,6 +490,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -505,6 +513,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -527,6 +536,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -549,6 +559,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -571,6 +582,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
@@ -593,6 +605,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.chkKJZE_YBQY.Checked = false;
                 this.chkKJZE_YH.Checked = false;
                 this.chkKJZE_ZQ.Checked = false;
+                this.chkKJZE_BX.Checked = false;
                 this.chkKJZE_DB.Checked = false;
                 this.chkKJZE_XQY.Checked = false;
                 this.chkKJZE_QY.Checked = false;
