@@ -1501,6 +1501,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             {
                 this.txtJE13.Text = this.txtJE11.Text;
             }
+            this.txtJE14_TextChanged(sender, e);
 
         }
 
