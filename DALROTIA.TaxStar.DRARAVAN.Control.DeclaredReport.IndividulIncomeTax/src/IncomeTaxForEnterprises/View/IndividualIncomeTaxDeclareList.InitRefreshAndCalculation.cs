@@ -404,11 +404,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         //设置本次实际应纳税额
         private void SettxtLjje31_hsqj()
         {
-            // For 2011, a period ending before September gives a negative new-table weight, and
-            // all of this is scaled by bili.
+            // For 2011, the old table covers at most the first eight months and the new table the
+            // rest, and all of this is scaled by bili.
             if (Convert.ToDateTime(this.dtpSbzzrq.Value).Year == 2011)
             {
                 int months = Convert.ToDateTime(this.dtpSbzzrq.Value).Month;
+                int oldMonths = Math.Min(months, 8);
                 decimal bili = (decimal)1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
@@ -416,7 +417,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     // without a ratio. A zero txtLjje29 would divide by zero.
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
                 }
-                decimal ynse = (getTxtValue(txtYJSE_new) / (decimal)months * (decimal)(months - 8) + getTxtValue(txtYJSE) / (decimal)months * (decimal)8) * bili;
+                decimal ynse = (getTxtValue(txtYJSE_new) / (decimal)months * (decimal)(months - oldMonths) + getTxtValue(txtYJSE) / (decimal)months * (decimal)oldMonths) * bili;
                 this.txtLjje31.Text = ynse.ToString("0.00");
                 this.txtLjje30.Text = this.txtSL_new.Text;
             }
@@ -660,12 +661,13 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             if (Convert.ToDateTime(this.dtpSbzzrq.Value).Year == 2011)
             {
                 int months = Convert.ToDateTime(this.dtpSbzzrq.Value).Month;
+                int oldMonths = Math.Min(months, 8);
                 decimal bili = (decimal)1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
                 }
-                decimal ynse = (getTxtValue(txtYJSE_new) / (decimal)months * (decimal)(months - 8) + getTxtValue(txtYJSE) / (decimal)months * (decimal)8) * bili;
+                decimal ynse = (getTxtValue(txtYJSE_new) / (decimal)months * (decimal)(months - oldMonths) + getTxtValue(txtYJSE) / (decimal)months * (decimal)oldMonths) * bili;
                 this.txtLjje31.Text = ynse.ToString("0.00");
                 this.txtLjje30.Text = this.txtSL_new.Text;
             }
