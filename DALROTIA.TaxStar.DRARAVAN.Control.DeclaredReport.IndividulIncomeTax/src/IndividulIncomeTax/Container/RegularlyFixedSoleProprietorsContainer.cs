@@ -58,12 +58,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
         {
             string[] values = base.GetControlValues();
             // Index 8 is GRSDS_YNSE in CONTROLNAMES order. When it is blank, the
-            // personal-income-tax paid value at 19 and the DFJYFFJ due value at 7 are cleared as
+            // personal-income-tax paid value at 23 and the DFJYFFJ due value at 7 are cleared as
             // well, so these indexes must follow any reordering of CONTROLNAMES.
             if (values[8] == "")
             {
                 values[7] = "";
-                values[19] = "";
+                values[23] = "";
             }
             return values;
         }
