@@ -337,7 +337,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
         {
             // With no rows, the limit, the actual credit and the credit for this level are blanked
             // rather than shown as zero.
-            if (_dt == null || _dt.Rows.Count <= 0)
+            if (_dt == null || _dt.Select().Length <= 0)
             {
                 this._container.GetUIControlWithName("txtKcxe").Value = "";
                 this._container.GetUIControlWithName("txtSjkce").Value = "";
@@ -350,8 +350,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
                 double sjkce = 0;
                 for (int i = 0; i < _dt.Rows.Count; i++)
                 {
-                    // Both sums read the "ynse" and "jwyjse" columns of every row, including rows
+                    // Both sums read the "ynse" and "jwyjse" columns of every row, skipping rows
                     // already marked deleted.
+                    if (_dt.Rows[i].RowState == System.Data.DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     kcxe += DALROTIA.TaxStar.ZG.Common.Utils.ValueConverter.ConvertToDouble(_dt.Rows[i]["ynse"]);
                     jwyjse += DALROTIA.TaxStar.ZG.Common.Utils.ValueConverter.ConvertToDouble(_dt.Rows[i]["jwyjse"]);
                 }
