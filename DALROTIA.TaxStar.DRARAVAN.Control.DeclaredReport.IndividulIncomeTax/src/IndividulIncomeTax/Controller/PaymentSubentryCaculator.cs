@@ -243,9 +243,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
 
         private void CaculateOne()
         {
-            // SRE is both added and subtracted, so the result is the negated sum of the
-            // deductions; e.g. MSSRE 100 and YXKCDSF 50 give "-150".
-            _YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_MSSRE_Control) - ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();
+            // The result is SRE less the sum of the deductions; e.g. SRE 1000 with MSSRE 100
+            // and YXKCDSF 50 gives "850".
+            _YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_MSSRE_Control) - ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString();
         }
 
         private void CaculateTwo()
