@@ -1875,11 +1875,13 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
         /// <param name="e"></param>
         private void CalculateL9C1(object sender, EventArgs e)
         {
-            // Line 9 equals line 1 times the line 7 tax rate. For example, 10000 × 0.2 gives 2000.
-            // The quick deduction on line 8 is not subtracted here.
-            if (this.txtL1C1.Text.Length > 0 && this.txtL7C1.Text.Length > 0)
+            // Line 9 equals line 5 times the line 7 tax rate, less the quick deduction on line 8.
+            // For example, 10000 × 0.2 - 1250 gives 750.
+            if (this.txtL5C1.Text.Length > 0 && this.txtL7C1.Text.Length > 0)
             {
-                double dY5 = Convert.ToDouble(this.txtL1C1.Value) * Convert.ToDouble(this.txtL7C1.Value);
+                double dY5 = Convert.ToDouble(this.txtL5C1.Value) * Convert.ToDouble(this.txtL7C1.Value);
+                if (this.txtL8C1.Text.Length > 0)
+                    dY5 -= Convert.ToDouble(this.txtL8C1.Value);
                 this.txtL9C1.Value = dY5.ToString();
             }
         }
