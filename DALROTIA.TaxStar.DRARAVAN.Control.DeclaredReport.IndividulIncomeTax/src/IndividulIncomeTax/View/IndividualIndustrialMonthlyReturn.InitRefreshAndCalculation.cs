@@ -571,7 +571,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
                     // Started before August: new 1200, old 600, end 12, start 5 gives 100 × 4 + 50
                     // × 3 = 550.
-                    txtJe = getTxtValue(txtYjsenew) / iEndZS * (iEndZS - 8) + getTxtValue(txtYjseOld) / iEndZS * (8 - iStartZS);
+                    txtJe = getTxtValue(txtYjsenew) / iEndZS * Math.Max(iEndZS - 8, 0) + getTxtValue(txtYjseOld) / iEndZS * (Math.Min(iEndZS, 8) - iStartZS);
                     txtByyjselj.Text = txtJe.ToString("0.00");
                 }
                 else
@@ -580,7 +580,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
                     iEndZS = Convert.ToDateTime(dtpSkzzrq.Value).Month;
 
                     // Started before 2011: new 1200, old 600, end 12 gives 100 × 4 + 50 × 8 = 800.
-                    txtJe = getTxtValue(txtYjsenew) / iEndZS * (iEndZS - 8) + getTxtValue(txtYjseOld) / iEndZS * 8;
+                    txtJe = getTxtValue(txtYjsenew) / iEndZS * Math.Max(iEndZS - 8, 0) + getTxtValue(txtYjseOld) / iEndZS * Math.Min(iEndZS, 8);
                     txtByyjselj.Text = txtJe.ToString("0.00");
                 }
             }
