@@ -1506,6 +1506,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 			this.dtpSbjsrq.TabIndex = 1390;
 			this.dtpSbjsrq.Text = "2006/06/16";
 			this.dtpSbjsrq.Value = new System.DateTime(2006, 6, 16, 0, 0, 0, 0);
+			this.dtpSbjsrq.Enter += new System.EventHandler(this.dtpSbjsrq_Enter);
 			this.dtpSbjsrq.Leave += new System.EventHandler(this.dtpSbjsrq_Leave);
 			this.dtpSbjsrq.TextChanged += new System.EventHandler(this.dtpSbjsrq_TextChanged);
 			// 
@@ -2172,9 +2173,16 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 			return  je_old;			
 		}
 
+		private DateTime sbjsrqOnEnter;
+
+		private void dtpSbjsrq_Enter(object sender, System.EventArgs e)
+		{
+			sbjsrqOnEnter = Convert.ToDateTime(dtpSbjsrq.Value);
+		}
+
 		/// <summary>
-		/// After the end date is left, the calculators are rebuilt for the new period and row 1 is
-		/// cleared. Clearing row 1 cascades an empty basis through both calculators, so rows 8 and
+		/// After the end date is left, the calculators are rebuilt for the new period, and if the
+		/// date was changed row 1 is cleared. Clearing row 1 cascades an empty basis through both calculators, so rows 8 and
 		/// 9 are recomputed from scratch rather than left from the old period.
 		/// </summary>
 		private void dtpSbjsrq_Leave(object sender, System.EventArgs e)
@@ -2182,7 +2190,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 			setTaxLiabilityCalculator();
 			setTaxLiabilityCalculator_Hsqj_old();
 			setTaxLiabilityCalculator_Hsqj_new();
-			this.txtJe1.Text="";
+			if (Convert.ToDateTime(dtpSbjsrq.Value) != sbjsrqOnEnter)
+				this.txtJe1.Text="";
 		}
 
 		/// <summary>
