@@ -1185,6 +1185,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
         private void dtpSkzzrq_Leave(object sender, EventArgs e)
         {
             setTaxLiabilityCalculator();
+            if (cobSDXM.SelectedIndex > -1)
+                this.CaculateJfye(cobSDXM.SelectedValue);
         }
 
         /// <summary>
