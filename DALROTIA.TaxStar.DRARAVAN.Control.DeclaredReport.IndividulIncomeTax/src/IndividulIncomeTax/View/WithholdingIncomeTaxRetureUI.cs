@@ -2119,13 +2119,21 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 		{
 			// Both the calculator and the standard depend on the period end date, so both are
 			// refreshed here.
-			this.setTaxLiabilityCalculator();
+			this.resetTaxLiabilityCalculator();
 			this.getFykcbz();
+		}
+
+		private void resetTaxLiabilityCalculator()
+		{
+			if (this.cobSDXM.SelectedIndex > -1 && this.cobSDXM.SelectedValue == "0100" && this.cobYNSXM.SelectedValue.ToString() == "30")
+				this.setTaxLiabilityCalculatorGZXJ();
+			else
+				this.setTaxLiabilityCalculator();
 		}
 
 		private void dtpSkzzrq_TextChanged(object sender, System.EventArgs e)
 		{
-			this.setTaxLiabilityCalculator();
+			this.resetTaxLiabilityCalculator();
 			this.getFykcbz();
 		}
 	}
