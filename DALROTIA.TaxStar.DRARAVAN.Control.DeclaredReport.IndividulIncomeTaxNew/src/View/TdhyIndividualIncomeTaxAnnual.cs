@@ -1715,6 +1715,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
             // This runs after base.Init() so that _dataOperator and the controls are ready. It
             // runs again later whenever the period end date changes.
             setTaxLiabilityCalculator();
+            this.dtpSkzzrq.Leave += new System.EventHandler(this.dtpSkzzrq_Leave);
+            this.dtpSkzzrq.TextChanged += new System.EventHandler(this.dtpSkzzrq_TextChanged);
 
             //税率控制
             new TaxableIncomeControlsController(
