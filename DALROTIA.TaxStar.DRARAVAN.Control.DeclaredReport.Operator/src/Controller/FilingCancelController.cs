@@ -224,9 +224,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             string jsjdm = _dsReport.Tables["SB_SBZL"].DefaultView[index]["jsjdm"].ToString();
             ReportIDInfo info = GetReportIDInfo(index);
             DataSet ds = _reportCommonOperator.GeSingleFilingReport(info.ID, info.Code);
-            // A copy of the list table is added under the name DJ_NSRXX because a DataSet cannot
-            // hold two tables with one name and a table cannot belong to two DataSets.
-            DataTable dtZl = _dsReport.Tables["SB_SBZL"].Copy();
+            // A copy of the taxpayer table DJ_NSRXX is added rather than the table itself because
+            // a table cannot belong to two DataSets.
+            DataTable dtZl = _dsReport.Tables["DJ_NSRXX"].Copy();
             dtZl.TableName = "DJ_NSRXX";
             ds.Tables.Add(dtZl);
             // If the single-report data carries no SB_SBZL table, one is built from the list data
