@@ -563,9 +563,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 
         public bool CancelBIMSReportInfo()
         {
-            // The grid row index is used directly as a COMMON row index. This holds only while the
-            // view keeps table order.
-            string BIMSID = _importDataTemp.Tables["COMMON"].Rows[((DataGrid)this._container.GetUIControlWithName("dgReportList")).CurrentRowIndex]["BIMSID"].ToString();
+            // The grid row index is resolved through the grid's view, so the selected entry is used
+            // whatever the sort order.
+            string BIMSID = ((DataGrid)this._container.GetUIControlWithName("dgReportList")).DataSource[((DataGrid)this._container.GetUIControlWithName("dgReportList")).CurrentRowIndex]["BIMSID"].ToString();
             bool result = this._reportBimsOperator.CancelBIMSReportInfo(BIMSID);
             if (result)
             {
@@ -578,7 +578,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
         {
             // Removing the row also removes it from the grid's view. When rows remain, the new
             // current entry is rebuilt. When none remain, nothing is rebuilt.
-            _importDataTemp.Tables["COMMON"].Rows.RemoveAt(((DataGrid)this._container.GetUIControlWithName("dgReportList")).CurrentRowIndex);
+            _importDataTemp.Tables["COMMON"].Rows.Remove(((DataGrid)this._container.GetUIControlWithName("dgReportList")).DataSource[((DataGrid)this._container.GetUIControlWithName("dgReportList")).CurrentRowIndex].Row);
 
             if (_importDataTemp.Tables["COMMON"].Rows.Count > 0) this.dgReportList_Click();
         }
