@@ -122,7 +122,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             {
                 if (_dsReport.Tables["SB_SBZL"].DefaultView[i]["ID"].ToString()==zlid)
                 {
-                    dt.ImportRow(_dsReport.Tables["SB_SBZL"].Rows[i]);
+                    dt.ImportRow(_dsReport.Tables["SB_SBZL"].DefaultView[i].Row);
                 }
             }
             return dt;
