@@ -40,12 +40,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
                     //如果已经存在，则跳过
                     if (!_reportIDInfoHash.Contains(dt.Rows[i]["ID"].ToString()))
                     {
-                        _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
+                        System.Windows.Forms.ListViewItem item = _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
                         // The filing date column is always written as yyyy-MM-dd.
-                        _lvReportList.Items[i].SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
+                        item.SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
                         // GetReportIDInfo splits on '|' to get ID and code back, so this format
                         // must not change.
-                        _lvReportList.Items[i].Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
+                        item.Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
                         _reportIDInfoHash[dt.Rows[i]["ID"].ToString()] = "";
                     }
                     // This runs for rows that were skipped as well, so a known report still gets
@@ -112,9 +112,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
                     //如果已经存在，则跳过
                     if (!_reportIDInfoHash.Contains(dt.Rows[i]["ID"].ToString()))
                     {
-                        _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
-                        _lvReportList.Items[i].SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
-                        _lvReportList.Items[i].Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
+                        System.Windows.Forms.ListViewItem item = _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
+                        item.SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
+                        item.Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
                         _reportIDInfoHash[dt.Rows[i]["ID"].ToString()] = "";
                     }
                     RefreshTbrq(dt, i);
@@ -135,9 +135,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
                 //如果已经存在，则跳过
                 if (!_reportIDInfoHash.Contains(dt.Rows[i]["ID"].ToString()))
                 {
-                    _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
-                    _lvReportList.Items[i].SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
-                    _lvReportList.Items[i].Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
+                    System.Windows.Forms.ListViewItem item = _lvReportList.Items.Add(dt.Rows[i]["ZLZJZL_MC"].ToString());
+                    item.SubItems.Add(Convert.ToDateTime(dt.Rows[i]["TBRQ"]).ToString("yyyy-MM-dd"));
+                    item.Tag = dt.Rows[i]["ID"].ToString() + "|" + dt.Rows[i]["ZLZJZL_DM"].ToString();
                     _reportIDInfoHash[dt.Rows[i]["ID"].ToString()] = "";
                 }
                 RefreshTbrq(dt, i);
