@@ -522,14 +522,14 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 			}
 
 			#region 优惠验证
-			double derateSun=0;
+			decimal derateSun=0;
 			// Clone keeps the grid schema, so rows copy across by ItemArray.
 			this._derateAppendTable=dv.Table.Clone();
 			for(int j=0;j<dv.Count;j++)
 			{
 				if(!dv[j]["SNSE"].Equals(System.DBNull.Value))
 				{
-					derateSun+=Convert.ToDouble(dv[j]["SNSE"]);
+					derateSun+=Convert.ToDecimal(dv[j]["SNSE"]);
 					this._derateAppendTable.Rows.Add(dv[j].Row.ItemArray);
 					this._derateAppendTable.Rows[this._derateAppendTable.Rows.Count-1]["JMSE"]=this._derateAppendTable.Rows[this._derateAppendTable.Rows.Count-1]["SNSE"];
 				}
@@ -542,7 +542,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 				MessageBox.Show("请输入并选择实际优惠金额","提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				return;
 			}
-			else if(!chkNot.Checked&&derateSun!=this._allMoney)
+			else if(!chkNot.Checked&&derateSun!=Convert.ToDecimal(this._allMoney))
 			{
 				MessageBox.Show(string.Format("设置的实际优惠金额之和【{0}】应该为申报表上的减免金额【{1}】",derateSun,this._allMoney),"提示",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				return;
@@ -682,6 +682,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
 		private void ShowData()
 		{
 			int i=dgYhxm.CurrentRowIndex;
+			if(i<0)
+				return;
 			DataView dv=(DataView)dgYhxm.DataSource;
 			txtYhxm.Text=dv[i]["JMXM_MC"].ToString();
 			if(dv[i]["zsxm_dm"].ToString()=="04")//砂石资源税
