@@ -394,7 +394,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         private void button8_Click(object sender, EventArgs e)
         {
             // Moves the current page one position earlier. PageNum must be at least 1, otherwise
-            // Insert(-1) throws. Only the paging button state guards this.
+            // Insert(-1) throws. The check below guards this.
+            if (PageNum < 1 || PageNum >= imglist.Count)
+            {
+                return;
+            }
             Image temp = imglist[PageNum];
             imglist.Remove(temp);
             // imglist and the row's FBLIST must be reordered the same way, because the page index
@@ -428,6 +432,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         {
             // Moves the current page one position later. PageNum must be below imglist.Count - 1
             // for Insert and the later indexing to stay in range.
+            if (PageNum < 0 || PageNum >= imglist.Count - 1)
+            {
+                return;
+            }
             Image temp = imglist[PageNum];
             imglist.Remove(temp);
             imglist.Insert(PageNum + 1, temp);
@@ -523,6 +531,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         {
             imglist.Clear();
             imageList1.Images.Clear();
+            listView1.Items.Clear();
             List<ZGZLFB> _zgzlfblist = _zgzllist[xh].FBLIST;
             listView1.SmallImageList = imageList1;
             listView1.StateImageList = imageList1;
@@ -553,8 +562,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
 
             imglist.Clear();
             imageList1.Images.Clear();
+            listView1.Items.Clear();
             // Pages are fetched only when NSRBH is set. With a blank NSRBH, imglist has just been
-            // cleared and is never rebound, so the viewer keeps its previous image.
+            // cleared and the viewer is emptied below.
             if (_nsrbh.Trim() != "")//有纳税人编号的可以通过外网直接查
             {
                 List<ZGZLFB> _zgzlfbfordel = EDHelper.QueryZLFBList(_sssxid, fszlid, sFgg, sFxc, sFgg);
@@ -589,6 +599,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     dt_grid.Rows[xh][2] = "已采集";
                     dt_grid.Rows[xh][11] = "已采集(共" + _zgzllist[xh].FBLIST.Count.ToString() + "页)";
                 }
+            }
+            else
+            {
+                BindImgList();
+                setFY();
             }
             // Column 9 ("sfdq") set to "1" sends later clicks on this row to bindPhoto, so the
             // cached FBLIST is reused instead of querying again. This is set even when no query
