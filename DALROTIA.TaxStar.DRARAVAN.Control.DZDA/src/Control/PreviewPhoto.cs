@@ -345,8 +345,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         public bool modifyNSRBasicInfo(string SWJG_DM, string NSRBH, string JSJDM, string NEW_NSRBH, string NSRMCC, string NEW_SWJG_DM, string SWBM_DM, string SWGLY_DM, string SWDJLX_DM, string DJZCLX_DM, string HY_DM, string CZYDM)
         {
-            // Unlike the sibling calls, this does not check for a missing form. It needs a form
-            // created by Initialize or ZFWorkInfo first, or it throws NullReferenceException.
+            // Like ZFWorkInfo, this needs no capture form set up first, so one is created here.
+            if (_form == null)
+            {
+                _form = new PreviewPhotoForm();
+            }
             return _form.modifyNSRBasicInfo(SWJG_DM, NSRBH, JSJDM, NEW_NSRBH, NSRMCC, NEW_SWJG_DM, SWBM_DM, SWGLY_DM, SWDJLX_DM, DJZCLX_DM, HY_DM, CZYDM);
         }
 
