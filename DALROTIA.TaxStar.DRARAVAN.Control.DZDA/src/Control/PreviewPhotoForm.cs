@@ -661,10 +661,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     if ((this.imglist != null) && (this.imglist.Count > 0))
                     {
                         // In replace mode the page leaves imglist at PageNum and the new image is
-                        // added at the end, while the FBLIST entry at PageNum has its IMAGE
+                        // inserted at the same index, while the FBLIST entry at PageNum has its IMAGE
                         // replaced in place.
                         this.imglist.RemoveAt(this.PageNum);
-                        this.imglist.Add(image);
+                        this.imglist.Insert(this.PageNum, image);
                         int index = this.dataGridView1.CurrentRow.Index;
                         this._zgzllist[index].FBLIST[this.PageNum].IMAGE = image;
                         // SFXC 2 marks an already archived page (SFCJ 1) as replaced. SFXC 1 marks
@@ -876,6 +876,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         private void dataGridView1_Click(object sender, EventArgs e)
         {
+            if (this.dataGridView1.CurrentRow == null)
+            {
+                return;
+            }
             int rowIndex = this.dataGridView1.CurrentRow.Index;
             string sFgg = this.dataGridView1.Rows[rowIndex].Cells[3].Value.ToString();
             string str2 = this.dataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
@@ -931,7 +935,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     {
                         if (MessageBox.Show("要删除该行吗", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                         {
+                            this._zgzllist.RemoveAt(row.Index);
                             this.dataGridView1.Rows.Remove(row);
+                            this.dt_grid.AcceptChanges();
                         }
                         else
                         {
@@ -1004,6 +1010,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         private void getPhotosAndBind(int xh, string fszlid, string sFgg, string sFgd, string sFxc)
         {
             this.imglist.Clear();
+            this.BindImgList();
             if (this._nsrbh.Trim() != "")
             {
                 System.Collections.Generic.List<DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB> list = this.EDHelper.QueryZLFBList(this._sssxid, fszlid, sFgg, sFxc, sFgg);
@@ -1021,7 +1028,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 }
             }
             this.dt_grid.Rows[xh][9] = "1";
-            this.dt_grid.Rows[xh][10] = "0";
+            this.dt_grid.Rows[xh][10] = (this.dt_grid.Rows[xh][10].ToString() == "1") ? "1" : "0";
             // AcceptChanges commits the flag edits so the DataView does not treat these rows as
             // modified.
             this.dt_grid.AcceptChanges();
@@ -1462,9 +1469,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             if (!flag)
             {
                 this.dt_grid.Rows.Clear();
-                this._zgzllist = this.EDHelper.QuerListForNew(this._sssxid, this._nsrbh, this._swjgdm);
+                this._zgzlfbfordel.Clear();
+                this._zgzllist = (this._ywlsh.Trim() != "") ? this.EDHelper.QueryListForCX(this._sssxid, this._nsrbh) : this.EDHelper.QuerListForNew(this._sssxid, this._nsrbh, this._swjgdm);
                 this.cjdone = 102;
-                this._sfcj = 0;
+                this._sfcj = (this._ywlsh.Trim() != "") ? 1 : 0;
                 this.setCjDone();
                 int num2 = 0;
                 foreach (DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZL zgzl in this._zgzllist)
@@ -1682,7 +1690,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                             if ((this.imglist != null) && (this.imglist.Count > 0))
                             {
                                 this.imglist.RemoveAt(this.PageNum);
-                                this.imglist.Add(image);
+                                this.imglist.Insert(this.PageNum, image);
                                 int index = this.dataGridView1.CurrentRow.Index;
                                 this._zgzllist[index].FBLIST[this.PageNum].IMAGE = image;
                                 if (this._zgzllist[index].FBLIST[this.PageNum].SFCJ == 1)
