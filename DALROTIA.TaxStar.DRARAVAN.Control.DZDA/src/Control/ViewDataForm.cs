@@ -592,6 +592,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         {
             imglist.Clear();
             imageList1.Images.Clear();
+            listView1.Items.Clear();
             List<ZGZLFB> ss = _zgzllist[xh].FBLIST;
             listView1.SmallImageList = this.imageList1;//使用的小图标
             listView1.StateImageList = this.imageList1;//状态图
@@ -622,6 +623,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         {
             imglist.Clear();
             imageList1.Images.Clear();
+            listView1.Items.Clear();
+            this.BindImgList();
             List<ZGZLFB> zgzlfb;
             if (_nsrbh.Trim() != "")//非新办
             {
