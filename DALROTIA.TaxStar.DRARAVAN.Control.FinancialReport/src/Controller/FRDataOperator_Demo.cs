@@ -56,7 +56,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller
 				XmlTextWriter writer=new XmlTextWriter(mStream,Encoding.Default);
 				xslTran.Load(_xslFileName + "_DB2UI.xsl");
 				xslTran.Transform(dataDoc,null,writer);
-				sreader = new StringReader(System.Text.Encoding.Default.GetString(mStream.GetBuffer()));
+				writer.Flush();
+				sreader = new StringReader(System.Text.Encoding.Default.GetString(mStream.ToArray()));
 				_custUIDS.ReadXml(sreader);
 				writer.Close();
 				sreader.Close();
@@ -90,6 +91,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller
 			MemoryStream mStream=new MemoryStream();
 			XmlTextWriter writer=new XmlTextWriter(mStream,Encoding.Default);
 			xslTran.Transform(dataDoc,null,writer);
+			writer.Flush();
 			
 			// On a first save, add the only row this class writes.
 			if (_dt.Rows.Count < 1)
@@ -101,7 +103,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Controller
 			aRow["NSRBH"] = nsrbh;
 			aRow["ZLXH"] = 1;
 			aRow["ZLZJZL_DM"] = zlzjzl;
-			aRow["WSNR"] = mStream.GetBuffer();
+			aRow["WSNR"] = mStream.ToArray();
 			aRow["ZFBZ"] = "N";
 			// Requires a "txtBSQ" control in the container.
 			aRow["BSQ"] = (_container.GetUIControlWithName("txtBSQ") as IUIControlWithValue).Value;
