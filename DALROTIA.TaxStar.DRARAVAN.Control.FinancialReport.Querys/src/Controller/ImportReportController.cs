@@ -206,16 +206,16 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
                 for (int i = 0; i < _importData.Tables.Count; i++)
                 {
                     // Staging tables named SB_CW_..._NEW hold the rows of every imported report;
-                    // only those whose tempid matches this row replace the table in _saveData, so
+                    // only those whose tempid matches this row replace the table in the copy, so
                     // the viewer shows this report's figures.
                     if (_importData.Tables[i].TableName.ToUpper().StartsWith("SB_CW_") && _importData.Tables[i].TableName.ToUpper().EndsWith("_NEW"))
                     {
                         //处理临时表，使得界面显示数据正确(SB_CW_TEMP_NEW)
                         dt = _importData.Tables[i].Copy();
                         dt.TableName = _importData.Tables[i].TableName;
-                        if (_saveData.Tables.Contains(dt.TableName))
+                        if (ds.Tables.Contains(dt.TableName))
                         {
-                            _saveData.Tables.Remove(dt.TableName);
+                            ds.Tables.Remove(dt.TableName);
                             // The filter works on a fresh copy because clearing the table in place
                             // would change it for everyone else who references it.
                             DataTable dtNew = dt.Copy();//生成一个全新的表，和以前的表内容一直，但是不能在以前的表的基础上做Clear操作（会影响其他引用的地方）
@@ -228,14 +228,13 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
                                 }
                             }
                             // tempid is only used for this filtering and is dropped before the
-                            // table goes back into _saveData.
+                            // table goes into the copy.
                             dtNew.Columns.Remove("tempid");
                             dtNew.TableName = dt.TableName;
-                            _saveData.Tables.Add(dtNew.Copy());
+                            ds.Tables.Add(dtNew.Copy());
                         }
                     }
                 }
-                ds = _saveData.Copy();
             }
             else
             {
