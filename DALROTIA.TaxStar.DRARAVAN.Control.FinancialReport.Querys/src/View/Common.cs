@@ -445,6 +445,18 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
             {
                 new DefaultShowMessage().Show(ex.Message);
             }
+            catch (RemotingException ex)
+            {
+                new DefaultShowMessage().Show(ex.Message);
+            }
+            catch (System.Net.Sockets.SocketException ex)
+            {
+                new DefaultShowMessage().Show(ex.Message);
+            }
+            catch (System.Net.WebException ex)
+            {
+                new DefaultShowMessage().Show(ex.Message);
+            }
         }
 
 		//清空按钮操作
