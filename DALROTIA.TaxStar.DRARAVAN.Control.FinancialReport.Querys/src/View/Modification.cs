@@ -399,7 +399,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
         {
             try
             {
-                // Only ApplicationException is caught here. The condition panel is locked only
+                // ApplicationException and any other failure of the call are reported. The condition panel is locked only
                 // after a successful query, so the list stays tied to the code it was fetched for
                 // until Clear unlocks it.
                 _controller.Query(this._reportCommonOperator.GetCanModifyReport(this.txtTaxPayerID.Text.Trim()), "SB_SBZL");
@@ -408,6 +408,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
             catch (ApplicationException applicationException)
             {
                 new DefaultShowMessage().Show(applicationException.Message);
+            }
+            catch (Exception exception)
+            {
+                new DefaultShowMessage().Show(exception.Message);
             }
         }
 
