@@ -20,6 +20,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 		private Excel.Sheets sheets;
 		private Excel.Worksheet worksheet;
 		private ArrayList myList=null;
+		private ArrayList excelList=null;
 		private string strPrintTitle="";
 		public string PrintTitle
 		{
@@ -98,8 +99,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 					{
 						string colname="";
 						// j/26 is integer division, so Floor has no effect; colidx is the first
-						// letter's offset, e.g. j=27 gives colidx 1 and colname "B" + "B", i.e.
-						// "BB" for row i+1.
+						// letter's offset, e.g. j=27 gives colidx 1 and colname "A" + "B", i.e.
+						// "AB" for row i+1.
 						int colidx=Convert.ToInt32(Math.Floor(Convert.ToDecimal(j/26)));
 						if(colidx>26)
 						{
@@ -107,7 +108,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 							return false;
 						}
 						if(colidx>0)
-							colname=((char)(65+colidx)).ToString();
+							colname=((char)(64+colidx)).ToString();
 						colname=colname+((char)(65+(j%26))).ToString()+(i+1).ToString();							
 						Excel.Range oTmpRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
 						// The rightmost column always starts a new run, so oRange and both ends
@@ -180,7 +181,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 							return false;
 						}
 						if(colidx>0)
-							colname=((char)(65+colidx)).ToString();
+							colname=((char)(64+colidx)).ToString();
 						colname=colname+((char)(65+(j%26))).ToString()+(i+1).ToString();							
 						Excel.Range oTmpRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
 						if(i==Rows-1)
@@ -256,8 +257,8 @@ namespace DALROTIA.TaxStar.CommonComponents
 				if (!this.datPrintDate.Equals(new DateTime(1900,1,1)))
 				{
 					// The date goes in the column after the last data column, e.g. Cols=5 gives
-					// F2; this also wraps with %26.
-					o=((char)(65+(Cols%26))).ToString() + "2";
+					// F2; columns past Z get a two-letter name.
+					o=(Cols>=26 ? ((char)(64+Cols/26)).ToString() : "") + ((char)(65+(Cols%26))).ToString() + "2";
 					oR1=(Excel.Range)worksheet.get_Range(o,System.Reflection.Missing.Value);
 					oR1.Value2=this.datPrintDate.ToString("yyyy年MM月dd日"); 
 				}
@@ -298,6 +299,14 @@ namespace DALROTIA.TaxStar.CommonComponents
 			}			
 			
 			app = new Excel.ApplicationClass();
+			// The Excel processes that appeared while the application started are the ones
+			// CloseExcel may kill.
+			excelList=new ArrayList();
+			foreach(System.Diagnostics.Process s in System.Diagnostics.Process.GetProcessesByName("EXCEL"))
+			{
+				if(!myList.Contains(s.Id))
+					excelList.Add(s.Id);
+			}
 			app.DisplayAlerts = false;
 			workbooks = app.Workbooks;
 			// The temporary text file is opened with format 6 and "," as the delimiter argument.
@@ -346,12 +355,12 @@ namespace DALROTIA.TaxStar.CommonComponents
 				  
 				//杀掉打开的EXCEL进程...,若存在，
 				Process[]MyProcesses = Process.GetProcessesByName("EXCEL");
-				// Any Excel process not recorded at open time is killed, because Quit alone may
-				// leave the interop process running.
+				// The Excel process started by OpenExcel is killed if still present, because Quit
+				// alone may leave the interop process running.
 				for(int i=MyProcesses.Length-1;i>=0;i--)
 				{
-					//kill the ids not in list
-					if(!myList.Contains(MyProcesses[i].Id))
+					//kill the ids started here
+					if(excelList.Contains(MyProcesses[i].Id))
 					{
 						MyProcesses[i].Kill();
 					}
