@@ -1665,14 +1665,14 @@ namespace AppUI.CompanyInformation
                     if (c is TextBox)
                     {
                         // Tag 1751 is a percentage on screen and a fraction in storage. For
-                        // example, 12.5 is saved as "0.13", because ToString("0.00") rounds to two
-                        // places. Text that cannot be parsed is saved as "0.00".
+                        // example, 12.5 is saved as "0.125", with no rounding. Text that cannot
+                        // be parsed is saved as "0".
                         if (c.Tag.ToString() == "1751")
                         {
                             decimal d1 = 0;
                             decimal.TryParse(c.Text.Trim(), out d1);
                             decimal d2 = d1 / 100;
-                            new BLL.TaxItem().Update(c.Tag.ToString(), d2.ToString("0.00"));
+                            new BLL.TaxItem().Update(c.Tag.ToString(), d2.ToString());
                         }
                         else
                         {
