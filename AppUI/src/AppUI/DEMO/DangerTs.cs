@@ -330,6 +330,7 @@ namespace AppUI.DEMO
                                 myNewRow["ba"] = items[0]["ba"].ToString();
                                 myNewRow["yhnr"] = items[0]["yhnr"].ToString();
                                 myNewRow["sqyhxydwj"] = items[0]["sqyhxydwj"].ToString();
+                                myNewRow["yhfs"] = items[0]["yhfs"].ToString();
                                 myNewDT.Rows.Add(myNewRow);
                             }
                         }
@@ -553,9 +554,8 @@ namespace AppUI.DEMO
             
             // Runs only when costs grew faster than revenue. Example: revenue rate 0.05 and cost
             // rate 0.20 give x1 0.15 and x2 3, so |x2| 3 > 0.1 is flagged. A revenue rate of 0
-            // with the cost rate above it throws on the division, which ends DangerTs_Load in its
-            // catch, so the checks and incentive rows after this point are not written.
-            if (yysrbdl2016 < yycbbdl2016)
+            // skips this check, since it is the divisor.
+            if (yysrbdl2016 < yycbbdl2016 && yysrbdl2016 != 0)
             {
                 decimal? x1 = yycbbdl2016 - yysrbdl2016;
                 decimal? x2 = x1 / yysrbdl2016;
@@ -700,12 +700,11 @@ namespace AppUI.DEMO
                 if (drgsds.Length > 0)
                 {
                     csdr = drgsds[0];
-                    // A DataRow field is never C# null, so these tests always pass. A DBNull value
-                    // becomes an empty string, and Convert.ToDecimal then throws.
-                    cwyysr = csdr["yysr"] != null ? Convert.ToDecimal(csdr["yysr"].ToString()) : 0;
-                    cwyywsr = csdr["yywsr"] != null ? Convert.ToDecimal(csdr["yywsr"].ToString()) : 0;
-                    cwlrze = csdr["lrze"] != null ? Convert.ToDecimal(csdr["lrze"].ToString()) : 0;
-                    cwyysjjfj = csdr["yysjjfj"] != null ? Convert.ToDecimal(csdr["yysjjfj"].ToString()) : 0;
+                    // A DBNull or empty field becomes an empty string and is read as 0.
+                    cwyysr = string.IsNullOrEmpty(csdr["yysr"].ToString()) ? 0 : Convert.ToDecimal(csdr["yysr"].ToString());
+                    cwyywsr = string.IsNullOrEmpty(csdr["yywsr"].ToString()) ? 0 : Convert.ToDecimal(csdr["yywsr"].ToString());
+                    cwlrze = string.IsNullOrEmpty(csdr["lrze"].ToString()) ? 0 : Convert.ToDecimal(csdr["lrze"].ToString());
+                    cwyysjjfj = string.IsNullOrEmpty(csdr["yysjjfj"].ToString()) ? 0 : Convert.ToDecimal(csdr["yysjjfj"].ToString());
                 }
 
                 decimal? zzycha = cwyysr - zyywsr;
@@ -1624,10 +1623,10 @@ namespace AppUI.DEMO
                                 decimal glfy = ndfxze[0]["glfy"] != null && ndfxze[0]["glfy"] != DBNull.Value ? Convert.ToDecimal(ndfxze[0]["glfy"].ToString()) : 0;
                                 decimal cwfy = ndfxze[0]["cwfy"] != null && ndfxze[0]["cwfy"] != DBNull.Value ? Convert.ToDecimal(ndfxze[0]["cwfy"].ToString()) : 0;
 
-                                if (yysrsum > 0)
+                                if (yysrsum > 0 && yycb > 0)
                                 {
-                                    // The guard checks revenue but divides by cost, so a year with
-                                    // revenue and zero cost throws.
+                                    // The guard checks revenue and also cost, the divisor, so a year
+                                    // with zero cost is left blank.
                                     this.fpSpread1.Sheets[sheetindex].Cells[qyzszx, 1].Value = Math.Round(((glfy) / yycb), 6, MidpointRounding.AwayFromZero);
                                     this.fpSpread1.Sheets[sheetindex].Cells[qyzszx, 3].Value = Math.Round(((xsfy) / yycb), 6, MidpointRounding.AwayFromZero);
                                     this.fpSpread1.Sheets[sheetindex].Cells[qyzszx, 5].Value = Math.Round(((cwfy) / yycb), 6, MidpointRounding.AwayFromZero);
