@@ -266,7 +266,7 @@ namespace AppUI.DEMO
                             }
                             else
                             {
-                                xml = xml.Replace("<sfsyxxwlqy>", "<sfsyxxwlqy>" + "Y");
+                                xml = xml.Replace("<sfsyxxwlqy>", "<sfsyxxwlqy>" + "N");
                             }
 
                         }
@@ -359,7 +359,7 @@ namespace AppUI.DEMO
             settings.OmitXmlDeclaration = true;
             settings.Encoding = new UTF8Encoding(false);
             settings.Indent = true;
-            settings.Encoding = System.Text.Encoding.UTF8;
+            settings.Encoding = new UTF8Encoding(false);
             settings.IndentChars = "";
 
             using (var memoryStream = new MemoryStream())
