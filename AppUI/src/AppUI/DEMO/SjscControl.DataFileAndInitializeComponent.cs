@@ -243,8 +243,8 @@ namespace AppUI.DEMO
                 {
                     ds = Compresser.DecompressFileToDataSet(loadpath);
                     // G000000 and G100000 are only checked for having rows in their first table
-                    // and never add a flag. If either file is absent, the check is skipped and
-                    // validation goes on.
+                    // and never add a flag. If either file is absent, validation fails in the
+                    // same way.
                     if (sbbname == "G000000" || sbbname == "G100000")
                     {
                         // Only Tables[0] is inspected; rows in later tables do not satisfy the
@@ -263,6 +263,12 @@ namespace AppUI.DEMO
                         zt += value;
                     }
 
+                }
+                else if (sbbname == "G000000" || sbbname == "G100000")
+                {
+                    MessageBox.Show("G000000，G100000是基础表，必须填写完全后才能进行申报");
+                    zt = "0";
+                    break;
                 }
 
 
