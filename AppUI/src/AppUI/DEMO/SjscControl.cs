@@ -416,9 +416,9 @@ namespace AppUI.DEMO
             nsrxx.zxbztzsuuid = "";
 
             HXZGSB00856Request hXZGSB00856Request = new HXZGSB00856Request();
-            hXZGSB00856Request.djxh = model.djxh;
-            hXZGSB00856Request.skssqq = model.skssqq;
-            hXZGSB00856Request.skssqz = model.skssqz;
+            hXZGSB00856Request.djxh = cachedCompanyModel.djxh;
+            hXZGSB00856Request.skssqq = cachedCompanyModel.skssqq;
+            hXZGSB00856Request.skssqz = cachedCompanyModel.skssqz;
 
 
 
@@ -616,7 +616,7 @@ namespace AppUI.DEMO
             // If v206 names both the general and special treatments, the result is "0,1". If it
             // contains "否", the result is forced to "2", overriding both.
             string fsqyf = "";
-            if (data.v206.Contains("一般性税务处理"))
+            if (data.v206 != null && data.v206.Contains("一般性税务处理"))
             {
                 fsqyf = "0";
                 if (data.v206.Contains("特殊性税务处理"))
@@ -626,12 +626,12 @@ namespace AppUI.DEMO
             }
             else
             {
-                if (data.v206.Contains("特殊性税务处理"))
+                if (data.v206 != null && data.v206.Contains("特殊性税务处理"))
                 {
                     fsqyf = "1";
                 }
             }
-            if (data.v206.Contains("否"))
+            if (data.v206 != null && data.v206.Contains("否"))
             {
                 fsqyf = "2";
             }
@@ -759,10 +759,12 @@ namespace AppUI.DEMO
 
             string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Data\Qyzygd.fr");
 
-            // An exception is thrown if Qyzygd.fr is missing or the DataSet has no tables. The
-            // null test on Tables[0] cannot catch either case.
-            ImportData = Compresser.DecompressFileToDataSet(filePath);
-            if (ImportData.Tables[0] != null)
+            // If Qyzygd.fr is missing or the DataSet has no tables, the grid is left empty.
+            if (File.Exists(filePath))
+            {
+                ImportData = Compresser.DecompressFileToDataSet(filePath);
+            }
+            if (ImportData.Tables.Count > 0 && ImportData.Tables[0] != null)
             {
                 if (ImportData.Tables[0].Rows.Count > 0)
                 {
