@@ -174,6 +174,7 @@ namespace AppUI.Industry
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
             DataRow[] rows;
+            if (ds.Tables.Count == 0) return;
             string filterText = EscapeLikeValue(this.txtName.Text);
             // filterText is escaped first because it is spliced into a single-quoted LIKE literal.
             string str = "YXBZ ='Y' and (GLGXLX_DM like '%" + filterText + "%' or GLGXLXMC like '%" + filterText + "%')";
