@@ -175,29 +175,29 @@ namespace AppUI.NPrepay
                 // A new row is made here, but it is added only when an amount is non-zero. A label
                 // with both amounts gives two rows.
                 DataRow dr = dtothproce.NewRow();
-                if (!fpSpread1.Sheets[3].Cells[i, 2].Value.ToString().Contains("其他") && !fpSpread1.Sheets[3].Cells[i, 2].Value.ToString().Contains("项目"))
+                if (!System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 2].Value).Contains("其他") && !System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 2].Value).Contains("项目"))
                 {
-                    string value = fpSpread1.Sheets[3].Cells[i, 5].Value.ToString();
+                    string value = System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 5].Value);
                     decimal valued = 0;
                     // Text that does not parse leaves 0, so that cell adds no row.
                     decimal.TryParse(value, out valued);
                     if (valued != 0)
                     {
                         dr["xh"] = tzmxbindex;
-                        dr["xmmc"] = fpSpread1.Sheets[3].Cells[i, 2].Value.ToString();
+                        dr["xmmc"] = System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 2].Value);
                         dr["tzfx"] = "调增";
                         dr["tze"] = valued.ToString("0.00");
                         dtothproce.Rows.Add(dr);
                         tzmxbindex++;
                     }
-                    string valuel = fpSpread1.Sheets[3].Cells[i, 6].Value.ToString();
+                    string valuel = System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 6].Value);
                     decimal valuele = 0;
                     decimal.TryParse(valuel, out valuele);
                     if (valuele != 0)
                     {
                         dr = dtothproce.NewRow();
                         dr["xh"] = tzmxbindex;
-                        dr["xmmc"] = fpSpread1.Sheets[3].Cells[i, 2].Value.ToString();
+                        dr["xmmc"] = System.Convert.ToString(fpSpread1.Sheets[3].Cells[i, 2].Value);
                         dr["tzfx"] = "调减";
                         dr["tze"] = valuele.ToString("0.00");
                         dtothproce.Rows.Add(dr);
@@ -972,6 +972,7 @@ namespace AppUI.NPrepay
                     // An entry without a comma, or with a part that is not a number, throws here.
                     int fpintH = Convert.ToInt32(str[0]) - 1;
                     int fpintL = Convert.ToInt32(str[1]) - 1;
+                    val = 0;
                     for (int s = 0; s < TaxItemlist.Count; s++)
                     {
                         if (TaxItemlist[s].XMCode == keys[i]) //匹配书上对应的
