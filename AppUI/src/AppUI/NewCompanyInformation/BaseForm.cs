@@ -184,6 +184,7 @@ namespace AppUI.NewCompanyInformation
                 // The company is reloaded on every call, so changes made in the setup dialogs
                 // since the form opened are seen before choosing the collection form.
                 company = new BLL.CompanyInformation().GetModel();
+                dssqsx.Reset();
                 if (File.Exists(path))
                 {
                     // ReadXml loads into the dssqsx field that lives as long as the form, not into
