@@ -127,6 +127,10 @@ namespace AppUI.Prepay
         /// </summary>
         private void DgvMoneyType_DoubleClick(object sender, EventArgs e)
         {
+            if (DgvMoneyType.CurrentRow == null)
+            {
+                return;
+            }
             CountrySteupClass countrySteupClass = new CountrySteupClass();
             countrySteupClass.selectValue = DgvMoneyType.Rows[DgvMoneyType.CurrentRow.Index].Cells["moneyName"].Value.ToString();
             myEvent(this, countrySteupClass);
