@@ -354,9 +354,10 @@ namespace AppUI.Report
                 fpSpread1.Sheets[i].Cells[begrow + r, 6].Text = Math.Round(Convert.ToDecimal( List[r].Fpbl*100),8,MidpointRounding.AwayFromZero) + "%";
                 fpSpread1.Sheets[i].Cells[begrow + r, 7].Text = Convert.ToDecimal(List[r].Fpsdse).ToString("0.00");
             }
-            // Cell [22,6] holds a fraction when the sheet is read. It is rewritten as a
-            // percentage, so 0.4 becomes "40.00%".
-            fpSpread1.Sheets[i].Cells[22, 6].Text = (Convert.ToDecimal(fpSpread1.Sheets[i].Cells[22, 6].Text) *100).ToString("0.00")+"%";
+            // The total cell, [22,6] before rows are inserted, holds a fraction when the sheet
+            // is read. It is rewritten as a percentage, so 0.4 becomes "40.00%".
+            int totalrow = List.Count > 13 ? 22 + List.Count - 3 : 22;
+            fpSpread1.Sheets[i].Cells[totalrow, 6].Text = (Convert.ToDecimal(fpSpread1.Sheets[i].Cells[totalrow, 6].Text) *100).ToString("0.00")+"%";
             fpSpread1.Sheets[i].Cells[begrow, 1, begrow + List.Count, 2].HorizontalAlignment = CellHorizontalAlignment.Left;
             fpSpread1.Sheets[i].Cells[begrow, 3, begrow + List.Count, 7].HorizontalAlignment = CellHorizontalAlignment.Right;
         }
@@ -1288,18 +1289,16 @@ namespace AppUI.Report
                     { num = i + 1; }
                     // Segment i is option number i, counted from the text before the first □. When
                     // the cell contains 企业会计准则, the options are numbered from i+1 instead. An
-                    // option is ticked when comtxt holds "num#", when it equals "num#", or when
+                    // option is ticked when comtxt equals num, when it equals "num#", or when
                     // its trimmed text appears in comtxt's comma list. Example: celltxt "□A□B"
-                    // splits into "", "A", "B". With comtxt "2", "2#" contains "2#", so the result
+                    // splits into "", "A", "B". With comtxt "2", "#2#" contains "#2#", so the result
                     // is "A□B√". The mark is written after each option's text, not before it.
-                    if ((comtxt + "#").Contains(num  + "#") || comtxt.ToString() == num + "#" || (comtxt.Replace(",", "#") + "#").Contains(celltxtarr[i].Trim() + "#"))
+                    if (("#" + comtxt + "#").Contains("#" + num + "#") || comtxt.ToString() == num + "#" || (comtxt.Replace(",", "#") + "#").Contains(celltxtarr[i].Trim() + "#"))
                     {
-                        // "12#" also contains "2#", so a one-digit option can match inside a
-                        // two-digit code. When comtxt, without '#', is two characters and num has
-                        // one digit, the matched segment is left out of the result: it gets no
-                        // mark and no text.
+                        // When comtxt, without '#', is two characters and num has one digit, the
+                        // matched segment keeps its text and gets an empty box.
                         if (comtxt.Replace("#", "").Length == 2 && num.ToString().Length == 1)
-                        { }
+                        { text += celltxtarr[i] + "□"; }
                         else { text += celltxtarr[i] + "√"; }
                         
                     }
