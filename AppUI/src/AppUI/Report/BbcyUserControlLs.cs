@@ -440,7 +440,7 @@ namespace AppUI.Report
             fpSpread1.AllowCellOverflow = false;
             
             Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
-            string md5_djxh = FormsAuthentication.HashPasswordForStoringInConfigFile(CompanyInformation.Model.Instance.djxh, "MD5");
+            string md5_djxh = FormsAuthentication.HashPasswordForStoringInConfigFile(CompanyInformation.Model.Instance.djxh.Trim(), "MD5");
             string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\0x" + md5_djxh + ".fr");
             decimal g1 = new BLL.CompanyInformation().GetModel().v201;
             type = new BLL.CompanyInformation().GetComType(g1.ToString());
@@ -493,28 +493,7 @@ namespace AppUI.Report
             fpSpread1.Sheets.RemoveAt(0);
             fpSpread1.Sheets.RemoveAt(0);
             readINI("2016", fpSpread1);
-
-            if (Convert.ToDouble(type) == 1)
-            {
-                // Sheets are removed from the highest index down, so each removal leaves the lower
-                // indexes still pointing at the intended sheets.
-                fpSpread1.Sheets.RemoveAt(6);
-                fpSpread1.Sheets.RemoveAt(5);
-                fpSpread1.Sheets.RemoveAt(3);
-            }
-            else if (Convert.ToDouble(type) == 2)
-            {
-                fpSpread1.Sheets.RemoveAt(6);
-                fpSpread1.Sheets.RemoveAt(4);
-                fpSpread1.Sheets.RemoveAt(2);
-            }
-            else
-            {
-                fpSpread1.Sheets.RemoveAt(5);
-                fpSpread1.Sheets.RemoveAt(4);
-                fpSpread1.Sheets.RemoveAt(3);
-                fpSpread1.Sheets.RemoveAt(2);
-            }
+            RemoveComTypeSheets();
         }
 
 
@@ -675,7 +654,7 @@ namespace AppUI.Report
                         if (crn.TableName == "A106000")
                         {
                             int nd;
-                            nd = 2016;
+                            nd = Convert.ToInt32(path);
                             foreach (System.Data.DataRow crt1 in crt.Rows)
                             {
                                 if (crt1["ZFBZ_1"].ToString().Trim() == "N")
@@ -874,6 +853,7 @@ namespace AppUI.Report
                 fpSpread1.Sheets.RemoveAt(0);
                 fpSpread1.Sheets.RemoveAt(0);
                 readINI("2015", fpSpread1);
+                RemoveComTypeSheets();
                 new MyReport().ReadIni(fpSpread1, dt2015);
             }
             else if (cbbnd.Text == "2016")
@@ -889,7 +869,39 @@ namespace AppUI.Report
                 fpSpread1.Sheets.RemoveAt(0);
                 fpSpread1.Sheets.RemoveAt(0);
                 readINI("2016", fpSpread1);
+                RemoveComTypeSheets();
                 new MyReport().ReadIni(fpSpread1, dt2016);
+            }
+        }
+
+        /// <summary>
+        /// Removes the sheets that do not apply to the company type, for GetHisData and each
+        /// change of year.
+        /// </summary>
+        private void RemoveComTypeSheets()
+        {
+            if (string.IsNullOrEmpty(type))
+                return;
+            if (Convert.ToDouble(type) == 1)
+            {
+                // Sheets are removed from the highest index down, so each removal leaves the lower
+                // indexes still pointing at the intended sheets.
+                fpSpread1.Sheets.RemoveAt(6);
+                fpSpread1.Sheets.RemoveAt(5);
+                fpSpread1.Sheets.RemoveAt(3);
+            }
+            else if (Convert.ToDouble(type) == 2)
+            {
+                fpSpread1.Sheets.RemoveAt(6);
+                fpSpread1.Sheets.RemoveAt(4);
+                fpSpread1.Sheets.RemoveAt(2);
+            }
+            else
+            {
+                fpSpread1.Sheets.RemoveAt(5);
+                fpSpread1.Sheets.RemoveAt(4);
+                fpSpread1.Sheets.RemoveAt(3);
+                fpSpread1.Sheets.RemoveAt(2);
             }
         }
     }
