@@ -13,7 +13,12 @@ namespace AppUI.Report
                 Font font = appearance.Font;
                 while ((g.MeasureString(value.ToString(), font).Width >= r.Width) && (font.Size >= 5))
                 {
-                    font = new Font(font.FontFamily, font.Size - (float)0.2, font.Style);
+                    Font next = new Font(font.FontFamily, font.Size - (float)0.2, font.Style);
+                    if (font != appearance.Font)
+                    {
+                        font.Dispose();
+                    }
+                    font = next;
                 }
                 appearance.Font = font;
             }
