@@ -1839,11 +1839,11 @@ namespace AppUI.Report
                 Decimal dgyfbj = 0;
                 Decimal dgyfsy = 0;
                 Decimal dgyfsf = 0;
-                // Walks every agreement saved so far, from index 0 up to the one just written, so
+                // Walks every agreement stored in the file, from index 0 up to the last one, so
                 // the three totals cover all agreements and not only the one on screen. Only the
                 // first participant row of each agreement is read: column 8 feeds the first total,
                 // column 11 the second and column 14 the third.
-                for (int i = 0; i <= tableCount; i++)
+                for (int i = 0; i < ds.Tables.Count / 3; i++)
                 {
                     if (ds.Tables["cyfxx" + i].Rows[0][8] != null && !string.IsNullOrEmpty(ds.Tables["cyfxx" + i].Rows[0][8].ToString()))
                     {
@@ -1986,13 +1986,16 @@ namespace AppUI.Report
                         }
                     }
                     // Each taxpayer block takes 10 rows, and a block is closed on its sixth row
-                    // (startrow + 5) only if a taxpayer ID has been entered. For example, the
-                    // first block closes at row 11 and the next at row 21. A block without an ID
-                    // stays open and its values carry into the next block's row.
-                    if (i == startrow + 5 && !string.IsNullOrEmpty(rowgltzzt["NSRSBH"].ToString()))
+                    // (startrow + 5), where it is added only if a taxpayer ID has been entered. For
+                    // example, the first block closes at row 11 and the next at row 21. A block
+                    // without an ID is left out, values and all.
+                    if (i == startrow + 5)
                     {
                         startrow += 10;
-                        glfzqtzsj.Rows.Add(rowgltzzt);
+                        if (!string.IsNullOrEmpty(rowgltzzt["NSRSBH"].ToString()))
+                        {
+                            glfzqtzsj.Rows.Add(rowgltzzt);
+                        }
                         rowgltzzt = glfzqtzsj.NewRow();
                     }
                 }
@@ -2055,12 +2058,20 @@ namespace AppUI.Report
 
                 DataTable bzDt = (DataTable)fbData.GetType().GetMethod("BuildOverseasRemarksTable").Invoke(fbData, null); //行数据
                 DataRow rowBz = bzDt.NewRow();
-                // On this sheet the period and remark cells must be filled in. An empty cell makes
-                // ToString or Convert.ToDateTime throw. The G113020 branch checks these cells
-                // first.
-                rowBz["skssqq"] = Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString().Trim()).ToString("yyyy-MM-dd");
-                rowBz["skssqz"] = Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[2,6].Value.ToString().Trim()).ToString("yyyy-MM-dd");
-                rowBz["bz"] = fpSpread1.Sheets[activeindex].Cells[25, 1].Value.ToString().Trim();
+                // The period and remark cells are read only when filled in, as in the G113020
+                // branch.
+                if (fpSpread1.Sheets[activeindex].Cells[2, 3].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString().Trim()))
+                {
+                    rowBz["skssqq"] = Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[2, 3].Value.ToString().Trim()).ToString("yyyy-MM-dd");
+                }
+                if (fpSpread1.Sheets[activeindex].Cells[2, 6].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[2, 6].Value.ToString().Trim()))
+                {
+                    rowBz["skssqz"] = Convert.ToDateTime(fpSpread1.Sheets[activeindex].Cells[2,6].Value.ToString().Trim()).ToString("yyyy-MM-dd");
+                }
+                if (fpSpread1.Sheets[activeindex].Cells[25, 1].Value != null && !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[25, 1].Value.ToString().Trim()))
+                {
+                    rowBz["bz"] = fpSpread1.Sheets[activeindex].Cells[25, 1].Value.ToString().Trim();
+                }
 
                 bzDt.Rows.Add(rowBz);
                 bzDt.TableName = "bz";
