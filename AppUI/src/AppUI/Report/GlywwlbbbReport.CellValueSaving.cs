@@ -69,9 +69,8 @@ namespace AppUI.Report
                 //计算关联度
                 if (rows == 0 && (colnums == 1 || colnums == 2))
                 {
-                    // A DBNull cell is not null and its text is empty, so it passes this check and
-                    // the conversion below throws.
-                    if (ds.Tables["glzzxx"].Rows[0][2] == null || ds.Tables["glzzxx"].Rows[0][2].ToString() == "0" || ds.Tables["glzzxx"].Rows[0][1] == null || ds.Tables["glzzxx"].Rows[0][1].ToString() == "0")
+                    // A DBNull cell is not null, so it is checked explicitly and treated like 0.
+                    if (ds.Tables["glzzxx"].Rows[0][2] == null || ds.Tables["glzzxx"].Rows[0][2] == DBNull.Value || ds.Tables["glzzxx"].Rows[0][2].ToString() == "0" || ds.Tables["glzzxx"].Rows[0][1] == null || ds.Tables["glzzxx"].Rows[0][1] == DBNull.Value || ds.Tables["glzzxx"].Rows[0][1].ToString() == "0")
                     {
                         ds.Tables["glzzxx"].Rows[0][3] = 0;
                     }
