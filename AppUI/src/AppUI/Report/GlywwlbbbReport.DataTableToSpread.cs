@@ -665,7 +665,8 @@ namespace AppUI.Report
                     {
                         DataTable dt_G107000rrzj = dt.Tables["glrrzj"];
                         DataTable dt_G107000rczj = dt.Tables["glrczj"];
-                        // Inflow rows start at row 6, and the template holds them up to row 17.
+                        // Inflow rows start at row 6, and the template holds them up to row 16, above
+                        // the inflow total (the "N" row, 17).
                         // rownum counts the rows inserted so far, because each insertion moves
                         // every later section down by one row.
                         int rowNumber = 6;
@@ -674,11 +675,11 @@ namespace AppUI.Report
                         {
                             foreach (DataRow dr in dt_G107000rrzj.Rows)
                             {
-                                // Once the inflow rows reach row 18, a row is inserted at 18 +
-                                // rownum before writing.
-                                if (rowNumber > 18)
+                                // Once the inflow rows reach the total row 17, a row is added
+                                // after 16 + rownum before writing.
+                                if (rowNumber >= 17)
                                 {
-                                    AddRow(18 + rownum);
+                                    AddRow(16 + rownum);
                                     rownum++;
                                 }
                                 fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = dr["glfmc"];
@@ -692,7 +693,8 @@ namespace AppUI.Report
                             }
                         }
                         // If the inflows fit, the outflow section starts at row 18. Otherwise it
-                        // starts one row past the last inflow row.
+                        // starts below the inflow total, which now stands one row past the last
+                        // inflow row.
                         if (rowNumber < 18)
                         {
                             rowNumber = 18;
@@ -705,11 +707,12 @@ namespace AppUI.Report
                         {
                             foreach (DataRow dr in dt_G107000rczj.Rows)
                             {
-                                // The outflow section holds rows 18 + rownum to 29 + rownum. Past
-                                // that, a row is inserted at 30 + rownum before writing.
-                                if (rowNumber > 30 + rownum)
+                                // The outflow section holds rows 18 + rownum to 28 + rownum, above
+                                // its total ("N+N", 29 + rownum). Past that, a row is added after
+                                // 28 + rownum before writing.
+                                if (rowNumber >= 29 + rownum)
                                 {
-                                    AddRow(30 + rownum);
+                                    AddRow(28 + rownum);
                                     rownum++;
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = dr["glfmc"];
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = gljynr.GetNamesByCodes(dr["gljynr"].ToString());
@@ -720,7 +723,7 @@ namespace AppUI.Report
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 8].Value = dr["jngljyjelx"];
                                     rowNumber++;
                                 }
-                                else if (rowNumber >= 18 + rownum && rowNumber < 30 + rownum)
+                                else if (rowNumber >= 18 + rownum && rowNumber < 29 + rownum)
                                 {
                                     //load时，如果总行数小于模板行数，保留空行
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = dr["glfmc"];
@@ -1032,8 +1035,6 @@ namespace AppUI.Report
                                         }
                                     }
                                 }
-                                // After this, no further blocks are inserted on this load.
-                                G112000_number = 1;
 
                             }
                             DataRow dr = dt_0.Rows[j];
@@ -1139,6 +1140,11 @@ namespace AppUI.Report
                                 }
                             }
                             rownum = rownum + 10;
+                        }
+                        // Records that blocks were inserted on this load.
+                        if (dt_0.Rows.Count > 1 && G112000_number == 0)
+                        {
+                            G112000_number = 1;
                         }
                         isfirst_G112000 = false;
                     }
