@@ -242,7 +242,7 @@ namespace AppUI.Report
                             amountCellType.MaximumValue = 99999999999.99;
                             amountCellType.MinimumValue = -99999999999.99;
                             // countCellType limits are written again for G107000 (999999999) and
-                            // for the year cells of G114011, G114021 and G114031 (2000 to 2020).
+                            // for G114011 (9999999999).
                             // The count cells here therefore end up with whichever values were
                             // written last.
                             countCellType.MaximumValue = 99999999999;
@@ -712,13 +712,14 @@ namespace AppUI.Report
 
                         #endregion
                         #region 单元格格式设置
-                        fpSpread1.Sheets[s].Cells[6, 9].CellType = amountCellType;
-                        fpSpread1.Sheets[s].Cells[6, 15, 6, 16].CellType = amountCellType;
-                        fpSpread1.Sheets[s].Cells[6, 21, 6, 22].CellType = amountCellType;
-                        amountCellType.MaximumValue = 99999999999.99;
-                        // The minimum of 0 applies to the shared amountCellType. It holds until a
-                        // later sheet in this pass sets the minimum back to -99999999999.99.
-                        amountCellType.MinimumValue = 0;
+                        var nonNegAmountCellType = new CNumberCellType();
+                        fpSpread1.Sheets[s].Cells[6, 9].CellType = nonNegAmountCellType;
+                        fpSpread1.Sheets[s].Cells[6, 15, 6, 16].CellType = nonNegAmountCellType;
+                        fpSpread1.Sheets[s].Cells[6, 21, 6, 22].CellType = nonNegAmountCellType;
+                        nonNegAmountCellType.MaximumValue = 99999999999.99;
+                        // The minimum of 0 applies only to these cells, through their own number
+                        // type.
+                        nonNegAmountCellType.MinimumValue = 0;
 
                         DateTimeCellType cell = new DateTimeCellType();
                         cell.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
@@ -869,11 +870,12 @@ namespace AppUI.Report
                             }
                         }
                         #endregion
-                        // The year cell shares countCellType, so these 2000–2020 limits also
-                        // replace the limits on every other count cell.
-                        fpSpread1.Sheets[s].Cells[3, 5].CellType = countCellType;
-                        countCellType.MaximumValue = 2020;
-                        countCellType.MinimumValue = 2000;
+                        // The year cell has its own number type with 2000–2020 limits.
+                        NumberCellType yearCellType = new NumberCellType();
+                        yearCellType.DecimalPlaces = 0;
+                        fpSpread1.Sheets[s].Cells[3, 5].CellType = yearCellType;
+                        yearCellType.MaximumValue = 2020;
+                        yearCellType.MinimumValue = 2000;
 
                         // The default year is stored as an int, not as a date.
                         fpSpread1.Sheets[s].Cells[3, 5].Value = 2017;
@@ -1000,9 +1002,11 @@ namespace AppUI.Report
                         }
                         #endregion
 
-                        fpSpread1.Sheets[s].Cells[3, 3].CellType = countCellType;
-                        countCellType.MaximumValue = 2020;
-                        countCellType.MinimumValue = 2000;
+                        NumberCellType yearCellType = new NumberCellType();
+                        yearCellType.DecimalPlaces = 0;
+                        fpSpread1.Sheets[s].Cells[3, 3].CellType = yearCellType;
+                        yearCellType.MaximumValue = 2020;
+                        yearCellType.MinimumValue = 2000;
 
                         fpSpread1.Sheets[s].Cells[3, 3].Value = 2017;
                     }
@@ -1033,9 +1037,11 @@ namespace AppUI.Report
 
                     if (fpSpread1.Sheets[s].SheetName.Contains("G114031") && isfirst_G114031)
                     {
-                        fpSpread1.Sheets[s].Cells[3, 1].CellType = countCellType;
-                        countCellType.MaximumValue = 2020;
-                        countCellType.MinimumValue = 2000;
+                        NumberCellType yearCellType = new NumberCellType();
+                        yearCellType.DecimalPlaces = 0;
+                        fpSpread1.Sheets[s].Cells[3, 1].CellType = yearCellType;
+                        yearCellType.MaximumValue = 2020;
+                        yearCellType.MinimumValue = 2000;
 
                         fpSpread1.Sheets[s].Cells[3, 1].Value = 2017;
 
