@@ -108,15 +108,15 @@ namespace AppUI.Report
                             if (fpSpread1.ActiveSheet.Cells[rownum + i * 10 + 1, 1].Value != null)
                             {
                                 // Numbers below 10 are written as zero-padded strings, so djh 1 at
-                                // i 0 writes "02". At 10 and above the plain integer djh + i is
+                                // i 0 writes "02". At 10 and above the plain integer djh + i + 1 is
                                 // written, so the cell type changes from string to int.
-                                if (djh + i < 10)
+                                if (djh + i + 1 < 10)
                                 {
                                     fpSpread1.ActiveSheet.Cells[rownum + i * 10 + 1, 1].Value = "0" + (djh + i + 1);
                                 }
                                 else
                                 {
-                                    fpSpread1.ActiveSheet.Cells[rownum + i * 10 + 1, 1].Value = djh + i;
+                                    fpSpread1.ActiveSheet.Cells[rownum + i * 10 + 1, 1].Value = djh + i + 1;
                                 }
                             }
                         }
