@@ -256,7 +256,7 @@ namespace AppUI.Report
                 {
                     if (fpSpread1.Sheets[activeindex].Cells[e.Row, 2].Value != null && (fpSpread1.Sheets[activeindex].Cells[e.Row, 2].Value.ToString() == "企业法人" || fpSpread1.Sheets[activeindex].Cells[e.Row, 2].Value.ToString() == "其他机构组织"))
                     {
-                        if (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "103" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "102" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "101")
+                        if (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag == null || (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "103" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "102" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "101"))
                         {
                             MessageBox.Show("当第2列选填“企业法人”或者“其他机构组织”时，第4列只能选填“税务登记证”、“营业执照”或者“组织机构代码证”");
                             // On a mismatch it is the party type in column 2 that gets cleared,
@@ -267,7 +267,7 @@ namespace AppUI.Report
                     }
                     else if (fpSpread1.Sheets[activeindex].Cells[e.Row, 2].Value != null && fpSpread1.Sheets[activeindex].Cells[e.Row, 2].Value.ToString() == "自然人")
                     {
-                        if (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "201" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "208" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "101")
+                        if (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag == null || (fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "201" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "208" && fpSpread1.Sheets[activeindex].Cells[e.Row, 4].Tag.ToString() != "101"))
                         {
                             MessageBox.Show("第2列选填“自然人”的，第4列只能选填“居民身份证”或者“护照”");
                             // As above, the party type in column 2 is cleared and the document
