@@ -330,7 +330,7 @@ namespace AppUI.Report
             }
             #endregion
             // Writing happens only after every sheet is filled and the unused sheets are removed.
-            using (FileStream stream = File.OpenWrite(pathsave))
+            using (FileStream stream = new FileStream(pathsave, FileMode.Create, FileAccess.Write))
             {
                 hssfworkbook.Write(stream);
             }
@@ -370,11 +370,12 @@ namespace AppUI.Report
             {
                 Inifiles.ReadSection(SectionList[j], tt);
                 Inifiles.ReadSectionValues(SectionList[j], nameinfor);
-                // money is reset once per section, not once per key.
+                // money is reset for every key.
                 double money = 0;
                 int m = j;
                 for (int i = 0; i < tt.Count; i++)
                     {
+                        money = 0;
                         string[] arr = tt[i].Split(',');
                         int row = Convert.ToInt32(arr[0]) - 1;
                         int cell = Convert.ToInt32(arr[1]) - 1;
@@ -440,9 +441,13 @@ namespace AppUI.Report
             HSSFSheet othsheet = (HSSFSheet)hssfworkbook.GetSheetAt(19);
             int lastrow = othsheet.PhysicalNumberOfRows;
             // This grows the template so that it has one data row for each record. The template's
-            // data block starts at row index 2 and is followed by two closing rows. For example, a
-            // sheet with 10 physical rows and 12 records gets 4 rows inserted after row index 8.
-            insertRow(hssfworkbook, othsheet, lastrow-2, othprelist.Count - lastrow+2);
+            // data rows run from row index 2 to its last row. For example, a sheet with 10 physical
+            // rows and 12 records gets 4 rows inserted after row index 8; a template with rows enough
+            // is left as it is.
+            if (othprelist.Count - lastrow + 2 > 0)
+            {
+                insertRow(hssfworkbook, othsheet, lastrow-2, othprelist.Count - lastrow+2);
+            }
             for (int i = 0; i < othprelist.Count; i++)
             {
                 othsheet.GetRow(beginRowIndex - 1).GetCell(0).SetCellValue(othprelist[i].ProName);
