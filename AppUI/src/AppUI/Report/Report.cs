@@ -356,8 +356,8 @@ namespace AppUI.Report
                 // empty string through ToString.
                 fpSpread1.Sheets[i].Cells[rowline + j, 1].Text = dt.Rows[j]["SZDWMC"] == null ? "" : dt.Rows[j]["SZDWMC"].ToString();
                 // Columns 2 and 6 hold the two amount columns of this form.
-                fpSpread1.Sheets[i].Cells[rowline + j, 2].Text = Convert.ToDecimal(dt.Rows[j]["GY_ZZJE"] == null ? "0" : dt.Rows[j]["GY_ZZJE"].ToString()).ToString("0.00");
-                fpSpread1.Sheets[i].Cells[rowline + j, 6].Text = Convert.ToDecimal(dt.Rows[j]["FGY_ZZJE"] == null ? "0" : dt.Rows[j]["FGY_ZZJE"].ToString()).ToString("0.00");
+                fpSpread1.Sheets[i].Cells[rowline + j, 2].Text = Convert.ToDecimal(dt.Rows[j]["GY_ZZJE"] == null || dt.Rows[j]["GY_ZZJE"] == DBNull.Value ? "0" : dt.Rows[j]["GY_ZZJE"].ToString()).ToString("0.00");
+                fpSpread1.Sheets[i].Cells[rowline + j, 6].Text = Convert.ToDecimal(dt.Rows[j]["FGY_ZZJE"] == null || dt.Rows[j]["FGY_ZZJE"] == DBNull.Value ? "0" : dt.Rows[j]["FGY_ZZJE"].ToString()).ToString("0.00");
             }
             fpSpread1.Sheets[i].Columns[1].HorizontalAlignment = CellHorizontalAlignment.Left;
             fpSpread1.Sheets[i].Columns[2].HorizontalAlignment = CellHorizontalAlignment.Right;
