@@ -162,8 +162,9 @@ namespace AppUI.TaxItem
         protected override void Save()
         {
             // Clearing the current cell ends any edit in progress, so the typed value reaches the
-            // bound row before the rows are saved. Only the direct-credit grid is cleared here.
+            // bound row before the rows are saved. Both grids are cleared here.
             this.dgvJwsdsfldkDir.CurrentCell = null;
+            this.dgvJwsdsfldkMed.CurrentCell = null;
 
             // Rows with an ID are updated and rows without one are inserted, first the direct list
             // and then the indirect list. After both are written, the lists are reloaded from the
