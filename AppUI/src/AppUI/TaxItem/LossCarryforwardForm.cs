@@ -283,7 +283,7 @@ namespace AppUI.TaxItem
 						{
 							return;
 						}
-						this.DgvKuisunBen.Rows[row].Cells["kvalueBen"].Value = Convert.ToDecimal(value);
+						this.DgvKuisunBen.Rows[row].Cells[this.DgvKuisunBen.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(value);
 					}
 				}
 			}
