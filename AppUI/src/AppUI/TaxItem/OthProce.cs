@@ -290,6 +290,7 @@ namespace AppUI.TaxItem
                 new BLL.TaxItem().CloseConnection();
                 //重新装载
                 othProce = new BindingList<Entity.OthProce>(new BLL.OthProce().GetListArray());
+                this.dgvOthProce.DataSource = othProce;
             }
             catch (Exception ex)
             {
@@ -302,7 +303,7 @@ namespace AppUI.TaxItem
         protected override void DeleteData()
         {
             // An empty grid is skipped because CurrentRow is read below.
-            if (dgvOthProce.Rows.Count != 0)
+            if (dgvOthProce.Rows.Count != 0 && dgvOthProce.CurrentRow != null)
             {
                 if (MessageBox.Show("确定要删除项目名:" + dgvOthProce.CurrentRow.Cells["ProName"].Value + " 记录吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
@@ -423,7 +424,7 @@ namespace AppUI.TaxItem
             // counts as 0, and a negative value keeps the user in the cell.
             if ((othProce[e.RowIndex].ProClass == "其他调整项目") && (dgv.Columns[e.ColumnIndex].Name == "ProAdd" || dgv.Columns[e.ColumnIndex].Name == "ProDec"))
             {
-                decimal realValue = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal realValue = string.IsNullOrEmpty(Convert.ToString(e.FormattedValue)) ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 if (realValue < 0)
                 {
                     e.Cancel = true;
