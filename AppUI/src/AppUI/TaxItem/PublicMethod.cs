@@ -281,7 +281,7 @@ namespace AppUI.TaxItem
         {
             if (dg.Columns[e.ColumnIndex].GetType() != typeof(DataGridViewTextBoxColumn))
             {
-                decimal editvalue = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal editvalue = e.FormattedValue == null || e.FormattedValue.ToString() == "" ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 decimal bj = (dg.Columns[e.ColumnIndex].Name == columnjs ? editvalue : Convert.ToDecimal(dg.Rows[e.RowIndex].Cells[columnjs].Value.ToString()));//比较左侧值
                 string bjheader = dg.Columns[columnjs].HeaderText;
                 string jsheader = dg.Columns[columbj].HeaderText;
@@ -538,7 +538,7 @@ namespace AppUI.TaxItem
             settings.OmitXmlDeclaration = true; //省略 <?xml version="1.0" encoding="utf-8"?>
             settings.Encoding = new UTF8Encoding(false);
             settings.Indent = true;//自动换行
-            settings.Encoding = Encoding.UTF8;//编码为UTF-8
+            settings.Encoding = new UTF8Encoding(false);//编码为UTF-8
             settings.IndentChars = "";
             using (MemoryStream stream = new MemoryStream())
             {
@@ -645,6 +645,11 @@ namespace AppUI.TaxItem
                 xmlstr22 = dr["messageResult"] == null ? "" : dr["messageResult"].ToString();
                 CompanyInformation.Model.Instance.key = xmlstr22;
             }
+            if (companyinformation == null)
+            {
+                MessageBox.Show("请先设置企业基本信息", "税务助手");
+                return;
+            }
             string strcode1 = Tool.EncryptDes(code, Encoding.ASCII.GetBytes(xmlstr22), Encoding.ASCII.GetBytes("CHANGEME"));//加密视频唯一编码
             string ca = Tool.EncryptDes("0", Encoding.ASCII.GetBytes(xmlstr22), Encoding.ASCII.GetBytes("CHANGEME"));//是否免费播放0收费1免费
             Dictionary<string, string> querystr2 = new Dictionary<string, string>();
@@ -666,7 +671,7 @@ namespace AppUI.TaxItem
             string returnstr = "-1";
             try
             {
-                string macAddress = FormsAuthentication.HashPasswordForStoringInConfigFile(CompanyInformation.Model.Instance.djxh, "MD5");
+                string macAddress = FormsAuthentication.HashPasswordForStoringInConfigFile(CompanyInformation.Model.Instance.djxh.Trim(), "MD5");
                 string str = "0x" + macAddress;
                 string mn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + str + ".fr");
                 if (File.Exists(mn))
