@@ -30,6 +30,7 @@ namespace AppUI.TaxItem
         /// </summary>
         int[] list = new int[] { 1 };
         private string cellsnum = string.Empty;
+        private bool calcFailed = false;
         /// <summary>
         /// Rows are addressed by position everywhere in this form, so the service must return them
         /// in grid row order.
@@ -63,8 +64,8 @@ namespace AppUI.TaxItem
                 }
                 // Single quotes in the company name are doubled so the name stays one string
                 // literal in the Select filter. If the XML file is absent the DataSet has no
-                // tables and Tables[0] throws, which the catch below rethrows.
-                drs = dskjxqy.Tables[0].Select("qymc='" + com.v402.Trim().Replace("'", "''") + "'");
+                // tables and no rows match.
+                drs = dskjxqy.Tables.Count > 0 ? dskjxqy.Tables[0].Select("qymc='" + com.v402.Trim().Replace("'", "''") + "'") : new DataRow[0];
                 showCombox();
                 com = new BLL.CompanyInformation().GetModel();
             }
@@ -82,6 +83,7 @@ namespace AppUI.TaxItem
             try
             {
                 GetResultValue();          //@ 计算数据
+                if (calcFailed) return;
                 // All row updates run between one open and one close of the shared connection.
                 new BLL.TaxItem().OpenConnection();
                 foreach (var v in YffyjjkcyhmxbList)
@@ -172,6 +174,7 @@ namespace AppUI.TaxItem
 
             try
             {
+                calcFailed = false;
                 // Any value other than "一般企业" selects 0.75. A null row 0 value throws here and
                 // ends in the error message.
                 if (dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value.Equals("一般企业"))
@@ -258,6 +261,7 @@ namespace AppUI.TaxItem
             }
             catch (Exception)
             {
+                calcFailed = true;
                 MessageBox.Show("计算有误，请检查！", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
