@@ -710,7 +710,7 @@ namespace AppUI.TaxItem
         public static void CompareUp(DataGridViewCellValidatingEventArgs e, DataGridView dg, string columbj)
         {
             // An empty formatted value counts as 0.
-            decimal curvalue = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+            decimal curvalue = (e.FormattedValue == null || e.FormattedValue.ToString() == "") ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
             // Indices 9 and 8 are rows 10 and 9 on screen. Whichever of the two is being edited
             // uses the typed value instead of the stored one.
             decimal tartvalue = e.RowIndex == 9 ? curvalue : Convert.ToDecimal(dg.Rows[e.RowIndex].Cells[columbj].Value.ToString());
