@@ -266,9 +266,9 @@ namespace AppUI.TaxItem
             this.dgvwazq.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
             dgvwazq.MergeColumnNames.Add("Column1");
-            dgvwazq.AddSpanHeader(4, 2, "账载金额");
+            dgvwazq.AddSpanHeader(5, 2, "账载金额");
             dgvwazq.MergeColumnNames.Add("Column2");   //税收金额
-            dgvwazq.AddSpanHeader(6, 2, "税收金额");
+            dgvwazq.AddSpanHeader(7, 2, "税收金额");
         }
         private void RevenueAccrualAdjustmentForm_Load(object sender, EventArgs e)
         {
@@ -458,6 +458,7 @@ namespace AppUI.TaxItem
                     // position unless binding is suspended first.
                     cm.SuspendBinding();
                     this.dgvwazq.Rows[i].Visible = false;
+                    cm.ResumeBinding();
                 }
 
             }
