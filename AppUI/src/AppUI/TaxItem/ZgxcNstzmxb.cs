@@ -94,6 +94,8 @@ namespace AppUI.TaxItem
 
                 decimal.TryParse(this.comboBox1.Text, out obj);
                 zgxcModes[this.dgvzgxc.CurrentRow.Index].ssgdkcl = obj;
+                zgxcModes.ResetItem(this.dgvzgxc.CurrentRow.Index);
+                GetResultValue();
 
                 this.comboBox1.Visible = false;
 
@@ -118,16 +120,7 @@ namespace AppUI.TaxItem
 
           }
 
-          String zqz1 = PublicMethod.sqsj("17920");
-          if (zqz1 != "-1")
-          {
-              this.dgvzgxc.Rows[4].Cells["ycndLjkce"].Style.BackColor = Color.FromArgb(255, 254, 182);
-              this.dgvzgxc.Rows[4].Cells["ycndLjkce"].ReadOnly = true;
-
-              this.dgvzgxc.Rows[4].Cells["ycndLjkce"].Value = Convert.ToDecimal(zqz1);
-
-          }
-
+          ApplyPriorCarryIn();
           GetDgvCellEdit();
         }
 
@@ -156,6 +149,7 @@ namespace AppUI.TaxItem
                 // reapplied because they are lost when the data source is replaced.
                 zgxcModes = new BindingList<Entity.ZgxcNstzmxb>(new BLL.ZgxcNstzmxb().GetListArray());
                 this.dgvzgxc.DataSource = zgxcModes;
+                ApplyPriorCarryIn();
                 GetDgvCellEdit();
 
                 #region 2016版保存回写
@@ -431,8 +425,20 @@ namespace AppUI.TaxItem
            // Reloads from storage, discarding unsaved edits.
            zgxcModes = new BindingList<Entity.ZgxcNstzmxb>(new BLL.ZgxcNstzmxb().GetListArray());
            this.dgvzgxc.DataSource = zgxcModes;
+           ApplyPriorCarryIn();
            GetDgvCellEdit();
 
+       }
+
+       private void ApplyPriorCarryIn()
+       {
+           String zqz1 = PublicMethod.sqsj("17920");
+           if (zqz1 != "-1")
+           {
+               this.dgvzgxc.Rows[4].Cells["ycndLjkce"].Style.BackColor = Color.FromArgb(255, 254, 182);
+               this.dgvzgxc.Rows[4].Cells["ycndLjkce"].ReadOnly = true;
+               this.dgvzgxc.Rows[4].Cells["ycndLjkce"].Value = Convert.ToDecimal(zqz1);
+           }
        }
 
        protected override void Write_TaxItem()
@@ -460,7 +466,7 @@ namespace AppUI.TaxItem
            // Column 3 is zzje; row 1's booked amount must not be negative.
            if (e.ColumnIndex == 3 && e.RowIndex == 1)
            {
-               decimal obj = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+               decimal obj = e.FormattedValue == null || e.FormattedValue.ToString().Trim().Length == 0 ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                if (obj < 0)
                {
                    strmsg = "其中：股权激励" + obj +"不能小于0";
@@ -484,7 +490,7 @@ namespace AppUI.TaxItem
            {
                if (dg.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(NumDataGridViewCell))
                {
-                   obj = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                   obj = e.FormattedValue == null || e.FormattedValue.ToString().Trim().Length == 0 ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
 
                    decimal obj1 = Convert.ToDecimal(this.dgvzgxc.Rows[e.RowIndex - 1].Cells[e.ColumnIndex].Value) - obj;
                    if (obj1 < 0)
@@ -498,7 +504,7 @@ namespace AppUI.TaxItem
            
            if ((e.RowIndex == 7 || e.RowIndex == 8 ) && this.dgvzgxc.Columns[e.ColumnIndex].GetType() == typeof(NumDataGridViewColumn))
            {
-               obj = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+               obj = e.FormattedValue == null || e.FormattedValue.ToString().Trim().Length == 0 ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                decimal zzje = Convert.ToDecimal(this.dgvzgxc.Rows[e.RowIndex].Cells["zzje"].Value);
                decimal sjfse = Convert.ToDecimal(this.dgvzgxc.Rows[e.RowIndex].Cells["sjfse"].Value);
                decimal ssje = Convert.ToDecimal(this.dgvzgxc.Rows[e.RowIndex].Cells["ssje"].Value);
