@@ -562,6 +562,10 @@ namespace AppUI.TaxItem
                 datepicke.Visible = true;
 
             }
+            else
+            {
+                datepicke.Visible = false;
+            }
         }
         #endregion
 
@@ -762,7 +766,7 @@ namespace AppUI.TaxItem
             {
                 // A null value counts as 0. Setting e.Cancel keeps focus in the cell, and
                 // CancelEdit restores the previous value.
-                decimal num = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal num = e.FormattedValue == null || e.FormattedValue.ToString().Trim() == "" ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 if (num > 1 || num < 0)
                 {
                     e.Cancel = true;
