@@ -160,10 +160,10 @@ namespace AppUI.UserContorl
                 int i = str.IndexOf(col + "#", 0);
                 int j = str.IndexOf(col + "@$", 0);
                 // Text between "col#" and "col@$", minus one trailing character; e.g. col "A1"
-                // with "...A1#abcX A1@$" gives i+4 as start and length j-i-5, i.e. "abcX" without
+                // with "...A1#abcX A1@$" gives i+3 as start and length j-i-4, i.e. "abcX" without
                 // the last char. A missing marker makes IndexOf return -1 and Substring throw,
                 // which the catch turns into an empty box.
-                this.beforeshuoming = str.Substring(i + col.Length + 2, j - i - col.Length - 3);
+                this.beforeshuoming = str.Substring(i + col.Length + 1, j - i - col.Length - 2);
                 this.DescriptionBox.Text = beforeshuoming;
             }
             catch
@@ -218,9 +218,12 @@ namespace AppUI.UserContorl
             // Tag holds the tab key ("zysx", "zcyj", "cycl", "fxts") that setXMCode matches on, so
             // a label's Tag must be one of these.
             this.serachtype = label.Tag.ToString();
-            // Re-runs the lookup for the current line under the new tab; setXMCode throws if no
+            // Re-runs the lookup for the current line under the new tab; skipped while no
             // line has been selected yet, since xmcode starts empty.
-            this.setXMCode(xmcode);
+            if (!String.IsNullOrEmpty(xmcode))
+            {
+                this.setXMCode(xmcode);
+            }
             // Only labels whose Name matches the clicked one turn blue; viplable also sits in this
             // panel and is reset to black.
             foreach (Control ctl in splittbsm.Panel1.Controls)
