@@ -50,7 +50,7 @@ namespace AppUI.UserControl
         {
             for (int i = 0; i < tree.Nodes.Count; i++)
             {
-                if (str.Contains(tree.Nodes[i].Tag + "#"))
+                if (("#" + str).Contains("#" + tree.Nodes[i].Tag + "#"))
                 {
                     tree.Nodes[i].Checked = true;
                 }
