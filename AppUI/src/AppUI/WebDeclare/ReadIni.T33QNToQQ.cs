@@ -479,7 +479,7 @@ namespace AppUI.WebDeclare
                         // Otherwise column 03 is copied. For example, d1 = -100 and d7 = 30 give
                         // -70, while d1 = 50 and d7 = 30 give 30. Lines 02 to 06 follow the same
                         // rule, and only line 06 is rounded.
-                        if (key == "L01C04")
+                        else if (key == "L01C04")
                         {
                             if (d1 < 0)
                             {
