@@ -197,7 +197,7 @@ namespace AppUI.WebDeclare
             DataRow dr3 = dt3.NewRow();
 
             // With an empty v401 the three rows are still added, but with no values.
-            if (compi.v401.Length > 0)
+            if (!string.IsNullOrEmpty(compi.v401))
             {
                 //象限3
                 dr3["ZLXH"] = "1";
