@@ -228,7 +228,7 @@ namespace AppUI.WebDeclare
                 if (xz)
                 {
                     frds = ri.T3317(TaxpayerCode);
-                    string tableName33B7 = GetFileNameGuid("23B7");
+                    string tableName33B7 = GetFileNameGuid("33B7");
                     string filetoupdate = tableName33B7 + ".xml";
                     string desfileName33B7 = path + tableName33B7 + ".fr";
                     Compresser.CompressDataSetToFile(desfileName33B7, filetoupdate, frds);
@@ -286,7 +286,7 @@ namespace AppUI.WebDeclare
                 string a = declaretable.Rows[m]["BbCode"].ToString().Replace("23","33");
                 if (hylx == "1")
                 {
-                    if (a != "323Q4" && a != "33Q6" && a != "33Q7" && a != "33QS")
+                    if (a != "33Q4" && a != "33Q6" && a != "33Q7" && a != "33QS")
                     {
                         Object[] obj = { TaxpayerCode };
 
@@ -303,7 +303,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (hylx == "2")
                 {
-                    if (a != "23Q3" && a != "23Q5" && a != "23Q7")
+                    if (a != "33Q3" && a != "33Q5" && a != "33Q7")
                     {
                         Object[] obj = { TaxpayerCode };
                         frds = (DataSet)ri.GetType().GetMethod("T" + a).Invoke(ri, obj);
@@ -316,7 +316,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (hylx == "3")
                 {
-                    if (a != "23Q3" && a != "23Q4" && a != "23Q5" && a != "23Q6" && a != "23QS")
+                    if (a != "33Q3" && a != "33Q4" && a != "33Q5" && a != "33Q6" && a != "33QS")
                     {
                         Object[] obj = { TaxpayerCode };
                         frds = (DataSet)ri.GetType().GetMethod("T" + a).Invoke(ri, obj);
