@@ -439,7 +439,7 @@ namespace AppUI.WebDeclare
                         // could still overwrite it.
                         if (XMCode == "*")
                         {
-                            DataRowdata[key] = null;
+                            DataRowdata[key] = DBNull.Value;
                         }
 
                         for (int k = 0; k < Listip.Count; k++)
@@ -746,7 +746,7 @@ namespace AppUI.WebDeclare
 
                         if (XMCode == "*")
                         {
-                            DataRowdata[key] = null;
+                            DataRowdata[key] = DBNull.Value;
                         }
                         else if (key == "GUOJIA")
                         {
