@@ -137,8 +137,8 @@ namespace AppUI.WebDeclare
                         beginInvokeThread.Start();
                         WriteXml xml2 = new WriteXml();
                         string comRegioncode = GetcomRegioncode();
-                        // When the region code is empty or two characters or fewer, this path does
-                        // nothing and shows no message.
+                        // When the region code is empty or two characters or fewer, this path only
+                        // stops the progress dialog and shows no message.
                         if (!string.IsNullOrEmpty(comRegioncode) && comRegioncode.Length > 2)
                         {
                             string regioncode = comRegioncode.Substring(0, 4);
@@ -180,6 +180,10 @@ namespace AppUI.WebDeclare
                                 ReportDeclarer to = new ReportDeclarer();
                                 to.ReadFR();
                             }
+                        }
+                        else if (beginInvokeThread != null)
+                        {
+                            beginInvokeThread.Abort();
                         }
                     }
                     catch
