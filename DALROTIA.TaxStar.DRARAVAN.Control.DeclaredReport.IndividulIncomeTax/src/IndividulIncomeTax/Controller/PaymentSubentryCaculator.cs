@@ -255,9 +255,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
 
         private void CaculateThree()
         {
-            // currentPayment only counts when it is below 1600; e.g. 1200 with MSSRE 200 gives
-            // "1000", while 1600 or more contributes 0.
-            _YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) + Convert.ToDouble(currentPayment) * (Convert.ToDouble(currentPayment)<1600?1:0)  -ConvertControlValueToDouble(_SRE_Control) - ConvertControlValueToDouble(_MSSRE_Control) - ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString(); 
+            // currentPayment only counts when it is below 1600; e.g. SRE 5000, 1200 with MSSRE 200
+            // gives "6000", while 1600 or more contributes 0.
+            _YNSSDE_Control.Value = (ConvertControlValueToDouble(_SRE_Control) + Convert.ToDouble(currentPayment) * (Convert.ToDouble(currentPayment)<1600?1:0) - ConvertControlValueToDouble(_MSSRE_Control) - ConvertControlValueToDouble(_YXKCDSF_Control) - ConvertControlValueToDouble(_FYKCBZ_Control)).ToString(); 
 
         }
 
@@ -298,7 +298,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
             {
                 if (dr["YNSXM_DM"].ToString() == "10")
                 {
-                    currentPayment = dr["YNSSDE"].ToString();
+                    currentPayment = dr["YNSSDE"].ToString() == "" ? "0" : dr["YNSSDE"].ToString();
                     break;
                 }
             }
