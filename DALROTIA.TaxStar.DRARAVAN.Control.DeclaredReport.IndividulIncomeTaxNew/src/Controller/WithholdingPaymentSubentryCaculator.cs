@@ -108,6 +108,14 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 		#region 公共方法
 		public WithholdingPaymentSubentryCaculator()
 		{
+			ht[ONE] = new CaculateDelegate(this.CaculateOne);
+			ht[TWO] = new CaculateDelegate(this.CaculateTwo);
+			ht[THREE] = new CaculateDelegate(this.CaculateThree);
+			ht[FOUR] = new CaculateDelegate(this.CaculateOne);
+			ht[FIVE] = new CaculateDelegate(this.CaculateOne);
+			ht[SIX] = new CaculateDelegate(this.CaculateOne);
+			ht[SEVEN] = new CaculateDelegate(this.CaculateOne);
+			ht[EIGHT] = new CaculateDelegate(this.CaculateOne);
 		}
 		/// <summary>
 		/// 初始化
@@ -238,7 +246,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 			{
 				if (row["YNSXM_DM"].ToString() == "10")
 				{
-					currentPayment = row["YNSSDE"].ToString();
+					currentPayment = row["YNSSDE"].ToString() == "" ? "0" : row["YNSSDE"].ToString();
 					// Only the first matching row counts.
 					break;
 				}
