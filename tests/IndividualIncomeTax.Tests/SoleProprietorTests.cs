@@ -35,5 +35,24 @@ namespace IndividualIncomeTax.Tests
 			Assert.Equal("11", found[0]["YF"].ToString());
 			Assert.Equal(1800m, decimal.Parse(found[0]["YBSE_XJ"].ToString()));
 		}
+
+		/// <summary>
+		/// A month with no income tax due but business tax paid (2394): the paid business tax stays in the row
+		/// </summary>
+		[Fact]
+		public void PaidBusinessTaxStaysWhenNoIncomeTaxIsDue()
+		{
+			DataTable grid = null;
+			Filing.File("2394", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobYF", "11");
+				Filing.Set(r, "txtSjynsjye", "30000.00");
+				Filing.Set(r, "txtGrsds_yns", "");
+				Filing.Set(r, "txtYys_yins", "700.00");
+				Filing.Enter(r, "txtBz");
+				grid = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy();
+			}, "21303000789");
+			Assert.Equal(700m, decimal.Parse(grid.Rows[0]["YYS_YINSE"].ToString()));
+		}
 	}
 }
