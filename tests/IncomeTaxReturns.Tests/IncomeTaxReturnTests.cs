@@ -241,6 +241,25 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// DeclaredReport.IncomeTaxForEnterprises2014's basic information (23Q2): checking the DB accounting standard after BX
+        /// leaves only DB checked
+        /// </summary>
+        [Fact]
+        public void BasicInformation23Q2KeepsOneAccountingStandard()
+        {
+            bool bx = true, db = false;
+            Fill("23Q2", delegate(DefaultReportUI report)
+            {
+                ((System.Windows.Forms.CheckBox)Find(report, "chkKJZE_BX")).Checked = true;
+                ((System.Windows.Forms.CheckBox)Find(report, "chkKJZE_DB")).Checked = true;
+                bx = ((System.Windows.Forms.CheckBox)Find(report, "chkKJZE_BX")).Checked;
+                db = ((System.Windows.Forms.CheckBox)Find(report, "chkKJZE_DB")).Checked;
+            });
+            Assert.False(bx);
+            Assert.True(db);
+        }
+
+        /// <summary>
         /// A return whose list keeps its lines in a table of their own (2316's branches): the boxes and the line entered
         /// come back when the return is found again in the query screen
         /// </summary>
