@@ -698,7 +698,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
             {
                 _controller.GetTaxPayerInfo(ConstructSql());
             }
-            catch (ApplicationException ex)
+            catch (Exception ex)
             {
                 new DALROTIA.TaxStar.Control.Common.DefaultShowMessage().Show(ex.Message);
             }
