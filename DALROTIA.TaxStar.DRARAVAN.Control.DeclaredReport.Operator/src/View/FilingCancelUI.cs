@@ -532,11 +532,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
 			{
 				this._controller.GetTaxPayerInfo(this.txtTaxPayerID.Text.Trim(),Convert.ToDateTime(this.dtpTbrqq.Value),Convert.ToDateTime(this.dtpTbrqz.Value));
 				// Locks the search fields only after a successful lookup, so the result grid
-				// always matches the shown criteria. Refresh unlocks them. An ApplicationException
-				// leaves them editable, and other exception types propagate.
+				// always matches the shown criteria. Refresh unlocks them. A failed lookup leaves
+				// them editable and is shown as a message.
 				this.panelCondition.Enabled=false;
 			}
-			catch (ApplicationException ex)
+			catch (Exception ex)
 			{
 				new DALROTIA.TaxStar.Control.Common.DefaultShowMessage().Show(ex.Message);
 			}
