@@ -395,7 +395,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
 				// results stay tied to that code until the screen is cleared.
 				panelCondition.Enabled = false;
 			}
-			catch(ApplicationException error)
+			catch(Exception error)
 			{
 				new DefaultShowMessage().Show(error.Message);
 			}
