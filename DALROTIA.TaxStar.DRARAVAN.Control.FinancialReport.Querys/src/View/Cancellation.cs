@@ -455,7 +455,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
 				this.panelCondition.Enabled = false;
 				this.btnQuery.Enabled = true;
 			}
-			catch( ApplicationException ex )
+			catch( Exception ex )
 			{
 				DefaultShowMessage message = new DefaultShowMessage();
 				message.Show( ex.Message );
