@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller;
 using TaxStarHost;
 using Xunit;
 
@@ -106,6 +110,44 @@ namespace TaxStarHost.Tests
             Assert.Equal(0m, Convert.ToDecimal(tax["SNSE"]));
             Assert.Null(Host.File("2301", Jsjdm, (month + "txtYyxssr=15000.00 txtYjmsje=750.00 txtYqjnse").Split(' ')));
             Assert.Contains("本次申报营业税的营业收入 15000.00+ 累计申报金额20000=35000.00,超过3万不能享受“月营业额3万以内的企业”的税收优惠", Host.Message.Shown);
+        }
+
+        /// <summary>
+        /// The filing list's relief dialog takes relief amounts with cents that add up to the return's relief
+        /// </summary>
+        [Fact]
+        public void ReliefDialogTakesAmountsWithCentsThatAddUp()
+        {
+            DataSet codes = new DataSet();
+            DataTable accounts = codes.Tables.Add("ZD_YSKM"), shares = codes.Tables.Add("ZD_YSFPBL");
+            DataTable kinds = new DataTable(), items = new DataTable(), relief = new DataTable();
+            foreach (string c in "ZSXM_DM YSKM_MC YSKM_DM".Split(' ')) accounts.Columns.Add(c);
+            foreach (string c in "YSFPBL_MC YSFPBL_DM".Split(' ')) shares.Columns.Add(c);
+            foreach (string c in "ZSXM_DM ZSXM_MC".Split(' ')) kinds.Columns.Add(c);
+            foreach (string c in "ZSXM_DM ZSPM_DM ZSPM_MC".Split(' ')) items.Columns.Add(c);
+            foreach (string c in "ZSXM_DM ZSPM_DM JMXM_DM JMXM_MC JMSE".Split(' ')) relief.Columns.Add(c);
+            relief.Rows.Add("02", "0601", "0101", "减免一", "100.10");
+            relief.Rows.Add("02", "0601", "0102", "减免二", "200.20");
+            frmTaxFilingInfoEdit form = new frmTaxFilingInfoEdit { TaxKindCodeTable = kinds, TaxItemCodeTable = items, IsShowDerate = true, AllMoney = 300.30, DataSource = relief };
+            typeof(frmTaxFilingInfoEdit).GetField("dmDs", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, codes);
+            List<string> shown = new List<string>();
+            EventHandler idle = delegate
+            {
+                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (open != form) { shown.Add(open.Text); open.Close(); }
+            };
+            Application.Idle += idle;
+            try
+            {
+                form.Show();
+                DataView lines = (DataView)((System.Windows.Forms.DataGrid)form.Controls.Find("dgYhxm", true)[0]).DataSource;
+                lines[0]["SNSE"] = "100.10";
+                lines[1]["SNSE"] = "200.20";
+                ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                Assert.Empty(shown);
+                Assert.Equal(DialogResult.Yes, form.DialogResult);
+            }
+            finally { Application.Idle -= idle; form.Dispose(); }
         }
 
         [Fact]
