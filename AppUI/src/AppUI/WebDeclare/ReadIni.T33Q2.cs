@@ -29,10 +29,9 @@ namespace AppUI.WebDeclare
             DataTable dtzl = fbd.CreateDeclarationMaterialTable();
             DataRow drzl = dtzl.NewRow();
 
-            // Everything that fills the rows sits inside this check. When v401 is empty, the three
-            // rows are still added below but stay at their table defaults. When v401 is null,
-            // reading Length throws NullReferenceException before any row is added.
-            if (compi.v401.Length > 0)
+            // Everything that fills the rows sits inside this check. When v401 is null or empty,
+            // the three rows are still added below but stay at their table defaults.
+            if (!string.IsNullOrEmpty(compi.v401))
             {
                 drzl["ZLXH"] = "1";
                 drzl["ZLZJZL_DM"] = "33Q2";
