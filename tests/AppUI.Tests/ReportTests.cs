@@ -249,6 +249,19 @@ namespace AppUI.Tests
             Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险" }, shown());
         }
 
+        [Fact]
+        public void RiskReport_RevenueUnchangedWhileCostRose_StillListsTheFindings()
+        {
+            Company();
+            // revenue as filed for 2015 (a change rate of 0), the cost risen as in the case above
+            new BLL.TaxItem().Update("10010", "800000");
+            using (var f = new AppUI.DEMO.DangerTs())
+            {
+                f.Show();
+                Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业成本变动率异常"));
+            }
+        }
+
         /// <summary>Types amounts into lines (行次) of the main table's entry book, opened from the 数据采集 tree as its A100000 node opens it, and saves.</summary>
         private static DataGridView MainTable(Form main, params string[] lineAmounts)
         {
