@@ -131,6 +131,20 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void CompanyInformation_KeepsTheLocalPrepaymentShare()
+        {
+            Fresh();
+            NewCompany form = FillCompany("甲有限公司");
+            Find<TextBox>(form, "txtSetBox4").Text = "12.5";
+            Answering(() => Find<Button>(form, "btn_save").PerformClick());
+            form.Close();
+            NewCompany again = new NewCompany();
+            again.Show();
+            Assert.Equal("12.50", Find<TextBox>(again, "txtSetBox4").Text);
+            again.Close();
+        }
+
+        [Fact]
         public void CompanyInformation_EmptyNameRefused()
         {
             Fresh();
