@@ -140,8 +140,11 @@ namespace AppUI.Tests
                 Assert.Equal("750000.00", Sheet(ls.fpSpread1, "A100000").Cells[7, 6].Text);
                 Assert.Equal("制造业", Sheet(ls.fpSpread1, "A000000").Cells[9, 3].Text);
                 Assert.Equal("慈善总会", Sheet(ls.fpSpread1, "A105070").Cells[5, 1].Text);
+                int sheets = ls.fpSpread1.Sheets.Count;
                 Field<ComboBox>(ls, "cbbnd").SelectedIndex = 1;
                 Assert.Equal("700000.00", Sheet(ls.fpSpread1, "A100000").Cells[7, 6].Text);
+                // the other year shows the same schedules, without those of other company types
+                Assert.Equal(sheets, ls.fpSpread1.Sheets.Count);
             }
         }
 
