@@ -415,7 +415,7 @@ namespace AppUI.TaxItem
             // decrease is also rejected when row 6's limit is 0.
             if (dg.Columns[e.ColumnIndex].Name == "nstjje" && e.RowIndex >= 3 && e.RowIndex <= 5)
             {
-                decimal num = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal num = e.FormattedValue == null || e.FormattedValue.ToString() == "" ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 decimal num1 = Convert.ToDecimal(dg.Rows[e.RowIndex].Cells["yqndjzkkcdjze"].Value);
                 decimal num6 = Convert.ToDecimal(dg.Rows[6].Cells["assgdjsdkcxe"].Value);
                 if (num>num1)
@@ -439,7 +439,7 @@ namespace AppUI.TaxItem
             }
             else if (dg.Columns[e.ColumnIndex].Name == "nstzje" && e.RowIndex == 6)
             {
-                decimal num = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal num = e.FormattedValue == null || e.FormattedValue.ToString() == "" ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 // Row 6's increase may not exceed its book amount.
                 if (num > Convert.ToDecimal(dg.Rows[6].Cells["zzje"].Value))
                 {
@@ -451,7 +451,7 @@ namespace AppUI.TaxItem
 
             if ((dg.Columns[e.ColumnIndex].Name == "nstjje" || dg.Columns[e.ColumnIndex].Name == "nstzje") && e.RowIndex >= 0)
             {
-                decimal num = e.FormattedValue == null ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
+                decimal num = e.FormattedValue == null || e.FormattedValue.ToString() == "" ? 0 : Convert.ToDecimal(e.FormattedValue.ToString());
                 if (num < 0)
                 {
                     // Negative values are reported only in cells users can edit. Locked cells
