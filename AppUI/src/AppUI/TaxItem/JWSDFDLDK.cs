@@ -52,6 +52,10 @@ namespace AppUI.TaxItem
                 this.comboBox2.Left = rec.Left;
                 this.comboBox2.Visible = true;
             }
+            else
+            {
+                this.comboBox2.Visible = false;
+            }
         }
 
         private void dgvJwsdsfldkDir_CurrentCellChanged(object sender, EventArgs e)
@@ -64,6 +68,10 @@ namespace AppUI.TaxItem
                 this.comboBox1.Top = rec.Top;
                 this.comboBox1.Left = rec.Left;
                 this.comboBox1.Visible = true;
+            }
+            else
+            {
+                this.comboBox1.Visible = false;
             }
         }
 
