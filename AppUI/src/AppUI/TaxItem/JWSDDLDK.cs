@@ -54,6 +54,10 @@ namespace AppUI.TaxItem
                 this.comboBox2.Left = r2.Left;
                 this.comboBox2.Visible = true;
             }
+            else
+            {
+                this.comboBox2.Visible = false;
+            }
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -91,6 +95,10 @@ namespace AppUI.TaxItem
                 this.comboBox1.Top = r2.Top;
                 this.comboBox1.Left = r2.Left;
                 this.comboBox1.Visible = true;
+            }
+            else
+            {
+                this.comboBox1.Visible = false;
             }
            
         }
@@ -153,6 +161,7 @@ namespace AppUI.TaxItem
             // Clearing the current cell first ends any pending edit. This makes the edited value
             // get pushed into the bound object before the rows are written.
             dgvJwsdDldkDir.CurrentCell = null;
+            dgvJwsdDldkMed.CurrentCell = null;
             base.Save();
            
             try
