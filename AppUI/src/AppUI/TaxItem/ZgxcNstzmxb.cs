@@ -72,6 +72,10 @@ namespace AppUI.TaxItem
                    this.comboBox1.Left = rect.Left;
                    this.comboBox1.Visible = true;
                }
+               else
+               {
+                   this.comboBox1.Visible = false;
+               }
            }
 
 
