@@ -157,6 +157,60 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void OthProce_EditAfterASave_IsSavedToo()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.OthProce form = Open<AppUI.TaxItem.OthProce>(Main(main));
+                Find<Button>(form, "btn_Ad").PerformClick();
+                DataGridView grid = Find<DataGridView>(form, "dgvOthProce");
+                grid.Rows[0].Cells["ProClass"].Value = "收入类调整项目";
+                Type(grid, 0, "ProAccVal", "100");
+                Find<Button>(form, "btn_Save").PerformClick();
+                Type(grid, 0, "ProTaxVal", "150");
+                Find<Button>(form, "btn_Save").PerformClick();
+            }
+            Assert.Equal(50m, new BLL.OthProce().GetListArray()[0].ProAdd);
+        }
+
+        [Fact]
+        public void ForeignIncome_IndirectCreditCellBeingEdited_IsSaved()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.JWSDFDLDK form = Open<AppUI.TaxItem.JWSDFDLDK>(Main(main));
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Find<Button>(form, "btn_Ad").PerformClick();
+                DataGridView grid = Find<DataGridView>(form, "dgvJwsdsfldkMed");
+                grid.CurrentCell = grid.Rows[0].Cells["MedJwsd"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "777";
+                Find<Button>(form, "btn_Save").PerformClick();
+            }
+            Assert.Equal(777m, new BLL.JWSDFDLDK().GetListArray("间接抵免")[0].Jwsd);
+        }
+
+        [Fact]
+        public void StaffPay_RateChosenInTheDropDown_RecomputesWhatIsSaved()
+        {
+            Fresh();
+            using (Form main = new Form())
+            {
+                AppUI.TaxItem.ZgxcNstzmxb form = Open<AppUI.TaxItem.ZgxcNstzmxb>(Main(main));
+                DataGridView grid = Find<DataGridView>(form, "dgvzgxc");
+                Type(grid, 0, "ssje", "1000000");
+                Type(grid, 4, "zzje", "100000");
+                grid.CurrentCell = grid.Rows[4].Cells["ssgdkcl"];
+                Find<ComboBox>(form, "comboBox1").SelectedItem = "0.08";
+                Find<Button>(form, "btn_Save").PerformClick();
+            }
+            // line 5 allows the lesser of 100000 and 8% of 1000000
+            Assert.Equal(80000m, new BLL.ZgxcNstzmxb().GetListArray()[4].ssje);
+        }
+
+        [Fact]
         public void Donation_OneSaveStoresThisYearsExcessInTheTotalLine()
         {
             Fresh();
