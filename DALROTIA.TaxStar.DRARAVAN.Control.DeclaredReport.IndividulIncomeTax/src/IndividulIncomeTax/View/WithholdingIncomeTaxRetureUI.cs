@@ -1952,16 +1952,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 							this.txtYxkcsf.Text = "";
 						}
 					}
-					// Only salary with taxable item 30 uses the 12-month calculator. Every other
-					// item gets the standard one.
-					if (strSDXM == "0100" && this.cobYNSXM.SelectedValue.ToString() == "30")
-					{
-						this.setTaxLiabilityCalculatorGZXJ();
-					}
-					else
-					{
-						this.setTaxLiabilityCalculator();
-					}
+					this.resetTaxLiabilityCalculator();
             }
 
 		}
@@ -2123,6 +2114,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 			this.getFykcbz();
 		}
 
+		/// <summary>
+		/// Only salary with taxable item 30 uses the 12-month calculator. Every other item gets
+		/// the standard one.
+		/// </summary>
 		private void resetTaxLiabilityCalculator()
 		{
 			if (this.cobSDXM.SelectedIndex > -1 && this.cobSDXM.SelectedValue == "0100" && this.cobYNSXM.SelectedValue.ToString() == "30")
