@@ -399,15 +399,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.View
         {
             try
             {
-                // ApplicationException and any other failure of the call are reported. The condition panel is locked only
+                // Any failure of the call is reported. The condition panel is locked only
                 // after a successful query, so the list stays tied to the code it was fetched for
                 // until Clear unlocks it.
                 _controller.Query(this._reportCommonOperator.GetCanModifyReport(this.txtTaxPayerID.Text.Trim()), "SB_SBZL");
                 this.panelCondition.Enabled = false;
-            }
-            catch (ApplicationException applicationException)
-            {
-                new DefaultShowMessage().Show(applicationException.Message);
             }
             catch (Exception exception)
             {
