@@ -419,11 +419,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             // Pages queued for deletion belong to the previous list and must not be sent with this
             // one.
             this._zgzlfbfordel.Clear();
-            int num2 = 0;
+            int rowIndex = 0;
             foreach (DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZL zgzl in this._zgzllist)
             {
                 DataRow row = this.dt_grid.NewRow();
-                this.ihh = num2;
+                this.ihh = rowIndex;
                 this.iys = 0;
                 row[0] = zgzl.SSSXFSZLMC.ToString();
                 // Required items (CJBX == 1) show "是" in hidden column 1, and their name gets a
@@ -474,7 +474,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     row[11] = "已采集（共" + zgzl.SFCJ.ToString() + "页）";
                 }
                 this.dt_grid.Rows.Add(row);
-                num2++;
+                rowIndex++;
             }
         }
 
@@ -634,8 +634,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         private void button6_Click(object sender, EventArgs e)
         {
             
-            string str3 = Guid.NewGuid().ToString();
-            string filename = Path.DirectorySeparatorChar + "pic" + Path.DirectorySeparatorChar + str3 + ".jpg";
+            string photoId = Guid.NewGuid().ToString();
+            string filename = Path.DirectorySeparatorChar + "pic" + Path.DirectorySeparatorChar + photoId + ".jpg";
             if (this.czType == 1)
             {
                 if (this.strDelPhoto.Trim() != "")
@@ -686,25 +686,25 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     else
                     {
                         this.imglist.Add(image);
-                        int num2 = this.dataGridView1.CurrentRow.Index;
+                        int index = this.dataGridView1.CurrentRow.Index;
                         DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB item = new DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB();
                         item.DADM = Guid.NewGuid().ToString("N");
                         item.YWLSH = "";
                         item.SSSX_DM = this._sssxid;
                         // XH is the 1-based page sequence: an item with 3 pages gives the new page
                         // XH "4".
-                        int num3 = this._zgzllist[num2].FBLIST.Count;
-                        num3++;
-                        item.XH = num3.ToString();
+                        int xh = this._zgzllist[index].FBLIST.Count;
+                        xh++;
+                        item.XH = xh.ToString();
                         item.SFGD = 0;
                         item.SFXC = 1;
                         item.IMAGE = image;
                         item.SFCJ = 0;
                         item.SFGG = 0;
-                        this._zgzllist[num2].SFXC = 1;
-                        this._zgzllist[num2].FBLIST.Add(item);
-                        this.dt_grid.Rows[num2][11] = "已采集(共" + this._zgzllist[num2].FBLIST.Count.ToString() + "页)";
-                        this.ihh = num2;
+                        this._zgzllist[index].SFXC = 1;
+                        this._zgzllist[index].FBLIST.Add(item);
+                        this.dt_grid.Rows[index][11] = "已采集(共" + this._zgzllist[index].FBLIST.Count.ToString() + "页)";
+                        this.ihh = index;
                         this.iys = 0;
                     }
                     // Exceptions from saving or loading the capture are swallowed, so a failed
@@ -747,9 +747,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     fb2.DADM = Guid.NewGuid().ToString("N");
                     fb2.YWLSH = "";
                     fb2.SSSX_DM = this._sssxid;
-                    int num3 = this._zgzllist[index].FBLIST.Count;
-                    num3++;
-                    fb2.XH = num3.ToString();
+                    int xh = this._zgzllist[index].FBLIST.Count;
+                    xh++;
+                    fb2.XH = xh.ToString();
                     fb2.SFGD = 0;
                     fb2.SFXC = 1;
                     fb2.IMAGE = image;
@@ -802,12 +802,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             this._zgzllist[index].FBLIST.RemoveAt(this.PageNum);
             this._zgzllist[index].FBLIST.Insert(this.PageNum - 1, fb2);
             // XH is parsed as an integer, so every page's XH must hold digits or int.Parse throws.
-            int result = int.Parse(this._zgzllist[index].FBLIST[this.PageNum - 1].XH);
-            result--;
-            int num3 = int.Parse(this._zgzllist[index].FBLIST[this.PageNum].XH);
-            num3++;
-            this._zgzllist[index].FBLIST[this.PageNum - 1].XH = result.ToString();
-            this._zgzllist[index].FBLIST[this.PageNum].XH = num3.ToString();
+            int movedXh = int.Parse(this._zgzllist[index].FBLIST[this.PageNum - 1].XH);
+            movedXh--;
+            int passedXh = int.Parse(this._zgzllist[index].FBLIST[this.PageNum].XH);
+            passedXh++;
+            this._zgzllist[index].FBLIST[this.PageNum - 1].XH = movedXh.ToString();
+            this._zgzllist[index].FBLIST[this.PageNum].XH = passedXh.ToString();
             this.PageNum--;
             this.setFY();
         }
@@ -825,12 +825,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB fb2 = this._zgzllist[index].FBLIST[this.PageNum];
             this._zgzllist[index].FBLIST.RemoveAt(this.PageNum);
             this._zgzllist[index].FBLIST.Insert(this.PageNum + 1, fb2);
-            int result = int.Parse(this._zgzllist[index].FBLIST[this.PageNum + 1].XH);
-            result++;
-            int num3 = int.Parse(this._zgzllist[index].FBLIST[this.PageNum].XH);
-            num3--;
-            this._zgzllist[index].FBLIST[this.PageNum + 1].XH = result.ToString();
-            this._zgzllist[index].FBLIST[this.PageNum].XH = num3.ToString();
+            int movedXh = int.Parse(this._zgzllist[index].FBLIST[this.PageNum + 1].XH);
+            movedXh++;
+            int passedXh = int.Parse(this._zgzllist[index].FBLIST[this.PageNum].XH);
+            passedXh--;
+            this._zgzllist[index].FBLIST[this.PageNum + 1].XH = movedXh.ToString();
+            this._zgzllist[index].FBLIST[this.PageNum].XH = passedXh.ToString();
             this.PageNum++;
             this.setFY();
         }
@@ -881,33 +881,33 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 return;
             }
             int rowIndex = this.dataGridView1.CurrentRow.Index;
-            string sFgg = this.dataGridView1.Rows[rowIndex].Cells[3].Value.ToString();
-            string str2 = this.dataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
-            string s3 = this.dataGridView1.Rows[rowIndex].Cells[6].Value.ToString();
-            string s4 = this.dataGridView1.Rows[rowIndex].Cells[9].Value.ToString();
-            string str5 = this.dataGridView1.Rows[rowIndex].Cells[7].Value.ToString();
+            string fszlid = this.dataGridView1.Rows[rowIndex].Cells[3].Value.ToString();
+            string sFcj = this.dataGridView1.Rows[rowIndex].Cells[2].Value.ToString();
+            string sFgg = this.dataGridView1.Rows[rowIndex].Cells[6].Value.ToString();
+            string sFdq = this.dataGridView1.Rows[rowIndex].Cells[9].Value.ToString();
+            string sFgd = this.dataGridView1.Rows[rowIndex].Cells[7].Value.ToString();
             string sFxc = this.dataGridView1.Rows[rowIndex].Cells[8].Value.ToString();
             // Pages are fetched from the service only while column 9 is "0", and getPhotosAndBind
             // then sets it to "1". Later clicks reuse FBLIST, so unsent edits survive switching
             // rows. Collected rows with SFGG "0" always use FBLIST.
-            if (str2 != "未采集")
+            if (sFcj != "未采集")
             {
-                if (s3 == "0")
+                if (sFgg == "0")
                 {
                     this.bindPhoto(rowIndex);
                 }
-                else if (s4 == "0")
+                else if (sFdq == "0")
                 {
-                    this.getPhotosAndBind(rowIndex, sFgg, s3, str5, sFxc);
+                    this.getPhotosAndBind(rowIndex, fszlid, sFgg, sFgd, sFxc);
                 }
                 else
                 {
                     this.bindPhoto(rowIndex);
                 }
             }
-            else if (s4 == "0")
+            else if (sFdq == "0")
             {
-                this.getPhotosAndBind(rowIndex, sFgg, s3, str5, sFxc);
+                this.getPhotosAndBind(rowIndex, fszlid, sFgg, sFgd, sFxc);
             }
             else
             {
@@ -917,7 +917,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             this.picBox1.Height = 336;
             // Uses the row's status, SFGG and SFGD cells. Passing only status and SFGD in another
             // order would enable the wrong buttons.
-            this.setCjDone(str2, s3, str5);
+            this.setCjDone(sFcj, sFgg, sFgd);
         }
 
         /// <summary>
@@ -957,9 +957,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         private void dataGridView1_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            string str = this.dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-            string str2 = this.dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
-            if ((str == "是") && (str2.IndexOf("未") > -1))
+            string sfbx = this.dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
+            string cjzt = this.dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
+            if ((sfbx == "是") && (cjzt.IndexOf("未") > -1))
             {
                 this.dataGridView1.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
             }

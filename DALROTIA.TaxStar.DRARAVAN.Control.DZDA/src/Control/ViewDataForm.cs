@@ -1157,9 +1157,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         private void dataGridView1_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
-            string s = dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
-            string s1 = dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
-            if (s == "是" && s1.IndexOf("未") >= 0)
+            string sfbx = dataGridView1.Rows[e.RowIndex].Cells[1].Value.ToString();
+            string cjzt = dataGridView1.Rows[e.RowIndex].Cells[11].Value.ToString();
+            if (sfbx == "是" && cjzt.IndexOf("未") >= 0)
             {
                 dataGridView1.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Red;
             }
