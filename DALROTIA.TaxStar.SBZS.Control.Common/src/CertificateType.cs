@@ -42,7 +42,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
         {
             // The value is compared as an object with the string code, so a non-string value never
             // matches and skips the check.
-            if (((object)certificateTypeControl.Value).Equals(IDCard))
+            if (certificateTypeControl.Value.Equals(IDCard))
             {
                 new IDCardValidator().CheckIDCardIsValid(certificateNumberControl, "证件号码");
             }

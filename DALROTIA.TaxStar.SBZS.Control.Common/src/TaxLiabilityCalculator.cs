@@ -245,7 +245,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
         {
 
             //进入申报表时，没有选中税种品目，不用进入了
-            if ((((object)ZSXM_DM_Control.Value).ToString() == "15" || ((object)ZSXM_DM_Control.Value).ToString() == "06") && ((object)ZSPM_DM_Control.Value).ToString() == "")
+            if ((ZSXM_DM_Control.Value.ToString() == "15" || ZSXM_DM_Control.Value.ToString() == "06") && ZSPM_DM_Control.Value.ToString() == "")
             {
                 return;
             }
@@ -274,7 +274,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
                     // Substring(0, 2) needs a tax item code of at least two characters; for item
                     // 15 outside the 05 group the deduction box shows a coefficient mapped from
                     // the rate.
-                    if (((object)ZSXM_DM_Control.Value).ToString() == "15" && ((object)ZSPM_DM_Control.Value).ToString().Substring(0, 2) != "05")
+                    if (ZSXM_DM_Control.Value.ToString() == "15" && ZSPM_DM_Control.Value.ToString().Substring(0, 2) != "05")
                     {
                         _SSKCS_Control.Value = GetGlebeValueAddedReventRate(filingItem.taxItem.SL);
                     }
@@ -307,7 +307,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report
 
                 if (_SSKCS_Control != null)
                 {
-                    if (((object)ZSXM_DM_Control.Value).ToString() == "15" && ((object)ZSPM_DM_Control.Value).ToString().Substring(0, 2) != "05")
+                    if (ZSXM_DM_Control.Value.ToString() == "15" && ZSPM_DM_Control.Value.ToString().Substring(0, 2) != "05")
                     {
                         _SSKCS_Control.Value = GetGlebeValueAddedReventRate(filingItem.taxItem.SL);
                     }

@@ -185,7 +185,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.Container
 
         public override void SetColumnTypeFromDatabaseSchema(DataTable dt)
         {
-            DataTable dgTable = (DataTable)_dg.DataSource.Table;
+            DataTable dgTable = _dg.DataSource.Table;
             // Only applies when the schema table is the configured one and the grid has a style
             // for it.
             if (dt.TableName == _config.TableName && _dg.TableStyles.Contains(_config.TableName))
