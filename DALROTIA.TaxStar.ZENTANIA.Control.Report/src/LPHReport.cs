@@ -645,7 +645,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
             {
                 // Copies the trimmed project number into the hidden box before the import runs.
                 this.txtXmbh_new.Text = this.txtXmbh.Text.Trim();
-                new LPHImportController(this.dgGridData).Excute(((LPHReportContainerExtend)(object)this.dataGridContainerExtend).GetContainer());
+                new LPHImportController(this.dgGridData).Excute(((LPHReportContainerExtend)this.dataGridContainerExtend).GetContainer());
                 // The import may leave no data bound; skip the clean-up then.
                 if (this.dgGridData.DataSource!=null)
                 {

@@ -944,7 +944,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 		private void SDSTaxReturn_Load(object sender, System.EventArgs e)
 		{
 			CustemInit();
-			if((object)this._taxCansultantForReportInfo == null || (object)this._taxCansultantForReportInfo.taxPaymentFoundationMode == null)
+			if(this._taxCansultantForReportInfo == null || this._taxCansultantForReportInfo.taxPaymentFoundationMode == null)
 			{
 				return;
 			}
@@ -1063,7 +1063,7 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 		{	
 			// This only reports missing assessment data. Any code that goes on to read
 			// taxPaymentFoundationMode still fails on null.
-			if((object)this._taxCansultantForReportInfo == null || (object)this._taxCansultantForReportInfo.taxPaymentFoundationMode == null)
+			if(this._taxCansultantForReportInfo == null || this._taxCansultantForReportInfo.taxPaymentFoundationMode == null)
 			{
 				new ShowMessageFactory().GetInstance().Show("没有所得税征收方式鉴定信息！");					
 			}
