@@ -940,8 +940,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 int newHeight = this.picBox1.Height;
                 // Convert.ToInt16 rounds to the nearest value and throws OverflowException above
                 // 32767, so repeated zooming in has an upper limit.
-                this.picBox1.Width = (int)(Convert.ToInt16(picBox1.Width * 1.1));
-                this.picBox1.Height = (int)(Convert.ToInt16(picBox1.Height * 1.1));
+                this.picBox1.Width = Convert.ToInt16(picBox1.Width * 1.1);
+                this.picBox1.Height = Convert.ToInt16(picBox1.Height * 1.1);
                 xOff = (newWidth - this.picBox1.Width) / 2;  //xOffset = (widthnew - widthold) /2
                 yOff = (newHeight - this.picBox1.Height) / 2;  //yOffset = (heightnew - heightold) / 2
 
@@ -969,8 +969,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             {
                 int newWidth = this.picBox1.Width;
                 int newHeight = this.picBox1.Height;
-                this.picBox1.Width = (int)(Convert.ToInt16(picBox1.Width * 0.9));
-                this.picBox1.Height = (int)(Convert.ToInt16(picBox1.Height * 0.9));
+                this.picBox1.Width = Convert.ToInt16(picBox1.Width * 0.9);
+                this.picBox1.Height = Convert.ToInt16(picBox1.Height * 0.9);
                 xOff = (newWidth - this.picBox1.Width) / 2;  //xOffset = (widthnew - widthold) /2
                 yOff = (newHeight - this.picBox1.Height) / 2;  //yOffset = (heightnew - heightold) / 2
                 // Shrinking gives a positive offset, e.g. 450 to 405 gives xOff = 22. The box is

@@ -1611,8 +1611,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 int height = this.picBox1.Height;
                 // Convert.ToInt16 rounds to the nearest value and throws OverflowException once a
                 // side passes 32767.
-                this.picBox1.Width = (int)Convert.ToInt16((double)(this.picBox1.Width * 1.1));
-                this.picBox1.Height = (int)Convert.ToInt16((double)(this.picBox1.Height * 1.1));
+                this.picBox1.Width = Convert.ToInt16(this.picBox1.Width * 1.1);
+                this.picBox1.Height = Convert.ToInt16(this.picBox1.Height * 1.1);
                 this.xOff = (width - this.picBox1.Width) / 2;
                 this.yOff = (height - this.picBox1.Height) / 2;
                 if ((this.picBox1.Location.X + this.xOff) < 0 || (this.picBox1.Location.Y + this.yOff) < 0)//防止图片越界
@@ -1825,8 +1825,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             {
                 int width = this.picBox1.Width;
                 int height = this.picBox1.Height;
-                this.picBox1.Width = (int)Convert.ToInt16((double)(this.picBox1.Width * 0.9));
-                this.picBox1.Height = (int)Convert.ToInt16((double)(this.picBox1.Height * 0.9));
+                this.picBox1.Width = Convert.ToInt16(this.picBox1.Width * 0.9);
+                this.picBox1.Height = Convert.ToInt16(this.picBox1.Height * 0.9);
                 this.xOff = (width - this.picBox1.Width) / 2;
                 this.yOff = (height - this.picBox1.Height) / 2;
                 if (this.picBox1.Width < this.panel2.Width || this.picBox1.Height < this.panel2.Height)

@@ -997,8 +997,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             {
                 int oldwidth = picBox1.Width;
                 int oldheight = picBox1.Height;
-                picBox1.Width = (int)System.Convert.ToInt16(picBox1.Width * 1.1);
-                picBox1.Height = (int)System.Convert.ToInt16(picBox1.Height * 1.1);
+                picBox1.Width = System.Convert.ToInt16(picBox1.Width * 1.1);
+                picBox1.Height = System.Convert.ToInt16(picBox1.Height * 1.1);
 
                 xOff = (oldwidth - picBox1.Width) / 2;
                 yOff = (oldheight - picBox1.Height) / 2;
@@ -1027,8 +1027,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 int oldheight = picBox1.Height;
                 // Each click scales the box by 0.9, so 450 becomes 405. The box is re-centered
                 // only when it becomes smaller than the panel in at least one dimension.
-                picBox1.Width = (int)System.Convert.ToInt16(picBox1.Width * 0.9);
-                picBox1.Height = (int)System.Convert.ToInt16(picBox1.Height * 0.9);
+                picBox1.Width = System.Convert.ToInt16(picBox1.Width * 0.9);
+                picBox1.Height = System.Convert.ToInt16(picBox1.Height * 0.9);
 
                 xOff = (oldwidth - picBox1.Width) / 2;
                 yOff = (oldheight - picBox1.Height) / 2;
