@@ -185,8 +185,7 @@ namespace DALROTIA.OfflineClient.EIWebServiceHelper
             client.Url=url;
             try
             {
-                DALROTIA.OfflineClient.EIWebServiceHelper.EIWebService.LxResponse rs=client.getCcs(userName,password,id);
-                return rs;
+                return client.getCcs(userName,password,id);
             }
             catch(System.Exception ex)
             {
@@ -212,8 +211,7 @@ namespace DALROTIA.OfflineClient.EIWebServiceHelper
             client.soapheader=head;
             try
             {
-                DALROTIA.OfflineClient.EIWebServiceHelper.EIWebService.LxResponse rs=client.getCcsWithCA(user);
-                return rs;
+                return client.getCcsWithCA(user);
             }
             catch(System.Exception ex)
             {
@@ -231,9 +229,7 @@ namespace DALROTIA.OfflineClient.EIWebServiceHelper
             client.Url=url;
             try
             {
-                string result="";
-                 result =client.CjrjUpdate(version);
-                return result;
+                return client.CjrjUpdate(version);
             }
             catch
             {
@@ -256,8 +252,7 @@ namespace DALROTIA.OfflineClient.EIWebServiceHelper
             {
                 DALROTIA.OfflineClient.EIWebServiceHelper.EIWebService.GetUserListWithLtCertVo lt=new DALROTIA.OfflineClient.EIWebServiceHelper.EIWebService.GetUserListWithLtCertVo();
                 lt.certStr=jmc;
-                DALROTIA.OfflineClient.EIWebServiceHelper.EIWebService.LtUserInfo[] ltug=client.getUserListWithLtCert(lt);
-                return ltug;
+                return client.getUserListWithLtCert(lt);
             }
             catch(System.Exception ex)
             {
