@@ -20,10 +20,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Component.FinancialReport
 
         public DataTable GetSwryxx(string swjg_dm)
         {
-            DataTable dt;
             OleDbParameter[] param = { new ParameterHelper().BuildDbParameter("v_SWJG_DM", swjg_dm) };
-            dt = new DatabaseCom().GetTableByStoreProcudure(param, "PKG_CW_BBQKCX.Get_Swryxx", "QX_SWRYXX");
-            return dt;
+            return new DatabaseCom().GetTableByStoreProcudure(param, "PKG_CW_BBQKCX.Get_Swryxx", "QX_SWRYXX");
         }
 
         public DataSet GetReportQueryStatistic(string swjg_dm, string swbm_dm, string swrybh, string nd,string cxbz,string bblx,string sylx)

@@ -371,8 +371,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             // an Image created by FromStream, so disposing it early breaks later drawing or
             // saving.
             MemoryStream stream = new MemoryStream(bytes, 0, bytes.Length);
-            System.Drawing.Image obj = System.Drawing.Image.FromStream(stream);
-            return obj;
+            return System.Drawing.Image.FromStream(stream);
         }
 
         //转换

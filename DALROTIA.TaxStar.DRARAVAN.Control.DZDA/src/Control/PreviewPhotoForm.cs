@@ -1199,7 +1199,6 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         public bool hasDone()
         {
-            bool flag = false;
             try
             {
                 for (int i = 0; i < this.dataGridView1.Rows.Count; i++)
@@ -1209,12 +1208,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                         return false;
                     }
                 }
-                flag = true;
-                return flag;
+                return true;
             }
             catch
             {
-                return flag;
+                return false;
             }
         }
 

@@ -212,8 +212,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Component.Report.Facade
                                   OleDbType=OleDbType.VarChar,
                                   Value=ID}
                               };
-            DataTable table = dbCom.GetTableByStoreProcudure(param, "PKG_ZG_SBZS.GETSBBH");
-            return table;
+            return dbCom.GetTableByStoreProcudure(param, "PKG_ZG_SBZS.GETSBBH");
         }
 
 
