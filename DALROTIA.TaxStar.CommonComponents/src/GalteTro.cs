@@ -92,7 +92,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 					// The loop walks each header row from the last column leftwards, comparing
 					// every cell with the value that started the current run (oRange); a run
 					// closes when the value changes, ignoring case and surrounding spaces.
-					Excel.Range oRange=(Excel.Range)worksheet.get_Range("A1",System.Reflection.Missing.Value);
+					Excel.Range oRange=worksheet.get_Range("A1",System.Reflection.Missing.Value);
 					string mergeStart="",mergeEnd="";
 					//列合并
 					for(int j=Cols-1;j>=0;j--)
@@ -110,12 +110,12 @@ namespace DALROTIA.TaxStar.CommonComponents
 						if(colidx>0)
 							colname=((char)(64+colidx)).ToString();
 						colname=colname+((char)(65+(j%26))).ToString()+(i+1).ToString();							
-						Excel.Range oTmpRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+						Excel.Range oTmpRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 						// The rightmost column always starts a new run, so oRange and both ends
 						// point at that cell.
 						if(j==Cols-1)
 						{
-							oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+							oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 							mergeStart=colname;
 							mergeEnd=colname;
 						}
@@ -125,13 +125,13 @@ namespace DALROTIA.TaxStar.CommonComponents
 							if(oRange.Value2 !=null && (oTmpRange.Value2 ==null || ((object)oTmpRange.Value2).ToString().Trim().ToUpper()!=((object)oRange.Value2).ToString().Trim().ToUpper()))
 							{
 								Excel.Range oR;
-                                oR=(Excel.Range)worksheet.get_Range(mergeStart.ToString()+":"+mergeEnd.ToString(),System.Reflection.Missing.Value);
+                                oR=worksheet.get_Range(mergeStart+":"+mergeEnd,System.Reflection.Missing.Value);
 								oR.HorizontalAlignment=Excel.XlHAlign.xlHAlignCenter;
 								// Merge(true) merges each row of the range separately, so this
 								// joins cells across one row only.
 								oR.Merge(true);	
 																
-								oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+								oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 								mergeStart=colname;
 								mergeEnd=colname;
 							}
@@ -142,11 +142,11 @@ namespace DALROTIA.TaxStar.CommonComponents
 								if(j==0 && oRange.Value2!=null)
 								{
 									Excel.Range oR;
-									oR=(Excel.Range)worksheet.get_Range(colname.ToString()+":"+mergeEnd.ToString(),System.Reflection.Missing.Value);
+									oR=worksheet.get_Range(colname+":"+mergeEnd,System.Reflection.Missing.Value);
 									oR.HorizontalAlignment=Excel.XlHAlign.xlHAlignCenter;
 									oR.Merge(true);	
 								
-									oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+									oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 									mergeStart=colname;
 									mergeEnd=colname;
 								}
@@ -168,7 +168,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 					// This loop walks each of the first MergeCols columns from the bottom row
 					// upwards, merging vertically repeated values the same way the row loop does
 					// horizontally.
-					Excel.Range oRange=(Excel.Range)worksheet.get_Range("A1",System.Reflection.Missing.Value);
+					Excel.Range oRange=worksheet.get_Range("A1",System.Reflection.Missing.Value);
 					string mergeStart="",mergeEnd="";
 					//行合并
 					for(int i=Rows-1; i>=0; i--)
@@ -183,10 +183,10 @@ namespace DALROTIA.TaxStar.CommonComponents
 						if(colidx>0)
 							colname=((char)(64+colidx)).ToString();
 						colname=colname+((char)(65+(j%26))).ToString()+(i+1).ToString();							
-						Excel.Range oTmpRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+						Excel.Range oTmpRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 						if(i==Rows-1)
 						{
-							oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+							oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 							mergeStart=colname;
 							mergeEnd=colname;
 						}
@@ -196,7 +196,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 							if(oRange.Value2 !=null && (oTmpRange.Value2 ==null || ((object)oTmpRange.Value2).ToString().Trim().ToUpper()!=((object)oRange.Value2).ToString().Trim().ToUpper()))
 							{
 								Excel.Range oR;
-								oR=(Excel.Range)worksheet.get_Range(mergeStart.ToString()+":"+mergeEnd.ToString(),System.Reflection.Missing.Value);
+								oR=worksheet.get_Range(mergeStart+":"+mergeEnd,System.Reflection.Missing.Value);
 								// Existing merges in the range are undone before merging, so cells
 								// already merged across a row are split first.
 								oR.MergeCells = false; 
@@ -206,7 +206,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 								// several rows in this column.
 								oR.Merge(false);	
 																
-								oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+								oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 								mergeStart=colname;
 								mergeEnd=colname;
 							}
@@ -218,13 +218,13 @@ namespace DALROTIA.TaxStar.CommonComponents
 									// At row 1 the range runs from the run's lowest cell
 									// (mergeEnd) to the current cell, closing the last vertical
 									// run.
-									oR=(Excel.Range)worksheet.get_Range(mergeEnd.ToString()+":"+colname.ToString(),System.Reflection.Missing.Value);
+									oR=worksheet.get_Range(mergeEnd+":"+colname,System.Reflection.Missing.Value);
 									oR.MergeCells = false; 
 									oR.HorizontalAlignment=Excel.XlHAlign.xlHAlignLeft;
 									oR.VerticalAlignment=Excel.XlVAlign.xlVAlignCenter;
 									oR.Merge(false);	
 									
-									oRange=(Excel.Range)worksheet.get_Range(colname,System.Reflection.Missing.Value);
+									oRange=worksheet.get_Range(colname,System.Reflection.Missing.Value);
 									mergeStart=colname;
 									mergeEnd=colname;
 								}
@@ -239,18 +239,18 @@ namespace DALROTIA.TaxStar.CommonComponents
 
 				/*-------------添加行头生成时间、生成机关--------------*/
 				object o="A1";
-				Excel.Range oR1=(Excel.Range)worksheet.get_Range(o,System.Reflection.Missing.Value);  
+				Excel.Range oR1=worksheet.get_Range(o,System.Reflection.Missing.Value);  
 				// Two rows are inserted above the data; everything merged above shifts down, so
 				// title and office land in rows 1 and 2.
 				oR1.EntireRow.Insert(Excel.XlInsertShiftDirection.xlShiftDown,System.Reflection.Missing.Value);
 				oR1.EntireRow.Insert(Excel.XlInsertShiftDirection.xlShiftDown,System.Reflection.Missing.Value);
 				//列名可能超过A-Z
 				o=((char)((char)65+System.Math.Ceiling(Convert.ToDecimal(Cols/2))%26)).ToString()+"1";
-				oR1=(Excel.Range)worksheet.get_Range(o,System.Reflection.Missing.Value);
+				oR1=worksheet.get_Range(o,System.Reflection.Missing.Value);
 				oR1.Value2=this.strPrintTitle;
 			
 				o="A2";
-				oR1=(Excel.Range)worksheet.get_Range(o,System.Reflection.Missing.Value);
+				oR1=worksheet.get_Range(o,System.Reflection.Missing.Value);
 				oR1.Value2=this.strPrintSwjg;
 				// 1900-01-01 is the unset marker from the field initializer, so the date line is
 				// written only when PrintDate was assigned.
@@ -259,7 +259,7 @@ namespace DALROTIA.TaxStar.CommonComponents
 					// The date goes in the column after the last data column, e.g. Cols=5 gives
 					// F2; columns past Z get a two-letter name.
 					o=(Cols>=26 ? ((char)(64+Cols/26)).ToString() : "") + ((char)(65+(Cols%26))).ToString() + "2";
-					oR1=(Excel.Range)worksheet.get_Range(o,System.Reflection.Missing.Value);
+					oR1=worksheet.get_Range(o,System.Reflection.Missing.Value);
 					oR1.Value2=this.datPrintDate.ToString("yyyy年MM月dd日"); 
 				}
 			}
