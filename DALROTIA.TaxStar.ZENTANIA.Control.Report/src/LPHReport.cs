@@ -690,9 +690,9 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report
 
                     // Each table entry is "ascii,fullwidth", so index 1 is matched against the
                     // input character and index 0 is appended on a hit.
-                    if (restr2.Split(',')[1].ToString() == cstr.ToString())
+                    if (restr2.Split(',')[1] == cstr.ToString())
                     {
-                        wjg.Append(restr2.Split(',')[0].ToString());
+                        wjg.Append(restr2.Split(',')[0]);
                         flag = 1;
                         break;
                     }

@@ -108,9 +108,9 @@ namespace DALROTIA.TaxStar.ZENTANIA.Control.Report.DataOperator
                 bool found = false;
                 foreach (string str in acts)
                 {
-                    if (str.Split(',')[1].ToString() == ch.ToString())
+                    if (str.Split(',')[1] == ch.ToString())
                     {
-                        tstr.Append(str.Split(',')[0].ToString());
+                        tstr.Append(str.Split(',')[0]);
                         found = true;
                         break;
                     }
