@@ -863,10 +863,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         public byte[] ConvertImage(Image image)
         {
-            MemoryStream serializationStream = new MemoryStream();
-            image.Save(serializationStream, ImageFormat.Png);
-            serializationStream.Close();
-            return serializationStream.ToArray();
+            MemoryStream stream = new MemoryStream();
+            image.Save(stream, ImageFormat.Png);
+            stream.Close();
+            return stream.ToArray();
         }
 
         /// <summary>
@@ -1293,8 +1293,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         public Image ReadImage(byte[] bytes)
         {
-            MemoryStream serializationStream = new MemoryStream(bytes, 0, bytes.Length);
-            return Image.FromStream(serializationStream);
+            MemoryStream stream = new MemoryStream(bytes, 0, bytes.Length);
+            return Image.FromStream(stream);
         }
 
         /// <summary>
