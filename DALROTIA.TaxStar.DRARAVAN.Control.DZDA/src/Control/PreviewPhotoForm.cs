@@ -1472,11 +1472,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 this.cjdone = 102;
                 this._sfcj = (this._ywlsh.Trim() != "") ? 1 : 0;
                 this.setCjDone();
-                int num2 = 0;
+                int rowIndex = 0;
                 foreach (DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZL zgzl in this._zgzllist)
                 {
                     DataRow row = this.dt_grid.NewRow();
-                    this.ihh = num2;
+                    this.ihh = rowIndex;
                     this.iys = 0;
                     row[0] = zgzl.SSSXFSZLMC.ToString();
                     if (zgzl.CJBX == 1)
@@ -1517,7 +1517,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                         row[11] = "已采集（共" + zgzl.SFCJ.ToString() + "页）";
                     }
                     this.dt_grid.Rows.Add(row);
-                    num2++;
+                    rowIndex++;
                 }
             }
             return flag;
@@ -1551,9 +1551,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         private void picBox1_MouseUp(object sender, MouseEventArgs e)
         {
             this.upPoint = e.Location;
-            int num = this.upPoint.X - this.downPoint.X;
-            int num2 = this.upPoint.Y - this.downPoint.Y;
-            this.picBox1.Location = new Point(this.picBox1.Location.X + num, this.picBox1.Location.Y + num2);
+            int dx = this.upPoint.X - this.downPoint.X;
+            int dy = this.upPoint.Y - this.downPoint.Y;
+            this.picBox1.Location = new Point(this.picBox1.Location.X + dx, this.picBox1.Location.Y + dy);
         }
 
         private void pb_bc_Click(object sender, EventArgs e)
@@ -1707,23 +1707,23 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                             else
                             {
                                 this.imglist.Add(image);
-                                int num2 = this.dataGridView1.CurrentRow.Index;
+                                int index = this.dataGridView1.CurrentRow.Index;
                                 DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB item = new DALROTIA.TaxStar.DRARAVAN.Control.DZDA.ModelBase.ZGZLFB();
                                 item.DADM = Guid.NewGuid().ToString("N");
                                 item.YWLSH = "";
                                 item.SSSX_DM = this._sssxid;
-                                int num3 = this._zgzllist[num2].FBLIST.Count;
-                                num3++;
-                                item.XH = num3.ToString();
+                                int xh = this._zgzllist[index].FBLIST.Count;
+                                xh++;
+                                item.XH = xh.ToString();
                                 item.SFGD = 0;
                                 item.SFXC = 1;
                                 item.IMAGE = image;
                                 item.SFCJ = 0;
                                 item.SFGG = 0;
-                                this._zgzllist[num2].SFXC = 1;
-                                this._zgzllist[num2].FBLIST.Add(item);
-                                this.dt_grid.Rows[num2][11] = "已采集(共" + this._zgzllist[num2].FBLIST.Count.ToString() + "页)";
-                                this.ihh = num2;
+                                this._zgzllist[index].SFXC = 1;
+                                this._zgzllist[index].FBLIST.Add(item);
+                                this.dt_grid.Rows[index][11] = "已采集(共" + this._zgzllist[index].FBLIST.Count.ToString() + "页)";
+                                this.ihh = index;
                                 this.iys = 0;
                             }
                             this.strDelPhoto = dialog.FileName;
@@ -1761,9 +1761,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                             fb2.DADM = Guid.NewGuid().ToString("N");
                             fb2.YWLSH = "";
                             fb2.SSSX_DM = this._sssxid;
-                            int num3 = this._zgzllist[index].FBLIST.Count;
-                            num3++;
-                            fb2.XH = num3.ToString();
+                            int xh = this._zgzllist[index].FBLIST.Count;
+                            xh++;
+                            fb2.XH = xh.ToString();
                             fb2.SFGD = 0;
                             fb2.SFXC = 1;
                             fb2.IMAGE = image;
