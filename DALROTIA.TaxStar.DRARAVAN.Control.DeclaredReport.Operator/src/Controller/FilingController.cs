@@ -774,10 +774,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
         {
             // The first row of the result is read without a count check, so TaxDeclare must have
             // set _Id before this is called.
-            DataTable VTdt = this._reportCommonOperator.GetSbbh(_Id);
+            DataTable sbbhTable = this._reportCommonOperator.GetSbbh(_Id);
 
             DALROTIA.TaxStar.SBZS.Control.QJQS ucQJQS = new DALROTIA.TaxStar.SBZS.Control.QJQS();
-            ucQJQS.SBBH = VTdt.Rows[0]["SBBH"].ToString();
+            ucQJQS.SBBH = sbbhTable.Rows[0]["SBBH"].ToString();
             ucQJQS.JSJDM = _jsjdm;
             ucQJQS.paneltxt = "是否退出？";
             frmNew reportChildFrm = new frmNew();//实例化报表界面的窗口

@@ -783,27 +783,27 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
             string sSql = @" select e.swjg_dm,e.nsrbh,a.nian,a.ladx ,d.jsjdm from JC_XAWS_JC006 a,(select * from  jc_gykz_ajxx x where x.labz='Y' and x.jabz='N') e,dj_nsrxx d  ";
             sSql += @"where a.nbbh=e.nbbh  and e.nsrbh=d.nsrbh  and a.wsjsbz='Y' and a.wsjsbz='Y' and a.nian='" + System.DateTime.Today.Year.ToString() + "' and d.jsjdm='" + txtTaxPayerID.Text.Trim().Replace("'", "''") + "'";
             DataTable dt = _reportDataOperator.TbSelect(sSql);
-            DataTable gg;
+            DataTable filingTable;
             for (int i = 0; i < dgTaxFiling.DataSource.Count; i++)
             {
-                gg = dgTaxFiling.DataSource.Table;
-                if ((int.Parse(gg.Rows[i]["SKSQ"].ToString().Substring(13, 2)) - int.Parse(gg.Rows[i]["SKSQ"].ToString().Substring(5, 2))) == 11)
+                filingTable = dgTaxFiling.DataSource.Table;
+                if ((int.Parse(filingTable.Rows[i]["SKSQ"].ToString().Substring(13, 2)) - int.Parse(filingTable.Rows[i]["SKSQ"].ToString().Substring(5, 2))) == 11)
                 {
                     if (!(((dt.Rows.Count > 0
-                           && int.Parse(gg.Rows[i]["SKSQ"].ToString().Substring(0, 4)) >= GetServerTime().Year - 2)) || dt.Rows.Count == 0
+                           && int.Parse(filingTable.Rows[i]["SKSQ"].ToString().Substring(0, 4)) >= GetServerTime().Year - 2)) || dt.Rows.Count == 0
                            ))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
                         return false;
                     }
                 }
-                else if (int.Parse(gg.Rows[i]["SKSQ"].ToString().Substring(13, 2)) == int.Parse(gg.Rows[i]["SKSQ"].ToString().Substring(5, 2)))
+                else if (int.Parse(filingTable.Rows[i]["SKSQ"].ToString().Substring(13, 2)) == int.Parse(filingTable.Rows[i]["SKSQ"].ToString().Substring(5, 2)))
                 {
                     if (!(((dt.Rows.Count > 0
                           && DateTime.Parse(
                               (GetServerTime().AddMonths(
                                   -2)).ToShortDateString()) < System.DateTime.Parse(
-                                  gg.Rows[i]["SKSQ"].ToString().Substring(8, 7) + "-01"))) || dt.Rows.Count == 0
+                                  filingTable.Rows[i]["SKSQ"].ToString().Substring(8, 7) + "-01"))) || dt.Rows.Count == 0
                           ))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
@@ -812,7 +812,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 }
                 else if (GetJd(GetServerTime().ToString("yyyy-MM-dd")) == 1)//属期为4季度
                 {
-                    if (!(((dt.Rows.Count > 0 && GetJd(gg.Rows[i]["SKSQ"].ToString()) == 4)) || dt.Rows.Count == 0))
+                    if (!(((dt.Rows.Count > 0 && GetJd(filingTable.Rows[i]["SKSQ"].ToString()) == 4)) || dt.Rows.Count == 0))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
                         return false;
@@ -820,7 +820,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 }
                 else if (GetJd(GetServerTime().ToString("yyyy-MM-dd")) == 2)//属期为1季度
                 {
-                    if (!(((dt.Rows.Count > 0 && GetJd(gg.Rows[i]["SKSQ"].ToString()) == 1)) || dt.Rows.Count == 0))
+                    if (!(((dt.Rows.Count > 0 && GetJd(filingTable.Rows[i]["SKSQ"].ToString()) == 1)) || dt.Rows.Count == 0))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
                         return false;
@@ -828,7 +828,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 }
                 else if (GetJd(GetServerTime().ToString("yyyy-MM-dd")) == 3)//属期为2季度
                 {
-                    if (!(((dt.Rows.Count > 0 && GetJd(gg.Rows[i]["SKSQ"].ToString()) == 2)) || dt.Rows.Count == 0))
+                    if (!(((dt.Rows.Count > 0 && GetJd(filingTable.Rows[i]["SKSQ"].ToString()) == 2)) || dt.Rows.Count == 0))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
                         return false;
@@ -836,7 +836,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 }
                 else if (GetJd(GetServerTime().ToString("yyyy-MM-dd")) == 4)//属期为3季度
                 {
-                    if (!(((dt.Rows.Count > 0 && GetJd(gg.Rows[i]["SKSQ"].ToString()) == 3)) || dt.Rows.Count == 0))
+                    if (!(((dt.Rows.Count > 0 && GetJd(filingTable.Rows[i]["SKSQ"].ToString()) == 3)) || dt.Rows.Count == 0))
                     {
                         new ShowMessageFactory().GetInstance().Show("该纳税人存在已经审批未结案的稽查立案申请审批表，不允许申报以前属期的税款！");
                         return false;
@@ -898,10 +898,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
             try
             {
                 int CNT = 0;
-                DataTable cion = dgTaxFiling.DataSource.Table;
-                for (int j = 0; j < cion.Rows.Count; j++)
+                DataTable filingTable = dgTaxFiling.DataSource.Table;
+                for (int j = 0; j < filingTable.Rows.Count; j++)
                 {
-                    if (cion.Rows[j]["sz"].ToString() != "基本养老保险费" && cion.Rows[j]["sz"].ToString() != "失业保险费")
+                    if (filingTable.Rows[j]["sz"].ToString() != "基本养老保险费" && filingTable.Rows[j]["sz"].ToString() != "失业保险费")
                     {
                         CNT++;
                     }

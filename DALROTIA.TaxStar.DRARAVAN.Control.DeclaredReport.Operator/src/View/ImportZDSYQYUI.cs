@@ -730,16 +730,16 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 // only the latest selection.
                 for (int i = 0; i < filename.Length; i++)
                 {
-                    bool tt = false;
-                    // tt is true only when exactly one file was chosen. With several files, every
-                    // call gets false.
+                    bool isSingleFile = false;
+                    // isSingleFile is true only when exactly one file was chosen. With several files,
+                    // every call gets false.
                     if (filename.Length == 1)
                     {
-                        tt = true;
+                        isSingleFile = true;
                     }
                     // Files are opened one at a time in selection order. An exception stops the
                     // loop, and later files are not opened.
-                    _controller.Open_ZDSYQY(filename[i],tt);
+                    _controller.Open_ZDSYQY(filename[i],isSingleFile);
                 }
 
             }
@@ -758,7 +758,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
         }
         private void btnOpen_Click(object sender, System.EventArgs e)
         {
-            string[] filelsss = new string[] { };
+            string[] fileNames = new string[] { };
             List<string> filess = new List<string>();
             string file = "";
             DialogResult result = folderBrowserDialog1.ShowDialog();
@@ -778,25 +778,25 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                         filess.Add(fi_file.Name.ToString());
                     }
                 }
-                filelsss = filess.ToArray();
+                fileNames = filess.ToArray();
             }
             else
             {
                 return;
             }
-            PiLiangDaoRu gh = new PiLiangDaoRu();
-            gh.Load_Data(filelsss);
-            gh.ShowDialog();
+            PiLiangDaoRu picker = new PiLiangDaoRu();
+            picker.Load_Data(fileNames);
+            picker.ShowDialog();
             // When the picker is closed without starting, filename keeps its previous contents and
             // no import runs.
-            if (gh.isStart)
+            if (picker.isStart)
             {
-                for (int i = 0; i < gh.SelectedFile.Length; i++)
+                for (int i = 0; i < picker.SelectedFile.Length; i++)
                 {
                     // The picker returns bare file names, so the folder path is put back in front
                     // to make full paths. For example, a folder C:\in and a file a.fr give
                     // C:\in\a.fr.
-                    filelist.Add(file + "\\" + gh.SelectedFile[i]);
+                    filelist.Add(file + "\\" + picker.SelectedFile[i]);
                 }
                 filename = filelist.ToArray();
                 // filelist is emptied after copying, so the next import does not repeat these
@@ -897,8 +897,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                 // Refresh runs before the query, so earlier results are cleared before the new
                 // month is listed.
                 _controller.Refresh();
-                string timem=this.txtYearAndMonth.Text.ToString();
-                _controller.ChaXun_ZDSYQY(timem);
+                string yearAndMonth=this.txtYearAndMonth.Text.ToString();
+                _controller.ChaXun_ZDSYQY(yearAndMonth);
             }
         }
 
