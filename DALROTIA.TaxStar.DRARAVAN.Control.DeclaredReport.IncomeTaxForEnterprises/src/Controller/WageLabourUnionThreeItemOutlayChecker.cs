@@ -99,8 +99,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
             TextBoxJE txt = (TextBoxJE)o;
 
             // Empty text is read as zero, so a blank line 7 makes both limits zero.
-            double result = Convert.ToDouble(txt.Text == "" ? "0" : txt.Text);
-            return result;
+            return Convert.ToDouble(txt.Text == "" ? "0" : txt.Text);
         }
 
 
@@ -114,8 +113,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
         {
             TextBoxJE txt = (TextBoxJE)o;
 
-            decimal result = Convert.ToDecimal(txt.Text == "" ? "0" : txt.Text);
-            return result;
+            return Convert.ToDecimal(txt.Text == "" ? "0" : txt.Text);
         }
     }
 }

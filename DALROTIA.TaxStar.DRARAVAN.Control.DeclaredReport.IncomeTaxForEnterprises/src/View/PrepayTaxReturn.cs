@@ -1715,8 +1715,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 		}
 		public override ReportChecker GetChecker(IUIControlContainer container)
 		{
-			PrepayTaxChecker checkder = new PrepayTaxChecker(ZLZJZL,container,strZsfsdm);
-			return checkder;
+			return new PrepayTaxChecker(ZLZJZL,container,strZsfsdm);
 		}
 
 		private void txtYnssde_TextChanged(object sender, EventArgs e)

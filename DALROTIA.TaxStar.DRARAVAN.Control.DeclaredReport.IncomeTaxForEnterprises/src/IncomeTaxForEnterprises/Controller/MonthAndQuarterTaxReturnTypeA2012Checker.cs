@@ -139,8 +139,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
             // Empty text is read as zero. Text that is not a number makes Convert throw
             // FormatException instead of producing a validation message.
-            double result = Convert.ToDouble(txt.Text == "" ? "0" : txt.Text);
-            return result;
+            return Convert.ToDouble(txt.Text == "" ? "0" : txt.Text);
         }
         #endregion
 
@@ -153,8 +152,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             TextBoxJE txt = (TextBoxJE)o;
 
-            decimal result = Convert.ToDecimal(txt.Text == "" ? "0" : txt.Text);
-            return result;
+            return Convert.ToDecimal(txt.Text == "" ? "0" : txt.Text);
         }
     }
 }

@@ -1129,8 +1129,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         public override ReportChecker GetChecker(IUIControlContainer container)
         {
-            GatherPaytaxBranchAllotmentChecker checker = new GatherPaytaxBranchAllotmentChecker(ZLZJZL,container,txtZjgbz.Text,txtFjgbz.Text,txtSwdjzhm.Text);
-            return checker;
+            return new GatherPaytaxBranchAllotmentChecker(ZLZJZL,container,txtZjgbz.Text,txtFjgbz.Text,txtSwdjzhm.Text);
         }
 
         #endregion

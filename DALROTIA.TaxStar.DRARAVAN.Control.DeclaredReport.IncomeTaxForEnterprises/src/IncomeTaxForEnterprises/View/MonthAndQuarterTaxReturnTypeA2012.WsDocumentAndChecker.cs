@@ -396,8 +396,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     chksfxsssyh.Checked = false;
                 }
             }
-            MonthAndQuarterTaxReturnTypeA2012Checker checker = new MonthAndQuarterTaxReturnTypeA2012Checker(ZLZJZL, container, _taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM, txtZjgbz.Text, txtFjgbz.Text);
-            return checker;
+            return new MonthAndQuarterTaxReturnTypeA2012Checker(ZLZJZL, container, _taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM, txtZjgbz.Text, txtFjgbz.Text);
         }
 
         private void txtL07LJ_TextChanged(object sender, EventArgs e)
