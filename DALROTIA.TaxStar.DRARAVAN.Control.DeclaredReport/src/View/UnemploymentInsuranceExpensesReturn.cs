@@ -2034,8 +2034,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
         /// </summary>
         public override DALROTIA.TaxStar.SBZS.Control.Common.Report.ReportChecker GetChecker(DALROTIA.TaxStar.Control.Common.IUIControlContainer container)
         {
-            ReportChecker checker = new ReportChecker(this.ZLZJZL);
-            return checker;
+            return new ReportChecker(this.ZLZJZL);
         }
 
         private void UnemploymentInsuranceExpensesReturn_Load(object sender, EventArgs e)
