@@ -20,8 +20,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReportNew.View
         public override DALROTIA.TaxStar.SBZS.Control.Common.Report.ReportChecker GetChecker(DALROTIA.TaxStar.Control.Common.IUIControlContainer container)
         {
             // Each call builds a new checker from ZLZJZL and the given container.
-            FinancialReport.Controller.LRBChecker retven = new FinancialReport.Controller.LRBChecker(this.ZLZJZL, container);
-            return retven;
+            return new FinancialReport.Controller.LRBChecker(this.ZLZJZL, container);
         }
         #endregion
     }
