@@ -157,8 +157,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container
         {
             // If the constant object is not the group type, this falls back to the plain summing
             // operator and no grouping is done.
-            TaxReturnParenthesisReportWithGroupConst ttt = _taxReturnParenthesisReportConst as TaxReturnParenthesisReportWithGroupConst;
-            if (null == ttt)
+            TaxReturnParenthesisReportWithGroupConst groupConst = _taxReturnParenthesisReportConst as TaxReturnParenthesisReportWithGroupConst;
+            if (null == groupConst)
             {
                 base.BuildDataTableOperator();
             }
@@ -166,10 +166,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container
             {
                 // Grouped sums use the group node, the display column and the value column from
                 // the constant. Their defaults are null and empty strings.
-                _dataTableOperator = new DataTableOperatorForGroupBy(ttt.SUMCOLUMNNAMES,
+                _dataTableOperator = new DataTableOperatorForGroupBy(groupConst.SUMCOLUMNNAMES,
                                                                     _dg,
-                                                                    ttt.GetGroupNode(),
-                    ttt.displayColumnName, ttt.valueColumnName);
+                                                                    groupConst.GetGroupNode(),
+                    groupConst.displayColumnName, groupConst.valueColumnName);
             }
         }
 
