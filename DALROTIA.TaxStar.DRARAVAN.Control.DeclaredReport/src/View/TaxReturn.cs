@@ -1707,8 +1707,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
             // client. GetChecker and btnCsyhws_Click both depend on _common.
             if (!_dataOperator.IsEIClient)
             {
-                String returnn = getURI("SB_ServiceHostUrl");
-                _common = (YGZICom)Activator.GetObject(typeof(YGZICom), returnn + ("YGZCOM"));
+                String serviceHostUrl = getURI("SB_ServiceHostUrl");
+                _common = (YGZICom)Activator.GetObject(typeof(YGZICom), serviceHostUrl + ("YGZCOM"));
                 this.btnCsyhws.Visible = true;
             }
             else
