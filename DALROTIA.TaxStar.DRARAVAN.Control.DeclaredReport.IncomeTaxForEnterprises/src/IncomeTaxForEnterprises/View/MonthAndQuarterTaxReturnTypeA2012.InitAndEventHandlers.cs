@@ -674,10 +674,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             try
             {
-                DALROTIA.TaxStar.Client.IWSLZ myP = (DALROTIA.TaxStar.Client.IWSLZ)this.findform;
+                DALROTIA.TaxStar.Client.IWSLZ wslz = (DALROTIA.TaxStar.Client.IWSLZ)this.findform;
 
                 //取得流转的WSPZXH
-                string wspzxh_new = myP.GetWSPZXH("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                string wspzxh_new = wslz.GetWSPZXH("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
 
                 DataSet ds = new DataSet();
                 DataTable wsDocumentDataTable = this.WsDocument(wspzxh_new);
@@ -685,7 +685,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.AppendTable(ds, wspzxh_new);
 
 
-                bool blnRe = myP.SaveWSZZ(ds, BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                bool blnRe = wslz.SaveWSZZ(ds, BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
                 if (blnRe == true)
                 {
                     btnCsyhws.Enabled = false;
@@ -697,7 +697,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     return;
                 }
 
-                myP.StartFQWS("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh_new);
+                wslz.StartFQWS("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh_new);
             }
             catch (Exception ex)
             {
