@@ -550,8 +550,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             this.taxLiabilityCalculator.SKZZRQ_Control = this.dtpSkzzrq;
             this.taxLiabilityCalculator.SL_Control = sl;//申报缴纳所得税税率;
             this.taxLiabilityCalculator.YJSE_Control = yjse;//应纳所得税额;
-            this.taxLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl((object)"0101");
-            this.taxLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl((object)"04");
+            this.taxLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0101");
+            this.taxLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("04");
             this.taxLiabilityCalculator.Init(true);
         }
 
