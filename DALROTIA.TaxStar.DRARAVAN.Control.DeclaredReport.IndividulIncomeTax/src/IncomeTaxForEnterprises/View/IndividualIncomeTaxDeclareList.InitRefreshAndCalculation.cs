@@ -722,12 +722,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
     public class CansultantForNsqx
     {
         private string _nsqx;
-        private bool _IHaveBeenTuror;
+        private bool _iHaveBeenTutor;
 
         public CansultantForNsqx()
         {
             _nsqx = "20";
-            _IHaveBeenTuror = false;
+            _iHaveBeenTutor = false;
         }
 
         public string Nsqx
@@ -746,11 +746,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             get
             {
-                return _IHaveBeenTuror;
+                return _iHaveBeenTutor;
             }
             set
             {
-                _IHaveBeenTuror = value;
+                _iHaveBeenTutor = value;
             }
         }
 

@@ -110,13 +110,13 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             string zsfs_dm = _taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM;
 
             // Writes the old-rate rate, deduction and tax fields.
-            IndividuIncomeTaxLiabilityCalculator individualIndustrialMonthlyReturnLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
+            IndividuIncomeTaxLiabilityCalculator oldRateLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
 
             // Writes the year-to-date rate, deduction and tax fields.
-            IndividuIncomeTaxLiabilityCalculator OKIndividualIndustrialMonthlyReturnLiabilityCalculator3 = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
+            IndividuIncomeTaxLiabilityCalculator yearToDateLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
 
             // Writes the new-rate rate, deduction and tax fields.
-            IndividuIncomeTaxLiabilityCalculator OKIndividualIndustrialMonthlyReturnLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
+            IndividuIncomeTaxLiabilityCalculator newRateLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(_dataOperator);
 
             // A missing levy mode falls back to "10" with method "01", so the branches below
             // always see a known pair.
@@ -176,17 +176,17 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             }
             else
             {
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.SL_Control = txtSllj;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.YJSE_Control = txtByyjselj;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.SSKCS_Control = txtSskcslj;
+                yearToDateLiabilityCalculator.SL_Control = txtSllj;
+                yearToDateLiabilityCalculator.YJSE_Control = txtByyjselj;
+                yearToDateLiabilityCalculator.SSKCS_Control = txtSskcslj;
 
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.SL_Control = txtSlnew;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.YJSE_Control = txtYjsenew;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.SSKCS_Control = txtSskcsnew;
+                newRateLiabilityCalculator.SL_Control = txtSlnew;
+                newRateLiabilityCalculator.YJSE_Control = txtYjsenew;
+                newRateLiabilityCalculator.SSKCS_Control = txtSskcsnew;
 
-                individualIndustrialMonthlyReturnLiabilityCalculator.SL_Control = txtSlold;
-                individualIndustrialMonthlyReturnLiabilityCalculator.YJSE_Control = txtYjseOld;
-                individualIndustrialMonthlyReturnLiabilityCalculator.SSKCS_Control = txtSskcsOld;
+                oldRateLiabilityCalculator.SL_Control = txtSlold;
+                oldRateLiabilityCalculator.YJSE_Control = txtYjseOld;
+                oldRateLiabilityCalculator.SSKCS_Control = txtSskcsOld;
 
 
             }
@@ -200,10 +200,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
                 txtJE01.TextChanged += new EventHandler(txtJE01_TextChanged);
                 txtJE05.ReadOnly = true;
 
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.JSYJ_Control = txtJE5lj;
+                yearToDateLiabilityCalculator.JSYJ_Control = txtJE5lj;
 
-                individualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjold;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjnew;
+                oldRateLiabilityCalculator.JSYJ_Control = txtJsyjold;
+                newRateLiabilityCalculator.JSYJ_Control = txtJsyjnew;
 
             }
             else
@@ -218,9 +218,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             // uses txtJE6lj. Unused basis fields are cleared and locked.
             if (zsfs_dm == "10" && yjfs_dm == "01")
             {
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.JSYJ_Control = txtJE3lj;
-                individualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjold;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjnew;
+                yearToDateLiabilityCalculator.JSYJ_Control = txtJE3lj;
+                oldRateLiabilityCalculator.JSYJ_Control = txtJsyjold;
+                newRateLiabilityCalculator.JSYJ_Control = txtJsyjnew;
             }
             else
             {
@@ -230,10 +230,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
             if (zsfs_dm == "10" && yjfs_dm == "02")
             {
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.JSYJ_Control = txtJE4lj;
+                yearToDateLiabilityCalculator.JSYJ_Control = txtJE4lj;
 
-                individualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjold;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjnew;
+                oldRateLiabilityCalculator.JSYJ_Control = txtJsyjold;
+                newRateLiabilityCalculator.JSYJ_Control = txtJsyjnew;
             }
             else
             {
@@ -242,44 +242,44 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             }
             if (zsfs_dm == "10" && yjfs_dm == "03")
             {
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.JSYJ_Control = txtJE6lj;
+                yearToDateLiabilityCalculator.JSYJ_Control = txtJE6lj;
 
-                individualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjold;
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.JSYJ_Control = txtJsyjnew;
+                oldRateLiabilityCalculator.JSYJ_Control = txtJsyjold;
+                newRateLiabilityCalculator.JSYJ_Control = txtJsyjnew;
             }
 
             // All three calculators get the same item codes and the same period end.
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.ZSPM_DM_Control = new SingleZSXMControl("0200");
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.ZSXM_DM_Control = new SingleZSXMControl("06");
+            yearToDateLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0200");
+            yearToDateLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
             // pdRq must run before dtpTmp is set, because both read the same date fields.
             pdRq();
             // Calculators use dtpTmp as the period start, not the form's own start date.
             dtpTmp.Value = getStartDate();
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.SKQSRQ_Control = dtpTmp;
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator3.SKZZRQ_Control = dtpSkzzrq;
+            yearToDateLiabilityCalculator.SKQSRQ_Control = dtpTmp;
+            yearToDateLiabilityCalculator.SKZZRQ_Control = dtpSkzzrq;
 
-            individualIndustrialMonthlyReturnLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0200");
-            individualIndustrialMonthlyReturnLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
+            oldRateLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0200");
+            oldRateLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
 
-            individualIndustrialMonthlyReturnLiabilityCalculator.SKQSRQ_Control = dtpTmp;
-            individualIndustrialMonthlyReturnLiabilityCalculator.SKZZRQ_Control = dtpSkzzrq;
+            oldRateLiabilityCalculator.SKQSRQ_Control = dtpTmp;
+            oldRateLiabilityCalculator.SKZZRQ_Control = dtpSkzzrq;
 
 
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0200");
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator.SKQSRQ_Control = dtpTmp;
-            OKIndividualIndustrialMonthlyReturnLiabilityCalculator.SKZZRQ_Control = dtpSkzzrq;
+            newRateLiabilityCalculator.ZSPM_DM_Control = new SingleZSXMControl("0200");
+            newRateLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
+            newRateLiabilityCalculator.SKQSRQ_Control = dtpTmp;
+            newRateLiabilityCalculator.SKZZRQ_Control = dtpSkzzrq;
 
 
             // Only the old- and new-rate calculators are initialised, and not under fixed-amount
             // mode.
             if (zsfs_dm != "43")
             {
-                individualIndustrialMonthlyReturnLiabilityCalculator.InitOld06();
-                individualIndustrialMonthlyReturnLiabilityCalculator.Init(true);
+                oldRateLiabilityCalculator.InitOld06();
+                oldRateLiabilityCalculator.Init(true);
 
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.InitNew06();
-                OKIndividualIndustrialMonthlyReturnLiabilityCalculator.Init(true);
+                newRateLiabilityCalculator.InitNew06();
+                newRateLiabilityCalculator.Init(true);
             }
 
         }

@@ -1734,49 +1734,49 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 		private void setTaxLiabilityCalculator()
 		{
 		
-			IndividuIncomeTaxLiabilityCalculator testTaxLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
+			IndividuIncomeTaxLiabilityCalculator calculator = new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
 			// The end date of the tax period selects which of the two rate tables is loaded. Every
 			// change to that date rebuilds the calculator.
 			if ((System.Convert.ToDateTime(this.dtpSkzzrq.Value)).Date < (new DateTime(2011, 9, 1)).Date)
 			{
-				testTaxLiabilityCalculator.InitOld06();
+				calculator.InitOld06();
 			}
 			else
 			{
-				testTaxLiabilityCalculator.InitNew06();
+				calculator.InitNew06();
 			}
-			testTaxLiabilityCalculator.JSYJ_Control = this.txtYnssde;
+			calculator.JSYJ_Control = this.txtYnssde;
 			// The calculator writes the rate into the hidden txtSl2. txtSl2_TextChanged then
 			// copies it into txtSl, and txtSl_TextChanged recomputes the tax due.
-			testTaxLiabilityCalculator.SL_Control = this.txtSl2;
-			testTaxLiabilityCalculator.SSKCS_Control = this.txtSskcs;
-			testTaxLiabilityCalculator.YJSE_Control = this.txtYkse;
-			testTaxLiabilityCalculator.ZSPM_DM_Control = this.cobSDXM;
-			testTaxLiabilityCalculator.ZSXM_DM_Control =new SingleZSXMControl("06");
-			testTaxLiabilityCalculator.Init(true);
+			calculator.SL_Control = this.txtSl2;
+			calculator.SSKCS_Control = this.txtSskcs;
+			calculator.YJSE_Control = this.txtYkse;
+			calculator.ZSPM_DM_Control = this.cobSDXM;
+			calculator.ZSXM_DM_Control =new SingleZSXMControl("06");
+			calculator.Init(true);
 		}
 
 		private void setTaxLiabilityCalculatorGZXJ()
 		{
 
-			IndividuIncomeTaxLiabilityCalculator testTaxLiabilityCalculator = new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
+			IndividuIncomeTaxLiabilityCalculator calculator = new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
 			if ((System.Convert.ToDateTime(this.dtpSkzzrq.Value)).Date < (new DateTime(2011, 9, 1)).Date)
 			{
-				testTaxLiabilityCalculator.InitOld06();
+				calculator.InitOld06();
 			}
 			else
 			{
-				testTaxLiabilityCalculator.InitNew06();
+				calculator.InitNew06();
 			}
-			testTaxLiabilityCalculator.JSYJ_Control = this.txtYnssde;
-			testTaxLiabilityCalculator.SL_Control = this.txtSl2;
+			calculator.JSYJ_Control = this.txtYnssde;
+			calculator.SL_Control = this.txtSl2;
 			// This line is the only difference from setTaxLiabilityCalculator.
-			testTaxLiabilityCalculator.monthCount = 12;
-			testTaxLiabilityCalculator.SSKCS_Control = this.txtSskcs;
-			testTaxLiabilityCalculator.YJSE_Control = this.txtYkse;
-			testTaxLiabilityCalculator.ZSPM_DM_Control = this.cobSDXM;
-			testTaxLiabilityCalculator.ZSXM_DM_Control =new SingleZSXMControl("06");
-			testTaxLiabilityCalculator.Init(true);
+			calculator.monthCount = 12;
+			calculator.SSKCS_Control = this.txtSskcs;
+			calculator.YJSE_Control = this.txtYkse;
+			calculator.ZSPM_DM_Control = this.cobSDXM;
+			calculator.ZSXM_DM_Control =new SingleZSXMControl("06");
+			calculator.Init(true);
 		}
 
 		private void btOpen_Click(object sender, System.EventArgs e)
