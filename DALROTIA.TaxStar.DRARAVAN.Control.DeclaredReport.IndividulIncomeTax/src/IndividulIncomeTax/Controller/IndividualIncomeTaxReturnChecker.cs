@@ -36,7 +36,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
 					_container.GetUIControlWithName("txtSfzzhm"));
 			_certificateType.Check();
 
-			DataGrid dgGridData = (DataGrid)(object)_container.GetUIControlWithName("dgGridData");
+			DataGrid dgGridData = (DataGrid)_container.GetUIControlWithName("dgGridData");
 			if (dgGridData.DataSource.Count <= 1)
 			{
 				throw new ApplicationException(NO_DATA);

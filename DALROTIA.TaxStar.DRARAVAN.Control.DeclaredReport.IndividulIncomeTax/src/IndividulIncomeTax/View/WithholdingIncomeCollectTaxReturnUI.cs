@@ -1060,7 +1060,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             calculator.YJSE_Control = this.txtYnse;
             calculator.ZSPM_DM_Control = this.cobSDXM;
             // The item code is a fixed "06" and is not taken from a control on the form.
-            calculator.ZSXM_DM_Control = new SingleZSXMControl((object)"06");
+            calculator.ZSXM_DM_Control = new SingleZSXMControl("06");
             calculator.Init(false);
         }
         #endregion
