@@ -1688,8 +1688,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
             base.Init();
             // The calculator and controllers are wired after base.Init().
             setTaxLiabilityCalculator();
-            Controller.TaxableIncomeControlsController tickCotroller = new Controller.TaxableIncomeControlsController(cobSDXM, txtSl, txtSskcs, txtYnse);
-            tickCotroller.Init();
+            Controller.TaxableIncomeControlsController taxableIncomeController = new Controller.TaxableIncomeControlsController(cobSDXM, txtSl, txtSskcs, txtYnse);
+            taxableIncomeController.Init();
             SetPaymentSubentryCaculator();
         }
         protected override void EndInit()
