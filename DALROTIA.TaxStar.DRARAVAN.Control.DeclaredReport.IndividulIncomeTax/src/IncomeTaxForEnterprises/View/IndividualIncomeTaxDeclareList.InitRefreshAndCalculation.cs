@@ -313,20 +313,20 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 {
                     // A ratio of 0 or empty means a 100% share. Example: profit 5000 with ratio 60
                     // gives 3000.00.
-                    decimal de_Fpbl = (decimal)100;
+                    decimal de_Fpbl = 100;
 
                     if (getTxtValue(txtFpbl) != 0)
                     {
                         de_Fpbl = getTxtValue(txtFpbl);
                     }
-                    this.txtLjje29.Text = ((getTxtValue(txtTjsj22) * de_Fpbl) / (decimal)100).ToString("0.00");
+                    this.txtLjje29.Text = ((getTxtValue(txtTjsj22) * de_Fpbl) / 100).ToString("0.00");
 
                 }
                 else
                 {
                     if (getTxtValue(txtFpbl) != 0)
                     {
-                        this.txtLjje29.Text = ((getTxtValue(txtTjsj22) * getTxtValue(txtFpbl)) / (decimal)100).ToString("0.00");
+                        this.txtLjje29.Text = ((getTxtValue(txtTjsj22) * getTxtValue(txtFpbl)) / 100).ToString("0.00");
                     }
                     else
                     {
@@ -348,10 +348,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtLjje01_TextChanged(object sender, EventArgs e)
         {
-            decimal fpbl = (decimal)1;
+            decimal fpbl = 1;
             if (getTxtValue(txtFpbl) != 0)
             {
-                fpbl = getTxtValue(txtFpbl) / (decimal)100;
+                fpbl = getTxtValue(txtFpbl) / 100;
             }
 
             decimal yssdl = ValueConverter.ConvertToDecimal(this.txtLjje01.Value) *
@@ -370,10 +370,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtLjje02_TextChanged(object sender, EventArgs e)
         {
-            decimal fpbl = (decimal)1;
+            decimal fpbl = 1;
             if (getTxtValue(txtFpbl) != 0)
             {
-                fpbl = getTxtValue(txtFpbl) / (decimal)100;
+                fpbl = getTxtValue(txtFpbl) / 100;
             }
 
             decimal yssdl_ljs =
@@ -410,7 +410,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             {
                 int months = Convert.ToDateTime(this.dtpSbzzrq.Value).Month;
                 int oldMonths = Math.Min(months, 8);
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     // bili is the share of profit within taxable income when details were entered
@@ -423,7 +423,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else if (Convert.ToDateTime(this.dtpSbzzrq.Value).Year == 2010)
             {
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
@@ -435,7 +435,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else
             {
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
@@ -513,7 +513,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void CaculateYnsdse(object sender, EventArgs e)
         {
-            decimal bili = (decimal)1;
+            decimal bili = 1;
 
             if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
             {
@@ -662,7 +662,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             {
                 int months = Convert.ToDateTime(this.dtpSbzzrq.Value).Month;
                 int oldMonths = Math.Min(months, 8);
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
@@ -673,7 +673,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else if (Convert.ToDateTime(this.dtpSbzzrq.Value).Year == 2010)
             {
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
@@ -685,7 +685,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else
             {
-                decimal bili = (decimal)1;
+                decimal bili = 1;
                 if (getTxtValue(txtFpbl) == 0 && getTxtValue(txtHJ) != 0)
                 {
                     bili = getTxtValue(txtTjsj22) / getTxtValue(txtLjje29);
