@@ -116,24 +116,24 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 
         private void CaculateHj()
         {
-            DataView dt = _dg.DataSource;
+            DataView dv = _dg.DataSource;
             decimal ynse = new decimal(0);
             decimal jms_je = new decimal(0);
             decimal yjse = new decimal(0);
             // Rows whose XH is "合计" are excluded, and blank amounts count as 0.
-            for (int i = 0; i < dt.Count; i++)
+            for (int i = 0; i < dv.Count; i++)
             {
-                if (dt[i]["XH"].ToString() != "合计")
+                if (dv[i]["XH"].ToString() != "合计")
                 {
-                    ynse = ynse + Convert.ToDecimal(dt[i]["YNSE"].ToString() == "" ? "0" : dt[i]["YNSE"].ToString());
-                    jms_je = jms_je + Convert.ToDecimal(dt[i]["JMS_JE"].ToString() == "" ? "0" : dt[i]["JMS_JE"].ToString());
-                    yjse = yjse + Convert.ToDecimal(dt[i]["YJSE"].ToString() == "" ? "0" : dt[i]["YJSE"].ToString());
+                    ynse = ynse + Convert.ToDecimal(dv[i]["YNSE"].ToString() == "" ? "0" : dv[i]["YNSE"].ToString());
+                    jms_je = jms_je + Convert.ToDecimal(dv[i]["JMS_JE"].ToString() == "" ? "0" : dv[i]["JMS_JE"].ToString());
+                    yjse = yjse + Convert.ToDecimal(dv[i]["YJSE"].ToString() == "" ? "0" : dv[i]["YJSE"].ToString());
                 }
             }
             // Totals are written to the last row of the view, which is treated as the total row.
-            dt[dt.Count - 1]["YNSE"] = ynse;
-            dt[dt.Count - 1]["JMS_JE"] = jms_je;
-            dt[dt.Count - 1]["YJSE"] = yjse;
+            dv[dv.Count - 1]["YNSE"] = ynse;
+            dv[dv.Count - 1]["JMS_JE"] = jms_je;
+            dv[dv.Count - 1]["YJSE"] = yjse;
         }
 
         /// <summary>
