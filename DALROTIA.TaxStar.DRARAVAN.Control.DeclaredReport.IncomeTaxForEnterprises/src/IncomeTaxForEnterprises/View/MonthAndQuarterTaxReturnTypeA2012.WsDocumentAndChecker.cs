@@ -23,34 +23,34 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         protected DataTable WsDocument(string wspzxh)
         {
-            DataTable ds = new DataTable();
+            DataTable dt = new DataTable();
 
-            ds.TableName = "DOCUMENT";
+            dt.TableName = "DOCUMENT";
 
-            ds.Columns.Add("WSZT");     //文书状态
-            ds.Columns.Add("WSPZXH");   //文书凭证序号
-            ds.Columns.Add("JSJDM");    //计算机代码
-            ds.Columns.Add("NSRBH");    //纳税人编号
-            ds.Columns.Add("NSRMC");    //纳税人名称
-            ds.Columns.Add("NSRSBH");   //纳税人识别号
-            ds.Columns.Add("BABZ");     //备案标志
-            ds.Columns.Add("DJZL");     //登记注类
-            ds.Columns.Add("SWJG_DM");  //税务机关代码
-            ds.Columns.Add("SWJG_MC");  //税务机关名称
-            ds.Columns.Add("SQLY");     //事项名称
-            ds.Columns.Add("SQRQ");     //申请日期
-            ds.Columns.Add("SPBZ");     //审批标志
-            ds.Columns.Add("SPRQ");     //审批日期
-            ds.Columns.Add("ZFBZ");     //作废标志
-            ds.Columns.Add("ZFRQ");     //作废日期
-            ds.Columns.Add("SPJG_DM");  //审批机关代码
-            ds.Columns.Add("BABZ_DM");  //备案标志代码
-            ds.Columns.Add("DJZL_DM");  //登记类型代码
-            ds.Columns.Add("FSZL");     //附送资料
-            ds.Columns.Add("FRDB");     //法人代表
-            ds.Columns.Add("CZRY_DM");  //操作人员
-            ds.Columns.Add("flag");     //文书标志
-            DataRow dr = ds.NewRow();
+            dt.Columns.Add("WSZT");     //文书状态
+            dt.Columns.Add("WSPZXH");   //文书凭证序号
+            dt.Columns.Add("JSJDM");    //计算机代码
+            dt.Columns.Add("NSRBH");    //纳税人编号
+            dt.Columns.Add("NSRMC");    //纳税人名称
+            dt.Columns.Add("NSRSBH");   //纳税人识别号
+            dt.Columns.Add("BABZ");     //备案标志
+            dt.Columns.Add("DJZL");     //登记注类
+            dt.Columns.Add("SWJG_DM");  //税务机关代码
+            dt.Columns.Add("SWJG_MC");  //税务机关名称
+            dt.Columns.Add("SQLY");     //事项名称
+            dt.Columns.Add("SQRQ");     //申请日期
+            dt.Columns.Add("SPBZ");     //审批标志
+            dt.Columns.Add("SPRQ");     //审批日期
+            dt.Columns.Add("ZFBZ");     //作废标志
+            dt.Columns.Add("ZFRQ");     //作废日期
+            dt.Columns.Add("SPJG_DM");  //审批机关代码
+            dt.Columns.Add("BABZ_DM");  //备案标志代码
+            dt.Columns.Add("DJZL_DM");  //登记类型代码
+            dt.Columns.Add("FSZL");     //附送资料
+            dt.Columns.Add("FRDB");     //法人代表
+            dt.Columns.Add("CZRY_DM");  //操作人员
+            dt.Columns.Add("flag");     //文书标志
+            DataRow dr = dt.NewRow();
             // The document title is the taxpayer name followed by a fixed suffix, so an empty name
             // gives a title with only the suffix.
             dr["WSZT"] = txtTaxPayerName.Text + "的税收优惠事项审批（备案）表";    //文书状态
@@ -77,9 +77,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             dr["SPJG_DM"] = "20";  //审批机关代码
             dr["FSZL"] = "";     //附送资料
 
-            ds.Rows.Add(dr);
+            dt.Rows.Add(dr);
 
-            return ds;
+            return dt;
         }
 
         /// <summary>
