@@ -117,10 +117,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             // Single quotes are doubled so the office code stays inside the SQL literal. A null
             // result or zero rows both mean archiving is off.
             string strCode = "select t.*, t.rowid from xtwh_xtcs t where t.xtcs_dm='DZDA_ONLINE2'  and t.xybz='Y' and swjg_dm='" + this._userControl.getUserInfo().Rows[0]["swjg_dm"].ToString().Replace("'", "''") + "'";
-            DataTable ds = this._reportBimsOperator.TbSelect(strCode);
-            if (ds != null)
+            DataTable dt = this._reportBimsOperator.TbSelect(strCode);
+            if (dt != null)
             {
-                if (ds.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
                     return true;
                 }
@@ -136,10 +136,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
             // Unlike IsDzdaOnline, this reads the DZDA_ONLINE key and also requires its value to
             // be 'Y'.
             string strCode = "select t.*, t.rowid from xtwh_xtcs t where t.xtcs_dm='DZDA_ONLINE' and t.xtcs_value_s='Y' and t.xybz='Y' and swjg_dm='" + this._userControl.getUserInfo().Rows[0]["swjg_dm"].ToString().Replace("'", "''") + "'";
-            DataTable ds = this._reportBimsOperator.TbSelect(strCode);
-            if (ds != null)
+            DataTable dt = this._reportBimsOperator.TbSelect(strCode);
+            if (dt != null)
             {
-                if (ds.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
                     return true;
                 }
@@ -155,12 +155,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.Controller
         {
             // A null ID is queried as an empty ID. An empty string comes back when no row matches.
             string strCode = "select * from da_webservice t  where ID='" + (strID ?? "").Replace("'", "''") + "'";
-            DataTable ds = this._reportBimsOperator.TbSelect(strCode);
-            if (ds != null)
+            DataTable dt = this._reportBimsOperator.TbSelect(strCode);
+            if (dt != null)
             {
-                if (ds.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
-                    return ds.Rows[0]["webserviceip"].ToString();
+                    return dt.Rows[0]["webserviceip"].ToString();
                 }
                 else
                     return "";
