@@ -158,7 +158,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
 
 
             ///以下是放置生成的打印文件，并输出
-            string TELM = reportControl.GetType().ToString();
+            string reportTypeName = reportControl.GetType().ToString();
             DataTable dt;
             string testbz = "";
             try
@@ -169,9 +169,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
                 // full type name, so each viewer type needs its own pair of files under
                 // controlUrl, which is joined by plain concatenation and must end with its
                 // separator.
-                fileClient.DownloadFile(controlUrl + TELM + ".Data2Word.cfg.fr", System.IO.Path.GetTempPath() + TELM + ".Data2Word.cfg.fr");
+                fileClient.DownloadFile(controlUrl + reportTypeName + ".Data2Word.cfg.fr", System.IO.Path.GetTempPath() + reportTypeName + ".Data2Word.cfg.fr");
                 testbz+="1";
-                DataSet t = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(System.IO.Path.GetTempPath() + TELM + ".Data2Word.cfg.fr");
+                DataSet t = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(System.IO.Path.GetTempPath() + reportTypeName + ".Data2Word.cfg.fr");
                 testbz+="2";
                 dt = t.Tables[0];
             }
@@ -192,9 +192,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
             try
             {
                 System.Net.WebClient fileClient = new System.Net.WebClient();
-                fileClient.DownloadFile(controlUrl + TELM + ".Word.html", System.IO.Path.GetTempPath() + TELM + ".Word.html");
+                fileClient.DownloadFile(controlUrl + reportTypeName + ".Word.html", System.IO.Path.GetTempPath() + reportTypeName + ".Word.html");
                 //打开模版文件
-                sr = new System.IO.StreamReader(System.IO.Path.GetTempPath() + TELM + ".Word.html", System.Text.Encoding.Default);
+                sr = new System.IO.StreamReader(System.IO.Path.GetTempPath() + reportTypeName + ".Word.html", System.Text.Encoding.Default);
                 //建立输出文件
                 sw = new System.IO.StreamWriter(EndFilePath, false, System.Text.Encoding.Default);
                 //进行替换
