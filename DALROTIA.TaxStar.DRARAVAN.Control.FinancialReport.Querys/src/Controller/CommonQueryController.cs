@@ -135,18 +135,18 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.FinancialReport.Querys.Controller
                 {
                     foreach (DataColumn dc in ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Columns)
                     {
-                        if (dc.ColumnName.ToString().ToUpper().Contains("L") && ds.Tables["SB_CW_LRB_XQY_JB"].Columns.Contains(dc.ColumnName.ToString()))
+                        if (dc.ColumnName.ToUpper().Contains("L") && ds.Tables["SB_CW_LRB_XQY_JB"].Columns.Contains(dc.ColumnName))
                         {
-                            if (ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName.ToString()].ToString().Trim() != "")//如果累计数据不为空
+                            if (ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName].ToString().Trim() != "")//如果累计数据不为空
                             {
                                 // Rows are paired by position, so the current table needs at least
                                 // as many rows as the cumulative one or indexing throws.
-                                if (ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName.ToString()].ToString().Trim() == "")
-                                    ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName.ToString()] = "0";
+                                if (ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName].ToString().Trim() == "")
+                                    ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName] = "0";
                                 // decimal.Parse throws on any non-numeric text, which stops the
                                 // print.
-                                decimal total = decimal.Parse(ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName.ToString()].ToString()) + decimal.Parse(ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName.ToString()].ToString());
-                                ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName.ToString()] = total.ToString();
+                                decimal total = decimal.Parse(ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName].ToString()) + decimal.Parse(ds.Tables["SB_CW_LRB_XQY_JB"].Rows[i][dc.ColumnName].ToString());
+                                ds.Tables["SB_CW_LRB_XQY_JB_LJ"].Rows[i][dc.ColumnName] = total.ToString();
                             }
                         }
                     }
