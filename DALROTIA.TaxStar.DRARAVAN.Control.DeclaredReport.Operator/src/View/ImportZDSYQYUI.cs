@@ -775,7 +775,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                     // extension must equal ".fr" exactly, including case.
                     if (fi_file.Extension == ".fr")
                     {
-                        filess.Add(fi_file.Name.ToString());
+                        filess.Add(fi_file.Name);
                     }
                 }
                 fileNames = filess.ToArray();
