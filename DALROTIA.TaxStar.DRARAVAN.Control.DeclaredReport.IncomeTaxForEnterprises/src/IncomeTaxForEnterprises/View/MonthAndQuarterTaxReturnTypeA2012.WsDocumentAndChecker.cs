@@ -318,7 +318,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                     if ((L04 + L11) <= 100000)
                     {
                         YHSX = decimal.Parse(Convert.ToString(Convert.ToDouble(L04 + L11) * 0.15));
-                        sxms = Convert.ToString((L04 + L11) + "*0.15");
+                        sxms = (L04 + L11) + "*0.15";
                     }
                     else if ((L04 + L11) > 100000 && (L04 + L11) <= 300000)
                     {
