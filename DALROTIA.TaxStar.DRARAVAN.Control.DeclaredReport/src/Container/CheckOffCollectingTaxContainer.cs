@@ -15,9 +15,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
         /// <summary>
         /// Together with the constructor below, these supply all the grid settings for this screen.
         /// </summary>
-        private CheckOffCollectingTaxConfigration dd = new CheckOffCollectingTaxConfigration();
+        private CheckOffCollectingTaxConfigration gridConfig = new CheckOffCollectingTaxConfigration();
 
-            private CheckOffCollectingTaxConst d = new CheckOffCollectingTaxConst();
+            private CheckOffCollectingTaxConst gridConst = new CheckOffCollectingTaxConst();
         /// <summary>
         /// Each setting is copied onto a new configuration object. Any setting added later must be
         /// copied here too, or the base class will not see it.
@@ -27,18 +27,18 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
         {
 
             _config = new DataGridContainerConfigration();
-            _config.FirstControlName = dd.FirstControlName;
-            _config.TableColumnNames = dd.TableColumnNames;
-            _config.ColumnNames = dd.ColumnNames;
-            _config.ColumnWidths = dd.ColumnWidths;
-            _config.ControlNames = dd.ControlNames;
-            _config.EventControlName = dd.EventControlName;
-            _config.HeadTexts = dd.HeadTexts;
-            _config.IDControlName = dd.IDControlName;
-            _config.RowFilter = dd.RowFilter;
-            _config.TableName = dd.TableName;
+            _config.FirstControlName = gridConfig.FirstControlName;
+            _config.TableColumnNames = gridConfig.TableColumnNames;
+            _config.ColumnNames = gridConfig.ColumnNames;
+            _config.ColumnWidths = gridConfig.ColumnWidths;
+            _config.ControlNames = gridConfig.ControlNames;
+            _config.EventControlName = gridConfig.EventControlName;
+            _config.HeadTexts = gridConfig.HeadTexts;
+            _config.IDControlName = gridConfig.IDControlName;
+            _config.RowFilter = gridConfig.RowFilter;
+            _config.TableName = gridConfig.TableName;
 
-            _notEmptyControlIndexs = d.NOT_EMPTY_CONTROL_INDEXS;
+            _notEmptyControlIndexs = gridConst.NOT_EMPTY_CONTROL_INDEXS;
             // This runs last so that the first control already shows the next serial number when
             // the screen opens.
             SetXHControlValue();
@@ -85,12 +85,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
         {
             // The next serial is the largest XH plus one. For rows 1, 2 and 5 it gives 6, so gaps
             // are never refilled.
-            _container.GetUIControlWithName(dd.FirstControlName).Value = GetColumnMaxValue("XH") + 1;
+            _container.GetUIControlWithName(gridConfig.FirstControlName).Value = GetColumnMaxValue("XH") + 1;
         }
 
         public override void BuildDataTableOperator()
         {
-            _dataTableOperator = new DataTableOperatorForSummary(d.SUMCOLUMNNAMES, _dg);
+            _dataTableOperator = new DataTableOperatorForSummary(gridConst.SUMCOLUMNNAMES, _dg);
         }
     }
 }
