@@ -139,9 +139,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         private RadioButton radYjfs03;
         private RadioButton radYjfs02;
         private RadioButton radYjfs01;
-        private ArrayList arr=new ArrayList();
-        private ArrayList arr1=new ArrayList();
-        private ArrayList arr2=new ArrayList();
+        private ArrayList yjfs01Controls=new ArrayList();
+        private ArrayList yjfs02Controls=new ArrayList();
+        private ArrayList yjfs03Controls=new ArrayList();
         private string strYjfs_dm="01";
 	    private string strZsfs_dm="";
         private readonly Hashtable ht;
@@ -2316,32 +2316,32 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             NewTaxLiabilityCalculator(txtL04LJ, txtL05LJ, txtL06LJ);
             NewTaxLiabilityCalculator(txtL12BQ, txtL13BQ, txtL14BQ);
             NewTaxLiabilityCalculator(txtL12LJ, txtL13LJ, txtL14LJ);
-            // arr holds method 01 rows 2 to 9, arr1 holds method 02 rows 11 to 14, and arr2 holds
-            // method 03 row 16. Line 11 of the current period is not in arr1, because it stays
-            // read-only by design.
-            arr.Add(txtL02BQ);  
-            arr.Add(txtL02LJ);  
-            arr.Add(txtL03BQ);  
-            arr.Add(txtL03LJ);  
-            arr.Add(txtL04BQ);  
-            arr.Add(txtL04LJ);  
-            arr.Add(txtL06BQ);  
-            arr.Add(txtL06LJ);  
-            arr.Add(txtL07BQ);  
-            arr.Add(txtL07LJ);  
-            arr.Add(txtL08BQ);  
-            arr.Add(txtL08LJ);  
-            arr.Add(txtL09BQ);  
-            arr.Add(txtL09LJ);
-            arr1.Add(txtL11LJ);
-            arr1.Add(txtL12BQ);
-            arr1.Add(txtL12LJ);
-            arr1.Add(txtL13BQ);
-            arr1.Add(txtL13LJ);
-            arr1.Add(txtL14BQ);
-            arr1.Add(txtL14LJ);
-            arr2.Add(txtL16BQ);
-            arr2.Add(txtL16LJ);
+            // yjfs01Controls holds method 01 rows 2 to 9, yjfs02Controls holds method 02 rows 11 to
+            // 14, and yjfs03Controls holds method 03 row 16. Line 11 of the current period is not in
+            // yjfs02Controls, because it stays read-only by design.
+            yjfs01Controls.Add(txtL02BQ);  
+            yjfs01Controls.Add(txtL02LJ);  
+            yjfs01Controls.Add(txtL03BQ);  
+            yjfs01Controls.Add(txtL03LJ);  
+            yjfs01Controls.Add(txtL04BQ);  
+            yjfs01Controls.Add(txtL04LJ);  
+            yjfs01Controls.Add(txtL06BQ);  
+            yjfs01Controls.Add(txtL06LJ);  
+            yjfs01Controls.Add(txtL07BQ);  
+            yjfs01Controls.Add(txtL07LJ);  
+            yjfs01Controls.Add(txtL08BQ);  
+            yjfs01Controls.Add(txtL08LJ);  
+            yjfs01Controls.Add(txtL09BQ);  
+            yjfs01Controls.Add(txtL09LJ);
+            yjfs02Controls.Add(txtL11LJ);
+            yjfs02Controls.Add(txtL12BQ);
+            yjfs02Controls.Add(txtL12LJ);
+            yjfs02Controls.Add(txtL13BQ);
+            yjfs02Controls.Add(txtL13LJ);
+            yjfs02Controls.Add(txtL14BQ);
+            yjfs02Controls.Add(txtL14LJ);
+            yjfs03Controls.Add(txtL16BQ);
+            yjfs03Controls.Add(txtL16LJ);
             // This loop assumes taxItemForReportInfos is not null. The first item with code "04"
             // decides the filing period.
             for (int i = 0; _taxCansultantForReportInfo != null && i < _taxCansultantForReportInfo.taxItemForReportInfos.Length;i++ )
@@ -2463,29 +2463,29 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             // An empty or null method code is treated as method 01.
             if (strYjfs_dm == "01"||strYjfs_dm==""||strYjfs_dm==null)
             {
-                SetControlReadonly(arr, false);
-                SetControlReadonly(arr1, true);
-                SetControlReadonly(arr2, true);
+                SetControlReadonly(yjfs01Controls, false);
+                SetControlReadonly(yjfs02Controls, true);
+                SetControlReadonly(yjfs03Controls, true);
                 // Rows of the other methods are blanked, so their old values cannot enter the line
                 // 18 to 22 base.
-                SetControlNull(arr1);
-                SetControlNull(arr2);
+                SetControlNull(yjfs02Controls);
+                SetControlNull(yjfs03Controls);
             }
             else if (strYjfs_dm == "02")
             {
-                SetControlReadonly(arr, true);
-                SetControlReadonly(arr1, false);
-                SetControlReadonly(arr2, true);
-                SetControlNull(arr);
-                SetControlNull(arr2);
+                SetControlReadonly(yjfs01Controls, true);
+                SetControlReadonly(yjfs02Controls, false);
+                SetControlReadonly(yjfs03Controls, true);
+                SetControlNull(yjfs01Controls);
+                SetControlNull(yjfs03Controls);
             }
             else if (strYjfs_dm == "03")
             {
-                SetControlReadonly(arr, true);
-                SetControlReadonly(arr1, true);
-                SetControlReadonly(arr2, false);
-                SetControlNull(arr);
-                SetControlNull(arr1);
+                SetControlReadonly(yjfs01Controls, true);
+                SetControlReadonly(yjfs02Controls, true);
+                SetControlReadonly(yjfs03Controls, false);
+                SetControlNull(yjfs01Controls);
+                SetControlNull(yjfs02Controls);
                 decimal dec = 0;
                 // Without an assessment record, dec stays 0 and line 16 becomes 0 / periods. That
                 // value formats as an empty string.

@@ -169,47 +169,47 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             NewTaxLiabilityCalculator(this.txtL12BQ, this.txtL13BQ, this.txtL14BQ);
             NewTaxLiabilityCalculator(this.txtL12LJ, this.txtL13LJ, this.txtL14LJ);
 
-            arr.Add(txtL02BQ);
-            arr.Add(txtL02LJ);
-            arr.Add(txtL03BQ);
-            arr.Add(txtL03LJ);
-            arr.Add(txtL04BQ_NEW);
-            arr.Add(txtL04LJ_NEW);
-            arr.Add(txtL05BQ_NEW);
-            arr.Add(txtL05LJ_NEW);
-            arr.Add(txtL06BQ_NEW);
-            arr.Add(txtL06LJ_NEW);
-            arr.Add(txtL07BQ_NEW);
-            arr.Add(txtL07LJ_NEW);
-            arr.Add(txtL08BQ_NEW);
-            arr.Add(txtL08LJ_NEW);
-            arr.Add(txtL04BQ);
-            arr.Add(txtL04LJ);
-            arr.Add(txtL06BQ);
-            arr.Add(txtL06LJ);
-            arr.Add(txtL07BQ);
-            arr.Add(txtL07LJ);
-            arr.Add(txtL08BQ);
-            arr.Add(txtL08LJ);
-            arr.Add(txtL14BQ_NEW);
-            arr.Add(txtL14LJ_NEW);
-            arr.Add(txtL09BQ);
-            arr.Add(txtL09LJ);
-            arr.Add(txtL16BQ_NEW);
-            arr.Add(txtL16LJ_NEW);
-            arr.Add(txtL17BQ_NEW);
-            arr.Add(txtL17LJ_NEW);
+            yjfs01Controls.Add(txtL02BQ);
+            yjfs01Controls.Add(txtL02LJ);
+            yjfs01Controls.Add(txtL03BQ);
+            yjfs01Controls.Add(txtL03LJ);
+            yjfs01Controls.Add(txtL04BQ_NEW);
+            yjfs01Controls.Add(txtL04LJ_NEW);
+            yjfs01Controls.Add(txtL05BQ_NEW);
+            yjfs01Controls.Add(txtL05LJ_NEW);
+            yjfs01Controls.Add(txtL06BQ_NEW);
+            yjfs01Controls.Add(txtL06LJ_NEW);
+            yjfs01Controls.Add(txtL07BQ_NEW);
+            yjfs01Controls.Add(txtL07LJ_NEW);
+            yjfs01Controls.Add(txtL08BQ_NEW);
+            yjfs01Controls.Add(txtL08LJ_NEW);
+            yjfs01Controls.Add(txtL04BQ);
+            yjfs01Controls.Add(txtL04LJ);
+            yjfs01Controls.Add(txtL06BQ);
+            yjfs01Controls.Add(txtL06LJ);
+            yjfs01Controls.Add(txtL07BQ);
+            yjfs01Controls.Add(txtL07LJ);
+            yjfs01Controls.Add(txtL08BQ);
+            yjfs01Controls.Add(txtL08LJ);
+            yjfs01Controls.Add(txtL14BQ_NEW);
+            yjfs01Controls.Add(txtL14LJ_NEW);
+            yjfs01Controls.Add(txtL09BQ);
+            yjfs01Controls.Add(txtL09LJ);
+            yjfs01Controls.Add(txtL16BQ_NEW);
+            yjfs01Controls.Add(txtL16LJ_NEW);
+            yjfs01Controls.Add(txtL17BQ_NEW);
+            yjfs01Controls.Add(txtL17LJ_NEW);
 
-            arr1.Add(txtL11LJ);
-            arr1.Add(txtL12BQ);
-            arr1.Add(txtL12LJ);
-            arr1.Add(txtL13BQ);
-            arr1.Add(txtL13LJ);
-            arr1.Add(txtL14BQ);
-            arr1.Add(txtL14LJ);
+            yjfs02Controls.Add(txtL11LJ);
+            yjfs02Controls.Add(txtL12BQ);
+            yjfs02Controls.Add(txtL12LJ);
+            yjfs02Controls.Add(txtL13BQ);
+            yjfs02Controls.Add(txtL13LJ);
+            yjfs02Controls.Add(txtL14BQ);
+            yjfs02Controls.Add(txtL14LJ);
 
-            arr2.Add(txtL16BQ);
-            arr2.Add(txtL16LJ);
+            yjfs03Controls.Add(txtL16BQ);
+            yjfs03Controls.Add(txtL16LJ);
 
             int count = this._taxCansultantForReportInfo.taxItemForReportInfos.Length;
 
@@ -396,28 +396,28 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             if (strYjfs_dm == "01" || strYjfs_dm == "" || strYjfs_dm == null)
             {
-                this.SetControlReadonly(arr, false);
-                this.SetControlReadonly(arr1, true);
-                this.SetControlReadonly(arr2, true);
-                this.SetControlNull(arr1);
-                this.SetControlNull(arr2);
+                this.SetControlReadonly(yjfs01Controls, false);
+                this.SetControlReadonly(yjfs02Controls, true);
+                this.SetControlReadonly(yjfs03Controls, true);
+                this.SetControlNull(yjfs02Controls);
+                this.SetControlNull(yjfs03Controls);
             }
             else if (strYjfs_dm == "02")
             {
-                this.SetControlReadonly(arr, true);
-                this.SetControlReadonly(arr1, false);
-                this.SetControlReadonly(arr2, true);
-                this.SetControlNull(arr);
-                this.SetControlNull(arr2);
+                this.SetControlReadonly(yjfs01Controls, true);
+                this.SetControlReadonly(yjfs02Controls, false);
+                this.SetControlReadonly(yjfs03Controls, true);
+                this.SetControlNull(yjfs01Controls);
+                this.SetControlNull(yjfs03Controls);
             }
             else if (strYjfs_dm == "03")
             {
-                this.SetControlReadonly(arr, true);
-                this.SetControlReadonly(arr1, true);
-                this.SetControlReadonly(arr2, false);
+                this.SetControlReadonly(yjfs01Controls, true);
+                this.SetControlReadonly(yjfs02Controls, true);
+                this.SetControlReadonly(yjfs03Controls, false);
 
-                this.SetControlNull(arr);
-                this.SetControlNull(arr1);
+                this.SetControlNull(yjfs01Controls);
+                this.SetControlNull(yjfs02Controls);
                 decimal hdse = new decimal(0);
                 if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null)
                 {

@@ -295,9 +295,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
       base.Dispose( disposing );
     }
 
-    private System.Collections.ArrayList arr = new System.Collections.ArrayList();
-    private System.Collections.ArrayList arr1 = new System.Collections.ArrayList();
-    private System.Collections.ArrayList arr2 = new System.Collections.ArrayList();
+    private System.Collections.ArrayList yjfs01Controls = new System.Collections.ArrayList();
+    private System.Collections.ArrayList yjfs02Controls = new System.Collections.ArrayList();
+    private System.Collections.ArrayList yjfs03Controls = new System.Collections.ArrayList();
 
     /// <summary>
     /// The prepayment method code defaults to "01", which lines up by name with radYjfs01. The
