@@ -77,9 +77,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             try
             {
                 //优惠项目增加税源比对
-                YGZICom u = _common;
-
-                DataSet dsBiz = u.GetBizTableStructure("YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh");
+                DataSet dsBiz = _common.GetBizTableStructure("YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh");
                 DataTable dtbSQ = new DataTable();
                 //申请
                 dtbSQ = dsBiz.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
@@ -293,12 +291,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
                 //查询优惠税额是否在
 
-                YGZICom u = _common;
                 // Sums relief already recorded for this taxpayer whose period lies within or spans
                 // the return period. nvl makes the query yield 0 rather than null when nothing
                 // matches, so Rows[0]["snse"] below parses. Quotes in the taxpayer number are
                 // doubled to keep the SQL literal intact.
-                DataTable dtb = u.Tbselect("Select nvl(sum(SNSE),0) SNSE From YH_YW_SSYH_SBZS A Where A.ZSXM_DM = '04' AND A.ZSPM_DM = '0101' AND A.YHXM_DM ='0700' and A.nsrbh='" +
+                DataTable dtb = _common.Tbselect("Select nvl(sum(SNSE),0) SNSE From YH_YW_SSYH_SBZS A Where A.ZSXM_DM = '04' AND A.ZSPM_DM = '0101' AND A.YHXM_DM ='0700' and A.nsrbh='" +
                 this.txtNsrbh.Text.Replace("'", "''") + "'   and (yhqsrq>= to_date('" + Convert.ToDateTime(this.dtpSkqsrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') and yhzzrq<=to_date('" +
               Convert.ToDateTime(this.dtpSkzzrq.Value).ToString("yyyyMMdd") + "','yyyymmdd')  or  yhqsrq<= to_date('" + Convert.ToDateTime(this.dtpSkqsrq.Value).ToString("yyyyMMdd") +
               "','yyyymmdd') and yhzzrq>=to_date('" + Convert.ToDateTime(this.dtpSkzzrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') ) ");
