@@ -942,88 +942,88 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             // Maps a subcategory code to the row number stored in hidden txtXh. Any code not
             // listed, including null, returns 0. The numbers run 2 to 14 and then 16 to 27, so 1
             // and 15 are never returned.
-            int aa = 0;
+            int xh = 0;
             switch (xl_dm)
             {
                 case "010101":
-                    aa = 2;
+                    xh = 2;
                     break;
                 case "010102":
-                    aa = 3;
+                    xh = 3;
                     break;
                 case "010103":
-                    aa = 4;
+                    xh = 4;
                     break;
                 case "010104":
-                    aa = 5;
+                    xh = 5;
                     break;
                 case "010105":
-                    aa = 6;
+                    xh = 6;
                     break;
                 case "010106":
-                    aa = 7;
+                    xh = 7;
                     break;
                 case "010107":
-                    aa = 8;
+                    xh = 8;
                     break;
                 case "010108":
-                    aa = 9;
+                    xh = 9;
                     break;
                 case "010109":
-                    aa = 10;
+                    xh = 10;
                     break;
                 case "010110":
-                    aa = 11;
+                    xh = 11;
                     break;
                 case "010111":
-                    aa = 12;
+                    xh = 12;
                     break;
                 case "010112":
-                    aa = 13;
+                    xh = 13;
                     break;
                 case "010113":
-                    aa = 14;
+                    xh = 14;
                     break;
                 case "010201":
-                    aa = 16;
+                    xh = 16;
                     break;
                 case "010202":
-                    aa = 17;
+                    xh = 17;
                     break;
                 case "010203":
-                    aa = 18;
+                    xh = 18;
                     break;
                 case "010204":
-                    aa = 19;
+                    xh = 19;
                     break;
                 case "010301":
-                    aa = 20;
+                    xh = 20;
                     break;
                 case "010401":
-                    aa = 21;
+                    xh = 21;
                     break;
                 case "010501":
-                    aa = 22;
+                    xh = 22;
                     break;
                 case "010601":
-                    aa = 23;
+                    xh = 23;
                     break;
                 case "010602":
-                    aa = 24;
+                    xh = 24;
                     break;
                 case "010603":
-                    aa = 25;
+                    xh = 25;
                     break;
                 case "010604":
-                    aa = 26;
+                    xh = 26;
                     break;
                 case "010605":
-                    aa = 27;
+                    xh = 27;
                     break;
                 default:
                     break;
             }
-            return aa;
+            return xh;
         }
     }
 }
