@@ -74,8 +74,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 													 new CodeInfo("DM_GY_GRSDSSDXM","GRSDSSDXM_DM","GRSDSSDXM_MC",4,"0101101060100","所得项目","GRSDSSDXM_MC")
 												 };
 
-			DefaultImportDataHelper ddr = new DefaultImportDataHelper(dg, codeTableHelper, codeInfos, this);
-			ddr.Exceutefr(excelDt,dataGridContainer, 0);
+			DefaultImportDataHelper importDataHelper = new DefaultImportDataHelper(dg, codeTableHelper, codeInfos, this);
+			importDataHelper.Exceutefr(excelDt,dataGridContainer, 0);
 		}
 
 
@@ -231,8 +231,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 				// looked up. The tax is then rate × the full amount − the quick deduction.
 				if(row[4].ToString() == "0103101060100")
 				{
-					double ddd = ValueConverter.ConvertToDouble(((TaxTextBox)txtYnssde).Value)/12;
-					((TextBoxJE)txtYnssde).Text = ddd.ToString("0.00");
+					double monthlyTaxableIncome = ValueConverter.ConvertToDouble(((TaxTextBox)txtYnssde).Value)/12;
+					((TextBoxJE)txtYnssde).Text = monthlyTaxableIncome.ToString("0.00");
 	
 					// A tax amount already in column 22 is kept, and then columns 20 to 26 are not
 					// recalculated.
@@ -246,7 +246,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 
 						row[20] = (txtSl2).Text;
 						row[21] = (txtSskcs).Text;
-						row[22] = ddd*12*ValueConverter.ConvertToDouble(((TextBoxDouble)txtSl2).Text)-ValueConverter.ConvertToDouble(row[21].ToString());
+						row[22] = monthlyTaxableIncome*12*ValueConverter.ConvertToDouble(((TextBoxDouble)txtSl2).Text)-ValueConverter.ConvertToDouble(row[21].ToString());
 						row[24] = (ValueConverter.ConvertToDouble(row[22].ToString()) - ValueConverter.ConvertToDouble(row[23].ToString()));
 					    row[26] = System.Convert.ToString(ValueConverter.ConvertToDecimal(row[24].ToString()) - ValueConverter.ConvertToDecimal(row[25].ToString()));
 					}
@@ -267,20 +267,20 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 
 				// Negative results in columns 19, 24 and 26 are clamped to 0. Empty cells count as
 				// 0.
-				double dstr = ValueConverter.ConvertToDouble((row[19].ToString() == "")?"0":row[19].ToString());
-				if(dstr < 0 )
+				double column19 = ValueConverter.ConvertToDouble((row[19].ToString() == "")?"0":row[19].ToString());
+				if(column19 < 0 )
 				{
 					row[19] = "0";
 				}
 
-				decimal ccc = ValueConverter.ConvertToDecimal((row[24].ToString() == "")?"0":row[24].ToString());
-				if(ccc < 0)
+				decimal column24 = ValueConverter.ConvertToDecimal((row[24].ToString() == "")?"0":row[24].ToString());
+				if(column24 < 0)
 				{
 					row[24] = "0";
 				}
 
-				double asd = ValueConverter.ConvertToDouble((row[26].ToString() == "")?"0":row[26].ToString());
-				if(asd < 0)
+				double column26 = ValueConverter.ConvertToDouble((row[26].ToString() == "")?"0":row[26].ToString());
+				if(column26 < 0)
 				{
 					row[26] = "0";
 				}
@@ -292,11 +292,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 				{
 					// If the rate text has a suffix in parentheses, only the text before "(" is
 					// kept.
-					string jj = row[20].ToString();
-					if(jj.Contains("("))
+					string rateText = row[20].ToString();
+					if(rateText.Contains("("))
 					{
-						int aa = jj.IndexOf("(");
-						row[20] = jj.Substring(0, aa);
+						int bracketIndex = rateText.IndexOf("(");
+						row[20] = rateText.Substring(0, bracketIndex);
 					}
 				}
 					
