@@ -1302,9 +1302,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             if (getValue(this.txtJE05) > getValue(this.txtJE06))
             {
                 this.txtJE07.Text = this.txtJE06.Text;
-                double ddd;
-                ddd = getValue(this.txtJE05) - getValue(this.txtJE07);
-                this.txtJE08.Text = ddd.ToString();
+                this.txtJE08.Text = (getValue(this.txtJE05) - getValue(this.txtJE07)).ToString();
             }
             else
             {
