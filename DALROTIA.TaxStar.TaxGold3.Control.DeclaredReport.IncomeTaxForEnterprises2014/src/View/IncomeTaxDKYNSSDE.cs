@@ -1313,8 +1313,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private double getValue(object o)
         {
-            TextBoxJE ox = (TextBoxJE)o;
-            return Convert.ToDouble((ox.Text == "" ? "0" : ox.Text));
+            TextBoxJE textBox = (TextBoxJE)o;
+            return Convert.ToDouble((textBox.Text == "" ? "0" : textBox.Text));
         }
 
         private void txtJE09_TextChanged(object sender, EventArgs e)
