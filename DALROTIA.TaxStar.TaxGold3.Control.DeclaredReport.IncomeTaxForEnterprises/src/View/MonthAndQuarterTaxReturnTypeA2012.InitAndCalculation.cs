@@ -1040,7 +1040,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         {
 
-            double sel = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
+            double l04LJ = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
 
             if (this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM == "10"
                         && this.chksfxsssyh.Checked
@@ -1053,20 +1053,20 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
                          
 
-                        if (sel <= 200000)
+                        if (l04LJ <= 200000)
                         {
 
-                            this.txtL07LJ.Text = (sel * 0.15).ToString();
+                            this.txtL07LJ.Text = (l04LJ * 0.15).ToString();
 
                             this.yhje = this.txtL07LJ.Text;
 
                         }
 
 
-                        if (sel > 200000 && sel <= 300000)
+                        if (l04LJ > 200000 && l04LJ <= 300000)
                         {
 
-                            this.txtL07LJ.Text = (sel * 0.04999999999999999).ToString();
+                            this.txtL07LJ.Text = (l04LJ * 0.04999999999999999).ToString();
 
                             this.yhje = this.txtL07LJ.Text;
 
@@ -1094,11 +1094,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void txtL04LJ_TextChanged(object sender, System.EventArgs e)
         {
-            double sel = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
+            double l04LJ = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
 
 
 
-            if (sel <= 300000)
+            if (l04LJ <= 300000)
 
             {
 
@@ -1106,7 +1106,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
             }
 
-            if (sel <= 300000)
+            if (l04LJ <= 300000)
             {
 
                 System.DateTime dtpsbrq = System.Convert.ToDateTime(this.dtpSkzzrq.Value);
@@ -1114,25 +1114,25 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 if (dtpsbrq.Year == 2015)
                 {
 
-                    if (sel <= 200000)
+                    if (l04LJ <= 200000)
                     {
-                        double y = sel * 0.15;
+                        double xxqyyhje = l04LJ * 0.15;
 
-                        this.txtxxqyyhjelj1.Text = y.ToString("0.00");
+                        this.txtxxqyyhjelj1.Text = xxqyyhje.ToString("0.00");
 
-                        this.txtL07LJ.Text = y.ToString("0.00");
+                        this.txtL07LJ.Text = xxqyyhje.ToString("0.00");
 
                     }
 
                     else
                     {
 
-                        double dd = sel * (Math.Min(9, double.Parse(dtpsbrq.Month.ToString("0.00"))) / double.Parse(dtpsbrq.Month.ToString("0.00")) * 0.05)
-                            + sel * (Math.Max(double.Parse(dtpsbrq.Month.ToString("0.00")) - 9, 0) / double.Parse(dtpsbrq.Month.ToString("0.00"))) * 0.15;
+                        double xxqyyhje = l04LJ * (Math.Min(9, double.Parse(dtpsbrq.Month.ToString("0.00"))) / double.Parse(dtpsbrq.Month.ToString("0.00")) * 0.05)
+                            + l04LJ * (Math.Max(double.Parse(dtpsbrq.Month.ToString("0.00")) - 9, 0) / double.Parse(dtpsbrq.Month.ToString("0.00"))) * 0.15;
 
-                        this.txtxxqyyhjelj1.Text = dd.ToString("0.00");
+                        this.txtxxqyyhjelj1.Text = xxqyyhje.ToString("0.00");
 
-                        this.txtL07LJ.Text = dd.ToString("0.00");
+                        this.txtL07LJ.Text = xxqyyhje.ToString("0.00");
 
 
                     }
@@ -1144,9 +1144,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 else
                 {
 
-                    double d = sel * 0.15;
+                    double xxqyyhje = l04LJ * 0.15;
 
-                    this.txtxxqyyhjelj1.Text = d.ToString("0.00");
+                    this.txtxxqyyhjelj1.Text = xxqyyhje.ToString("0.00");
 
 
 
@@ -1171,17 +1171,17 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void txtL04BQ_TextChanged(object sender, System.EventArgs e)
         {
-            double sel0 = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
+            double l04LJ = double.Parse(this.txtL04LJ.Text == "" ? "0.00" : this.txtL04LJ.Text);
 
-            if (sel0 <= 300000)
+            if (l04LJ <= 300000)
             {
-                double sel = double.Parse(this.txtL04BQ.Text == "" ? "0.00" : this.txtL04BQ.Text);
+                double l04BQ = double.Parse(this.txtL04BQ.Text == "" ? "0.00" : this.txtL04BQ.Text);
 
-                double y = sel * 0.15;
+                double xxqyyhje = l04BQ * 0.15;
 
-                this.txtxxqyyhjebq1.Text = y.ToString("0.00");
+                this.txtxxqyyhjebq1.Text = xxqyyhje.ToString("0.00");
 
-                this.txtL07BQ.Text = y.ToString("0.00");
+                this.txtL07BQ.Text = xxqyyhje.ToString("0.00");
 
             }
 
