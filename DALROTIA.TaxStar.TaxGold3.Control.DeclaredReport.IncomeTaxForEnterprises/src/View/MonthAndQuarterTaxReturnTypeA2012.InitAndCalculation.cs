@@ -783,14 +783,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         private void SetControlValueNull()
         {
 
-            decimal s = this.ConverTodecimalValue(this.txtL09LJ) + this.ConverTodecimalValue(this.txtbyjsjynsdselj) + this.ConverTodecimalValue(this.txtL16LJ);
+            decimal slj = this.ConverTodecimalValue(this.txtL09LJ) + this.ConverTodecimalValue(this.txtbyjsjynsdselj) + this.ConverTodecimalValue(this.txtL16LJ);
 
             decimal sbq = 0;
 
             if (this.radYjfs01.Checked == true)
             {
 
-                sbq = s;
+                sbq = slj;
 
             }
 
@@ -821,11 +821,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
 
 
-                this.txtL18LJ.Text = (s * ft1).ToString("0.00");
+                this.txtL18LJ.Text = (slj * ft1).ToString("0.00");
 
-                this.txtL19LJ.Text = (s * ft2).ToString("0.00");
+                this.txtL19LJ.Text = (slj * ft2).ToString("0.00");
 
-                this.txtL20LJ.Text = (s * ft3).ToString("0.00");
+                this.txtL20LJ.Text = (slj * ft3).ToString("0.00");
 
 
 
@@ -862,7 +862,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
                     this.txtL20BQ.Text = (sbq * ft3).ToString("0.00");
 
-                    this.txtL20LJ.Text = (s * ft3).ToString("0.00");
+                    this.txtL20LJ.Text = (slj * ft3).ToString("0.00");
 
                 }
 
@@ -912,9 +912,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         private void txtL09LJ_TextChanged(object sender, System.EventArgs e)
         {
 
-            decimal l06LJ = ConverTodecimalValue(this.txtL09LJ);
+            decimal l09LJ = ConverTodecimalValue(this.txtL09LJ);
 
-            if (l06LJ < 0)
+            if (l09LJ < 0)
 
                 this.txtL09LJ.Text = "0.00";
 
