@@ -195,19 +195,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 int jcyf = Convert.ToDateTime(dtpSkqsrq.Value).Month;
                 //季末月份
                 int jmyf = Convert.ToDateTime(dtpSkzzrq.Value).Month;
-                int months = 1;
-                int seans = 1;
+                int periodsPerYear = 1;
+                int periodNumber = 1;
 
-                // A quarter spans end month minus start month = 2, so seans is the quarter index
-                // (end month 9 gives 3). A single month gives seans = month number. Any other span
+                // A quarter spans end month minus start month = 2, so periodNumber is the quarter index
+                // (end month 9 gives 3). A single month gives periodNumber = month number. Any other span
                 // leaves both factors at 1.
                 if (jmyf - jcyf == 2)
                 {
-                    months = 4; seans = jmyf / 3;
+                    periodsPerYear = 4; periodNumber = jmyf / 3;
                 }
                 else if (jmyf - jcyf == 0)
                 {
-                    months = 12; seans = jmyf / 1;
+                    periodsPerYear = 12; periodNumber = jmyf / 1;
                 }
 
                 double tmpD2 = 0;
@@ -219,10 +219,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 yhje = decimal.Parse(txtyhje.Text == "" ? "0.00" : txtyhje.Text);
                 // Annualises the fixed amount in L14_new: times 4 for a quarter, times 12 for a
                 // month. For example, 6000 per quarter gives 24000, which falls in the 25000 tier.
-                yhje2 = decimal.Parse(Convert.ToString(double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * months));
+                yhje2 = decimal.Parse(Convert.ToString(double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * periodsPerYear));
                 // Cumulative fixed amount to date: L14_new times the quarter or month number. For
                 // example, 6000 in the quarter ending in September gives 6000 * 3 = 18000.
-                hbtzje2 = double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * seans;
+                hbtzje2 = double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * periodNumber;
                 yhje3 = decimal.Parse(txtyhje2.Text == "" ? "0.00" : txtyhje2.Text);
 
                 // Sums prior SNSE for this payer's small-profit relief records that either lie
