@@ -20,13 +20,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             IUIControlWithValue bgfrValue = getControl("txtJE03");
 
-            IUIControlWithValue ship = getControl("txtJE06");
+            IUIControlWithValue l06Value = getControl("txtJE06");
             IUIControlWithValue qyValue = getControl("txtJE010");
             // L10 is limited by the smaller of L03 and L06. With L03 = 500 and L06 = 300, L10 may
             // be at most 300. An equal value passes, since only a greater one throws.
-            if (getValue(bgfrValue) > getValue(ship))
+            if (getValue(bgfrValue) > getValue(l06Value))
             {
-                if (getValue(qyValue) > getValue(ship))
+                if (getValue(qyValue) > getValue(l06Value))
                 {
                     throw new ApplicationException("必须满足：L10<L06");
                 }
