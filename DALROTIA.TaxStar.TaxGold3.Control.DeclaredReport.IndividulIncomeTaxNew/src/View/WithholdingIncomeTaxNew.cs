@@ -1791,28 +1791,28 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
         /// </summary>
         private void setTaxLiabilityCalculator()
         {
-            IndividuIncomeTaxLiabilityCalculator taxPayCavculatorCreator =
+            IndividuIncomeTaxLiabilityCalculator taxLiabilityCalculator =
                 new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
 
             if (System.Convert.ToDateTime(dtpSkzzrq.Value).Date < new DateTime(2011, 9, 1).Date)
             {
-                taxPayCavculatorCreator.InitOld06();
+                taxLiabilityCalculator.InitOld06();
                 
             }
             else
             {
-                taxPayCavculatorCreator.InitNew06();
+                taxLiabilityCalculator.InitNew06();
             }
 
             
 
-            taxPayCavculatorCreator.JSYJ_Control = this.txtYnssde;
-			taxPayCavculatorCreator.SL_Control = this.txtSl2;
-            taxPayCavculatorCreator.SSKCS_Control = this.txtSskcs;
-            taxPayCavculatorCreator.YJSE_Control = this.txtYnse;
-            taxPayCavculatorCreator.ZSPM_DM_Control = this.cobSDXM;
-            taxPayCavculatorCreator.ZSXM_DM_Control = new SingleZSXMControl("06");
-            taxPayCavculatorCreator.Init(true);
+            taxLiabilityCalculator.JSYJ_Control = this.txtYnssde;
+			taxLiabilityCalculator.SL_Control = this.txtSl2;
+            taxLiabilityCalculator.SSKCS_Control = this.txtSskcs;
+            taxLiabilityCalculator.YJSE_Control = this.txtYnse;
+            taxLiabilityCalculator.ZSPM_DM_Control = this.cobSDXM;
+            taxLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
+            taxLiabilityCalculator.Init(true);
         }
 
         /// <summary>
@@ -1822,28 +1822,28 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
         /// </summary>
         private void setTaxLiabilityCalculatorGZXJ()
         {
-            IndividuIncomeTaxLiabilityCalculator taxPayCavculatorCreator =
+            IndividuIncomeTaxLiabilityCalculator taxLiabilityCalculator =
                 new IndividuIncomeTaxLiabilityCalculator(this._dataOperator);
 
             if (System.Convert.ToDateTime(dtpSkzzrq.Value).Date < new DateTime(2011, 9, 1).Date)
             {
-                taxPayCavculatorCreator.InitOld06();
+                taxLiabilityCalculator.InitOld06();
 
             }
             else
             {
-                taxPayCavculatorCreator.InitNew06();
+                taxLiabilityCalculator.InitNew06();
             }
 
-            taxPayCavculatorCreator.JSYJ_Control = this.txtynssde2;
-            taxPayCavculatorCreator.SL_Control = this.txtSl2;
-            taxPayCavculatorCreator.monthCount = 1;
+            taxLiabilityCalculator.JSYJ_Control = this.txtynssde2;
+            taxLiabilityCalculator.SL_Control = this.txtSl2;
+            taxLiabilityCalculator.monthCount = 1;
 
-            taxPayCavculatorCreator.SSKCS_Control = this.txtSskcs;
-            taxPayCavculatorCreator.YJSE_Control = this.txtYnse;
-            taxPayCavculatorCreator.ZSPM_DM_Control = this.cobSDXM;
-            taxPayCavculatorCreator.ZSXM_DM_Control = new SingleZSXMControl("06");
-            taxPayCavculatorCreator.Init(true);
+            taxLiabilityCalculator.SSKCS_Control = this.txtSskcs;
+            taxLiabilityCalculator.YJSE_Control = this.txtYnse;
+            taxLiabilityCalculator.ZSPM_DM_Control = this.cobSDXM;
+            taxLiabilityCalculator.ZSXM_DM_Control = new SingleZSXMControl("06");
+            taxLiabilityCalculator.Init(true);
         }
 
 		private void btOpen_Click(object sender, System.EventArgs e)
