@@ -74,14 +74,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private double getValue(object o)
         {
-            TextBoxJE var = (TextBoxJE)o;
-            return Convert.ToDouble((var.Text == "") ? "0" : var.Text);
+            TextBoxJE textBox = (TextBoxJE)o;
+            return Convert.ToDouble((textBox.Text == "") ? "0" : textBox.Text);
         }
 
         private double getValueTextBoxDouble(object o)
         {
-            TextBoxDouble var = (TextBoxDouble)o;
-            return Convert.ToDouble((var.Text == "") ? "0" : var.Text);
+            TextBoxDouble textBox = (TextBoxDouble)o;
+            return Convert.ToDouble((textBox.Text == "") ? "0" : textBox.Text);
         }
 
         private DateTime getValueDate(object o)
@@ -91,14 +91,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         }
         private decimal getValueToDecimal(object o)
         {
-            TextBoxJE var = (TextBoxJE)o;
-            return Convert.ToDecimal((var.Text == "") ? "0" : var.Text);
+            TextBoxJE textBox = (TextBoxJE)o;
+            return Convert.ToDecimal((textBox.Text == "") ? "0" : textBox.Text);
         }
 
         private decimal getValueToDecimalTextBoxDouble(object o)
         {
-            TextBoxDouble var = (TextBoxDouble)o;
-            return Convert.ToDecimal((var.Text == "") ? "0" : var.Text);
+            TextBoxDouble textBox = (TextBoxDouble)o;
+            return Convert.ToDecimal((textBox.Text == "") ? "0" : textBox.Text);
         }
     }  
 }
