@@ -524,15 +524,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             try
             {
-                IWSLZ FindForm = (IWSLZ)this.findform;
-                string wspzxh = FindForm.GetWSPZXH("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                IWSLZ wslz = (IWSLZ)this.findform;
+                string wspzxh = wslz.GetWSPZXH("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
                 DataSet ds = new DataSet();
                 DataTable Doc = WsDocument(wspzxh);
                 ds.Tables.Add(Doc.Copy());
 
                 AppendTable(ds, wspzxh);
-                bool ifbool = FindForm.SaveWSZZ(ds, this.BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
-                if (ifbool == true)
+                bool saved = wslz.SaveWSZZ(ds, this.BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                if (saved == true)
                 {
                     btnCsyhws.Enabled = false;
                     MessageBox.Show("生成优惠文书成功,请进入文书界面点击“保存并发送按钮”传递到部门负责人！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -542,7 +542,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     MessageBox.Show("生成文书失败！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                FindForm.StartFQWS("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh);
+                wslz.StartFQWS("DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport", wspzxh);
             }
             catch (Exception lx)
             {
