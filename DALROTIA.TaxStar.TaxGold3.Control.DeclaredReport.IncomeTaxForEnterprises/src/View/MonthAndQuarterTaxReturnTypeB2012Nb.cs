@@ -557,8 +557,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 DataTable sqbzb = this.WsDocument(wspzxh);
                 sqds.Tables.Add(sqbzb.Copy());
                 AppendTable(sqds, wspzxh);
-                bool blY = wslz.SaveWSZZ(sqds, BuildBizData(sqds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");// 存储ws（Yw_JssWS/申请）
-                if (blY == true)
+                bool saved = wslz.SaveWSZZ(sqds, BuildBizData(sqds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");// 存储ws（Yw_JssWS/申请）
+                if (saved == true)
                 {
                     btnCsyhws.Enabled = false;
                     MessageBox.Show("生成优惠文书成功,请进入文书界面点击“保存并发送按钮”传递到部门负责人！", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
