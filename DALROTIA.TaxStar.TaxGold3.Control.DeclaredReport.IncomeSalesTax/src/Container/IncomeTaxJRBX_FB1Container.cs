@@ -68,7 +68,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             DataView dtview;
             uic = _container.GetUIControlWithName("dgGridData");
             // When the form has no dgGridData control, the total is left unchanged.
-            if ((object)uic == null) return;
+            if (uic == null) return;
             dg = (DataGrid)uic;
             dtview = dg.DataSource;
             // Every pass writes BQYSLXSR from the last row of the view into txtBqyslxsrhj. With no

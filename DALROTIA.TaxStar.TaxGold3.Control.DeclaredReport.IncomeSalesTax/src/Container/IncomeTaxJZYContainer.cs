@@ -237,12 +237,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             if (_dg.Name == "dgGridData")
             {
                 _container.GetUIControlWithName(IncomeTaxJZYConst.ROWFILTER_CONTROL_NAME[0]).Value = 
-                    (object)(base.GetColumnMaxValue("XH") + 1);
+                    base.GetColumnMaxValue("XH") + 1;
             }
             else
             {
                 _container.GetUIControlWithName(IncomeTaxJZYConst.ROWFILTER_CONTROL_NAME[1]).Value =
-                    (object)(base.GetColumnMaxValue("XH") + 1);
+                    base.GetColumnMaxValue("XH") + 1;
             }
         }
 

@@ -50,7 +50,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
             // The scan runs only when txtXh differs from the current grid row's xh. When they are
             // equal, the current row is being edited, and skipping the scan keeps it from matching
             // itself.
-            if (xh != (string)(dv[_dg.CurrentRowIndex]["xh"].ToString()))
+            if (xh != dv[_dg.CurrentRowIndex]["xh"].ToString())
             {
                 for (int i = 0; i < dv.Count; i++)
                 {

@@ -1307,7 +1307,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             this.cobZSPM_SelectedValueChanged(this.cobZSPM, new EventArgs());
 
 			new DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container.DeclareReportInit(this._taxCansultantForReportInfo).
-				SetDefaultDateValue("02","0301",(string)null,this.dtpTbrq,this.dtpqsrq,this.dtpzzrq);
+				SetDefaultDateValue("02","0301",null,this.dtpTbrq,this.dtpqsrq,this.dtpzzrq);
 		}
 		private void cobZSPM_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
