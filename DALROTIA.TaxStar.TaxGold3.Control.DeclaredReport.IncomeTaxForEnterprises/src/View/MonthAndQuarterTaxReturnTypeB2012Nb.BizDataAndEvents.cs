@@ -225,8 +225,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             if (!_dataOperator.IsEIClient)
             {
                 //获取征收月份
-                int Yfqs = Convert.ToDateTime((object)this.dtpSkqsrq.Value).Month;
-                int Yzz = Convert.ToDateTime((object)this.dtpSkzzrq.Value).Month;
+                int Yfqs = Convert.ToDateTime(this.dtpSkqsrq.Value).Month;
+                int Yzz = Convert.ToDateTime(this.dtpSkzzrq.Value).Month;
                 //计算期个数
                 int i = 1;
                 int k = 1;
@@ -267,7 +267,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                // This sums SNSE from relief records whose date range either lies inside the tax
                // period or covers it. nvl makes the result 0 rather than null when nothing
                // matches.
-               DataTable dt= _common.Tbselect("Select nvl(sum(SNSE),0) SNSE From YH_YW_SSYH_SBZS A Where A.ZSXM_DM = '04' AND A.ZSPM_DM = '0101' AND A.YHXM_DM ='0700' and A.nsrbh='"+txtNsrbh.Text.Replace("'", "''")+"'   and (yhqsrq>= to_date('"+ Convert.ToDateTime((object)this.dtpSkqsrq.Value).ToString("yyyyMMdd") +"','yyyymmdd') and yhzzrq<=to_date('"+Convert.ToDateTime((object)this.dtpSkzzrq.Value).ToString("yyyyMMdd")+"','yyyymmdd')  or  yhqsrq<= to_date('"+Convert.ToDateTime((object)this.dtpSkqsrq.Value).ToString("yyyyMMdd")+"','yyyymmdd') and yhzzrq>=to_date('"+Convert.ToDateTime((object)this.dtpSkzzrq.Value).ToString("yyyyMMdd")+"','yyyymmdd') ) ");
+               DataTable dt= _common.Tbselect("Select nvl(sum(SNSE),0) SNSE From YH_YW_SSYH_SBZS A Where A.ZSXM_DM = '04' AND A.ZSPM_DM = '0101' AND A.YHXM_DM ='0700' and A.nsrbh='"+txtNsrbh.Text.Replace("'", "''")+"'   and (yhqsrq>= to_date('"+ Convert.ToDateTime(this.dtpSkqsrq.Value).ToString("yyyyMMdd") +"','yyyymmdd') and yhzzrq<=to_date('"+Convert.ToDateTime(this.dtpSkzzrq.Value).ToString("yyyyMMdd")+"','yyyymmdd')  or  yhqsrq<= to_date('"+Convert.ToDateTime(this.dtpSkqsrq.Value).ToString("yyyyMMdd")+"','yyyymmdd') and yhzzrq>=to_date('"+Convert.ToDateTime(this.dtpSkzzrq.Value).ToString("yyyyMMdd")+"','yyyymmdd') ) ");
                   
 
                 decimal new_YHJE=0;
