@@ -82,7 +82,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             TextBoxChar text = (TextBoxChar)o;
             // The text is returned as entered, so a name of only spaces is not treated as empty.
-            return Convert.ToString(text.Text == "" ? "" : text.Text);
+            return text.Text == "" ? "" : text.Text;
         }
 
 

@@ -35,7 +35,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             IUIControlWithValue temp = _container.GetUIControlWithName("dgGridData");
             // With no grid of this name, the check passes.
             if (temp == null) { return; }
-            DataGrid dg_PartnerSorts = (DataGrid)(object)temp;
+            DataGrid dg_PartnerSorts = (DataGrid)temp;
               // The grid must hold more than rowsCount rows: with a count of 2, three rows pass
               // and two throw.
               if(dg_PartnerSorts.DataSource.Count <= rowsCount)
