@@ -112,8 +112,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         {
             // A null Value makes ToString throw NullReferenceException instead of giving a check
             // message. The other checks read their values the same way.
-            string sfzjlx = ((object)_container.GetUIControlWithName("cobSFZJLX_DM").Value).ToString();
-            string sfzjhm = ((object)_container.GetUIControlWithName("txtSFZJHM").Value).ToString();
+            string sfzjlx = _container.GetUIControlWithName("cobSFZJLX_DM").Value.ToString();
+            string sfzjhm = _container.GetUIControlWithName("txtSFZJHM").Value.ToString();
 
             if (sfzjlx == "201")
             {
@@ -192,9 +192,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         /// </summary>
         private void CheckCLSBDM()
         {
-            string clsbdm = ((object)_container.GetUIControlWithName("txtCLSBDM").Value).ToString();
-            string bkjnsrsbh = ((object)_container.GetUIControlWithName("txtBKJNSRSBH").Value).ToString();
-            string sfzjlx = ((object)_container.GetUIControlWithName("cobSFZJLX_DM").Value).ToString();
+            string clsbdm = _container.GetUIControlWithName("txtCLSBDM").Value.ToString();
+            string bkjnsrsbh = _container.GetUIControlWithName("txtBKJNSRSBH").Value.ToString();
+            string sfzjlx = _container.GetUIControlWithName("cobSFZJLX_DM").Value.ToString();
 
             if (clsbdm == "")
             {
@@ -216,8 +216,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         /// </summary>
         private void CheckJM()
         {
-            string jmse = ((object)_container.GetUIControlWithName("txtBNJMSE").Value).ToString();
-            string jmxxdm = ((object)_container.GetUIControlWithName("cobSSJMXZ_DM").Value).ToString();
+            string jmse = _container.GetUIControlWithName("txtBNJMSE").Value.ToString();
+            string jmxxdm = _container.GetUIControlWithName("cobSSJMXZ_DM").Value.ToString();
             jmse = Convert.ToString(jmse == "" ? "0.00" : jmse);
             if (jmse == "0.00")
             {

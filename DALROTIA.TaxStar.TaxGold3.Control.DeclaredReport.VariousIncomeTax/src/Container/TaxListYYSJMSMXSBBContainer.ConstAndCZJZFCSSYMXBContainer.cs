@@ -163,8 +163,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         /// </summary>
         private void CheckSksq()
         {
-            DateTime dtbegin = Convert.ToDateTime(((DateTimePiter)(object)_container.GetUIControlWithName("dtpSSRQQ")).Value);
-            DateTime dtend = Convert.ToDateTime(((DateTimePiter)(object)_container.GetUIControlWithName("dtpSSRQZ")).Value);
+            DateTime dtbegin = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQQ")).Value);
+            DateTime dtend = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQZ")).Value);
             if (dtbegin >= dtend)
                 throw new CheckControlValueException("税款终止日期必须大于税款起始日期！");
             if (dtbegin.Year != dtend.Year)

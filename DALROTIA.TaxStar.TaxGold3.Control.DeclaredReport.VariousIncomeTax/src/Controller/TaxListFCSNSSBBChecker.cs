@@ -23,7 +23,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         {
             // Only the detail grid is looked up here. If it is absent, the form has no detail
             // section and the empty check is skipped altogether.
-            if ((object)_container.GetUIControlWithName("dgGridData") == null)
+            if (_container.GetUIControlWithName("dgGridData") == null)
             {
                 return;
             }

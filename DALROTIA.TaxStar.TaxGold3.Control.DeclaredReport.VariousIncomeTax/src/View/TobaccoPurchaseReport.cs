@@ -676,7 +676,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 			this.txtDJ.ReadOnly = true;
 			// First day of the previous month, keeping the current time of day: on 16 June,
 			// subtracting 15 days gives 1 June, and going back one month gives 1 May.
-			this.TaxPeriodStartPicker.Value = DateTime.Now.AddDays((double)(-(double)(DateTime.Now.Day - 1))).AddMonths(-1);
+			this.TaxPeriodStartPicker.Value = DateTime.Now.AddDays(-(DateTime.Now.Day - 1)).AddMonths(-1);
 			// Last day of the previous month, at midnight: the first of the current month minus
 			// one day, so in June this gives 31 May.
 			this.TaxPeriodEndPicker.Value = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM") + "-01").AddDays(-1.0);
