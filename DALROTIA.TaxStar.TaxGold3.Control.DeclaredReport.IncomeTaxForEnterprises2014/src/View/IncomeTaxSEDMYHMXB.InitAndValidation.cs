@@ -63,9 +63,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // The check runs only when all three fields of the row hold text. If any of them is
             // empty, the save button keeps whatever state the last check left it in.
-            if (((TextBoxJE)txtL1C4).Text != "" && ((TextBoxJE)txtL1C10).Text != "" && ((TextBoxJE)txtL1C11).Text != "")
+            if (txtL1C4.Text != "" && txtL1C10.Text != "" && txtL1C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL1C11).Text;
+                string val = txtL1C11.Text;
 
                 // A value starting with a minus sign is split off so that a lone "-" typed as the
                 // first key is not parsed as a number.
@@ -73,7 +73,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 {
                     // A lone "-" is skipped without changing the save button, so the user can keep
                     // typing a negative amount.
-                    if (((TextBoxJE)txtL1C11).Text.Length < 2)
+                    if (txtL1C11.Text.Length < 2)
                     {
 
                     }
@@ -81,11 +81,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     {
                         // Worked example: with column 4 = 1000 and column 10 = 300, any column 11
                         // value up to 700 passes, while 700.01 is rejected.
-                        if (double.Parse(((TextBoxJE)txtL1C11).Text) > double.Parse(((TextBoxJE)txtL1C4).Text) - double.Parse(((TextBoxJE)txtL1C10).Text))
+                        if (double.Parse(txtL1C11.Text) > double.Parse(txtL1C4.Text) - double.Parse(txtL1C10.Text))
                         {
                             MessageBox.Show("L1C11必须小于等于L1C4-L1C10！");
-                            ((TextBoxJE)txtL1C11).Text = "";
-                            ((TextBoxJE)txtL1C11).Focus();
+                            txtL1C11.Text = "";
+                            txtL1C11.Focus();
                             // The field was just cleared, so the next key-up finds it empty and
                             // skips the check. Saving therefore stays disabled until a value that
                             // passes is entered.
@@ -105,15 +105,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     // Non-negative values that parse go to the same comparison as the negative
                     // branch.
                     double l1c11, l1c4, l1c10;
-                    if (!double.TryParse(((TextBoxJE)txtL1C11).Text, out l1c11) || !double.TryParse(((TextBoxJE)txtL1C4).Text, out l1c4) || !double.TryParse(((TextBoxJE)txtL1C10).Text, out l1c10))
+                    if (!double.TryParse(txtL1C11.Text, out l1c11) || !double.TryParse(txtL1C4.Text, out l1c4) || !double.TryParse(txtL1C10.Text, out l1c10))
                     {
                         return;
                     }
                     if (l1c11 > l1c4 - l1c10)
                     {
                         MessageBox.Show("L1C11必须小于等于L1C4-L1C10！");
-                        ((TextBoxJE)txtL1C11).Text = "";
-                        ((TextBoxJE)txtL1C11).Focus();
+                        txtL1C11.Text = "";
+                        txtL1C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
@@ -130,23 +130,23 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtL2C11_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((TextBoxJE)txtL2C4).Text != "" && ((TextBoxJE)txtL2C10).Text != "" && ((TextBoxJE)txtL2C11).Text != "")
+            if (txtL2C4.Text != "" && txtL2C10.Text != "" && txtL2C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL2C11).Text;
+                string val = txtL2C11.Text;
 
                 if (val.Substring(0, 1) == "-")
                 {
-                    if (((TextBoxJE)txtL2C11).Text.Length < 2)
+                    if (txtL2C11.Text.Length < 2)
                     {
 
                     }
                     else
                     {
-                        if (double.Parse(((TextBoxJE)txtL2C11).Text) > double.Parse(((TextBoxJE)txtL2C4).Text) - double.Parse(((TextBoxJE)txtL2C10).Text))
+                        if (double.Parse(txtL2C11.Text) > double.Parse(txtL2C4.Text) - double.Parse(txtL2C10.Text))
                         {
                             MessageBox.Show("L2C11必须小于等于L2C4-L2C10！");
-                            ((TextBoxJE)txtL2C11).Text = "";
-                            ((TextBoxJE)txtL2C11).Focus();
+                            txtL2C11.Text = "";
+                            txtL2C11.Focus();
                             btnSave.Enabled = false;
                             return;
                         }
@@ -158,11 +158,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    if (double.Parse(((TextBoxJE)txtL2C11).Text) > double.Parse(((TextBoxJE)txtL2C4).Text) - double.Parse(((TextBoxJE)txtL2C10).Text))
+                    if (double.Parse(txtL2C11.Text) > double.Parse(txtL2C4.Text) - double.Parse(txtL2C10.Text))
                     {
                         MessageBox.Show("L2C11必须小于等于L2C4-L2C10！");
-                        ((TextBoxJE)txtL2C11).Text = "";
-                        ((TextBoxJE)txtL2C11).Focus();
+                        txtL2C11.Text = "";
+                        txtL2C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
@@ -178,23 +178,23 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtL3C11_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((TextBoxJE)txtL3C4).Text != "" && ((TextBoxJE)txtL3C10).Text != "" && ((TextBoxJE)txtL3C11).Text != "")
+            if (txtL3C4.Text != "" && txtL3C10.Text != "" && txtL3C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL3C11).Text;
+                string val = txtL3C11.Text;
 
                 if (val.Substring(0, 1) == "-")
                 {
-                    if (((TextBoxJE)txtL3C11).Text.Length < 2)
+                    if (txtL3C11.Text.Length < 2)
                     {
 
                     }
                     else
                     {
-                        if (double.Parse(((TextBoxJE)txtL3C11).Text) > double.Parse(((TextBoxJE)txtL3C4).Text) - double.Parse(((TextBoxJE)txtL3C10).Text))
+                        if (double.Parse(txtL3C11.Text) > double.Parse(txtL3C4.Text) - double.Parse(txtL3C10.Text))
                         {
                             MessageBox.Show("L3C11必须小于等于L3C4-L3C10！");
-                            ((TextBoxJE)txtL3C11).Text = "";
-                            ((TextBoxJE)txtL3C11).Focus();
+                            txtL3C11.Text = "";
+                            txtL3C11.Focus();
                             btnSave.Enabled = false;
                             return;
                         }
@@ -206,11 +206,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    if (double.Parse(((TextBoxJE)txtL3C11).Text) > double.Parse(((TextBoxJE)txtL3C4).Text) - double.Parse(((TextBoxJE)txtL3C10).Text))
+                    if (double.Parse(txtL3C11.Text) > double.Parse(txtL3C4.Text) - double.Parse(txtL3C10.Text))
                     {
                         MessageBox.Show("L3C11必须小于等于L3C4-L3C10！");
-                        ((TextBoxJE)txtL3C11).Text = "";
-                        ((TextBoxJE)txtL3C11).Focus();
+                        txtL3C11.Text = "";
+                        txtL3C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
@@ -226,23 +226,23 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtL4C11_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((TextBoxJE)txtL4C4).Text != "" && ((TextBoxJE)txtL4C10).Text != "" && ((TextBoxJE)txtL4C11).Text != "")
+            if (txtL4C4.Text != "" && txtL4C10.Text != "" && txtL4C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL4C11).Text;
+                string val = txtL4C11.Text;
 
                 if (val.Substring(0, 1) == "-")
                 {
-                    if (((TextBoxJE)txtL4C11).Text.Length < 2)
+                    if (txtL4C11.Text.Length < 2)
                     {
 
                     }
                     else
                     {
-                        if (double.Parse(((TextBoxJE)txtL4C11).Text) > double.Parse(((TextBoxJE)txtL4C4).Text) - double.Parse(((TextBoxJE)txtL4C10).Text))
+                        if (double.Parse(txtL4C11.Text) > double.Parse(txtL4C4.Text) - double.Parse(txtL4C10.Text))
                         {
                             MessageBox.Show("L4C11必须小于等于L4C4-L4C10！");
-                            ((TextBoxJE)txtL4C11).Text = "";
-                            ((TextBoxJE)txtL4C11).Focus();
+                            txtL4C11.Text = "";
+                            txtL4C11.Focus();
                             btnSave.Enabled = false;
                             return;
                         }
@@ -254,11 +254,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    if (double.Parse(((TextBoxJE)txtL4C11).Text) > double.Parse(((TextBoxJE)txtL4C4).Text) - double.Parse(((TextBoxJE)txtL4C10).Text))
+                    if (double.Parse(txtL4C11.Text) > double.Parse(txtL4C4.Text) - double.Parse(txtL4C10.Text))
                     {
                         MessageBox.Show("L4C11必须小于等于L4C4-L4C10！");
-                        ((TextBoxJE)txtL4C11).Text = "";
-                        ((TextBoxJE)txtL4C11).Focus();
+                        txtL4C11.Text = "";
+                        txtL4C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
@@ -274,23 +274,23 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtL5C11_KeyUp(object sender, KeyEventArgs e)
         {
-            if (((TextBoxJE)txtL5C4).Text != "" && ((TextBoxJE)txtL5C10).Text != "" && ((TextBoxJE)txtL5C11).Text != "")
+            if (txtL5C4.Text != "" && txtL5C10.Text != "" && txtL5C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL5C11).Text;
+                string val = txtL5C11.Text;
 
                 if (val.Substring(0, 1) == "-")
                 {
-                    if (((TextBoxJE)txtL5C11).Text.Length < 2)
+                    if (txtL5C11.Text.Length < 2)
                     {
 
                     }
                     else
                     {
-                        if (double.Parse(((TextBoxJE)txtL5C11).Text) > double.Parse(((TextBoxJE)txtL5C4).Text) - double.Parse(((TextBoxJE)txtL5C10).Text))
+                        if (double.Parse(txtL5C11.Text) > double.Parse(txtL5C4.Text) - double.Parse(txtL5C10.Text))
                         {
                             MessageBox.Show("L5C11必须小于等于L5C4-L5C10！");
-                            ((TextBoxJE)txtL5C11).Text = "";
-                            ((TextBoxJE)txtL5C11).Focus();
+                            txtL5C11.Text = "";
+                            txtL5C11.Focus();
                             btnSave.Enabled = false;
                             return;
                         }
@@ -302,11 +302,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    if (double.Parse(((TextBoxJE)txtL5C11).Text) > double.Parse(((TextBoxJE)txtL5C4).Text) - double.Parse(((TextBoxJE)txtL5C10).Text))
+                    if (double.Parse(txtL5C11.Text) > double.Parse(txtL5C4.Text) - double.Parse(txtL5C10.Text))
                     {
                         MessageBox.Show("L5C11必须小于等于L5C4-L5C10！");
-                        ((TextBoxJE)txtL5C11).Text = "";
-                        ((TextBoxJE)txtL5C11).Focus();
+                        txtL5C11.Text = "";
+                        txtL5C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
@@ -324,13 +324,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Row 6 has no column 10 field, so its bound is column 4 alone and only two fields
             // need to hold text.
-            if (((TextBoxJE)txtL6C4).Text != "" && ((TextBoxJE)txtL6C11).Text != "")
+            if (txtL6C4.Text != "" && txtL6C11.Text != "")
             {
-                string val = ((TextBoxJE)txtL6C11).Text;
+                string val = txtL6C11.Text;
 
                 if (val.Substring(0, 1) == "-")
                 {
-                    if (((TextBoxJE)txtL6C11).Text.Length < 2)
+                    if (txtL6C11.Text.Length < 2)
                     {
 
                     }
@@ -338,11 +338,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     {
                         // Worked example: with column 4 = 500, a column 11 value of 500 passes and
                         // 500.5 is rejected.
-                        if (double.Parse(((TextBoxJE)txtL6C11).Text) > double.Parse(((TextBoxJE)txtL6C4).Text))
+                        if (double.Parse(txtL6C11.Text) > double.Parse(txtL6C4.Text))
                         {
                             MessageBox.Show("L6C11必须小于等于L6C4！");
-                            ((TextBoxJE)txtL6C11).Text = "";
-                            ((TextBoxJE)txtL6C11).Focus();
+                            txtL6C11.Text = "";
+                            txtL6C11.Focus();
                             btnSave.Enabled = false;
                             return;
                         }
@@ -355,15 +355,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 else
                 {
                     double l6c11, l6c4;
-                    if (!double.TryParse(((TextBoxJE)txtL6C11).Text, out l6c11) || !double.TryParse(((TextBoxJE)txtL6C4).Text, out l6c4))
+                    if (!double.TryParse(txtL6C11.Text, out l6c11) || !double.TryParse(txtL6C4.Text, out l6c4))
                     {
                         return;
                     }
                     if (l6c11 > l6c4)
                     {
                         MessageBox.Show("L6C11必须小于等于L6C4！");
-                        ((TextBoxJE)txtL6C11).Text = "";
-                        ((TextBoxJE)txtL6C11).Focus();
+                        txtL6C11.Text = "";
+                        txtL6C11.Focus();
                         btnSave.Enabled = false;
                         return;
                     }
