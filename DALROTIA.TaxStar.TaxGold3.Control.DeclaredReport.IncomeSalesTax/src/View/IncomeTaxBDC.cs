@@ -2122,7 +2122,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             DataSet dsTmpt = new DataSet();
             // The filter is applied to a copy. The combo is bound to the original table's
             // DefaultView, so filtering that view would shrink the combo's own list.
-            dsTmpt.Tables.Add(((System.Data.DataView)((ComboBoxNotInput)cobSYBH1).DataSource).Table.Copy());
+            dsTmpt.Tables.Add(((System.Data.DataView)cobSYBH1.DataSource).Table.Copy());
             dsTmpt.Tables[0].DefaultView.RowFilter = "bdcxmbh='" + cobSYBH1.Value + "'";
 
             // The name comes from the first row with the chosen bdcxmbh. If no row matches, [0]
