@@ -708,7 +708,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             {
                 // EI clients take the rate table from a copy of the combo's own data source,
                 // renamed so the lookups below find it.
-                DataTable data_Table = (((ComboBoxNotInput)cobZSPM_DM).DataSource as DataView).Table.Copy();
+                DataTable data_Table = (cobZSPM_DM.DataSource as DataView).Table.Copy();
                 data_Table.TableName = "JS_ZD_SM";
                 ds_Data.Tables.Add(data_Table);
             }
