@@ -1190,23 +1190,23 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void txtCommon4_TextChanged(object sender, EventArgs e)
         {
-            decimal num = ValueConverter.ConvertToDecimal(this.txtQSSD_YNSSDE.Value);
-            decimal num2 = ValueConverter.ConvertToDecimal(this.txtMSSR_YNSSDE.Value);
-            decimal num3 = ValueConverter.ConvertToDecimal(this.txtBZSSR_YNSSDE.Value);
-            decimal num4 = ValueConverter.ConvertToDecimal(this.txtQTMSSD_YNSSDE.Value);
-            decimal num5 = ValueConverter.ConvertToDecimal(this.txtMBYQNDKS_YNSSDE.Value);
-            if (((num - num2) - num3) - num4 > new decimal(0))
+            decimal qssd = ValueConverter.ConvertToDecimal(this.txtQSSD_YNSSDE.Value);
+            decimal mssr = ValueConverter.ConvertToDecimal(this.txtMSSR_YNSSDE.Value);
+            decimal bzssr = ValueConverter.ConvertToDecimal(this.txtBZSSR_YNSSDE.Value);
+            decimal qtmssd = ValueConverter.ConvertToDecimal(this.txtQTMSSD_YNSSDE.Value);
+            decimal mbyqndks = ValueConverter.ConvertToDecimal(this.txtMBYQNDKS_YNSSDE.Value);
+            if (((qssd - mssr) - bzssr) - qtmssd > new decimal(0))
             {
-                decimal num6 = ((num - num2) - num3) - num4;
-                if (num6 < num5)
+                decimal remaining = ((qssd - mssr) - bzssr) - qtmssd;
+                if (remaining < mbyqndks)
                 {
                     // Writing Text raises this handler again because it is also attached to this
                     // box. The second pass computes the same value, so it settles.
-                    this.txtMBYQNDKS_YNSSDE.Text = num6.ToString();
+                    this.txtMBYQNDKS_YNSSDE.Text = remaining.ToString();
                 }
                 else
                 {
-                    this.txtMBYQNDKS_YNSSDE.Text = num5.ToString();
+                    this.txtMBYQNDKS_YNSSDE.Text = mbyqndks.ToString();
                 }
             }
             else
