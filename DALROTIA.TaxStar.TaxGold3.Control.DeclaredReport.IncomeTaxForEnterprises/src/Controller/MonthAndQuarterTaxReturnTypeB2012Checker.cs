@@ -68,8 +68,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private double getValueTextBoxDouble(object o)
         {
-            TextBoxDouble num = (TextBoxDouble) o;
-            return Convert.ToDouble((num.Text == "") ? "0" : num.Text);
+            TextBoxDouble textBox = (TextBoxDouble) o;
+            return Convert.ToDouble((textBox.Text == "") ? "0" : textBox.Text);
         }
 
         private DateTime getValueDate(object o)
@@ -86,8 +86,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private decimal getValueToDecimalTextBoxDouble(object o)
         {
-            TextBoxDouble num = (TextBoxDouble) o;
-            return Convert.ToDecimal((num.Text == "") ? "0" : num.Text);
+            TextBoxDouble textBox = (TextBoxDouble) o;
+            return Convert.ToDecimal((textBox.Text == "") ? "0" : textBox.Text);
         }
     }
 }
