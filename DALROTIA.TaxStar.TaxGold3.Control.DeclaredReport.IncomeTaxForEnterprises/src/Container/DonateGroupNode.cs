@@ -22,28 +22,28 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         public override void Sum()
         {
-            double num;
+            double kcxe;
             if ((ValueConverter.ConvertToDouble(this._txtNSTZHSD.Value) * this._bl) > 0.0)
             {
-                num = ValueConverter.ConvertToDouble(this._txtNSTZHSD.Value) * this._bl;
+                kcxe = ValueConverter.ConvertToDouble(this._txtNSTZHSD.Value) * this._bl;
             }
             else
             {
-                num = 0.0;
+                kcxe = 0.0;
             }
             // Rounds through a string so the stored limit matches the two-decimal figure shown on
             // the form.
-            num = double.Parse(num.ToString("0.00"));
-            double num2 = 0.0;
+            kcxe = double.Parse(kcxe.ToString("0.00"));
+            double je = 0.0;
             for (int i = 0; i < this.rowCollection.Count; i++)
             {
-                num2 += ValueConverter.ConvertToDouble(((DataRow) this.rowCollection[i])["JE"]);
+                je += ValueConverter.ConvertToDouble(((DataRow) this.rowCollection[i])["JE"]);
             }
             base.row["JZKCBL"] = this._bl;
-            base.row["KCXE"] = num;
-            base.row["JE"] = num2;
+            base.row["KCXE"] = kcxe;
+            base.row["JE"] = je;
             // The deductible donation is the smaller of the donations entered and the limit.
-            base.row["GYJZXJZE"] = (num2 < num) ? num2 : num;
+            base.row["GYJZXJZE"] = (je < kcxe) ? je : kcxe;
             // Totals propagate upward after every change, so parent rows always reflect this
             // leaf's new values.
             base.parentNode.Sum();
