@@ -913,31 +913,31 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         private void txtJE010_TextChanged(object sender, EventArgs e)
         {
-            double num;
+            double l12;
             if (this.getValue(this.txtJE03) <= this.getValue(this.txtJE06))
             {
-                num = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
-                this.txtJE012.Text = num.ToString();
+                l12 = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
+                this.txtJE012.Text = l12.ToString();
             }
             else
             {
-                num = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
-                this.txtJE012.Text = num.ToString();
+                l12 = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
+                this.txtJE012.Text = l12.ToString();
             }
         }
 
         private void txtJE011_TextChanged(object sender, EventArgs e)
         {
-            double num;
+            double l12;
             if (this.getValue(this.txtJE03) <= this.getValue(this.txtJE06))
             {
-                num = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
-                this.txtJE012.Text = num.ToString();
+                l12 = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
+                this.txtJE012.Text = l12.ToString();
             }
             else
             {
-                num = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
-                this.txtJE012.Text = num.ToString();
+                l12 = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
+                this.txtJE012.Text = l12.ToString();
             }
         }
 
@@ -950,13 +950,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             if (this.getValue(this.txtJE03) > this.getValue(this.txtJE06))
             {
-                double num2 = this.getValue(this.txtJE03) - this.getValue(this.txtJE06);
-                this.txtJE07.Text = num2.ToString();
+                double l07 = this.getValue(this.txtJE03) - this.getValue(this.txtJE06);
+                this.txtJE07.Text = l07.ToString();
                 this.txtJE09.Text = "0.00";
                 // Example for 3 > 6: rows 2, 3, 6, 10, 11 = 10, 100, 60, 5, 0 give row 12 = 10 +
                 // 100 - 60 + 5 - 0 = 55.
-                double num = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
-                this.txtJE012.Text = num.ToString();
+                double l12 = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
+                this.txtJE012.Text = l12.ToString();
             }
             else
             {
@@ -967,13 +967,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    double num3 = this.getValue(this.txtJE06) - this.getValue(this.txtJE03);
-                    this.txtJE09.Text = num3.ToString();
+                    double l09 = this.getValue(this.txtJE06) - this.getValue(this.txtJE03);
+                    this.txtJE09.Text = l09.ToString();
                 }
                 // Row 9 must be written before this line, because row 12 reads the new row 9 back
                 // from its box. No handler is attached to row 9, so row 12 is recomputed here.
-                double num4 = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
-                this.txtJE012.Text = num4.ToString();
+                double l12 = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
+                this.txtJE012.Text = l12.ToString();
             }
         }
 
@@ -992,19 +992,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
                 else
                 {
-                    double num2 = this.getValue(this.txtJE06) - this.getValue(this.txtJE03);
-                    this.txtJE09.Text = num2.ToString();
+                    double l09 = this.getValue(this.txtJE06) - this.getValue(this.txtJE03);
+                    this.txtJE09.Text = l09.ToString();
                 }
-                double num = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
-                this.txtJE012.Text = num.ToString();
+                double l12 = ((this.getValue(this.txtJE02) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011)) - this.getValue(this.txtJE09);
+                this.txtJE012.Text = l12.ToString();
             }
             else
             {
-                double num4 = this.getValue(this.txtJE03) - this.getValue(this.txtJE06);
-                this.txtJE07.Text = num4.ToString();
+                double l07 = this.getValue(this.txtJE03) - this.getValue(this.txtJE06);
+                this.txtJE07.Text = l07.ToString();
                 this.txtJE09.Text = "0.00";
-                double num3 = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
-                this.txtJE012.Text = num3.ToString();
+                double l12 = (((this.getValue(this.txtJE02) + this.getValue(this.txtJE03)) - this.getValue(this.txtJE06)) + this.getValue(this.txtJE010)) - this.getValue(this.txtJE011);
+                this.txtJE012.Text = l12.ToString();
             }
         }
 
