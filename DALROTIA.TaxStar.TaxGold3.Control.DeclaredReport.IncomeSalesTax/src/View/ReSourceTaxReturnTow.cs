@@ -1124,10 +1124,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
             // in EndInit and never receive DM_GY_SSJMXZ.
             if (!this._dataOperator.IsEIClient)
             {
-                ArrayList h_MA2 = new ArrayList();
-                h_MA2.Add("ZD_ZSZM");
-                h_MA2.Add("DM_GY_SSJMXZ");
-                ds_Data = this.getCodeTable(h_MA2);
+                ArrayList tableNames = new ArrayList();
+                tableNames.Add("ZD_ZSZM");
+                tableNames.Add("DM_GY_SSJMXZ");
+                ds_Data = this.getCodeTable(tableNames);
             
                 DataRow tDR = ds_Data.Tables["DM_GY_SSJMXZ"].NewRow();
                 tDR["SSJMXZ_DM"] = "";
