@@ -694,10 +694,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             //获取代码表数据集
 		    if (!this._dataOperator.IsEIClient)
 		    {
-		        ArrayList drr = new ArrayList();
-		        drr.Add("JS_ZD_SM");
+		        ArrayList tableNames = new ArrayList();
+		        tableNames.Add("JS_ZD_SM");
 		        // Only non-EI clients fetch the code table here; EI clients build it in EndInit.
-		        ds_Data = getCodeTable(drr);
+		        ds_Data = getCodeTable(tableNames);
 		    }
 		}
 
