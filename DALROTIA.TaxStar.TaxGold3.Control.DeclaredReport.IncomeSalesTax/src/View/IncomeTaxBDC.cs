@@ -2143,8 +2143,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 
                 DataSet ds = new DataSet();
                 ds.ReadXml(Application.StartupPath + "\\Config\\BDC.xml");
-                DataView dv = new DataView();
-                dv = ds.Tables[0].DefaultView;
+                DataView dv = ds.Tables[0].DefaultView;
                 // The list is ordered by project number. The combo shows MC and returns bdcxmbh as
                 // its value.
                 dv.Sort = "bdcxmbh";
