@@ -26,8 +26,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             try
             {
                 DataSet _result = _common.GetBizTableStructure(new string[] { "YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh" });
-                DataTable _dt = new DataTable();
-                _dt = _result.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
+                DataTable _dt = _result.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
                 _dt.Columns.Add("ZSXM_MC");
                 _dt.Columns.Add("ZSPM_MC");
                 _dt.Columns.Add("YHXM_MC");

@@ -500,8 +500,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     return;
                 }
             }       
-            DataTable dta = new DataTable();
-            dta = _common.Tbselect("select * from yh_yw_ssyh  where nsrbh='" + txtNsrbh.Text.Replace("'", "''")
+            DataTable dta = _common.Tbselect("select * from yh_yw_ssyh  where nsrbh='" + txtNsrbh.Text.Replace("'", "''")
                 + "' and zsxm_dm='04' and zspm_dm='0101' and yhxm_dm ='0700'  and (yhqsrq>= to_date('"
                 + Convert.ToDateTime(dtpSkqsrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') and yhzzrq<=to_date('"
                 + Convert.ToDateTime(dtpSkzzrq.Value).ToString("yyyyMMdd")+"','yyyymmdd')  or  yhqsrq<= to_date('"

@@ -26,8 +26,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 DataSet ds = c.GetBizTableStructure("YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh");
 
 
-                DataTable yh_ws_ssyhsqspba_sqmx = new DataTable();
-                yh_ws_ssyhsqspba_sqmx = ds.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
+                DataTable yh_ws_ssyhsqspba_sqmx = ds.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
                 // These display-only columns exist for the viewer. BuildBizData removes them again
                 // before the data is saved.
                 yh_ws_ssyhsqspba_sqmx.Columns.Add("ZSXM_MC");

@@ -533,8 +533,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 }
             }
 
-            DataTable ssyhcx = new DataTable();
-            ssyhcx = _common.Tbselect("select * from yh_yw_ssyh  where nsrbh='" + txtNsrbh.Text.Replace("'", "''") + "' and zsxm_dm='04'"
+            DataTable ssyhcx = _common.Tbselect("select * from yh_yw_ssyh  where nsrbh='" + txtNsrbh.Text.Replace("'", "''") + "' and zsxm_dm='04'"
             + " and zspm_dm='0101'"
             + " and yhxm_dm ='0700'"
             + "  and (yhqsrq>= to_date('" + Convert.ToDateTime(dtpSkqsrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') and yhzzrq<=to_date('" + Convert.ToDateTime(dtpSkzzrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') "
