@@ -143,8 +143,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 if (decimal.Parse(txtJE26.Text == "" ? "0" : txtJE26.Text) > 0)
                 {
                     //判断附表A107040 减免所得税优惠明细表是否已经填报
-                    DataTable dt = new DataTable();
-                    dt = _common.Tbselect(@"select a.* from JS_SB_QYSDS_JMSDSYHMXB_2014 a,sb_sbzl b where a.nsrbh='" + txtNsrbh.Text.Replace("'", "''") + "' and b.sbbh='999' and a.zlid=b.id and (b.zfbz='N' or b.zfbz is null)");
+                    DataTable dt = _common.Tbselect(@"select a.* from JS_SB_QYSDS_JMSDSYHMXB_2014 a,sb_sbzl b where a.nsrbh='" + txtNsrbh.Text.Replace("'", "''") + "' and b.sbbh='999' and a.zlid=b.id and (b.zfbz='N' or b.zfbz is null)");
 
                     if (dt.Rows.Count > 0)
                     {
@@ -221,8 +220,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 return;
             }
 
-            DataTable dt = new DataTable();
-            dt = _common.Tbselect("select * from yh_yw_ssyh "
+            DataTable dt = _common.Tbselect("select * from yh_yw_ssyh "
 +" where nsrbh='" + txtNsrbh.Text.Replace("'", "''") + "' and zsxm_dm='04' and zspm_dm='0101' and yhxm_dm ='0700' " 
                  + " and (yhqsrq>= to_date('" + Convert.ToDateTime(dtpSkqsrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') "
                  + " and yhzzrq<=to_date('" + Convert.ToDateTime(dtpSkzzrq.Value).ToString("yyyyMMdd") + "','yyyymmdd') "
@@ -345,8 +343,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 DataSet BaseDataStructTable = _common.GetBizTableStructure(new string[] { "YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh" });
 
                 //文书子表
-                DataTable dt = new DataTable();
-                dt = BaseDataStructTable.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
+                DataTable dt = BaseDataStructTable.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
                 dt.Columns.Add("ZSXM_MC");
                 dt.Columns.Add("ZSPM_MC");
                 dt.Columns.Add("YHXM_MC");
@@ -388,8 +385,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 dt.TableName = "YH_WS_SSYHSQSPBA_SQMX";
                 dsDoc.Tables.Add(dt.Copy());
 
-                DataTable dtHz = new DataTable();
-                dtHz = dt.Copy();
+                DataTable dtHz = dt.Copy();
                 dtHz.TableName = "YH_WS_SSYHSQSPBA_HZMX";
                 dsDoc.Tables.Add(dtHz.Copy());
                 if (!dsDoc.Tables.Contains("YH_YW_SSYH"))
