@@ -71,8 +71,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 {
                     DataSet ds = new DataSet();
                     ds.ReadXml(Application.StartupPath + "\\Config\\CZTD.xml");
-                    DataView dv = new DataView();
-                    dv = ds.Tables[0].DefaultView;
+                    DataView dv = ds.Tables[0].DefaultView;
                     dv.Sort = "tdsybh";
                     TaxSourceNumberCombo.DataSource = dv;
                     TaxSourceNumberCombo.ValueMember = "tdsybh";
@@ -244,8 +243,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 {
                     DataSet ds = new DataSet();
                     ds.ReadXml(Application.StartupPath + "\\Config\\CJJZ.xml");
-                    DataView dv = new DataView();
-                    dv = ds.Tables[0].DefaultView;
+                    DataView dv = ds.Tables[0].DefaultView;
                     dv.Sort = "fybh";
                     TaxSourceNumberCombo.DataSource = dv;
                     TaxSourceNumberCombo.ValueMember = "fybh";
@@ -258,8 +256,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 {
                     DataSet ds = new DataSet();
                     ds.ReadXml(Application.StartupPath + "\\Config\\CZTD.xml");
-                    DataView dv = new DataView();
-                    dv = ds.Tables[0].DefaultView;
+                    DataView dv = ds.Tables[0].DefaultView;
                     dv.Sort = "tdsybh";
                     TaxSourceNumberCombo.DataSource = dv;
                     TaxSourceNumberCombo.ValueMember = "tdsybh";

@@ -1049,8 +1049,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
             {
                 DataSet dsTmp = new DataSet();
                 dsTmp.ReadXml(Application.StartupPath + "\\Config\\CBQK.xml");
-                DataView dvTmp = new DataView();
-                dvTmp = dsTmp.Tables[0].DefaultView;
+                DataView dvTmp = dsTmp.Tables[0].DefaultView;
                 // Sorts by the same column that serves as ValueMember, so the list is ordered by
                 // registration number.
                 dvTmp.Sort = "ccdjhm";

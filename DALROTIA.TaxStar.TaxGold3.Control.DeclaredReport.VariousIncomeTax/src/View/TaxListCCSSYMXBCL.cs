@@ -1080,8 +1080,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 DataSet dsTemp = new DataSet();
                 dsTemp.ReadXml(Application.StartupPath + "\\Config\\CLQK.xml");
 
-                DataView dvTemp = new DataView();
-                dvTemp = dsTemp.Tables[0].DefaultView;
+                DataView dvTemp = dsTemp.Tables[0].DefaultView;
                 // Sorted by plate so the drop-down lists plates in order.
                 dvTemp.Sort="CLPZH"; 
                 cobCLPZH.DataSource = dvTemp;

@@ -1092,8 +1092,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 // Only the first table that ReadXml produces is used as the project list.
                 DataSet dSet = new DataSet();
                 dSet.ReadXml(System.Windows.Forms.Application.StartupPath + "\\Config\\BDC.xml");
-                DataView view = new DataView();
-                view = dSet.Tables[0].DefaultView;
+                DataView view = dSet.Tables[0].DefaultView;
                 // When the file is absent, the drop-down stays unbound and no project can be
                 // picked.
                 cobXMBH.DataSource = view;
