@@ -24,7 +24,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		KeyValidator keyValidator;
 		ReportDataOperator reportDataOperater;
 		IndividuIncomeTaxLiabilityCalculator taxLiabilityCalculator;
-		bool flag;
+		bool isNewSdSl;
 		DataSet ds;
 		TextBoxJE txtYnssde = new TextBoxJE();
 		TextBoxDouble txtSl2 = new TextBoxDouble();
@@ -35,7 +35,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		TaxFilingFacade facade = new TaxFilingFacade();
 
 
-		public WithholdingIncomeTaxNewImportController(bool flag,DataGrid dg, 
+		public WithholdingIncomeTaxNewImportController(bool isNewSdSl,DataGrid dg, 
 		CodeTableHelper codeTableHelper,ReportDataOperator reportDataOperater,DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpSkqsrqControl,DALROTIA.TaxStar.Control.UIControls.DateTimePiter dtpSkzzrqControl,DataSet ds)
 		{
 			_dtpSkqsrqControl = dtpSkqsrqControl;
@@ -44,7 +44,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 
 			this.ds = ds;
 
-	    	this.flag = flag;
+	    	this.isNewSdSl = isNewSdSl;
 
 			this.dg = dg;
 			this.codeTableHelper = codeTableHelper;
