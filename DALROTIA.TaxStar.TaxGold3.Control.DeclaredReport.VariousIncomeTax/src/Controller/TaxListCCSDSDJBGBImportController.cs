@@ -28,7 +28,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 		private DALROTIA.TaxStar.ZG.Common.CodeTableHelper codeTableHelper;
 		private KeyValidator keyValidator;
 		private ReportDataOperator reportDataOperater;
-		private bool flag;
+		private bool isPercentValue;
 		private DataSet ds;
 		private TextBoxJE txtYnssde = new TextBoxJE();
 		private TextBoxDouble txtSl2 = new TextBoxDouble();
@@ -38,7 +38,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 		private DateTimePiter _dtpSkzzrqControl = new DateTimePiter();
 
 		
-		public TaxListCCSDSDJBGBImportController( bool flag, DataGrid dg, DALROTIA.TaxStar.ZG.Common.CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater,DateTimePiter dtpSkqsrqControl,DateTimePiter dtpSkzzrqControl,DataSet ds )
+		public TaxListCCSDSDJBGBImportController( bool isPercentValue, DataGrid dg, DALROTIA.TaxStar.ZG.Common.CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater,DateTimePiter dtpSkqsrqControl,DateTimePiter dtpSkzzrqControl,DataSet ds )
 		{
 			this._dtpSkqsrqControl = dtpSkqsrqControl;
 
@@ -47,7 +47,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 			this.ds = ds;
 
 
-			this.flag = flag;
+			this.isPercentValue = isPercentValue;
 			this.dg = dg;
 			this.codeTableHelper = codeTableHelper;
 			this.keyValidator = new KeyValidator("序号");
