@@ -23,32 +23,32 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         public override void CheckValuesRelation()
         {
-            IUIControlWithValue control = this.getControl("txtyhje");
-            IUIControlWithValue value3 = this.getControl("txtL12");
-            IUIControlWithValue value4 = this.getControl("txtyhje2");
-            IUIControlWithValue value5 = this.getControl("txtL14_new");
-            IUIControlWithValue value6 = this.getControl("txtL03");
-            IUIControlWithValue value7 = this.getControl("txtL06");
-            IUIControlWithValue value8 = this.getControl("dtpSkqsrq");
-            IUIControlWithValue value9 = this.getControl("dtpSkzzrq");
-            IUIControlWithValue value10 = this.getControl("txtL14");
+            IUIControlWithValue yhje = this.getControl("txtyhje");
+            IUIControlWithValue l12 = this.getControl("txtL12");
+            IUIControlWithValue yhje2 = this.getControl("txtyhje2");
+            IUIControlWithValue l14New = this.getControl("txtL14_new");
+            IUIControlWithValue l03 = this.getControl("txtL03");
+            IUIControlWithValue l06 = this.getControl("txtL06");
+            IUIControlWithValue skqsrq = this.getControl("dtpSkqsrq");
+            IUIControlWithValue skzzrq = this.getControl("dtpSkzzrq");
+            IUIControlWithValue l14 = this.getControl("txtL14");
             // Line 17 is read from a TextBoxJE and line 16 from a TextBoxDouble; each getter casts
             // to its own type, so the pair cannot be swapped.
-            if (this.getValue(control) > this.getValueTextBoxDouble(value3))
+            if (this.getValue(yhje) > this.getValueTextBoxDouble(l12))
             {
                 throw new ApplicationException("第17行必须<=第16行");
             }
-            if (this.getValue(value4) > this.getValue(value5))
+            if (this.getValue(yhje2) > this.getValue(l14New))
             {
                 throw new ApplicationException("第22行必须<=第21行");
             }
             // Runs only when line 17 is nonzero. Example: line 16 = 100 and line 19 = 30 allow at
             // most 70.
-            if (this.getValueToDecimal(control) != 0M)
+            if (this.getValueToDecimal(yhje) != 0M)
             {
                 // Uses decimal rather than double, so the limit is compared without rounding
                 // error.
-                if (this.getValueToDecimal(control) > (this.getValueToDecimalTextBoxDouble(value3) - this.getValueToDecimal(value10)))
+                if (this.getValueToDecimal(yhje) > (this.getValueToDecimalTextBoxDouble(l12) - this.getValueToDecimal(l14)))
                 {
                     throw new ApplicationException("第17行必须<=第16行-第19行");
                 }

@@ -22,26 +22,26 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         public override void CheckValuesRelation()
         {
-            IUIControlWithValue control = this.getControl("txtYFSB_LRKSZE");
-            IUIControlWithValue value3 = this.getControl("txtYFSB_QTYSXMDZJE");
-            IUIControlWithValue value4 = this.getControl("txtYFSB_AGDKMB_YQNDKSJE");
-            IUIControlWithValue value5 = this.getControl("txtYFSBJW_SDYBQYSDSE");
+            IUIControlWithValue lrksze = this.getControl("txtYFSB_LRKSZE");
+            IUIControlWithValue qtysxmdzje = this.getControl("txtYFSB_QTYSXMDZJE");
+            IUIControlWithValue yqndksje = this.getControl("txtYFSB_AGDKMB_YQNDKSJE");
+            IUIControlWithValue jwsdybqysdse = this.getControl("txtYFSBJW_SDYBQYSDSE");
             // The carry-forward limit is the sum of the two fields, so with 100 and -30 the
             // carried-forward loss may be at most 70.
-            if ((this.getValueToDecimal(control) + this.getValueToDecimal(value3)) > 0M)
+            if ((this.getValueToDecimal(lrksze) + this.getValueToDecimal(qtysxmdzje)) > 0M)
             {
-                if (this.getValueToDecimal(value4) > (this.getValueToDecimal(control) + this.getValueToDecimal(value3)))
+                if (this.getValueToDecimal(yqndksje) > (this.getValueToDecimal(lrksze) + this.getValueToDecimal(qtysxmdzje)))
                 {
                     throw new ApplicationException("当本表第10行2列＋11行2列>0时，其金额不得大于10行2列＋11的值");
                 }
             }
-            else if (this.getValueToDecimal(value4) != 0M)
+            else if (this.getValueToDecimal(yqndksje) != 0M)
             {
                 throw new ApplicationException("当本表第10行2列＋11行2列<=0时，则本项为“0”");
             }
             // Checked separately from the carry-forward rule, so it runs only when that rule
             // passes.
-            if (this.getValueToDecimal(value5) < 0M)
+            if (this.getValueToDecimal(jwsdybqysdse) < 0M)
             {
                 throw new ApplicationException("本项不得为负数");
             }

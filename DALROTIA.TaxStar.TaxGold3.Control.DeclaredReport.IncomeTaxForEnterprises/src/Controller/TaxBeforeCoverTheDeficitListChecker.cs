@@ -20,41 +20,41 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         public override void CheckValuesRelation()
         {
-            IUIControlWithValue control = this.getControl("txtL1C10");
-            IUIControlWithValue value3 = this.getControl("txtL2C10");
-            IUIControlWithValue value4 = this.getControl("txtL3C10");
-            IUIControlWithValue value5 = this.getControl("txtL4C10");
-            IUIControlWithValue value6 = this.getControl("txtL5C10");
-            IUIControlWithValue value7 = this.getControl("txtL6C10");
-            IUIControlWithValue valCtrl = this.getControl("txtL6C4");
+            IUIControlWithValue l1c10 = this.getControl("txtL1C10");
+            IUIControlWithValue l2c10 = this.getControl("txtL2C10");
+            IUIControlWithValue l3c10 = this.getControl("txtL3C10");
+            IUIControlWithValue l4c10 = this.getControl("txtL4C10");
+            IUIControlWithValue l5c10 = this.getControl("txtL5C10");
+            IUIControlWithValue l6c10 = this.getControl("txtL6C10");
+            IUIControlWithValue l6c4 = this.getControl("txtL6C4");
             // A negative L6C4 means there is nothing to offset, so every check is skipped.
-            if (this.getValue(valCtrl) >= 0.0)
+            if (this.getValue(l6c4) >= 0.0)
             {
-                if (this.getValue(control) > this.getValue(valCtrl))
+                if (this.getValue(l1c10) > this.getValue(l6c4))
                 {
                     throw new ApplicationException("L1C10必须<=L6C4");
                 }
                 // Each year may use only what is left after the earlier rows. Example: L6C4 = 100
                 // and L1C10 = 60 allow L2C10 up to 40.
-                if ((decimal) this.getValue(value3) > ((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)))
+                if ((decimal) this.getValue(l2c10) > ((decimal) this.getValue(l6c4) - (decimal) this.getValue(l1c10)))
                 {
                     throw new ApplicationException("L2C10必须<=L6C4-L1C10");
                 }
-                if ((decimal) this.getValue(value4) > (((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)))
+                if ((decimal) this.getValue(l3c10) > (((decimal) this.getValue(l6c4) - (decimal) this.getValue(l1c10)) - (decimal) this.getValue(l2c10)))
                 {
                     throw new ApplicationException("L3C10必须<=L6C4-L1C10-L2C10");
                 }
-                if ((decimal) this.getValue(value5) > ((((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)) - (decimal) this.getValue(value4)))
+                if ((decimal) this.getValue(l4c10) > ((((decimal) this.getValue(l6c4) - (decimal) this.getValue(l1c10)) - (decimal) this.getValue(l2c10)) - (decimal) this.getValue(l3c10)))
                 {
                     throw new ApplicationException("L4C10必须<=L6C4-L1C10-L2C10- L3C10");
                 }
-                if ((decimal) this.getValue(value6) > (((((decimal) this.getValue(valCtrl) - (decimal) this.getValue(control)) - (decimal) this.getValue(value3)) - (decimal) this.getValue(value4)) - (decimal) this.getValue(value5)))
+                if ((decimal) this.getValue(l5c10) > (((((decimal) this.getValue(l6c4) - (decimal) this.getValue(l1c10)) - (decimal) this.getValue(l2c10)) - (decimal) this.getValue(l3c10)) - (decimal) this.getValue(l4c10)))
                 {
                     throw new ApplicationException("L5C10必须<=L6C4-L1C10-L2C10- L3C10-L4C10");
                 }
                 // The row 6 total is checked only against L6C4, not against the sum of rows 1 to
                 // 5.
-                if (this.getValue(value7) > this.getValue(valCtrl))
+                if (this.getValue(l6c10) > this.getValue(l6c4))
                 {
                     throw new ApplicationException("L6C10必须<=L6C4");
                 }
