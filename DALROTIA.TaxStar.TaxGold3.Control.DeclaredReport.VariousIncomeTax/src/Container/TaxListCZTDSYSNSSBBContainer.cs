@@ -230,24 +230,24 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         /// </summary>
         private void CheckSksq()
         {
-            DateTime datTemp = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQQ")).Value);
-            DateTime datTemp1 = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQZ")).Value);
-            if (datTemp >= datTemp1)
+            DateTime dtbegin = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQQ")).Value);
+            DateTime dtend = Convert.ToDateTime(((DateTimePiter)_container.GetUIControlWithName("dtpSSRQZ")).Value);
+            if (dtbegin >= dtend)
             {
                 throw new DALROTIA.TaxStar.ZG.Common.Exceptions.CheckControlValueException("税款终止日期必须大于税款起始日期！");
             }
-            if (datTemp.Year != datTemp1.Year)
+            if (dtbegin.Year != dtend.Year)
             {
                 throw new DALROTIA.TaxStar.ZG.Common.Exceptions.CheckControlValueException("税款终止日期和税款起始日期必须是同一年！");
             }
-            if (datTemp.Day != 1)
+            if (dtbegin.Day != 1)
             {
                 throw new DALROTIA.TaxStar.ZG.Common.Exceptions.CheckControlValueException("税款起始日期错误！");
             }
             // Adding one day changes the month only when the date is the last day of its month.
             // For example, 30 Apr plus one day is 1 May, which passes, while 29 Apr plus one day
             // stays in April and fails.
-            if (datTemp1.Month == datTemp1.AddDays(1).Month)
+            if (dtend.Month == dtend.AddDays(1).Month)
             {
                 throw new DALROTIA.TaxStar.ZG.Common.Exceptions.CheckControlValueException("税款终止日期错误！");
             }
