@@ -41,8 +41,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 _row["ZSPM_DM"] = "0101";
                 // Basis is L03 + L06 + L14_new. An empty box counts as 0, but non-numeric text
                 // throws FormatException.
-                decimal tmpD = Convert.ToDecimal(txtL03.Text == "" ? "0.00" : txtL03.Text) + Convert.ToDecimal(txtL06.Text == "" ? "0.00" : txtL06.Text) + Convert.ToDecimal(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text);
-                _row["JSYJ"] = tmpD.ToString();
+                decimal jsyj = Convert.ToDecimal(txtL03.Text == "" ? "0.00" : txtL03.Text) + Convert.ToDecimal(txtL06.Text == "" ? "0.00" : txtL06.Text) + Convert.ToDecimal(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text);
+                _row["JSYJ"] = jsyj.ToString();
                 _row["YHXM_DM"] = "0700";
                 _row["YHXM_MC"] = "符合条件的小型微利企业税收优惠";
                 // The relief period is widened to whole calendar years: 1 January of the start
@@ -52,8 +52,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
                 // Fixed relief amount: 30000 when L03+L06 is at most 200000, otherwise 15000. For
                 // example, 180000 gives 30000 and 250000 gives 15000.
-                double tmpD2 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
-                if (tmpD2 <= 200000)
+                double l03PlusL06 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+                if (l03PlusL06 <= 200000)
                 {
                     _row["YHJE"] = "30000";
                 }
@@ -173,11 +173,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Above 200000 there is no cap. Writing "30000" raises this handler again, and that
             // pass leaves the text unchanged because 30000 is not greater than 30000.
-            double tmpType = double.Parse(txtyhje.Text == "" ? "0.00" : txtyhje.Text);
-            double tmpD2 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
-            if (tmpD2 <= 200000)
+            double yhje = double.Parse(txtyhje.Text == "" ? "0.00" : txtyhje.Text);
+            double l03PlusL06 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+            if (l03PlusL06 <= 200000)
             {
-                if (tmpType > 30000)
+                if (yhje > 30000)
                 {
                     txtyhje.Text = "30000";
                 }
@@ -209,12 +209,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     periodsPerYear = 12; periodNumber = jmyf / 1;
                 }
 
-                double tmpD2 = 0;
+                double l03PlusL06 = 0;
                 decimal yhje = 0;
                 decimal yhje2 = 0;
                 double hbtzje2 = 0;
                 decimal yhje3 = 0;
-                tmpD2 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+                l03PlusL06 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
                 yhje = decimal.Parse(txtyhje.Text == "" ? "0.00" : txtyhje.Text);
                 // Annualises the fixed amount in L14_new: times 4 for a quarter, times 12 for a
                 // month. For example, 6000 per quarter gives 24000, which falls in the 25000 tier.
@@ -236,17 +236,17 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 // checker with no relief check.
                 if (_taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM == "44")
                 {
-                    if (tmpD2 <= 200000)
+                    if (l03PlusL06 <= 200000)
                     {
                         // Cap for code 44 is 15% of L03+L06 up to 200000 (180000 gives 27000) and
                         // 5% up to 300000. Above 300000, any positive relief is rejected.
-                        tmpDecimal = decimal.Parse(Convert.ToString(tmpD2 * 0.15));
-                        tmpText = Convert.ToString(tmpD2) + "*0.15";
+                        tmpDecimal = decimal.Parse(Convert.ToString(l03PlusL06 * 0.15));
+                        tmpText = Convert.ToString(l03PlusL06) + "*0.15";
                     }
-                    else if (tmpD2 > 200000 && tmpD2 <= 300000)
+                    else if (l03PlusL06 > 200000 && l03PlusL06 <= 300000)
                     {
-                        tmpDecimal = decimal.Parse(Convert.ToString(tmpD2 * 0.05));
-                        tmpText = Convert.ToString(tmpD2) + "*0.05";
+                        tmpDecimal = decimal.Parse(Convert.ToString(l03PlusL06 * 0.05));
+                        tmpText = Convert.ToString(l03PlusL06) + "*0.05";
                     }
                     else
                     {
@@ -339,12 +339,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 // Both fields are locked while the box is checked. They are filled only for code
                 // 44 with L03+L06 up to 300000; otherwise their previous text stays, read-only.
                 txtyhje.ReadOnly = true; txtjbzs.ReadOnly = true;
-                double tmpD2 = 0;
-                tmpD2 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+                double l03PlusL06 = 0;
+                l03PlusL06 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
 
                 if (_taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM == "44")
                 {
-                    if (tmpD2 <= 300000)
+                    if (l03PlusL06 <= 300000)
                     {
                         // With assessment code 01, both fields take L03 unchanged.
                         if (_taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM == "01")
@@ -355,34 +355,34 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         else
                         {
                             //0.15 - (0.15-0.05)*9/N
-                            double tmpD = double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
-                            DateTime temp = Convert.ToDateTime(dtpSkzzrq.Value);
-                            double tmprate = 0;
-                            if (temp.Year == 2015)
+                            double l06 = double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+                            DateTime skzzrq = Convert.ToDateTime(dtpSkzzrq.Value);
+                            double yhje = 0;
+                            if (skzzrq.Year == 2015)
                             {
-                                if (tmpD2 <= 200000)
+                                if (l03PlusL06 <= 200000)
                                 {
-                                    tmprate = tmpD * 0.15;
-                                    txtyhje.Text = tmprate.ToString("0.00");
-                                    txtjbzs.Text = tmprate.ToString("0.00");
+                                    yhje = l06 * 0.15;
+                                    txtyhje.Text = yhje.ToString("0.00");
+                                    txtjbzs.Text = yhje.ToString("0.00");
                                 }
                                 else
                                 {
                                     // For 2015 the rate blends by period-end month N (taken as at least 9) as 9/N at 5%
                                     // plus (N-9)/N at 15%. For N = 12 that is 0.0375 + 0.0375 =
                                     // 0.075, so 100000 in L06 gives 7500.00.
-                                    tmprate = tmpD * ((9 / double.Parse(Math.Max(temp.Month, 9).ToString("0.00")) * 0.05) + (double.Parse(Math.Max(temp.Month, 9).ToString("0.00"))
-                                        - 9) / double.Parse(Math.Max(temp.Month, 9).ToString("0.00")) * 0.15);
-                                    txtyhje.Text = tmprate.ToString("0.00");
-                                    txtjbzs.Text = tmprate.ToString("0.00");
+                                    yhje = l06 * ((9 / double.Parse(Math.Max(skzzrq.Month, 9).ToString("0.00")) * 0.05) + (double.Parse(Math.Max(skzzrq.Month, 9).ToString("0.00"))
+                                        - 9) / double.Parse(Math.Max(skzzrq.Month, 9).ToString("0.00")) * 0.15);
+                                    txtyhje.Text = yhje.ToString("0.00");
+                                    txtjbzs.Text = yhje.ToString("0.00");
                                 }
                             }
                             else
                             {
                                 // Years other than 2015 always use a flat 15% of L06.
-                                tmprate = tmpD * 0.15;
-                                txtyhje.Text = tmprate.ToString("0.00");
-                                txtjbzs.Text = tmprate.ToString("0.00");
+                                yhje = l06 * 0.15;
+                                txtyhje.Text = yhje.ToString("0.00");
+                                txtjbzs.Text = yhje.ToString("0.00");
                             }
                         }
 
