@@ -118,7 +118,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		private void TaxTextBoxChange(object sender, EventArgs e)
 		{ 
 			if(_ZSPM_DM_Control.Value.ToString()!="0100") return;
-			((CaculateDelegate)ht[_YNSXM_DM_Control.Value.ToString()]).Invoke();
+			((CaculateDelegate)calculators[_YNSXM_DM_Control.Value.ToString()]).Invoke();
 		}
 
 		#region 个人应纳税所得额计算方法
@@ -182,7 +182,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 
 		private string currentPayment; //定义当前税目预缴金额
 	
-		private Hashtable ht = new Hashtable();
+		private Hashtable calculators = new Hashtable();
 		private static string ONE = "10";
 		private static string TWO = "20";
 		private static string THREE = "30";
