@@ -50,19 +50,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.Contai
         public override void CheckWhenAddNew()
         {
             base.CheckWhenAddNew();
-            string str = this._container.GetUIControlWithName("cobZSPM").Value.ToString();
-            string str2 = this._container.GetUIControlWithName("txtXh").Value.ToString();
+            string zspm = this._container.GetUIControlWithName("cobZSPM").Value.ToString();
+            string xh = this._container.GetUIControlWithName("txtXh").Value.ToString();
             DataView dataSource = this._dg.DataSource;
             if (dataSource.Count > 0)
             {
                 for (int i = 0; i < dataSource.Count; i++)
                 {
                     // Skips the row whose XH matches, so it is not compared with itself.
-                    if (str2 == dataSource[i]["XH"].ToString())
+                    if (xh == dataSource[i]["XH"].ToString())
                     {
                         continue;
                     }
-                    if (str == dataSource[i]["ZSPM_DM"].ToString())
+                    if (zspm == dataSource[i]["ZSPM_DM"].ToString())
                     {
                         throw new CheckControlValueException("已存在相同的税目记录！");
                     }
