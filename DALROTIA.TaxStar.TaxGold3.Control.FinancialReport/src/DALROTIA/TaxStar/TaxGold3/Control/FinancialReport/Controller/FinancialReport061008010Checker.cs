@@ -27,21 +27,21 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
         public override void CheckValuesRelation()
         {
-            string s1 = "";
-            string s2 = "";
+            string benqi = "";
+            string shangqi = "";
 
             // Code "2763" selects the year-to-date and prior-year labels; any other code selects
             // the current and prior-period labels.
             if (_zlzjzl == "2763")
             {
-                s1 = "本年累计金额";
-                s2 = "上年金额";
+                benqi = "本年累计金额";
+                shangqi = "上年金额";
 
             }
             else
             {
-                s1 = "本期金额";
-                s2 = "上期金额";
+                benqi = "本期金额";
+                shangqi = "上期金额";
             }
 
 
@@ -53,7 +53,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
             // one named in the exception.
             if (getValue(l3c1) < (getValue(l4c1)))
             {
-                throw new ApplicationException(s1 + "必须满足：3行>=4行");
+                throw new ApplicationException(benqi + "必须满足：3行>=4行");
             }
 
 
@@ -62,7 +62,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             if (getValue(l3c2) < (getValue(l4c2)))
             {
-                throw new ApplicationException(s2 + "必须满足：3行>=4行");
+                throw new ApplicationException(shangqi + "必须满足：3行>=4行");
             }
 
             IUIControlWithValue l7c1 = getControl("txtL7C1");
@@ -70,7 +70,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             if (getValue(l7c1) < getValue(l8c1))
             {
-                throw new ApplicationException(s1 + "必须满足：7行>=8行");
+                throw new ApplicationException(benqi + "必须满足：7行>=8行");
             }
 
 
@@ -79,7 +79,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             if (getValue(l7c2) < getValue(l8c2))
             {
-                throw new ApplicationException(s2 + "必须满足：7行>=8行");
+                throw new ApplicationException(shangqi + "必须满足：7行>=8行");
             }
 
 

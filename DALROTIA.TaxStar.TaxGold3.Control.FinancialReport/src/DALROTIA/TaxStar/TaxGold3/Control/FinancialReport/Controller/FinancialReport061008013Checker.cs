@@ -27,21 +27,21 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
         public override void CheckValuesRelation()
         {
-            string s1 = "";
-            string s2 = "";
+            string benqi = "";
+            string shangqi = "";
 
             // Code "2761" labels the columns as year-to-date and prior year; any other code labels
             // them as current and prior period. Only the message text changes, not the checks.
             if (_zlzjzl == "2761")
             {
-                s1 = "本年累计金额";
-                s2 = "上年金额";
+                benqi = "本年累计金额";
+                shangqi = "上年金额";
 
             }
             else
             {
-                s1 = "本期金额";
-                s2 = "上期金额";
+                benqi = "本期金额";
+                shangqi = "上期金额";
             }
 
 
@@ -55,7 +55,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
             // fails.
             if ((decimal)getValue(l2c1) < ((decimal)getValue(l3c1) + (decimal)getValue(l4c1) + (decimal)getValue(l5c1)))
             {
-                throw new ApplicationException(s1 + "必须满足：2行>=3+4+5");
+                throw new ApplicationException(benqi + "必须满足：2行>=3+4+5");
             }
 
 
@@ -68,7 +68,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
             // rule is reported per call.
             if ((decimal)getValue(l2c2) < ((decimal)getValue(l3c2) + (decimal)getValue(l4c2) + (decimal)getValue(l5c2)))
             {
-                throw new ApplicationException(s2 + "必须满足：2行>=3+4+5");
+                throw new ApplicationException(shangqi + "必须满足：2行>=3+4+5");
             }
 
             IUIControlWithValue l7c1 = getControl("txtL7C1");
@@ -76,7 +76,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             if (getValue(l7c1) < getValue(l8c1))
             {
-                throw new ApplicationException(s1 + "必须满足：7行>=8行");
+                throw new ApplicationException(benqi + "必须满足：7行>=8行");
             }
 
 
@@ -85,7 +85,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
             if (getValue(l7c2) < getValue(l8c2))
             {
-                throw new ApplicationException(s2 + "必须满足：7行>=8行");
+                throw new ApplicationException(shangqi + "必须满足：7行>=8行");
             }
 
 
