@@ -58,7 +58,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Every control named here must be a TextBoxJE, or the cast throws.
             TextBoxJE uc = (TextBoxJE)o;
-            string text = ((System.Windows.Forms.Control)uc).Text;
+            string text = uc.Text;
             // An empty box counts as 0. Other text is parsed with the current culture and throws
             // if it is not a number.
             return Convert.ToDecimal(text == "" ? "0" : text);
