@@ -2219,10 +2219,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 
         private void txtYbtse_TextChanged(object sender, EventArgs e)
         {
-            double tmpValue = getTxtValue(this.txtYbtse);
+            double ybtse = getTxtValue(this.txtYbtse);
             // Writing "0" raises TextChanged again, but the value is no longer negative, so the
             // second call does nothing.
-            if (tmpValue < 0)
+            if (ybtse < 0)
             {
                 this.txtYbtse.Text = "0";
             }
@@ -2243,8 +2243,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
             GetYnssdeForGzxj();
             GetYnse();
 
-            double value = getTxtValue(this.txtYnssde);
-            if (value < 0)
+            double ynssde = getTxtValue(this.txtYnssde);
+            if (ynssde < 0)
             {
                 this.txtYnssde.Text = "0.00";
             }
@@ -2325,42 +2325,42 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 						}
 					}
 
-					DataTable ds = _importData.Tables["SB_SB_GS_KJGRSDSBGB_NEW_MX"];
+					DataTable dtMx = _importData.Tables["SB_SB_GS_KJGRSDSBGB_NEW_MX"];
 					// Clone copies only the grid table's columns, so each imported row is built to
 					// match the grid's schema.
 					DataTable dt = dgGridData.DataSource.Table.Clone();
 					DataRow dr;
-					for (int i = 0; i < ds.Rows.Count; i++)
+					for (int i = 0; i < dtMx.Rows.Count; i++)
 					{
 						dr = dt.NewRow();
-						dr["XH"] = ds.Rows[i]["XH"];
-						dr["NSRXM"] = ds.Rows[i]["NSRXM"];
-						dr["SFZJLX_DM"] = hstb[ds.Rows[i]["SFZZLX_DM"].ToString()];
-						dr["SFZZHM"] = ds.Rows[i]["SFZZHM"];
-						dr["YNSXM_DM"] = hstb[ds.Rows[i]["YNSXM_DM"].ToString()];
-						dr["SRSSQJQ"] = System.Convert.ToDateTime(ds.Rows[i]["SRSSQJQ"]);
-						dr["SRSSQJZ"] = System.Convert.ToDateTime(ds.Rows[i]["SRSSQJZ"]);
-						dr["SRE"] = ds.Rows[i]["SRE"];
-						dr["MSSRE"] = ds.Rows[i]["MSSRE"];
-						dr["YALBXKC"] = ds.Rows[i]["YALBXKC"];
-						dr["YILBXKC"] = ds.Rows[i]["YILBXKC"];
-						dr["SYBXKC"] = ds.Rows[i]["SYBXKC"];
-						dr["ZFGJJKC"] = ds.Rows[i]["ZFGJJKC"];
-						dr["CCYZKC"] = ds.Rows[i]["CCYZKC"];
-						dr["YXKCSF"] = ds.Rows[i]["YXKCSF"];
-						dr["QTKC"] = ds.Rows[i]["QTKC"];
-						dr["HJKC"] = ds.Rows[i]["HJKC"];
-						dr["JCFY"] = ds.Rows[i]["JCFY"];
-						dr["ZYKCJZE"] = ds.Rows[i]["ZYKCJZE"];
-						dr["YNSSDE"] = ds.Rows[i]["YNSSDE"];
-						dr["SL"] = ds.Rows[i]["SL"];
-						dr["SSKCS"] = ds.Rows[i]["SSKCS"];
-						dr["YNSE"] = ds.Rows[i]["YNSE"];
-						dr["JMSE"] = ds.Rows[i]["JMSE"];
-						dr["YKSE"] = ds.Rows[i]["YKSE"];
-						dr["YIKSE"] = ds.Rows[i]["YIKSE"];
-						dr["YBTSE"] = ds.Rows[i]["YBTSE"];
-						dr["BZ"] = ds.Rows[i]["BZ"];
+						dr["XH"] = dtMx.Rows[i]["XH"];
+						dr["NSRXM"] = dtMx.Rows[i]["NSRXM"];
+						dr["SFZJLX_DM"] = hstb[dtMx.Rows[i]["SFZZLX_DM"].ToString()];
+						dr["SFZZHM"] = dtMx.Rows[i]["SFZZHM"];
+						dr["YNSXM_DM"] = hstb[dtMx.Rows[i]["YNSXM_DM"].ToString()];
+						dr["SRSSQJQ"] = System.Convert.ToDateTime(dtMx.Rows[i]["SRSSQJQ"]);
+						dr["SRSSQJZ"] = System.Convert.ToDateTime(dtMx.Rows[i]["SRSSQJZ"]);
+						dr["SRE"] = dtMx.Rows[i]["SRE"];
+						dr["MSSRE"] = dtMx.Rows[i]["MSSRE"];
+						dr["YALBXKC"] = dtMx.Rows[i]["YALBXKC"];
+						dr["YILBXKC"] = dtMx.Rows[i]["YILBXKC"];
+						dr["SYBXKC"] = dtMx.Rows[i]["SYBXKC"];
+						dr["ZFGJJKC"] = dtMx.Rows[i]["ZFGJJKC"];
+						dr["CCYZKC"] = dtMx.Rows[i]["CCYZKC"];
+						dr["YXKCSF"] = dtMx.Rows[i]["YXKCSF"];
+						dr["QTKC"] = dtMx.Rows[i]["QTKC"];
+						dr["HJKC"] = dtMx.Rows[i]["HJKC"];
+						dr["JCFY"] = dtMx.Rows[i]["JCFY"];
+						dr["ZYKCJZE"] = dtMx.Rows[i]["ZYKCJZE"];
+						dr["YNSSDE"] = dtMx.Rows[i]["YNSSDE"];
+						dr["SL"] = dtMx.Rows[i]["SL"];
+						dr["SSKCS"] = dtMx.Rows[i]["SSKCS"];
+						dr["YNSE"] = dtMx.Rows[i]["YNSE"];
+						dr["JMSE"] = dtMx.Rows[i]["JMSE"];
+						dr["YKSE"] = dtMx.Rows[i]["YKSE"];
+						dr["YIKSE"] = dtMx.Rows[i]["YIKSE"];
+						dr["YBTSE"] = dtMx.Rows[i]["YBTSE"];
+						dr["BZ"] = dtMx.Rows[i]["BZ"];
 						dt.Rows.Add(dr);
 					}
 
