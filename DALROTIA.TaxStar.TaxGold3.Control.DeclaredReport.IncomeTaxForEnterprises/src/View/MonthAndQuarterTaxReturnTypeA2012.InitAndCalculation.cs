@@ -1218,9 +1218,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "01")
                 {
 
-                    string sel = this.txtxxqyyhjelj1.Text;
+                    string xxqyyhje = this.txtxxqyyhjelj1.Text;
 
-                    if (sel == "" || sel == "0")
+                    if (xxqyyhje == "" || xxqyyhje == "0")
                     {
                         ShowMessageFactory showMessageFactory = new ShowMessageFactory();
 
@@ -1236,9 +1236,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 if (this._taxCansultantForReportInfo.taxPaymentFoundationMode != null && this._taxCansultantForReportInfo.taxPaymentFoundationMode.YJFS_DM == "02")
                 {
 
-                    string sel = this.txtxxqyyhjebq2.Text;
+                    string xxqyyhje = this.txtxxqyyhjebq2.Text;
 
-                    if (sel == "" || sel == "0")
+                    if (xxqyyhje == "" || xxqyyhje == "0")
                     {
                         ShowMessageFactory showMessageFactory = new ShowMessageFactory();
 
