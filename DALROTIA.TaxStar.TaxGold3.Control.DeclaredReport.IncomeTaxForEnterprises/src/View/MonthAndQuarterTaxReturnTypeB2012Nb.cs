@@ -423,22 +423,22 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     {
                         if (l03 <= 200000)
                         {
-                            double sdl = l03 * 0.15;
-                            txtyhje.Text = sdl.ToString("0.00");
-                            txtjbzs.Text = sdl.ToString("0.00");
+                            double yhje = l03 * 0.15;
+                            txtyhje.Text = yhje.ToString("0.00");
+                            txtjbzs.Text = yhje.ToString("0.00");
                         }
                         else
                         {
-                            double sdl = l03 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l03 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
-                            txtyhje.Text = sdl.ToString("0.00");
-                            txtjbzs.Text = sdl.ToString("0.00");
+                            double yhje = l03 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l03 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
+                            txtyhje.Text = yhje.ToString("0.00");
+                            txtjbzs.Text = yhje.ToString("0.00");
                         }
                     }
                     else
                     {
-                        double sdl = l03 * 0.15;
-                        txtyhje.Text = sdl.ToString("0.00");
-                        txtjbzs.Text = sdl.ToString("0.00");
+                        double yhje = l03 * 0.15;
+                        txtyhje.Text = yhje.ToString("0.00");
+                        txtjbzs.Text = yhje.ToString("0.00");
                     }
                 }
                 else
@@ -457,22 +457,22 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     {
                         if (l06 <= 200000)
                         {
-                            double sdl = l06 * 0.15;
-                            txtyhje.Text = sdl.ToString("0.00");
-                            txtjbzs.Text = sdl.ToString("0.00");
+                            double yhje = l06 * 0.15;
+                            txtyhje.Text = yhje.ToString("0.00");
+                            txtjbzs.Text = yhje.ToString("0.00");
                         }
                         else
                         {
-                            double sdl = l06 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l06 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
-                            txtyhje.Text = sdl.ToString("0.00");
-                            txtjbzs.Text = sdl.ToString("0.00");
+                            double yhje = l06 * (Math.Min(9, Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month))) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) * 0.05) + l06 * (Math.Max(0, (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00) - 9) / (Convert.ToInt32((Convert.ToDateTime(dtpSkzzrq.Value).Month)) * 1.00)) * 0.15;
+                            txtyhje.Text = yhje.ToString("0.00");
+                            txtjbzs.Text = yhje.ToString("0.00");
                         }
                     }
                     else
                     {
-                        double sdl = l06 * 0.15;
-                        txtyhje.Text = sdl.ToString("0.00");
-                        txtjbzs.Text = sdl.ToString("0.00");
+                        double yhje = l06 * 0.15;
+                        txtyhje.Text = yhje.ToString("0.00");
+                        txtjbzs.Text = yhje.ToString("0.00");
                     }
                 }
                 else
@@ -493,25 +493,25 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         }
         private void btnCsyhws_Click(object sender, EventArgs e)
         {
-            int k = Convert.ToDateTime(dtpSkqsrq.Value).Month;
-            int s = Convert.ToDateTime(dtpSkzzrq.Value).Month;
-            int j = 1;
-            if (s - k == 2)
+            int jcyf = Convert.ToDateTime(dtpSkqsrq.Value).Month;
+            int jmyf = Convert.ToDateTime(dtpSkzzrq.Value).Month;
+            int periodsPerYear = 1;
+            if (jmyf - jcyf == 2)
             {
-                j = 4;
+                periodsPerYear = 4;
             }
-            else if (s - k == 0)
+            else if (jmyf - jcyf == 0)
             {
-                j = 12;
+                periodsPerYear = 12;
             }
-            double l1 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
-            double l14 = double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * j;
-            if (l1 > 300000)
+            double l03PlusL06 = double.Parse(txtL03.Text == "" ? "0.00" : txtL03.Text) + double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+            double annualL14New = double.Parse(txtL14_new.Text == "" ? "0.00" : txtL14_new.Text) * periodsPerYear;
+            if (l03PlusL06 > 300000)
             {
                 new ShowMessageFactory().GetInstance().Show("超过30万不能享受小微优惠！");
                 return;
             }
-            if (l14 > 75000)
+            if (annualL14New > 75000)
             {
                 new ShowMessageFactory().GetInstance().Show("定额征收企业，全年定额超过75000不能享受小微优惠！");
                 return;
