@@ -22,8 +22,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
           
             try
             {
-                YGZICom c = _common;
-                DataSet ds = c.GetBizTableStructure("YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh");
+                DataSet ds = _common.GetBizTableStructure("YH_WS_SSYHSQSPBA", "YH_WS_SSYHSQSPBA_SQMX", "YH_WS_SSYHSQSPBA_HZMX", "yh_yw_ssyh");
 
 
                 DataTable yh_ws_ssyhsqspba_sqmx = ds.Tables["YH_WS_SSYHSQSPBA_SQMX"].Copy();
