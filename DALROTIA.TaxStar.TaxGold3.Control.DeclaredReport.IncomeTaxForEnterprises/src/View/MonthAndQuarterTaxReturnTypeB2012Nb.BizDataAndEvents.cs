@@ -418,35 +418,35 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                         }
                         else
                         {
-                            double L_txtL06 = double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
+                            double l06 = double.Parse(txtL06.Text == "" ? "0.00" : txtL06.Text);
 
-                           DateTime object_dtpskzzrq= Convert.ToDateTime(dtpSkzzrq.Value);
-                           double Is_zsed;
+                           DateTime skzzrq= Convert.ToDateTime(dtpSkzzrq.Value);
+                           double yhje;
 
-                           if (object_dtpskzzrq.Year == 2015)     //对2015年做新政策特殊处理
+                           if (skzzrq.Year == 2015)     //对2015年做新政策特殊处理
                            {
                                if (JSYJ <= 200000)
                                {
-                                   Is_zsed = L_txtL06 * 0.15;
-                                   txtyhje.Text = Is_zsed.ToString("0.00");
-                                   txtjbzs.Text = Is_zsed.ToString("0.00");
+                                   yhje = l06 * 0.15;
+                                   txtyhje.Text = yhje.ToString("0.00");
+                                   txtjbzs.Text = yhje.ToString("0.00");
                                }
                                else  //新增加的政策处理，原部分按计算5%后，剩余部分按照15%算
                                {
                                    // The 2015 split weights the amount by the end month M (taken as at least 9): 9/M of
                                    // it at 5% and (M−9)/M at 15%. With M = 12 and L06 = 100000
                                    // that is 100000 × (0.75 × 0.05 + 0.25 × 0.15) = 7500.
-                                   Is_zsed = L_txtL06 * ((9d / Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00")))*0.05) + L_txtL06 * (((Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00"))) - 9d) / Double.Parse( Math.Max(object_dtpskzzrq.Month, 9).ToString("0.00"))) * 0.15;
-                                   txtyhje.Text = Is_zsed.ToString("0.00");
-                                   txtjbzs.Text = Is_zsed.ToString("0.00");
+                                   yhje = l06 * ((9d / Double.Parse( Math.Max(skzzrq.Month, 9).ToString("0.00")))*0.05) + l06 * (((Double.Parse( Math.Max(skzzrq.Month, 9).ToString("0.00"))) - 9d) / Double.Parse( Math.Max(skzzrq.Month, 9).ToString("0.00"))) * 0.15;
+                                   txtyhje.Text = yhje.ToString("0.00");
+                                   txtjbzs.Text = yhje.ToString("0.00");
                                }
 
                            }
                            else
                            {
-                               Is_zsed = L_txtL06 * 0.15;
-                               txtyhje.Text = Is_zsed.ToString("0.00");
-                               txtjbzs.Text = Is_zsed.ToString("0.00");
+                               yhje = l06 * 0.15;
+                               txtyhje.Text = yhje.ToString("0.00");
+                               txtjbzs.Text = yhje.ToString("0.00");
 
                            }
 
