@@ -306,9 +306,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 				txtSBJE20.Text="0.25";
 				txtSBJE22.Text="0.25";
 
-                TaxPaymentAllowDateController t = new TaxPaymentAllowDateController();
+                TaxPaymentAllowDateController dateController = new TaxPaymentAllowDateController();
                 //设置默认纳税期限的范围
-                t.SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "30");
+                dateController.SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "30");
                 // Calls the Leave handler directly so the default period is checked and CustemInit
                 // applies the field layout on first load. If the default dates fail the check, no
                 // layout is applied.
