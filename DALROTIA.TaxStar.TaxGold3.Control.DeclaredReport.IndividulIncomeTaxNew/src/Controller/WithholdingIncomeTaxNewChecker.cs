@@ -55,9 +55,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 						}		
      
 		// The handler (txtJBR) must not be empty.
-		IUIControlWithValue dg1 = getControl("txtJBR");
+		IUIControlWithValue jbr = getControl("txtJBR");
 		
-				  if(dg1.Value.ToString()=="")
+				  if(jbr.Value.ToString()=="")
 		  {
 			 throw new ApplicationException("经办人不能为空！");
 		   }
