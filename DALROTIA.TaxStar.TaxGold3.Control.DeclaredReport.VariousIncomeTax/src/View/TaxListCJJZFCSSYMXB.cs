@@ -1294,9 +1294,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 DataView dv = new DataView();
                 // Adds an empty property number so the list can show no property. Sorted by fybh,
                 // it comes first.
-                DataRow ds1 = ds.Tables[0].NewRow();
-                ds1["fybh"] = "";
-                ds.Tables[0].Rows.Add(ds1);
+                DataRow emptyRow = ds.Tables[0].NewRow();
+                emptyRow["fybh"] = "";
+                ds.Tables[0].Rows.Add(emptyRow);
                 dv = ds.Tables[0].DefaultView;
                 dv.Sort = "fybh";
                 cobFYBH.DataSource = dv;
