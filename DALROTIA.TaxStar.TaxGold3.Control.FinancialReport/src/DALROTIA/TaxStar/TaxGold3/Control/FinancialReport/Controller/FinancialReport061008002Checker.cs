@@ -74,8 +74,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
 
         private double getValue(object o)
         {
-            TextBoxJE txtL10C1 = (TextBoxJE)o;
-            return Convert.ToDouble(txtL10C1.Text == "" ? "0" : txtL10C1.Text);
+            TextBoxJE textBox = (TextBoxJE)o;
+            return Convert.ToDouble(textBox.Text == "" ? "0" : textBox.Text);
         }
     } // of class FinancialReport061008002Checker
 

@@ -77,8 +77,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.FinancialReport.Controller
         /// </summary>
         private decimal getValue(object o)
         {
-            TextBoxJE txtL10C1 = (TextBoxJE)o;
-            return Convert.ToDecimal(txtL10C1.Text == "" ? "0" : txtL10C1.Text);
+            TextBoxJE textBox = (TextBoxJE)o;
+            return Convert.ToDecimal(textBox.Text == "" ? "0" : textBox.Text);
         }
 
 
