@@ -333,18 +333,18 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
         /// </summary>
         private void txtJE21_TextChanged(object sender, EventArgs e)
         {
-            Double d = Convert.ToDouble(txtJE21.Text == "" ? "0.00" : txtJE21.Text);
-            if (d <= 0.5)
+            Double je21 = Convert.ToDouble(txtJE21.Text == "" ? "0.00" : txtJE21.Text);
+            if (je21 <= 0.5)
             {
                 txtJE22.Text = "0.30";
                 txtJE23.Text = "0.00";
             }
-            else if (d <= 1)
+            else if (je21 <= 1)
             {
                 txtJE22.Text = "0.40";
                 txtJE23.Text = "0.05";
             }
-            else if (d <= 2)
+            else if (je21 <= 2)
             {
                 txtJE22.Text = "0.50";
                 txtJE23.Text = "0.15";
