@@ -66,12 +66,12 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 
         private void SetXHControlValue()
         {
-            int num = 0;
+            int gridIndex = 0;
             if (this._dg.Name == "dgGridData")
-                num = 1;
+                gridIndex = 1;
 
             // The XH control is chosen by the grid name here, not by _num.
-            _container.GetUIControlWithName(TaxListFCSNSSBBConst.ROWFILTER_CONTROL_NAME[num]).Value = GetColumnMaxValue("XH") + 1;
+            _container.GetUIControlWithName(TaxListFCSNSSBBConst.ROWFILTER_CONTROL_NAME[gridIndex]).Value = GetColumnMaxValue("XH") + 1;
         }
 
         public override void BuildDataTableOperator()
