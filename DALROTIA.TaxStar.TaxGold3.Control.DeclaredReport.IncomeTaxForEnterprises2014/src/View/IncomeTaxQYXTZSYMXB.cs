@@ -1391,8 +1391,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		{
 			if (!this.txtQSSYZC.Text.Trim().Equals("") && (!this.txtWFPLRHGJJ.Text.Trim().Equals("")))
 			{
-				decimal qssyzc = decimal.Parse(this.txtQSSYZC.Text.ToString());
-				decimal wplrhgjj = decimal.Parse(this.txtWFPLRHGJJ.Text.ToString());
+				decimal qssyzc = decimal.Parse(this.txtQSSYZC.Text);
+				decimal wplrhgjj = decimal.Parse(this.txtWFPLRHGJJ.Text);
 				// When the two values are equal, the else branch runs and writes the same amount.
 				if (qssyzc<wplrhgjj)
 				{
@@ -1409,8 +1409,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 		{
 			if (!this.txtCGCSTZCB.Text.Trim().Equals("") && (!this.txtLJWFPLRHYYGJ.Text.Trim().Equals("")))
 			{
-				decimal cgcstzcb = decimal.Parse(this.txtCGCSTZCB.Text.ToString());
-				decimal ljwflrhyygj = decimal.Parse(this.txtLJWFPLRHYYGJ.Text.ToString());
+				decimal cgcstzcb = decimal.Parse(this.txtCGCSTZCB.Text);
+				decimal ljwflrhyygj = decimal.Parse(this.txtLJWFPLRHYYGJ.Text);
 				if (cgcstzcb<ljwflrhyygj)
 				{
 					this.txtYQRGXSD.Text = cgcstzcb.ToString();
