@@ -69,9 +69,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             // values.
             if(_dg.DataSource.Count!=0)
             {
-                decimal zzje = new decimal(0);
-                decimal sbje2 = new decimal(0);
-                decimal sbje3 = new decimal(0);
+                decimal zzje = 0M;
+                decimal sbje2 = 0M;
+                decimal sbje3 = 0M;
                 // The last row is taken as the summary row. A null or non-numeric cell makes
                 // Convert.ToDecimal throw.
                 zzje = Convert.ToDecimal(_dg.DataSource[_dg.DataSource.Count - 1]["ZZJE_SRE"].ToString());

@@ -73,7 +73,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             // lookup.
             dv.RowFilter = "1=1";
             //③分支机构的分配比例之和必须为1
-            decimal sum=new decimal(0);
+            decimal sum=0M;
             // The sum is read from fpbl on the "合计" row and is not recomputed from the branch
             // rows. If there is no such row, sum stays 0 and the check below fails.
             for (int i = 0; i < dv.Count; i++)

@@ -1195,7 +1195,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             decimal bzssr = ValueConverter.ConvertToDecimal(this.txtBZSSR_YNSSDE.Value);
             decimal qtmssd = ValueConverter.ConvertToDecimal(this.txtQTMSSD_YNSSDE.Value);
             decimal mbyqndks = ValueConverter.ConvertToDecimal(this.txtMBYQNDKS_YNSSDE.Value);
-            if (((qssd - mssr) - bzssr) - qtmssd > new decimal(0))
+            if (((qssd - mssr) - bzssr) - qtmssd > 0M)
             {
                 decimal remaining = ((qssd - mssr) - bzssr) - qtmssd;
                 if (remaining < mbyqndks)
@@ -1217,7 +1217,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void txtCommon5_TextChanged(object sender, EventArgs e)
         {
-            if (this.getTxtValue(this.txtYNSSDE) < new decimal(0))
+            if (this.getTxtValue(this.txtYNSSDE) < 0M)
             {
                 this.txtYNSSDE.Text = "0";
             }
