@@ -160,13 +160,13 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 int Sbyf = Convert.ToDateTime(dtpSkzzrq.Value).Month;
 
                 //税务所附加说明备案系统判断是否符合享受小微优惠标准和不录入附表时候的提示
-                decimal je13 = new decimal(0);
-                decimal je26 = new decimal(0);
+                decimal je13 = 0M;
+                decimal je26 = 0M;
                 je13 = decimal.Parse(txtJE13.Text == "" ? "0" : txtJE13.Text);
                 je26 = decimal.Parse(txtxxqyyhje.Text == "" ? "0" : txtxxqyyhje.Text);
                 decimal jehj = je26;
                 string lsStr = "";
-                decimal MaxYHValue = new decimal(0);
+                decimal MaxYHValue = 0M;
                 if (je13 <= 200000)
                 {
                     MaxYHValue = decimal.Parse(Convert.ToString(Convert.ToDouble(je13) * 0.15));

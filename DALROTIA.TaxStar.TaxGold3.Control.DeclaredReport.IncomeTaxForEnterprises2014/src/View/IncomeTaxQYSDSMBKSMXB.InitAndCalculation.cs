@@ -60,7 +60,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             try
             {
-                decimal d4 = new decimal(0);
+                decimal d4 = 0M;
                 if (!tJE4.Text.Trim().Equals(""))
                 {
                     d4 = decimal.Parse(tJE4.Text.Trim());
