@@ -1347,16 +1347,16 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
         /// </summary>
         private string GetXH(string value)
         {
-            string s = "";
+            string xh = "";
             if (value == "10")
             {
-                s = value;
+                xh = value;
             }
             else
             {
-                s = value.Substring(1);
+                xh = value.Substring(1);
             }
-            return s;
+            return xh;
         }
 
         /// <summary>
