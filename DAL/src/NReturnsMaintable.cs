@@ -101,7 +101,7 @@ namespace DAL
 			{
 				strField.Append("TaxType,");
 				// The nullable bool is stored as 1 or 0.
-				strValue.Append("" + ((bool)model.TaxType ? 1 : 0) + ",");
+				strValue.Append("" + (model.TaxType ? 1 : 0) + ",");
 			}
 			if (model.CheckType != null)
 			{
@@ -199,7 +199,7 @@ namespace DAL
 			}
 			if (model.TaxType != null)
 			{
-				strSql.Append("TaxType=" + ((bool)model.TaxType ? 1 : 0) + ",");
+				strSql.Append("TaxType=" + (model.TaxType ? 1 : 0) + ",");
 			}
 			if (model.CheckType != null)
 			{

@@ -442,7 +442,7 @@ namespace DAL
             {
                 if (dataReader.Read())
                 {
-                    model = (Entity.ReturnSubJibao)ReaderBind(dataReader);
+                    model = ReaderBind(dataReader);
                 }
             }
             return model;

@@ -1225,7 +1225,7 @@ namespace DAL
 		/// </summary>
 		private static string AddParameter(List<OleDbParameter> parameters, string value)
 		{
-			parameters.Add(new OleDbParameter("@p"+parameters.Count, (object)value));
+			parameters.Add(new OleDbParameter("@p"+parameters.Count, value));
 			return "?";
 		}
 
