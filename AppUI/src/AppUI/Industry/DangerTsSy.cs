@@ -222,8 +222,8 @@ namespace AppUI.Industry
                         drncsdata = fcdataset.Tables[0].Select("hydl_dm='" + hydl + "'");
                         if (drncsdata.Length > 0)
                         {
-                          decimal  sflStringsx = drncsdata[0]["sflsx"] == (object)DBNull.Value || drncsdata[0]["sflsx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["sflsx"].ToString());
-                          decimal sflStringxx = drncsdata[0]["sflxx"] == (object)DBNull.Value || drncsdata[0]["sflxx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["sflxx"].ToString());
+                          decimal  sflStringsx = drncsdata[0]["sflsx"] == DBNull.Value || drncsdata[0]["sflsx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["sflsx"].ToString());
+                          decimal sflStringxx = drncsdata[0]["sflxx"] == DBNull.Value || drncsdata[0]["sflxx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["sflxx"].ToString());
 
                             // An upper bound of 0 means no upper limit. A lower bound of 0 never
                             // triggers, because lrl cannot go below 0 from the ratio above.
@@ -394,8 +394,8 @@ namespace AppUI.Industry
                                     // The margin bounds mllsx and mllxx come from the same FC.xml
                                     // row as the tax-burden bounds. An upper bound of 0 again
                                     // means no upper limit.
-                                    decimal sflStringsx = drncsdata[0]["mllsx"] == (object)DBNull.Value || drncsdata[0]["mllsx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["mllsx"].ToString());
-                                    decimal sflStringxx = drncsdata[0]["mllxx"] == (object)DBNull.Value || drncsdata[0]["mllxx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["mllxx"].ToString());
+                                    decimal sflStringsx = drncsdata[0]["mllsx"] == DBNull.Value || drncsdata[0]["mllsx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["mllsx"].ToString());
+                                    decimal sflStringxx = drncsdata[0]["mllxx"] == DBNull.Value || drncsdata[0]["mllxx"] == null ? decimal.Parse("0") : System.Convert.ToDecimal(drncsdata[0]["mllxx"].ToString());
 
                                     if (xsmlrjs > sflStringsx && sflStringsx > 0)
                                     {

@@ -28,7 +28,7 @@ namespace AppUI.TaxItem
         {
             // xsFlag has to be set before the form loads, because it selects which rows are
             // fetched.
-            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
+            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>(new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
             dgvStxs.DataSource = stxsModes;
             GetDgvCellEdit();
         }
@@ -60,7 +60,7 @@ namespace AppUI.TaxItem
                 }
                 new BLL.TaxItem().CloseConnection();
                 // Rebinding to a fresh database read lets the next save see the stored rows' IDs.
-                stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
+                stxsModes = new BindingList<Entity.StxsFdcNstzmxb>(new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
                 dgvStxs.DataSource = stxsModes;
                 // Read-only flags and colours are set per row, so they must be applied again after
                 // each rebinding.
@@ -174,7 +174,7 @@ namespace AppUI.TaxItem
 
         private void btn_Cancel_Click_1(object sender, EventArgs e)
         {
-            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>((IList<Entity.StxsFdcNstzmxb>)new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
+            stxsModes = new BindingList<Entity.StxsFdcNstzmxb>(new BLL.StxsFdcNstzmxb().GetListArray(xsFlag));
             dgvStxs.DataSource = stxsModes;
             GetDgvCellEdit();
         }

@@ -301,7 +301,7 @@ namespace AppUI.TaxItem
             // Reads the computed result for "1647" and the current return value for "2002"; either
             // one may come back as an empty string, and then it is treated as 0 so that
             // Convert.ToDecimal does not throw.
-            string jsValue = ((object)new BLL.jsClass().result("1647")).ToString();
+            string jsValue = new BLL.jsClass().result("1647").ToString();
             string itemValue = new BLL.TaxItem().GetValueItem("2002");
             if (jsValue.Equals(""))
             {

@@ -676,7 +676,7 @@ namespace AppUI.TaxItem
                 string mn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\" + str + ".fr");
                 if (File.Exists(mn))
                 {
-                    DataSet ds = (DataSet)DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(mn);
+                    DataSet ds = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(mn);
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         

@@ -13,13 +13,13 @@ namespace AppUI.TaxItem
         {
             InitializeComponent();
            
-            ((DataGridView)dgvsdjm).AutoGenerateColumns = false;
+            dgvsdjm.AutoGenerateColumns = false;
             splitContainerB.Panel1.Controls.Add(dgvsdjm);
             dgvsdjm.Dock = DockStyle.Fill;
             Name = "Sdjmyhmxb";
             Text = "所得减免优惠明细表";
             othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
-            ((DataGridView)dgvsdjm).DataSource = othEarning;
+            dgvsdjm.DataSource = othEarning;
             value10390 = Math.Round(Convert.ToDecimal(new BLL.jsClass().result("10390").ToString()), 2, MidpointRounding.AwayFromZero);
             GetResultValue();
             
@@ -122,7 +122,7 @@ namespace AppUI.TaxItem
                 // Reloading after the write gives newly inserted rows their stored ids. Without
                 // it, the next save would insert them again.
                 othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
-                ((DataGridView)dgvsdjm).DataSource = othEarning;
+                dgvsdjm.DataSource = othEarning;
                 GetResultValue();
             }
             catch (Exception ex)
@@ -149,7 +149,7 @@ namespace AppUI.TaxItem
             othEarning.Clear();
             // Reloading from the store drops every unsaved edit, including added and removed rows.
             othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
-            ((DataGridView)dgvsdjm).DataSource = othEarning;
+            dgvsdjm.DataSource = othEarning;
             GetResultValue();
         }
 
@@ -603,7 +603,7 @@ namespace AppUI.TaxItem
                 }
               
             }
-            ((DataGridView)dgvsdjm).Refresh();
+            dgvsdjm.Refresh();
            
         }
 
@@ -641,7 +641,7 @@ namespace AppUI.TaxItem
             // This rebinds the stored values without recalculating, so derived cells show what was
             // saved.
             othEarning = new BindingList<Entity.Sdjmyhmxb>(new BLL.Sdjmyhmxb().GetListArray(""));
-            ((DataGridView)dgvsdjm).DataSource = othEarning;
+            dgvsdjm.DataSource = othEarning;
         }
 
         #region 空方法
@@ -812,7 +812,7 @@ namespace AppUI.TaxItem
             // The clicked cell became current before CellClick fired, so CurrentRow is the row the
             // picker was opened from.
             this.dgvsdjm.Rows[this.dgvsdjm.CurrentRow.Index].Cells["Yhsxmc"].Value = tc.nodename;
-            ((DataGridView)dgvsdjm).Refresh();
+            dgvsdjm.Refresh();
         }
 
 
