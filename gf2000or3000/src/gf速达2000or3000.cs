@@ -152,9 +152,9 @@ namespace gf速达2000or3000
             // Any old settings file is removed first, so the written section reflects only this
             // run.
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini"); ;
-            if (File.Exists(file.ToString()))
+            if (File.Exists(file))
             {
-                File.Delete(file.ToString());
+                File.Delete(file);
             }
 
 

@@ -195,9 +195,9 @@ namespace gf速达5000
             // This file name uses "速达5000" without the space, so it differs from the "速达 5000"
             // file that GetCwData writes.
             string strAccessPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "速达5000" + cp.Year + ".mdb");
-            if (File.Exists(strAccessPath.ToString()))
+            if (File.Exists(strAccessPath))
             {
-                File.Delete(strAccessPath.ToString());
+                File.Delete(strAccessPath);
             }
 
             ADOX.Catalog cat = new ADOX.Catalog();
@@ -270,9 +270,9 @@ namespace gf速达5000
             string strIniPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CWInfo.ini");
             // The info file is rebuilt on every collection, so it always describes the latest year
             // copied.
-            if (File.Exists(strIniPath.ToString()))
+            if (File.Exists(strIniPath))
             {
-                File.Delete(strIniPath.ToString());
+                File.Delete(strIniPath);
             }
             string sConpany = CwName;
             string sKey1 = "MS SqlServer_账套";

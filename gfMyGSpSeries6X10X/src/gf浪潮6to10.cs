@@ -96,7 +96,7 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             // least one entry.
             if (unitnameList.Count == 0)
             {
-                unitnameList.Add("".ToString());
+                unitnameList.Add("");
             }
             return unitnameList;
         }
@@ -148,16 +148,16 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             // The tables pass through an XML file with its schema; DbConverter builds the Access
             // tables from that file.
             string pathxml = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
-            if (System.IO.File.Exists(pathxml.ToString()))
-                System.IO.File.Delete(pathxml.ToString());
+            if (System.IO.File.Exists(pathxml))
+                System.IO.File.Delete(pathxml);
             zwkmzd.WriteXml(pathxml, XmlWriteMode.WriteSchema);
             接口设计.Model.Instance.log.log("插入表ZWKMZD、ZWKMJE、ZWPZFL、ZWPZK、ZWKMYE表写入xml");
             // ADOX cannot create over an existing file, so the old database is deleted first.
-            if (System.IO.File.Exists(destpath.ToString()))
-                System.IO.File.Delete(destpath.ToString());
+            if (System.IO.File.Exists(destpath))
+                System.IO.File.Delete(destpath);
             CreadAccess();
             string connsrt = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + "";
-            DbConverter.DataSetToDB(pathxml.ToString(), connsrt);
+            DbConverter.DataSetToDB(pathxml, connsrt);
             // The settings file is written only after the Access export succeeds, since any
             // earlier exception skips it.
             CreatIni();
@@ -187,8 +187,8 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             string xmlpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
 
 
-            if (System.IO.File.Exists(xmlpath.ToString()))
-                System.IO.File.Delete(xmlpath.ToString());
+            if (System.IO.File.Exists(xmlpath))
+                System.IO.File.Delete(xmlpath);
 
 
             string CwName = this.CwName;

@@ -170,9 +170,9 @@ namespace ju金蝶Kis专业版_SqlServer_
                 AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
             Model.Instance.log.log("t_Account、t_Balance、t_VoucherEntry、t_User 表写入xml");
             // The old XML is removed first so no earlier export is left behind if writing fails.
-            if (File.Exists(xmlurl.ToString()))
+            if (File.Exists(xmlurl))
             {
-                File.Delete(xmlurl.ToString());
+                File.Delete(xmlurl);
             }
             // The schema is written with the data so column types survive the move into Access.
             ds2.WriteXml(xmlurl, XmlWriteMode.WriteSchema);
@@ -181,14 +181,14 @@ namespace ju金蝶Kis专业版_SqlServer_
                 AppDomain.CurrentDomain.BaseDirectory, CwName + "" + cp.Year + ".mdb");
             // CreadAccess calls Catalog.Create, which fails if the file already exists, so any
             // earlier .mdb has to be deleted before it.
-            if (File.Exists(dbmdburl.ToString()))
+            if (File.Exists(dbmdburl))
             {
-                File.Delete(dbmdburl.ToString());
+                File.Delete(dbmdburl);
             }
             CreadAccess();
             string accessConn = "Provider=Microsoft.Jet.OLEDB.4.0;" +
                 "Data Source=" + dbmdburl + "";
-            DbConverter.DataSetToDB(xmlurl.ToString(), accessConn);
+            DbConverter.DataSetToDB(xmlurl, accessConn);
             CreatIni();
         }
         /// <summary>
@@ -199,9 +199,9 @@ namespace ju金蝶Kis专业版_SqlServer_
         {
             string fileName = System.IO.Path.Combine(
                 AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
-            if (File.Exists(fileName.ToString()))
+            if (File.Exists(fileName))
             {
-                File.Delete(fileName.ToString());
+                File.Delete(fileName);
             }
             string Cjnam = CwName;
             string Zt = "MS SqlServer_账套";

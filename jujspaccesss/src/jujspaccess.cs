@@ -157,11 +157,11 @@ namespace jujspaccesss
                 {
                     string dbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
                     // ds.xml is removed first so DataSetToDB starts from a fresh file.
-                    if (File.Exists(dbPath.ToString()))
+                    if (File.Exists(dbPath))
                     {
-                        File.Delete(dbPath.ToString());
+                        File.Delete(dbPath);
                     }
-                    DbConverter.DataSetToDB(dbPath.ToString(), dbconn.ConnectionString);
+                    DbConverter.DataSetToDB(dbPath, dbconn.ConnectionString);
                     接口设计.Model.Instance.log.log("a_km、a_kmye、a_pzbody、a_pzhead采集完成");
 
                 }
@@ -204,9 +204,9 @@ namespace jujspaccesss
         public override void CreatIni()
         {
             string IniPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
-            if (System.IO.File.Exists(IniPath.ToString()))
+            if (System.IO.File.Exists(IniPath))
             {
-                System.IO.File.Delete(IniPath.ToString());   //防止发两次数据出问题
+                System.IO.File.Delete(IniPath);   //防止发两次数据出问题
             }
             string db_category = CwName;
             string identity = "MS ACCESS_账套";

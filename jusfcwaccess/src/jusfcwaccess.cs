@@ -81,11 +81,11 @@ namespace jusfcwaccess
             conn = "Data Source =" + cp.ZtName + ";Jet OLEDB:database password='DATABASE_PASSWORD';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin";
             string exePath1 = System.AppDomain.CurrentDomain.BaseDirectory;
             string tagetPath = System.IO.Path.Combine(exePath1, ""+CwName+""+cp.Year+".mdb");
-            Model.Instance.log.log("当前取的数据库" + tagetPath.ToString());
+            Model.Instance.log.log("当前取的数据库" + tagetPath);
             // The previous export for the same year is removed first, because Catalog.Create below
             // fails on an existing file and SELECT INTO fails on existing tables.
-            if (File.Exists(tagetPath.ToString()))
-                File.Delete(tagetPath.ToString());
+            if (File.Exists(tagetPath))
+                File.Delete(tagetPath);
 
             // This must run before the copy statements, which write into this file.
             CreadAccess();  
@@ -148,8 +148,8 @@ namespace jusfcwaccess
             string tagetiniPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
             // An existing cwini.ini is deleted so each export writes a fresh description of the
             // current year.
-            if (File.Exists(tagetiniPath.ToString()))
-                File.Delete(tagetiniPath.ToString());
+            if (File.Exists(tagetiniPath))
+                File.Delete(tagetiniPath);
             string AccessName = CwName;
             string bindcolumn1 = @"MS ACCESS_账套";
             string accountyear = cp.Year;

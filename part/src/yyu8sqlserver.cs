@@ -163,9 +163,9 @@ public class yyu8sqlserver:IAutoSearch
 
             string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
             // Any old settings file is removed before the new one is written.
-            if (File.Exists(ini.ToString()))
+            if (File.Exists(ini))
             {
-                File.Delete(ini.ToString());
+                File.Delete(ini);
             }
             string cwName = CwName;
             string ztType = "MS SqlServer_账套";

@@ -80,9 +80,9 @@ namespace xjyyu8accessDemo
             string cwDataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "" + CwName + ".mdb");
             // SELECT INTO fails if the target table already exists, so any earlier export file is
             // removed and a fresh empty database is created before copying.
-            if (File.Exists(cwDataPath.ToString()))
+            if (File.Exists(cwDataPath))
             {
-                File.Delete(cwDataPath.ToString());
+                File.Delete(cwDataPath);
             }
             CreadAccess();
             // The bracketed database prefix makes Jet write each table into the export file while
@@ -121,9 +121,9 @@ namespace xjyyu8accessDemo
         {
             // Any earlier ini is deleted so only the current export is described.
             string INIPATH = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
-            if (File.Exists(INIPATH.ToString()))
+            if (File.Exists(INIPATH))
             {
-                File.Delete(INIPATH.ToString());
+                File.Delete(INIPATH);
             }
             string FName = CwName;
             string Section = "MS ACCESS_账套";

@@ -168,9 +168,9 @@ namespace zentarex
             Model.Instance.log.log("雨佳数据路径" + cp.DBName);
             // The output file is removed first because ADOX Catalog.Create fails when the file
             // already exists.
-            if (File.Exists(str.ToString()))
+            if (File.Exists(str))
             {
-                File.Delete(str.ToString());
+                File.Delete(str);
             }
             CreadAccess();
 
@@ -233,9 +233,9 @@ namespace zentarex
             string str = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "cwini.ini");
 
             // The old settings file is removed so WriteIni starts from an empty file.
-            if (File.Exists(str.ToString()))
+            if (File.Exists(str))
             {
-                File.Delete(str.ToString());
+                File.Delete(str);
             }
 
             string cwName = CwName;
