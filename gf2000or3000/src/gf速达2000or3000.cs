@@ -158,15 +158,15 @@ namespace gf速达2000or3000
             }
 
 
-            string sec = CwName;
-            string key = "MS SqlServer_账套";
-            string val = cp.Year;
+            string cwName = CwName;
+            string ztType = "MS SqlServer_账套";
+            string year = cp.Year;
 
-            string key1 = "MS SqlServer";
-            string val1 = "";
-            string val2 = "6A99CF1A-D770-40D5-86B4-9D7A2A319F32";
-            Tools tl = new Tools();
-            tl.WriteIni(sec, key, val, key1, val1, val2);
+            string dbTypeName = "MS SqlServer";
+            string mbGuid = "";
+            string softGuid = "6A99CF1A-D770-40D5-86B4-9D7A2A319F32";
+            Tools tool = new Tools();
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
         }
     }
 }

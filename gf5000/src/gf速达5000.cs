@@ -274,14 +274,14 @@ namespace gf速达5000
             {
                 File.Delete(strIniPath);
             }
-            string sConpany = CwName;
-            string sKey1 = "MS SqlServer_账套";
-            string sKey2 = cp.Year;
-            string sProgramName = @"MS SqlServer";
-            string spath = "";
-            string sguid = "0B63C9FE-B0CB-44AC-95B4-4AC5AEBA5E3E,F9D46C70-349B-4D16-A757-5FE05E8EEEEB";
-            接口设计.Tools zipInfo = new 接口设计.Tools();
-            zipInfo.WriteIni(sConpany, sKey1, sKey2, sProgramName, spath, sguid);
+            string cwName = CwName;
+            string ztType = "MS SqlServer_账套";
+            string year = cp.Year;
+            string dbTypeName = @"MS SqlServer";
+            string mbGuid = "";
+            string softGuid = "0B63C9FE-B0CB-44AC-95B4-4AC5AEBA5E3E,F9D46C70-349B-4D16-A757-5FE05E8EEEEB";
+            接口设计.Tools tool = new 接口设计.Tools();
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
 
         }
         #endregion

@@ -191,15 +191,15 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
                 System.IO.File.Delete(xmlpath);
 
 
-            string CwName = this.CwName;
-            string School = "MS SqlServer_账套";
-            string Year = cp.Year;
-            string MoneyCode = "MS SqlServer";
-            string PassWord = "";
-            string Nodeid = "65857CEF-6995-4ABE-89AB-265076D04EB6";
+            string cwName = this.CwName;
+            string ztType = "MS SqlServer_账套";
+            string year = cp.Year;
+            string dbTypeName = "MS SqlServer";
+            string mbGuid = "";
+            string softGuid = "65857CEF-6995-4ABE-89AB-265076D04EB6";
 
-            Tools WR = new Tools();
-            WR.WriteIni(CwName, School, Year, MoneyCode, PassWord, Nodeid);
+            Tools tool = new Tools();
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
         }
 
 

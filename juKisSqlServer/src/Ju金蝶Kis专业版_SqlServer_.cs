@@ -203,15 +203,15 @@ namespace ju金蝶Kis专业版_SqlServer_
             {
                 File.Delete(fileName);
             }
-            string Cjnam = CwName;
-            string Zt = "MS SqlServer_账套";
-            string Fybigin = cp.Year;
-            string dbtype="MS SqlServer";
+            string cwName = CwName;
+            string ztType = "MS SqlServer_账套";
+            string year = cp.Year;
+            string dbTypeName="MS SqlServer";
             // These two GUID strings are passed to WriteIni unchanged.
-            string mddstr="995D6618-40B8-4B57-B1CF-63FD61380FED";
-            string wcstr="822CD3A5-C13A-4263-8F8F-8508B6B75190";
+            string mbGuid="995D6618-40B8-4B57-B1CF-63FD61380FED";
+            string softGuid="822CD3A5-C13A-4263-8F8F-8508B6B75190";
             Tools tool = new Tools();
-            tool.WriteIni(Cjnam, Zt, Fybigin, dbtype,mddstr,wcstr);
+            tool.WriteIni(cwName, ztType, year, dbTypeName,mbGuid,softGuid);
         }
         /// <summary>
         /// Creates an empty Access database. Engine Type 5 selects the Jet 4.0 format, which is

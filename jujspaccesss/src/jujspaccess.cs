@@ -208,15 +208,15 @@ namespace jujspaccesss
             {
                 System.IO.File.Delete(IniPath);   //防止发两次数据出问题
             }
-            string db_category = CwName;
-            string identity = "MS ACCESS_账套";
-            string ydb_year = cp.Year;
-            string db_type = "MS ACCESS";
-            string prefix = "";
-            string tocken = "YOUR-TOKEN-HERE";
-            接口设计.Tools init = new 接口设计.Tools();
-            // The token and empty prefix are written as they stand for the later upload step.
-            init.WriteIni(db_category, identity, ydb_year, db_type, prefix, tocken);
+            string cwName = CwName;
+            string ztType = "MS ACCESS_账套";
+            string year = cp.Year;
+            string dbTypeName = "MS ACCESS";
+            string mbGuid = "";
+            string softGuid = "YOUR-TOKEN-HERE";
+            接口设计.Tools tool = new 接口设计.Tools();
+            // The SoftGuid value and the empty MBGuid are written as they stand for the later upload step.
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
 
         }
     }

@@ -150,14 +150,14 @@ namespace jusfcwaccess
             // current year.
             if (File.Exists(tagetiniPath))
                 File.Delete(tagetiniPath);
-            string AccessName = CwName;
-            string bindcolumn1 = @"MS ACCESS_账套";
-            string accountyear = cp.Year;
-            string databaseType = @"MS ACCESS";
-            string Activexid = @"652ADE2D-4A41-40C1-9052-991092D85D85";
-            string guid = @"8AC96D46-098A-46ED-8A52-2C13BBE922F8";
+            string cwName = CwName;
+            string ztType = @"MS ACCESS_账套";
+            string year = cp.Year;
+            string dbTypeName = @"MS ACCESS";
+            string mbGuid = @"652ADE2D-4A41-40C1-9052-991092D85D85";
+            string softGuid = @"8AC96D46-098A-46ED-8A52-2C13BBE922F8";
             Tools tool = new Tools();
-            tool.WriteIni(AccessName, bindcolumn1, accountyear, databaseType, Activexid, guid);
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
         }
     }
 }

@@ -170,11 +170,11 @@ public class yyu8sqlserver:IAutoSearch
             string cwName = CwName;
             string ztType = "MS SqlServer_账套";
             string year = cp.Year;
-            string dbType = "MS SqlServer";
-            string firstGuid = "045DE098-EC87-4DA2-B900-0B7B665E99BD";
-            string secondGuid = "8656D1AB-32E8-4187-86DB-E90349FF4A7F";
-            Tools t = new Tools();
-            t.WriteIni(cwName, ztType, year, dbType, firstGuid, secondGuid);
+            string dbTypeName = "MS SqlServer";
+            string mbGuid = "045DE098-EC87-4DA2-B900-0B7B665E99BD";
+            string softGuid = "8656D1AB-32E8-4187-86DB-E90349FF4A7F";
+            Tools tool = new Tools();
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
 
         }
     }

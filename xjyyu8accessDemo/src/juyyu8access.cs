@@ -125,14 +125,14 @@ namespace xjyyu8accessDemo
             {
                 File.Delete(INIPATH);
             }
-            string FName = CwName;
-            string Section = "MS ACCESS_账套";
-            string Keyzt = cp.Year;
-            string Value = "MS ACCESS";
-            string Keypath = "";
-            string Respath = " ,35B6A5FA-D116-49E8-A9A5-7527D3E07AE3";
-            Tools mint = new Tools();
-            mint.WriteIni(FName, Section, Keyzt, Value, Keypath, Respath);
+            string cwName = CwName;
+            string ztType = "MS ACCESS_账套";
+            string year = cp.Year;
+            string dbTypeName = "MS ACCESS";
+            string mbGuid = "";
+            string softGuid = " ,35B6A5FA-D116-49E8-A9A5-7527D3E07AE3";
+            Tools tool = new Tools();
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
         }
     }
 }

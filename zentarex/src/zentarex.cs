@@ -239,14 +239,14 @@ namespace zentarex
             }
 
             string cwName = CwName;
-            string dtType = "MS ACCESS_账套";
+            string ztType = "MS ACCESS_账套";
             string year = cp.Year;
-            string accType = "MS ACCESS";
-            string uid = "";
-            string pwd = " ,8C1EF6EF-968E-4D7D-9E7F-2E91DD16D054";
+            string dbTypeName = "MS ACCESS";
+            string mbGuid = "";
+            string softGuid = " ,8C1EF6EF-968E-4D7D-9E7F-2E91DD16D054";
 
             Tools tool = new Tools();
-            tool.WriteIni(cwName, dtType, year, accType, uid, pwd);
+            tool.WriteIni(cwName, ztType, year, dbTypeName, mbGuid, softGuid);
         }
        
     #endregion
