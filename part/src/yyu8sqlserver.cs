@@ -108,8 +108,7 @@ public class yyu8sqlserver:IAutoSearch
             // Each row pairs the account-set id with a display text of id, set name and unit name,
             // sorted by id.
             string sql = @"SELECT cAcc_Id as val,CAST(cAcc_Id AS CHAR(3))+' '+cAcc_Name+' '+ cUnitName as tex  FROM UFSystem..UA_Account ORDER BY 1";
-            DataTable json = SqlHelper.ExecuteDataset(conn.ConnectionString, CommandType.Text, sql).Tables[0];
-            return json;
+            return SqlHelper.ExecuteDataset(conn.ConnectionString, CommandType.Text, sql).Tables[0];
         }
 
         public override DataTable GetYear()
@@ -121,8 +120,7 @@ public class yyu8sqlserver:IAutoSearch
             // The regex replaces every {…} placeholder with the account-set name after doubling
             // single quotes, so both the database-name prefix and the cAcc_Id filter use the same
             // escaped value; e.g. set 001 and year 2019 give pat "UFDATA_001_2019".
-            DataTable json = SqlHelper.ExecuteDataset(conn.ConnectionString, CommandType.Text, Regex.Replace(sql, @"{.+?}", m => ztName)).Tables[0];
-            return json;
+            return SqlHelper.ExecuteDataset(conn.ConnectionString, CommandType.Text, Regex.Replace(sql, @"{.+?}", m => ztName)).Tables[0];
         }
 
         
