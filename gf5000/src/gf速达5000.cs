@@ -52,14 +52,14 @@ namespace gf速达5000
         #endregion
         #region 数据合法性校验
         //数据合格性校验
-        private bool SQLResultHasData(string p)
+        private bool SQLResultHasData(string dbName)
         {
             bool flag = false;
             conn = "data source=(local);initial catalog=Master;Integrated Security=true";
             // Square brackets around the database name, with any ']' doubled, keep a name holding
             // spaces or ']' from breaking out of the bracketed identifier. A null name becomes an
             // empty one.
-            string strSQL = "select Name from [" + (p ?? "").Replace("]", "]]") + "]..sysobjects where xtype='u' and status>=0";
+            string strSQL = "select Name from [" + (dbName ?? "").Replace("]", "]]") + "]..sysobjects where xtype='u' and status>=0";
             List<string> listTableName = new List<string>();
             // The shared conn field is overwritten just above with the Master connection, so
             // getParameterValueText reuses Master if it is called after this.
@@ -68,43 +68,43 @@ namespace gf速达5000
             {
                 listTableName.Add(dr[0].ToString());
             }
-            List<string> listResuit = new List<string>();
+            List<string> listResult = new List<string>();
             foreach (string item in listTableName)
             {
                 if (item == "aa_cred")
                 {
-                    listResuit.Add(item);
+                    listResult.Add(item);
                 }
                 else if (item == "aa_mssub")
                 {
-                    listResuit.Add(item);
+                    listResult.Add(item);
                 }
                 else if (item == "al_subject")
                 {
-                    listResuit.Add(item);
+                    listResult.Add(item);
                 }
             }
             // True only when all three of aa_cred, aa_mssub and al_subject exist. Each name
             // matches at most once, because sysobjects holds one user table per name.
-            if (listResuit.Count == 3)
+            if (listResult.Count == 3)
             {
                 flag = true;
             }
             return flag;
         }
-        private string getParameterValueText(string s1)
+        private string getParameterValueText(string sql)
         {
             List<string> listvalue = new List<string>();
-            SqlDataReader dr = SqlHelper.ExecuteReader(conn, CommandType.Text, s1);
+            SqlDataReader dr = SqlHelper.ExecuteReader(conn, CommandType.Text, sql);
             while (dr.Read())
             {
                 listvalue.Add(dr[0].ToString());
             }
-            string tmp = "";
+            string lastValue = "";
             // Only the last row read is kept, and no rows yield an empty string.
             if (listvalue.Count > 0)
-                tmp = listvalue[listvalue.Count - 1];
-            return tmp;
+                lastValue = listvalue[listvalue.Count - 1];
+            return lastValue;
         }
         #endregion
         #region
@@ -223,22 +223,22 @@ namespace gf速达5000
         }
         #endregion
         #region
-        public void dataconvert(string s1, string s2)
+        public void dataconvert(string sourceSql, string targetSql)
         {
             // Reads from cp.DBName, not cp.ZtName, and the shared conn field is left pointing at
             // it.
             conn = "data source=(local);initial catalog=" + cp.DBName + ";Integrated Security=true";
-            SqlDataAdapter dadata = new SqlDataAdapter(s1, conn);
+            SqlDataAdapter sourceAdapter = new SqlDataAdapter(sourceSql, conn);
             DataSet dsdata = new DataSet();
-            dadata.Fill(dsdata);
-            SqlCommandBuilder cbdata = new SqlCommandBuilder(dadata);
+            sourceAdapter.Fill(dsdata);
+            SqlCommandBuilder cbdata = new SqlCommandBuilder(sourceAdapter);
 
             string strAccessPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "速达5000" + cp.Year + ".mdb");
             string connTag = @"Provider = Microsoft.Jet.OLEDB.4.0;Data Source = " + strAccessPath + "";
-            OleDbDataAdapter taata = new OleDbDataAdapter(s2, connTag);
+            OleDbDataAdapter targetAdapter = new OleDbDataAdapter(targetSql, connTag);
             DataSet ds = new DataSet();
-            taata.Fill(ds);
-            OleDbCommandBuilder cbdat = new OleDbCommandBuilder(taata);
+            targetAdapter.Fill(ds);
+            OleDbCommandBuilder cbdat = new OleDbCommandBuilder(targetAdapter);
             // Values are copied by column position as strings. The source and target column order
             // must match, and a column the target cannot take is skipped silently.
             for (int m = 0; m < dsdata.Tables[0].Rows.Count; m++)
@@ -260,7 +260,7 @@ namespace gf速达5000
             }
             // The command builder above supplies the insert command that Update needs to write the
             // added rows.
-            taata.Update(ds);
+            targetAdapter.Update(ds);
         }
         #endregion
 

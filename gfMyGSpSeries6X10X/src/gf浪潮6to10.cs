@@ -18,12 +18,12 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         /// again.
         /// </summary>
         List<string> unitnameList = new List<string>();
-        private IDbConnection icon;
+        private IDbConnection conn;
         /// <summary>
         /// Set only in GetYear; every later query prefixes its table names with it, so GetYear must
         /// run before GetztDataFile and GetCwData.
         /// </summary>
-        private string structonwer;
+        private string schemaOwner;
         public override string CwName
         {
             get { return "浪潮MyGS pSeries 6.X~10.X/Express"; }
@@ -31,12 +31,12 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         //查询账套
         public override bool AutoSearch()
         {
-            icon = new SqlConnection("data source = (local);initial catalog = Master; Integrated Security = true");
+            conn = new SqlConnection("data source = (local);initial catalog = Master; Integrated Security = true");
             bool bl = false;
             if (Tools.SQLServerRunning())
             {
 
-                if (Tools.DatabaseExists("cwmaster", ref icon))
+                if (Tools.DatabaseExists("cwmaster", ref conn))
                 {
                     bl = true;
                 }
@@ -47,7 +47,7 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
 
         public override DataTable GetZtName()
         {
-            string connectionString = icon.ConnectionString;
+            string connectionString = conn.ConnectionString;
             // val holds the ledger base name and tex its display name, in ledger-number order.
             string sqlztqm = "select gsdbztxx_base as val,gsdbztxx_ztmc  as tex from cwmaster..gsdbztxx order by gsdbztxx_ztbh";
             DataTable dtZTname = SqlHelper.ExecuteDataset(connectionString,
@@ -70,11 +70,11 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             }
             // The schema owner is the one on the chosen ledger's row; a null owner yields "", and
             // no such row makes the index -1 and this throws.
-            structonwer = nameList[nameList.Count - 1];
+            schemaOwner = nameList[nameList.Count - 1];
             // The first branch takes the four characters after "ZWPZK" from nine-character table
             // names, e.g. ZWPZK2015 gives 2015; the second adds the configured fiscal year with an
             // empty pat.
-            string sql = "select  isnull(substring(name,6,4),'') as pat,substring(name,6,4) as yea from sysobjects where name LIKE 'ZWPZK%' AND len(name)=9 union all select  '',F_Val from " + structonwer + ".LSCONF  where f_vkey='ZW_KJND'";
+            string sql = "select  isnull(substring(name,6,4),'') as pat,substring(name,6,4) as yea from sysobjects where name LIKE 'ZWPZK%' AND len(name)=9 union all select  '',F_Val from " + schemaOwner + ".LSCONF  where f_vkey='ZW_KJND'";
             DataTable dt = SqlHelper.ExecuteDataset(sqlstringon,
                  CommandType.Text, sql).Tables[0];
             return dt;
@@ -83,7 +83,7 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         public override List<string> GetztDataFile()
         {
             string sqlstringon = "data source = (local);initial catalog = " + cp.DBName + "; Integrated Security = true";
-            string sql = "select   rtrim(ltrim(F_VAL)) from " + structonwer + ".LSCONF where F_VKEY='CW_SYDWMC'";
+            string sql = "select   rtrim(ltrim(F_VAL)) from " + schemaOwner + ".LSCONF where F_VKEY='CW_SYDWMC'";
 
             SqlDataReader data = SqlHelper.ExecuteReader(sqlstringon, CommandType.Text, sql);
 
@@ -108,56 +108,56 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         public override void GetCwData()
         {
             string destpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "浪潮6to10.mdb");
-            string sql = "select *   from " + structonwer + ".ZWKMZD";
-            string sql1 = "select *   from " + structonwer + ".ZWKMJE";
-            string sql2 = "select *  from " + structonwer + ".ZWPZFL ";
-            string sql3 = "select *  from " + structonwer + ".ZWPZK ";
-            string sql4 = "select *  from " + structonwer + ".ZWPZLX";
-            string sql5 = "select *  from " + structonwer + ".zwfzje";
-            string sql6 = "select *  from " + structonwer + ".zwkmsl";
-            string sql7 = "select *  from " + structonwer + ".zwkmwb";
+            string sql = "select *   from " + schemaOwner + ".ZWKMZD";
+            string sql1 = "select *   from " + schemaOwner + ".ZWKMJE";
+            string sql2 = "select *  from " + schemaOwner + ".ZWPZFL ";
+            string sql3 = "select *  from " + schemaOwner + ".ZWPZK ";
+            string sql4 = "select *  from " + schemaOwner + ".ZWPZLX";
+            string sql5 = "select *  from " + schemaOwner + ".zwfzje";
+            string sql6 = "select *  from " + schemaOwner + ".zwkmsl";
+            string sql7 = "select *  from " + schemaOwner + ".zwkmwb";
             // Reads from the database named by ZtName, while GetztDataFile reads from DBName.
             string sqlstr = "data source = (local);initial catalog = " + cp.ZtName + ";Integrated Security = true ";
-            DataSet zwkmzd = new DataSet();
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            DataSet ds = new DataSet();
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql).Tables[0].Copy());
-            zwkmzd.Tables[0].TableName = "ZWKMZD";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[0].TableName = "ZWKMZD";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql1).Tables[0].Copy());
             // Several table names carry a trailing space, which is kept in the XML and in the
             // tables written from it.
-            zwkmzd.Tables[1].TableName = "ZWKMJE ";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[1].TableName = "ZWKMJE ";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql2).Tables[0].Copy());
-            zwkmzd.Tables[2].TableName = "ZWPZFL ";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[2].TableName = "ZWPZFL ";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql3).Tables[0].Copy());
-            zwkmzd.Tables[3].TableName = "ZWPZK ";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[3].TableName = "ZWPZK ";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql4).Tables[0].Copy());
-            zwkmzd.Tables[4].TableName = "ZWPZLX";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[4].TableName = "ZWPZLX";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql5).Tables[0].Copy());
-            zwkmzd.Tables[5].TableName = "zwfzje";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[5].TableName = "zwfzje";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql6).Tables[0].Copy());
-            zwkmzd.Tables[6].TableName = "zwkmsl";
-            zwkmzd.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
+            ds.Tables[6].TableName = "zwkmsl";
+            ds.Tables.Add(SqlHelper.ExecuteDataset(sqlstr,
                  CommandType.Text, sql7).Tables[0].Copy());
-            zwkmzd.Tables[7].TableName = "zwkmwb";
+            ds.Tables[7].TableName = "zwkmwb";
             // The tables pass through an XML file with its schema; DbConverter builds the Access
             // tables from that file.
             string pathxml = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ds.xml");
             if (System.IO.File.Exists(pathxml))
                 System.IO.File.Delete(pathxml);
-            zwkmzd.WriteXml(pathxml, XmlWriteMode.WriteSchema);
+            ds.WriteXml(pathxml, XmlWriteMode.WriteSchema);
             接口设计.Model.Instance.log.log("插入表ZWKMZD、ZWKMJE、ZWPZFL、ZWPZK、ZWKMYE表写入xml");
             // ADOX cannot create over an existing file, so the old database is deleted first.
             if (System.IO.File.Exists(destpath))
                 System.IO.File.Delete(destpath);
             CreadAccess();
-            string connsrt = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + "";
-            DbConverter.DataSetToDB(pathxml, connsrt);
+            string accessConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + "";
+            DbConverter.DataSetToDB(pathxml, accessConn);
             // The settings file is written only after the Access export succeeds, since any
             // earlier exception skips it.
             CreatIni();
@@ -166,11 +166,11 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
         private void CreadAccess()
         {
             string destpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "浪潮6to10.mdb");
-            ADOX.Catalog g = new ADOX.CatalogClass();
+            ADOX.Catalog cat = new ADOX.CatalogClass();
             // Engine Type 5 makes a Jet 4.0 format database, matching the Jet 4.0 provider used to
             // fill it.
-            g.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + ";Jet OLEDB:Engine Type=5");
-            object activeConnection = g.ActiveConnection;
+            cat.Create("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + destpath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
             activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
         }
 
