@@ -481,9 +481,9 @@ namespace DAL
             cr = objCSharpCodePrivoder.CompileAssemblyFromSource(cp, classSouce.ToString());
 
             System.Reflection.Assembly objAssembly = cr.CompiledAssembly;//编译后的程序集
-            object objHelloWorld = objAssembly.CreateInstance(className);//设置类实例
-            System.Reflection.MethodInfo objMI = objHelloWorld.GetType().GetMethod(funcName);//设置方法
-            object obj = objMI.Invoke(objHelloWorld, null);//执行方法
+            object objInstance = objAssembly.CreateInstance(className);//设置类实例
+            System.Reflection.MethodInfo objMI = objInstance.GetType().GetMethod(funcName);//设置方法
+            object obj = objMI.Invoke(objInstance, null);//执行方法
 
             GC.Collect();//垃圾回收
             return obj;
