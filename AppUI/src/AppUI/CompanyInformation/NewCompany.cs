@@ -1032,7 +1032,7 @@ namespace AppUI.CompanyInformation
 
             // This runs on the worker thread and builds a TreeView that was created there. The
             // region picker opens only after CompleteWork enables the box.
-            tv1 = (TreeView)ComputeFibonacci(worker, e);
+            tv1 = (TreeView)BuildRegionTree(worker, e);
             if (tv1.Nodes.Count > 0)
             {
                 tv1.Nodes[0].Expand();
@@ -1049,7 +1049,7 @@ namespace AppUI.CompanyInformation
             labproBar.Visible = false;
             progressBar1.Visible = false;
         }
-        private object ComputeFibonacci(BackgroundWorker worker, DoWorkEventArgs e)
+        private object BuildRegionTree(BackgroundWorker worker, DoWorkEventArgs e)
         {
             return regionTree(130000, regionlist, new TreeView());
         }

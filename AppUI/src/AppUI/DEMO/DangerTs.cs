@@ -752,8 +752,8 @@ namespace AppUI.DEMO
                 x55["fxts"] = strZBCWBB;
                 fx.Rows.Add(x55);
 
-                var jsodadhk = cwyysjjfj - yysjjfj;
-                if (jsodadhk > 4000 || jsodadhk < -4000)
+                var yysjjfjcha = cwyysjjfj - yysjjfj;
+                if (yysjjfjcha > 4000 || yysjjfjcha < -4000)
                 {
                     strZBCWBB = "企业所得税申报表申报的营业税金及附加:" + yysjjfj + "与财务报表上营业税金及附加:" + cwyysjjfj + "差异较大";
                 }

@@ -1483,9 +1483,9 @@ namespace AppUI.Report
         /// 30000000). Otherwise those two limits are 80 and 1000 (at most 10000000 after scaling).
         /// Example: 3000 passes the first set of limits but not the second.
         /// </summary>
-        private bool flay45()
+        private bool IsSmallLowProfit()
         {
-            bool Boolflay45 = false;
+            bool isSmallLowProfit = false;
             string gxjsqy;
             string bbgq;
            jsClass details = new jsClass();
@@ -1511,7 +1511,7 @@ namespace AppUI.Report
                         {
                             if (m42 <= 100 && m31 <= 30000000)
                             {
-                                Boolflay45 = true;
+                                isSmallLowProfit = true;
                                     
                             }
                         }
@@ -1519,7 +1519,7 @@ namespace AppUI.Report
                         {
                             if (m42 <= 80 && m31 <= 10000000)
                             {
-                                Boolflay45 = true;
+                                isSmallLowProfit = true;
                                     
                             }
                         }
@@ -1541,7 +1541,7 @@ namespace AppUI.Report
 
 
 
-            return Boolflay45;
+            return isSmallLowProfit;
         }
 
         private decimal ReadINI1(string bdbh)

@@ -115,10 +115,10 @@ namespace AppUI.TaxItem
             itemname.Items.Add("科技型中小企业");
             dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"] = itemname;
             dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].ReadOnly = false;
-            string aaa = dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value.ToString();
+            string registrationNumber = dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value.ToString();
             // The registration number is filled from the list only when it is empty, so a number
             // the user entered is never overwritten.
-            if (drs.Length > 0 && string.IsNullOrEmpty(aaa))        //属于科技列表，并且编号行值为空
+            if (drs.Length > 0 && string.IsNullOrEmpty(registrationNumber))        //属于科技列表，并且编号行值为空
             {
                 dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value = "科技型中小企业";
                 dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value = drs[0]["rkdjxh"].ToString();
@@ -143,9 +143,9 @@ namespace AppUI.TaxItem
                 dgvYffyjjkcYhmxb.Rows[v].ReadOnly = true;
 
             }
-            string aaa = dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value.ToString();
+            string enterpriseType = dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[0].Cells["zhi"].Value.ToString();
             // The registration number stays editable only for 科技型中小企业.
-            if (aaa!="科技型中小企业")
+            if (enterpriseType!="科技型中小企业")
             {
                 CellNoEdit(1, "zhi");
             }
@@ -301,12 +301,12 @@ namespace AppUI.TaxItem
             if (e.RowIndex < 0) return;
             if (dgvYffyjjkcYhmxb.Columns[e.ColumnIndex].Name == "zhi" && dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value != null)
             {
-                string aaa = dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value.ToString();
+                string cellText = dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value.ToString();
                 if (Array.IndexOf(list, e.RowIndex) == -1)        //非灰化列
                 {
                     // An empty entry brings back the value captured in CellBeginEdit. Row 49 keeps
                     // the ratio format and other rows the money format.
-                    if (aaa == string.Empty)        //为空
+                    if (cellText == string.Empty)        //为空
                     {
                         MessageBox.Show("输入数据有误！", "协同软件", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (e.RowIndex == 49)
@@ -326,9 +326,9 @@ namespace AppUI.TaxItem
                         // cell and makes the calculation fail.
                         if (e.RowIndex == 2)     //项目数量列  无小数
                         {
-                            if (Regex.IsMatch(aaa, @"^\d+$"))
+                            if (Regex.IsMatch(cellText, @"^\d+$"))
                             {
-                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = aaa;
+                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = cellText;
                             }
                             else
                             {
@@ -340,26 +340,26 @@ namespace AppUI.TaxItem
                         {
 
                             Regex reg = new Regex(@"^[+-]?\d*[.]?\d*$");               //@保留2位小数
-                            Match m = reg.Match(aaa);
+                            Match m = reg.Match(cellText);
                             if (m.Success)
                             {
-                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = decimal.Parse(aaa).ToString("0.00");
+                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = decimal.Parse(cellText).ToString("0.00");
                             }
 
                             //加计扣除比例
                             if (e.RowIndex == 0)
                             {
-                                if (aaa.Equals("一般企业"))
+                                if (cellText.Equals("一般企业"))
                                 {
                                     dgvYffyjjkcYhmxb.Rows[49].Cells["zhi"].Value = decimal.Parse("0.5").ToString("N2");
 
                                 }
-                                else if (aaa.Equals("科技型中小企业"))
+                                else if (cellText.Equals("科技型中小企业"))
                                 {
                                     dgvYffyjjkcYhmxb.Rows[49].Cells["zhi"].Value = decimal.Parse("0.75").ToString("N2");
 
                                 }
-                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = aaa;
+                                dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = cellText;
                             }
                         }
                     }
@@ -373,7 +373,7 @@ namespace AppUI.TaxItem
                 }
                 else          //灰化列
                 {
-                    dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = aaa;
+                    dgvYffyjjkcYhmxb.Rows[e.RowIndex].Cells["zhi"].Value = cellText;
                 }
                 // Totals are recalculated after every committed edit.
                 GetResultValue();
@@ -529,10 +529,10 @@ namespace AppUI.TaxItem
                         
                         dgvYffyjjkcYhmxb.Refresh();
                     }
-                    string aaa = dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value.ToString();
+                    string registrationNumber = dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value == null ? "" : dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value.ToString();
                     // On switching to 科技型中小企业, an empty number is filled from the first matching
                     // list row.
-                    if (drs.Length > 0 && string.IsNullOrEmpty(aaa) && COMBOX.Text == "科技型中小企业")        //属于科技列表，并且编号行值为空
+                    if (drs.Length > 0 && string.IsNullOrEmpty(registrationNumber) && COMBOX.Text == "科技型中小企业")        //属于科技列表，并且编号行值为空
                     {
                         dgvYffyjjkcYhmxb.Rows[1].Cells["zhi"].Value = drs[0]["rkdjxh"].ToString();
                     }
