@@ -169,7 +169,7 @@ namespace DAL
 			// Single quotes are doubled so the text stays inside its SQL literal, e.g. O'Neil
 			// becomes O''Neil. A null resobj becomes an empty string.
 			string  revvalue =Convert.ToString(resobj).Replace("'", "''");
-			string code = Convert.ToString(ysgxbmodel.zbxmh).Replace("'", "''");
+			string code = ysgxbmodel.zbxmh.Replace("'", "''");
 			sb.Append("update TaxItem set ");
 			// ValueItem is always written as a quoted string literal, whatever the runtime type of
 			// resobj.
@@ -409,7 +409,7 @@ namespace DAL
 					continue;
 				// bm and zd from csh go into the statement as table and column names as they
 				// stand. Only the value zhi has its quotes doubled.
-				string strSql = "update " + _cshmodel.bm + " set " + _cshmodel.zd + "='" + Convert.ToString(_cshmodel.zhi).Replace("'", "''") + "' where type=1 or type =3";
+				string strSql = "update " + _cshmodel.bm + " set " + _cshmodel.zd + "='" + _cshmodel.zhi.Replace("'", "''") + "' where type=1 or type =3";
 				list.Add(strSql);
 			}
 			// An empty list is passed on unchanged when no csh row qualifies.

@@ -29,7 +29,7 @@ namespace DAL
             if (model.Period != null)
             {
                 strSql1.Append("Period,");
-                strSql2.Append("'" + Convert.ToString(model.Period).Replace("'", "''") + "',");
+                strSql2.Append("'" + model.Period.Replace("'", "''") + "',");
             }
             strSql1.Append("BeginTime,");
             strSql2.Append("'" + model.BeginTime + "',");
@@ -99,7 +99,7 @@ namespace DAL
 
             if (model.Period != null)
             {
-                strSql.Append("Period='" + Convert.ToString(model.Period).Replace("'", "''") + "',");
+                strSql.Append("Period='" + model.Period.Replace("'", "''") + "',");
             }
 
             strSql.Append("BeginTime='" + model.BeginTime + "',");

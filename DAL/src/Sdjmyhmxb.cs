@@ -401,7 +401,7 @@ namespace DAL
             string tempvaule = System.Convert.ToString(resobj);
             strSql1.Append("update TaxItem set ");
             strSql1.Append("ValueItem=" + "'"+ tempvaule.Replace("'", "''") + "'");
-            strSql1.Append(" where XMCode=" +"'"+ (System.Convert.ToString(ysgxbmodel.zbxmh) ?? "").Replace("'", "''") + " ' ");
+            strSql1.Append(" where XMCode=" +"'"+ (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + " ' ");
             string sql = strSql1.ToString();
             return sql;
 

@@ -119,7 +119,7 @@ namespace DAL
             {
                 strSql = strSql + " and freedom2='" + where.Replace("'", "''") + "'";
             }
-            dt = SqlHelper.Query(strSql.ToString()).Tables[0];
+            dt = SqlHelper.Query(strSql).Tables[0];
             return dt;
         }
 

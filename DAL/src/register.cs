@@ -16,7 +16,7 @@ namespace DAL
         public object GetCount()
         {
             string strSql = "select count(*) as zhi from register ";
-             return SqlHelper.ExecuteScalar(strSql.ToString());
+             return SqlHelper.ExecuteScalar(strSql);
         }
 
         /// <summary>
