@@ -351,7 +351,7 @@ namespace BLL
                 if (obj != null && obj != DBNull.Value)
                 {
                     decimal amount = Convert.ToDecimal(obj);
-                    string sqltmp = b.CreateUpdateSql(Convert.ToDecimal(amount), model.zbxmh);
+                    string sqltmp = b.CreateUpdateSql(amount, model.zbxmh);
 
 
                     b.ExecuteNonQueryOpenOnce(sqltmp);

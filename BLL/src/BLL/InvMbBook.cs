@@ -218,7 +218,7 @@ namespace BLL
                         decimal zf = Convert.ToDecimal(objtjr);//得到总分
 
 
-                        string UpdateSql = TaxItemBll.CreateUpdateSql(Convert.ToDecimal(zf), ysmodel.zbxmh);
+                        string UpdateSql = TaxItemBll.CreateUpdateSql(zf, ysmodel.zbxmh);
                         TaxItemBll.ExecuteNonQueryOpenOnce(UpdateSql);
                     }
                     else

@@ -56,7 +56,7 @@ namespace BLL
         /// </summary>
         public void UpdateTaxitemhd(string hdfs, Entity.CompanyInformation comInfo, Entity.CompanyInformation oldCompany)
         {
-            if (oldCompany == null || Convert.ToString(oldCompany.hdfs) != hdfs)
+            if (oldCompany == null || oldCompany.hdfs != hdfs)
             {
                 dal.UpdateValueItem();
             }

@@ -522,7 +522,7 @@ case "v104":
 v = Convert.ToString(model.v104);
 break;
 case "Hytype":
-v = Convert.ToString(model.Hytype);
+v = model.Hytype;
 break;
 case "BeforeRemainMoney":
 v = Convert.ToString(model.BeforeRemainMoney);

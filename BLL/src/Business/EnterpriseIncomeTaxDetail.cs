@@ -109,7 +109,7 @@ namespace BLL
                     string strsql = "select  " + sgxb.zdmc + "  from " + sgxb.ssb + "  where ClassCode=? ";
                     // A null flag becomes an empty ClassCode, which then matches only rows with an
                     // empty code.
-                    string classCode = sgxb.flag == null ? "" : sgxb.flag.ToString();
+                    string classCode = sgxb.flag == null ? "" : sgxb.flag;
 
                     object obj = SqlHelper.ExecuteScalar(strsql, new OleDbParameter("@ClassCode", classCode));
 

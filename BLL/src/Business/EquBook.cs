@@ -85,7 +85,7 @@ namespace BLL
             openFileDialog.RestoreDirectory = true;
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string input = openFileDialog.FileName.ToString();
+                string input = openFileDialog.FileName;
                 // Appends ".xls" only when the name does not already contain it anywhere.
                 if (input.IndexOf(".xls") < 0)
                 {

@@ -360,8 +360,8 @@ namespace BLL
                     // The pool adds up every row, negatives included, but only positive amounts
                     // can receive an offset. A loss row therefore shrinks the pool without drawing
                     // from it.
-                    bb += Convert.ToDecimal(list[i].Mbkqjwsd);
-                    if (Convert.ToDecimal(list[i].Mbkqjwsd) > 0)
+                    bb += list[i].Mbkqjwsd;
+                    if (list[i].Mbkqjwsd > 0)
                     {
                         list[i].Kmbjnks = list[i].Mbkqjwsd;
                     }
@@ -400,9 +400,9 @@ namespace BLL
                             // remainder takes the else branch. It is assigned the remainder, which
                             // is the same value, and it also ends distribution, so every later row
                             // is zeroed.
-                            if (temp > Convert.ToDecimal(list[i].Kmbjnks))
+                            if (temp > list[i].Kmbjnks)
                             {
-                                temp -= Convert.ToDecimal(list[i].Kmbjnks);
+                                temp -= list[i].Kmbjnks;
                             }
                             else
                             {
@@ -427,10 +427,10 @@ namespace BLL
                     // final Kmbjnks of each row.
                     list[i].Jwynssde = list[i].Mbkqjwsd - list[i].Kmbjnks;
                     // The rate is the row's Zgfdsl, as in createJwsd.
-                    list[i].Jwsdynse = list[i].Jwynssde * Convert.ToDecimal(list[i].Zgfdsl);
+                    list[i].Jwsdynse = list[i].Jwynssde * list[i].Zgfdsl;
                     // The credit used this year is the smaller of the creditable amount and the
                     // limit. On a tie it takes Jwsdkdmse, which is equal in that case.
-                    if (Convert.ToDecimal(list[i].Jwsdkdmse) > Convert.ToDecimal(list[i].Jwsdskcxe))
+                    if (list[i].Jwsdkdmse > list[i].Jwsdskcxe)
                     {
                         list[i].Bnjwsddmse = list[i].Jwsdskcxe;
                     }
@@ -445,7 +445,7 @@ namespace BLL
                         list[i].WCgjwsdskcxeye = list[i].Jwsdskcxe - list[i].Bnjwsddmse;
                         // The excess over the limit never goes below zero. Example: creditable 120
                         // against limit 100 gives 20; against limit 150 it gives 0.
-                        var tt = Convert.ToDecimal(list[i].Jwsdkdmse) - Convert.ToDecimal(list[i].Jwsdskcxe);
+                        var tt = list[i].Jwsdkdmse - list[i].Jwsdskcxe;
                         if (tt >= 0)
                         {
 
@@ -457,7 +457,7 @@ namespace BLL
                         }
                         // The amount of prior years' credit used this year is the smaller of this
                         // year's unused limit and the prior-year unused balance Qwnjwsdyjskwdkye.
-                        if (Convert.ToDecimal(list[i].WCgjwsdskcxeye) > Convert.ToDecimal(list[i].Qwnjwsdyjskwdkye))
+                        if (list[i].WCgjwsdskcxeye > list[i].Qwnjwsdyjskwdkye)
                         {
                             list[i].Bnkdkyqndsdse = list[i].Qwnjwsdyjskwdkye;
                         }
@@ -573,7 +573,7 @@ namespace BLL
 
                     if (tempJx[t] - tempJxs[t] >= 0)
                     {
-                        row["Jwynssde"] = Convert.ToDecimal(tempJx[t] - tempJxs[t]);
+                        row["Jwynssde"] = tempJx[t] - tempJxs[t];
                     }
                     else
                     {
@@ -628,7 +628,7 @@ namespace BLL
 
                     if (tempJx[t] - tempJxs[t] >= 0)
                     {
-                        row["Jwynssde"] = Convert.ToDecimal(tempJx[t] - tempJxs[t]);
+                        row["Jwynssde"] = tempJx[t] - tempJxs[t];
                     }
                     else
                     {

@@ -117,7 +117,7 @@ namespace BLL
                 if ((OBJ != System.DBNull.Value) && (OBJ != null))
                 {
                     decimal decobj = Convert.ToDecimal(OBJ);
-                    string strsQL = taxitemupdate.CreateUpdateSql(Convert.ToDecimal(decobj), n.zbxmh);
+                    string strsQL = taxitemupdate.CreateUpdateSql(decobj, n.zbxmh);
                     taxitemupdate.ExecuteNonQueryOpenOnce(strsQL);
                 }
                 else

@@ -90,7 +90,7 @@ List<Entity.ysgxb> models = dal.GetListArray(strwhere);
 new TaxItem().OpenConnection();
 foreach (Entity.ysgxb model in models)
 {
-string classCode = Convert.ToString(model.flag) ?? "";
+string classCode = model.flag ?? "";
 // Column and table names go into the SQL unquoted, straight from the mapping table.
 string strTableData = "select " + model.zdmc + " from " + model.ssb + " where ClassCode='" + classCode.Replace("'", "''") + "'";
 object obj = Utility.SqlHelper.ExecuteScalar(strTableData);

@@ -115,7 +115,7 @@ namespace BLL
                 // parameters, so they are concatenated. Only ClassCode is bound, positionally
                 // through the "?" placeholder.
                 string sql = "select " + ent.zdmc + " from " + ent.ssb + " where ClassCode=?";
-                object obj = Utility.SqlHelper.ExecuteScalar(sql, new OleDbParameter("@ClassCode", Convert.ToString(ent.flag)));
+                object obj = Utility.SqlHelper.ExecuteScalar(sql, new OleDbParameter("@ClassCode", ent.flag));
 
                 // A missing row gives null and a NULL column gives DBNull. Either way the summary
                 // item is left unchanged.

@@ -103,7 +103,7 @@ namespace BLL
                 {
                     decimal valueDecimal = Convert.ToDecimal(value);
                     //报表项目值写入
-                    string updateSql = tax.CreateUpdateSql(Convert.ToDecimal(valueDecimal),
+                    string updateSql = tax.CreateUpdateSql(valueDecimal,
                         listAb.zbxmh);
                     tax.ExecuteNonQueryOpenOnce(updateSql);
                 }

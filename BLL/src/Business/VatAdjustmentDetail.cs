@@ -104,7 +104,7 @@ namespace BLL
             foreach (Entity.ysgxb sgxb in listarr)
             {
                 string strsql = "select " + sgxb.zdmc + " from " + sgxb.ssb + " where ClassCode=?";
-                string classCode = sgxb.flag == null ? "" : sgxb.flag.ToString();
+                string classCode = sgxb.flag == null ? "" : sgxb.flag;
 
                 object obj = SqlHelper.ExecuteScalar(strsql, new OleDbParameter("@ClassCode", classCode));
 
