@@ -145,7 +145,7 @@ namespace jujspaccesss
                 // failure here is swallowed and the copy is still attempted.
                 try
                 {
-                    File.Delete(access_db_path.ToString() );
+                    File.Delete(access_db_path);
                     CreadAccess();
                 }
                 catch { }
