@@ -75,7 +75,7 @@ namespace AppUI
                                 string local_copyDataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Back\\" + name + ".dat");
                                 string local_copy2008 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Back\\" + name + ".fr");
                                 bll.Backup(jmpath, local_copyDataPath);//本地的备份
-                                string yjsc_copyDataPath = fbd.FileName.ToString();
+                                string yjsc_copyDataPath = fbd.FileName;
                                 new BLL.BackupService().Backup(jmpath, yjsc_copyDataPath);//用户选择的备份
                                 new BLL.BackupService().Backup(yj2008Path, local_copy2008);//本地的备份
                                 bool isReturn = true;

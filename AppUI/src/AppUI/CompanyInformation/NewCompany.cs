@@ -1148,7 +1148,7 @@ namespace AppUI.CompanyInformation
                 }
                 txtjsjbh.Text = comInfo.Jsjbm;
                 txtUnitCode.Text = comInfo.UnitCode;
-                txtEnroCapital.Text = Convert.ToString(Convert.ToDecimal(comInfo.EnroCapital));
+                txtEnroCapital.Text = Convert.ToString(comInfo.EnroCapital);
                 // This throws if the stored region ID has no matching record in CompanyRegionList.
                 txtCompanyRegionList.Text = region.GetModel(comInfo.CompanyRegionList).Name;
                 txtCompanyRegionList.Tag = comInfo.CompanyRegionList;

@@ -973,7 +973,7 @@ namespace AppUI.DEMO
                                 if (yywsr > 0)
                                 {
                                     // Example: expenses 300,000 over cost 1,500,000 = 0.2.
-                                    decimal qjfyzyycbbz = Convert.ToDecimal(gl+cw+xse)/Convert.ToDecimal(yywsr);
+                                    decimal qjfyzyycbbz = (gl+cw+xse)/yywsr;
                                     //期间费用/营业成本
                                     fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 1, 3].Value = qjfyzyycbbz;
 
@@ -1922,7 +1922,7 @@ namespace AppUI.DEMO
             dlg.RestoreDirectory = true;
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                string name = dlg.FileName.ToString();
+                string name = dlg.FileName;
                 // Adds the extension when the user typed none. Any name that already contains
                 // ".xls" is kept as typed.
                 if (name.IndexOf(".xls") < 0) name += ".xls";

@@ -201,15 +201,15 @@ namespace AppUI.DEMO
 			{
 				if (!string.IsNullOrEmpty(model.v206))
 				{
-					qyjcxxbForm.OperationStartTime = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
-					qyjcxxbForm.OperationEndTime = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+					qyjcxxbForm.OperationStartTime = model.czkssj.ToString("yyyy-MM-dd");
+					qyjcxxbForm.OperationEndTime = model.czwcsj.ToString("yyyy-MM-dd");
 				}
 			}
 			qyjcxxbForm.EnterpriseDisposalMatter = text2;
 			// Both dates are written here whatever v206 holds, so the assignment inside the branch
 			// above has no lasting effect of its own.
-			qyjcxxbForm.OperationStartTime = Convert.ToString(model.czkssj.ToString("yyyy-MM-dd"));
-			qyjcxxbForm.OperationEndTime = Convert.ToString(model.czwcsj.ToString("yyyy-MM-dd"));
+			qyjcxxbForm.OperationStartTime = model.czkssj.ToString("yyyy-MM-dd");
+			qyjcxxbForm.OperationEndTime = model.czwcsj.ToString("yyyy-MM-dd");
 			// v30112 and v30111 are code lists matched by substring. Each code present sets its
 			// own field, so several kinds of restructuring can be reported together.
 			if (model.v30112 != null && !string.IsNullOrEmpty(model.v30112))
@@ -1993,9 +1993,9 @@ namespace AppUI.DEMO
 				// midpoints rounded away from zero. For example, d = 1000.01 gives 250.0025 →
 				// 250.00 for each quarter and 500.005 → 500.01 for the half. The rounded parts can
 				// therefore add up to a cent more or less than d.
-				qysdshznsfzjgzjgFromVO.zjgftsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.25m), 2, MidpointRounding.AwayFromZero);
-				qysdshznsfzjgzjgFromVO.zjgczjzfpsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.25m), 2, MidpointRounding.AwayFromZero);
-				qysdshznsfzjgzjgFromVO.fzjgftdsdse = Math.Round((double)(Convert.ToDecimal(d) * 0.5m), 2, MidpointRounding.AwayFromZero);
+				qysdshznsfzjgzjgFromVO.zjgftsdse = Math.Round((double)(d * 0.25m), 2, MidpointRounding.AwayFromZero);
+				qysdshznsfzjgzjgFromVO.zjgczjzfpsdse = Math.Round((double)(d * 0.25m), 2, MidpointRounding.AwayFromZero);
+				qysdshznsfzjgzjgFromVO.fzjgftdsdse = Math.Round((double)(d * 0.5m), 2, MidpointRounding.AwayFromZero);
 				form109010.qysdshznsfzjgzjgFrom = qysdshznsfzjgzjgFromVO;
 			}
 			sBQysdsczzsNbbywbw.OtherTaxSubsection = form109010;

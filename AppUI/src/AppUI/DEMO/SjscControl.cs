@@ -142,7 +142,7 @@ namespace AppUI.DEMO
                     kk.RestoreDirectory = true;
                     if (kk.ShowDialog() == DialogResult.OK)
                     {
-                        string path = kk.FileName.ToString();
+                        string path = kk.FileName;
                         // A path containing ".xml" anywhere, even in a folder name, will not get
                         // the extension appended.
                         if (path.IndexOf(".xml") < 0)//被导出的文件没有扩展名
@@ -642,8 +642,8 @@ namespace AppUI.DEMO
                 // than "否" is present.
                 if (!string.IsNullOrEmpty(data.v206))
                 {
-                    jcxx.czkssj = Convert.ToString(data.czkssj.ToString("yyyy-MM-dd"));
-                    jcxx.czwcsj = Convert.ToString(data.czwcsj.ToString("yyyy-MM-dd"));
+                    jcxx.czkssj = data.czkssj.ToString("yyyy-MM-dd");
+                    jcxx.czwcsj = data.czwcsj.ToString("yyyy-MM-dd");
                 }
             }
             jcxx.fsqyczsx = fsqyf;

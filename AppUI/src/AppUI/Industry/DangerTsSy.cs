@@ -143,7 +143,7 @@ namespace AppUI.Industry
                             if (wzccczz > 0)
                             {
 
-                                nsl = Convert.ToDecimal(slglf + zghbgrggl + jintg) / Convert.ToDecimal(wzccczz);
+                                nsl = (slglf + zghbgrggl + jintg) / wzccczz;
 
                             }
                         }

@@ -93,7 +93,7 @@ namespace AppUI.NPrepay
 
                     if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        string sql = saveFileDialog1.FileName.ToString();
+                        string sql = saveFileDialog1.FileName;
                         // ".xls" is appended only when the chosen name lacks it anywhere. "a.xlsx"
                         // stays as is because it contains ".xls".
                         if (sql.IndexOf(".xls") < 0)
@@ -225,7 +225,7 @@ namespace AppUI.NPrepay
 
             if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string sql = saveFileDialog1.FileName.ToString();
+                string sql = saveFileDialog1.FileName;
                 if (sql.IndexOf(".xls") < 0)
                 {
                     sql += ".xls";
@@ -252,7 +252,7 @@ namespace AppUI.NPrepay
 
             if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string sql = saveFileDialog1.FileName.ToString();
+                string sql = saveFileDialog1.FileName;
                 if (sql.IndexOf(".xls") < 0)
                 {
                     sql += ".xls";
@@ -518,7 +518,7 @@ namespace AppUI.NPrepay
                     }
                 }
 
-                fpSpread1.Sheets[15].Cells[rowi - 1, 1].Text = System.Convert.ToString(InvBookList[i].InvName);
+                fpSpread1.Sheets[15].Cells[rowi - 1, 1].Text = InvBookList[i].InvName;
                 fpSpread1.Sheets[15].Cells[rowi - 1, 2].Text = InvBookList[i].InvQc.ToString("0.00");
                 fpSpread1.Sheets[15].Cells[rowi - 1, 3].Text = InvBookList[i].InvZj.ToString("0.00");
                 fpSpread1.Sheets[15].Cells[rowi - 1, 4].Text = InvBookList[i].InvCb.ToString("0.00");
@@ -981,7 +981,7 @@ namespace AppUI.NPrepay
                             break;
                         }
                     }
-                    this.fpSpread1.Sheets[j].Cells[fpintH, fpintL].Text = System.Convert.ToString(val.ToString("0.00"));
+                    this.fpSpread1.Sheets[j].Cells[fpintH, fpintL].Text = val.ToString("0.00");
                     // The sheet size is set again after each key is written.
                     this.fpSpread1.Sheets[j].RowCount = 70;
                     this.fpSpread1.Sheets[j].ColumnCount = 20;

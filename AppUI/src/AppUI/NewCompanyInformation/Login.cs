@@ -97,7 +97,7 @@ namespace AppUI.NewCompanyInformation
                                     // The live data file is expected beside the executable; the
                                     // backup copies from there to the chosen path.
                                     string localPath = AppDomain.CurrentDomain.BaseDirectory + "Tax.dat";
-                                    string filePath = saveFileDialog1.FileName.ToString();
+                                    string filePath = saveFileDialog1.FileName;
                                     new BLL.csh().Backup(localPath, filePath);
                                 }
 

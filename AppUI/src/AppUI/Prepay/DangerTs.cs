@@ -177,7 +177,7 @@ namespace AppUI.Prepay
             sfg.RestoreDirectory = true;
             if (sfg.ShowDialog() == DialogResult.OK)
             {
-                string name = sfg.FileName.ToString();
+                string name = sfg.FileName;
                 // The check finds ".xls" anywhere in the name, so the extension is appended only
                 // to a name that lacks it entirely.
                 if (name.IndexOf(".xls") < 0) name += ".xls";

@@ -275,7 +275,7 @@ namespace AppUI.Report
             {
                 for (int c = 0; c < fpSpread1.Sheets[i].Columns.Count; c++)
                 {
-                    if (fpSpread1.Sheets[i].Cells[r, c].Note != null && !string.IsNullOrEmpty(fpSpread1.Sheets[i].Cells[r, c].Note.ToString()))
+                    if (fpSpread1.Sheets[i].Cells[r, c].Note != null && !string.IsNullOrEmpty(fpSpread1.Sheets[i].Cells[r, c].Note))
                     {
                         // A white note indicator hides the note marker, so the column name does
                         // not show on screen or in print.
@@ -319,10 +319,10 @@ namespace AppUI.Report
             // The three shares are 25%, 25% and 5% of the total, each rounded to cents away from
             // zero. Example: 12345.67 gives 3086.42, 3086.42 and 617.28.
             decimal xsdse = Convert.ToDecimal(new jsClass().result("33490"));
-            fpSpread1.Sheets[i].Cells[5, 0].Value =Convert.ToDecimal( xsdse).ToString("0.00");
-            fpSpread1.Sheets[i].Cells[5, 3].Value = Math.Round(Convert.ToDecimal(xsdse) * Convert.ToDecimal(0.25), 2, MidpointRounding.AwayFromZero);
-            fpSpread1.Sheets[i].Cells[5, 5].Value = Math.Round(Convert.ToDecimal(xsdse) * Convert.ToDecimal(0.25), 2, MidpointRounding.AwayFromZero);
-            fpSpread1.Sheets[i].Cells[5, 7].Value = Math.Round(Convert.ToDecimal(xsdse) * Convert.ToDecimal(0.05), 2, MidpointRounding.AwayFromZero);
+            fpSpread1.Sheets[i].Cells[5, 0].Value =xsdse.ToString("0.00");
+            fpSpread1.Sheets[i].Cells[5, 3].Value = Math.Round(xsdse * Convert.ToDecimal(0.25), 2, MidpointRounding.AwayFromZero);
+            fpSpread1.Sheets[i].Cells[5, 5].Value = Math.Round(xsdse * Convert.ToDecimal(0.25), 2, MidpointRounding.AwayFromZero);
+            fpSpread1.Sheets[i].Cells[5, 7].Value = Math.Round(xsdse * Convert.ToDecimal(0.05), 2, MidpointRounding.AwayFromZero);
             int begrow = 8;
             List<Entity.Hzfzjgsdsfpb> List = new BLL.Hzfzjgsdsfpb().GetListArray("");
             // The template has fixed rows starting at row 8. With more than 13 entries, Count-3
@@ -346,13 +346,13 @@ namespace AppUI.Report
             {
                 fpSpread1.Sheets[i].Cells[begrow + r, 1].Text = List[r].Fzjgnsrsbh;
                 fpSpread1.Sheets[i].Cells[begrow + r, 2].Text = List[r].Fzjgmc;
-                fpSpread1.Sheets[i].Cells[begrow + r, 3].Text = Convert.ToDecimal(List[r].Yysr).ToString("0.00");
-                fpSpread1.Sheets[i].Cells[begrow + r, 4].Text = Convert.ToDecimal(List[r].Zgxc).ToString("0.00");
-                fpSpread1.Sheets[i].Cells[begrow + r, 5].Text = Convert.ToDecimal(List[r].Zcze).ToString("0.00");
+                fpSpread1.Sheets[i].Cells[begrow + r, 3].Text = List[r].Yysr.ToString("0.00");
+                fpSpread1.Sheets[i].Cells[begrow + r, 4].Text = List[r].Zgxc.ToString("0.00");
+                fpSpread1.Sheets[i].Cells[begrow + r, 5].Text = List[r].Zcze.ToString("0.00");
                 // The ratio is stored as a fraction and shown as a percentage with up to 8 places.
                 // Example: 0.123456789 becomes 12.3456789%.
-                fpSpread1.Sheets[i].Cells[begrow + r, 6].Text = Math.Round(Convert.ToDecimal( List[r].Fpbl*100),8,MidpointRounding.AwayFromZero) + "%";
-                fpSpread1.Sheets[i].Cells[begrow + r, 7].Text = Convert.ToDecimal(List[r].Fpsdse).ToString("0.00");
+                fpSpread1.Sheets[i].Cells[begrow + r, 6].Text = Math.Round(List[r].Fpbl*100,8,MidpointRounding.AwayFromZero) + "%";
+                fpSpread1.Sheets[i].Cells[begrow + r, 7].Text = List[r].Fpsdse.ToString("0.00");
             }
             // The total cell, [22,6] before rows are inserted, holds a fraction when the sheet
             // is read. It is rewritten as a percentage, so 0.4 becomes "40.00%".
@@ -788,15 +788,15 @@ namespace AppUI.Report
             {
                 if (fpSpread1.Sheets[i].Cells[begrow + j, 4].Text != "*")
                 {
-                    fpSpread1.Sheets[i].Cells[begrow + j, 4].Text = Convert.ToDecimal(List[j].zzje).ToString("0.00");
+                    fpSpread1.Sheets[i].Cells[begrow + j, 4].Text = List[j].zzje.ToString("0.00");
                 }
                 if (fpSpread1.Sheets[i].Cells[begrow + j, 5].Text != "*")
                 {
-                    fpSpread1.Sheets[i].Cells[begrow + j, 5].Text = Convert.ToDecimal(List[j].ssje).ToString("0.00");
+                    fpSpread1.Sheets[i].Cells[begrow + j, 5].Text = List[j].ssje.ToString("0.00");
                 }
                 if (fpSpread1.Sheets[i].Cells[begrow + j, 6].Text != "*")
                 {
-                    fpSpread1.Sheets[i].Cells[begrow + j, 6].Text = Convert.ToDecimal(List[j].nstzje).ToString("0.00");
+                    fpSpread1.Sheets[i].Cells[begrow + j, 6].Text = List[j].nstzje.ToString("0.00");
                 }
             }
         }
@@ -1247,7 +1247,7 @@ namespace AppUI.Report
                 for (int j = 2; j < 16; j++)
                 {
                     string text = fpSpread1.Sheets[2].Cells[i, j].Text;
-                    string note = (fpSpread1.Sheets[2].Cells[i, j].Note == null) ? "" : fpSpread1.Sheets[2].Cells[i, j].Note.ToString();
+                    string note = (fpSpread1.Sheets[2].Cells[i, j].Note == null) ? "" : fpSpread1.Sheets[2].Cells[i, j].Note;
                     fpSpread1.Sheets[2].Cells[i, j].NoteIndicatorColor = Color.White;
 
                     // Cell notes in rows 28–31 hold codes. A cell is ticked when its code followed
@@ -1632,9 +1632,9 @@ namespace AppUI.Report
                     // For every noted cell, the records are written from begrow downward, one row
                     // per record.
                     int temp = begrow;
-                    if (fpSpread1.Sheets[i].Cells[h, j].Note != null &&!string.IsNullOrEmpty(fpSpread1.Sheets[i].Cells[h,j].Note.ToString()))
+                    if (fpSpread1.Sheets[i].Cells[h, j].Note != null &&!string.IsNullOrEmpty(fpSpread1.Sheets[i].Cells[h,j].Note))
                     {
-                        string note = fpSpread1.Sheets[i].Cells[h, j].Note.ToString().Replace("\n", "");
+                        string note = fpSpread1.Sheets[i].Cells[h, j].Note.Replace("\n", "");
                         for (int m = 0; m < jwdt.Rows.Count; m++)
                         {
                             // The type is read from the DataTable column at the same index as the
@@ -1887,7 +1887,7 @@ namespace AppUI.Report
             save.RestoreDirectory = true;
             if (save.ShowDialog() == DialogResult.OK)
             {
-                string FILE_NAMEE = save.FileName.ToString();
+                string FILE_NAMEE = save.FileName;
                 // ".xls" is added only when it appears nowhere in the chosen name.
                 if (FILE_NAMEE.IndexOf(".xls") < 0) //被导出文件扩展名负值,则加上.xls
                     FILE_NAMEE += ".xls";

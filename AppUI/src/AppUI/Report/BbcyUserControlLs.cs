@@ -734,7 +734,7 @@ namespace AppUI.Report
             //保存
             if (s.ShowDialog() == DialogResult.OK)
             {
-                string filename = s.FileName.ToString();
+                string filename = s.FileName;
                 // ".xls" is appended when the chosen name does not contain it.
                 if (filename.IndexOf(".xls") < 0)
                 {

@@ -201,8 +201,8 @@ namespace AppUI.Report
                 // Codes are looked up with "13101" rewritten to "13010", so a rule that names
                 // 13101 is evaluated against item 13010's value. Both sides are rounded to 2
                 // places away from zero, so 0.005 becomes 0.01 before comparing.
-                gsvalue = Math.Round(Convert.ToDecimal(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr2[i].Replace("13101", "13010"))), 2, MidpointRounding.AwayFromZero);
-                gsvalue2 = Math.Round(Convert.ToDecimal(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr3[i].Replace("13101", "13010"))), 2, MidpointRounding.AwayFromZero);
+                gsvalue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr2[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
+                gsvalue2 = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr3[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
                 if (expr4[i] == "<")
                 {
                     if (gsvalue < gsvalue2)

@@ -152,7 +152,7 @@ namespace AppUI.Report
                         string S = fpSpread1.ActiveSheet.Cells[rownum, 0].Note.ToString();
                         for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                         {
-                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note.ToString() == S)
+                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note == S)
                             {
                                 fpSpread1.ActiveSheet.Cells[i, 0].Value = n;
                                 n++;
@@ -202,7 +202,7 @@ namespace AppUI.Report
                         string s = fpSpread1.ActiveSheet.Cells[rownum, 0].Note.ToString();
                         for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                         {
-                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note.ToString() == s)
+                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note == s)
                             {
                                 fpSpread1.ActiveSheet.Cells[i, 0].Value = n;
                                 n++;
@@ -252,7 +252,7 @@ namespace AppUI.Report
                         string s = fpSpread1.ActiveSheet.Cells[rownum, 0].Note.ToString();
                         for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                         {
-                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note.ToString() == s)
+                            if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note == s)
                             {
                                 fpSpread1.ActiveSheet.Cells[i, 0].Value = n;
                                 n++;
@@ -292,7 +292,7 @@ namespace AppUI.Report
                         string s = fpSpread1.ActiveSheet.Cells[rownum, 1].Note.ToString();
                         for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                         {
-                            if (fpSpread1.ActiveSheet.Cells[i, 1].Note != null && fpSpread1.ActiveSheet.Cells[i, 1].Note.ToString() == s)
+                            if (fpSpread1.ActiveSheet.Cells[i, 1].Note != null && fpSpread1.ActiveSheet.Cells[i, 1].Note == s)
                             {
                                 fpSpread1.ActiveSheet.Cells[i, 1].Value = n;
                                 n++;
@@ -460,7 +460,7 @@ namespace AppUI.Report
                                     n--;
                                     for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                                     {
-                                        if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note.ToString() == S)
+                                        if (fpSpread1.ActiveSheet.Cells[i, 0].Note != null && fpSpread1.ActiveSheet.Cells[i, 0].Note == S)
                                         {
                                             fpSpread1.ActiveSheet.Cells[i, 0].Value = n;
                                             n++;
@@ -480,7 +480,7 @@ namespace AppUI.Report
                                 n--;
                                 for (int i = e.Row; i < fpSpread1.ActiveSheet.Rows.Count; i++)
                                 {
-                                    if (fpSpread1.ActiveSheet.Cells[i, 1].Note != null && fpSpread1.ActiveSheet.Cells[i, 1].Note.ToString() == S)
+                                    if (fpSpread1.ActiveSheet.Cells[i, 1].Note != null && fpSpread1.ActiveSheet.Cells[i, 1].Note == S)
                                     {
                                         fpSpread1.ActiveSheet.Cells[i, 1].Value = n;
                                         n++;

@@ -1291,7 +1291,7 @@ namespace AppUI.Report
                     // Rows noted "N" or "glrrzj" belong to the inflow table. Every other row,
                     // including headings, goes to the outflow table. A row noted "N" adds nothing,
                     // because no name is read for it and only rows with a name are kept.
-                    if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && ((fpSpread1.Sheets[activeindex].Cells[i, 1].Note.ToString() == "N") || (fpSpread1.Sheets[activeindex].Cells[i, 1].Note.ToString() == "glrrzj")))
+                    if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && ((fpSpread1.Sheets[activeindex].Cells[i, 1].Note == "N") || (fpSpread1.Sheets[activeindex].Cells[i, 1].Note == "glrrzj")))
                     {
                         DataRow rowGL = glrrzj.NewRow();
                         rowGL["gljylx"] = "关联融入资金";

@@ -32,7 +32,7 @@ namespace AppUI.Report
             for (int i = 0; i < fpSpread1.Sheets[activeindex].Rows.Count; i++)
             {
                 // Only an "N" note in column B marks a main total row; "N+N" marks a subtotal.
-                if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && fpSpread1.Sheets[activeindex].Cells[i, 1].Note.ToString() == "N")
+                if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && fpSpread1.Sheets[activeindex].Cells[i, 1].Note == "N")
                 {
                     fpSpread1.Sheets[activeindex].Cells[6, 5, i, 5].CellType = amountCellType;
                     fpSpread1.Sheets[activeindex].Cells[6, 7, i, 8].CellType = amountCellType;
@@ -69,7 +69,7 @@ namespace AppUI.Report
                     // the rows below it.
                     sp = i + 1;
                 }
-                if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && fpSpread1.Sheets[activeindex].Cells[i, 1].Note.ToString() == "N+N")
+                if (fpSpread1.Sheets[activeindex].Cells[i, 1].Note != null && fpSpread1.Sheets[activeindex].Cells[i, 1].Note == "N+N")
                 {
                     fpSpread1.Sheets[activeindex].Cells[sp, 5, i, 5].CellType = amountCellType;
                     fpSpread1.Sheets[activeindex].Cells[sp, 7, i, 8].CellType = amountCellType;

@@ -444,11 +444,11 @@ namespace AppUI.Report
                             int n = 29;
                             for (int i = 0; i < fpSpread1.Sheets[s].RowCount; i++)
                             {
-                                if (fpSpread1.Sheets[s].Cells[i, 1].Note != null && fpSpread1.Sheets[s].Cells[i, 1].Note.ToString() == "N")
+                                if (fpSpread1.Sheets[s].Cells[i, 1].Note != null && fpSpread1.Sheets[s].Cells[i, 1].Note == "N")
                                 {
                                     m = i;
                                 }
-                                if (fpSpread1.Sheets[s].Cells[i, 1].Note != null && fpSpread1.Sheets[s].Cells[i, 1].Note.ToString() == "N+N")
+                                if (fpSpread1.Sheets[s].Cells[i, 1].Note != null && fpSpread1.Sheets[s].Cells[i, 1].Note == "N+N")
                                 {
                                     n = i;
                                 }
@@ -1065,7 +1065,7 @@ namespace AppUI.Report
                                 // Cells whose Note holds a field key get a transparent indicator,
                                 // so the keys are not flagged to the user. Null or empty notes are
                                 // left alone.
-                                if (fpSpread1.Sheets[s].Cells[i, j].Note != null && !string.IsNullOrEmpty(fpSpread1.Sheets[s].Cells[i, j].Note.ToString()))
+                                if (fpSpread1.Sheets[s].Cells[i, j].Note != null && !string.IsNullOrEmpty(fpSpread1.Sheets[s].Cells[i, j].Note))
                                 {
                                     fpSpread1.Sheets[s].Cells[i, j].NoteIndicatorColor = Color.Transparent;
                                 }

@@ -591,7 +591,7 @@ namespace AppUI.Report
                                     // their Value. The chosen entry is recorded in the Note, so an
                                     // empty Note means nothing was chosen.
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Note == null ||
-                                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Note.ToString()))
+                                        string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Note))
                                     {
                                         pd = false;
                                         MessageBox.Show("保存失败必填项为空");
@@ -621,7 +621,7 @@ namespace AppUI.Report
                                 if (j == 4 || j == 5)
                                 {
                                     if (fpSpread1.Sheets[activeindex].Cells[i, j].Note != null &&
-                                        !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Note.ToString()))
+                                        !string.IsNullOrEmpty(fpSpread1.Sheets[activeindex].Cells[i, j].Note))
                                     {
                                         pd = false;
                                         MessageBox.Show("保存失败必填项为空");

@@ -276,7 +276,7 @@ namespace AppUI.Report
                 {
                     sheet4.GetRow(invRow - 1).GetCell(0).SetCellValue(Convert.ToString(rowNo));
                 }
-                sheet4.GetRow(invRow - 1).GetCell(1).SetCellValue(Convert.ToString(invBookList[k].InvName));
+                sheet4.GetRow(invRow - 1).GetCell(1).SetCellValue(invBookList[k].InvName);
                 sheet4.GetRow(invRow - 1).GetCell(2).SetCellValue(invBookList[k].InvQc.ToString("0.00"));
                 sheet4.GetRow(invRow - 1).GetCell(3).SetCellValue(invBookList[k].InvZj.ToString("0.00"));
                 sheet4.GetRow(invRow - 1).GetCell(4).SetCellValue(invBookList[k].InvCb.ToString("0.00"));

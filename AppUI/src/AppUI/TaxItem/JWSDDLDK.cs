@@ -402,7 +402,7 @@ namespace AppUI.TaxItem
                     // These are the same formula for the indirect-credit rows. In this grid the
                     // Mssd and Mbyqndks columns are hidden, so their values come only from load,
                     // import or defaults.
-                    jwsddldkMed[i].Mbkqjwsd = Convert.ToDecimal(jwsddldkMed[i].Jwsdhswhssd) - Convert.ToDecimal(jwsddldkMed[i].Mbyqndks) - jwsddldkMed[i].Mssd;
+                    jwsddldkMed[i].Mbkqjwsd = jwsddldkMed[i].Jwsdhswhssd - jwsddldkMed[i].Mbyqndks - jwsddldkMed[i].Mssd;
                 }
                 dgvJwsdDldkMed.Refresh();
             }

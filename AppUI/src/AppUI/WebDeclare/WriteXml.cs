@@ -225,7 +225,7 @@ namespace AppUI.WebDeclare
             checkNd.TableName = "checkver";
             checkNd.Columns.Add("ver", System.Type.GetType("System.String"));
             DataRow rowver = checkNd.NewRow();
-            rowver["ver"] = Convert.ToString("2014");
+            rowver["ver"] = "2014";
             checkNd.Rows.Add(rowver);
 
             frds.Tables.Add(checkNd);
@@ -809,7 +809,7 @@ namespace AppUI.WebDeclare
             checkNd.TableName = "checkver";
             checkNd.Columns.Add("ver", System.Type.GetType("System.String"));
             DataRow rowver = checkNd.NewRow();
-            rowver["ver"] = Convert.ToString("2014");
+            rowver["ver"] = "2014";
             checkNd.Rows.Add(rowver);
 
             frds.Tables.Add(checkNd);
