@@ -48,8 +48,7 @@ namespace DAL
 
         public List<Entity.CountryRegion> GetListArrayNew(string strWhere)
         {
-            List<Entity.CountryRegion> list = new List<Entity.CountryRegion>();
-            return list;
+            return new List<Entity.CountryRegion>();
         }
 
         /// <summary>

@@ -96,8 +96,7 @@ namespace DAL
         public DataSet GetExcelData()
         {
             string sql = (" select EquName as 资产名称    ,EquClName as 资产所属类别名称,EquZz as 资产原值账载金额,EquJs as\t资产原值计税基础,EquBNJs as\t资产本年计提、摊消期间数,  EquAcN as 会计折旧摊销年限,EquTaN as\t税收折旧、摊销年限,EquJcz as\t净残值率,EquNzjl as 年折旧率,EquAcM as 会计本期折旧摊销额,EquTaM as\t税收本期折旧、摊销额,EquTz as 纳税调整额 from EquBook");
-            DataSet ds = SqlHelper.Query(sql);
-            return ds;
+            return SqlHelper.Query(sql);
 
         }
         /// <summary>

@@ -26,8 +26,7 @@ namespace DAL
             // Sums the three apportionment bases over all branch rows. With no rows, each sum
             // comes back as DBNull. The caller owns the open reader and must close it.
             string sql = "select sum(Yysr) as yysr,SUM(Zgxc) as zgxs,SUM(Zcze) as zcze from Hzfzjgsdsfpb ";
-            OleDbDataReader dr = SqlHelper.ExecuteReader(sql);
-            return dr;
+            return SqlHelper.ExecuteReader(sql);
 
         }
         /// <summary>

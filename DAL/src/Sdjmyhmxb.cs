@@ -402,8 +402,7 @@ namespace DAL
             strSql1.Append("update TaxItem set ");
             strSql1.Append("ValueItem=" + "'"+ tempvaule.Replace("'", "''") + "'");
             strSql1.Append(" where XMCode=" +"'"+ (ysgxbmodel.zbxmh ?? "").Replace("'", "''") + " ' ");
-            string sql = strSql1.ToString();
-            return sql;
+            return strSql1.ToString();
 
 
         }

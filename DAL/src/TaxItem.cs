@@ -364,8 +364,7 @@ namespace DAL
         {
             //正则表达式分隔 
             Regex r = new Regex("(?<=\\d|[()]|[[]|[]])(?=\\D|[()]|[[]|[]])|(?<=\\D|[()]|[[]|[]])(?=\\d|[()]|[[]|[]])");
-            string[] ss = r.Split(str);
-            return ss;
+            return r.Split(str);
         }
 
         /// <summary>

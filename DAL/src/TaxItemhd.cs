@@ -354,8 +354,7 @@ namespace DAL
         private string[] split(string str)
         {
             Regex regex = new Regex(@"(?<=\d|[()]|[[]|[]])(?=\D|[()]|[[]|[]])|(?<=\D|[()]|[[]|[]])(?=\d|[()]|[[]|[]])");
-            string[] ss = regex.Split(str);
-            return ss;
+            return regex.Split(str);
         }
 
         public object operation(string jsgs,List<Entity.TaxItemhd> table)

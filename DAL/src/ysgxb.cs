@@ -68,8 +68,7 @@ namespace DAL
         public string GetInfoByTable(string tname)
         {
              string sqlStr = " Select max(flag) as nd from Ysgxb  where ssb=?";
-            string object2 = SqlHelper.ExecuteScalar(sqlStr, new OleDbParameter("@ssb", tname ?? "")).ToString();
-            return object2;
+            return SqlHelper.ExecuteScalar(sqlStr, new OleDbParameter("@ssb", tname ?? "")).ToString();
         }
         #endregion  ExtensionMethod
         /// <summary>
