@@ -10,8 +10,7 @@ namespace BLL
         public static DataTable GetDataFun()
         {
             string txtsql = "select id,gsname,gscontent,gsdisplay from Wjset";
-            DataTable dt = Utility.SqlHelper.Query(txtsql).Tables[0];
-            return dt;
+            return Utility.SqlHelper.Query(txtsql).Tables[0];
         }
         public static string GetCjPath()
         {

@@ -107,8 +107,7 @@ namespace BLL
             OleDbParameter[] parameters = new OleDbParameter[] { new OleDbParameter("@ordercode", code ?? string.Empty) };
             // Only the first column, valueItem, is converted; a missing row gives null, and
             // Convert.ToDecimal turns null into 0. A DBNull value throws.
-            decimal value = Convert.ToDecimal(SqlHelper.ExecuteScalarOpenOnce("select valueItem,orderCode from taxItem where ordercode =?", parameters));
-            return value;
+            return Convert.ToDecimal(SqlHelper.ExecuteScalarOpenOnce("select valueItem,orderCode from taxItem where ordercode =?", parameters));
         }
     }
 }

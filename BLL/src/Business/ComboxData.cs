@@ -41,8 +41,7 @@ namespace BLL
 				sql += " and code='" + EscapeSql(code) + "' ";
 			}
 			sql += " order by cint(selectindex) asc  ";
-			DataTable dtTag = SqlHelper.Query(sql).Tables[0];
-			return dtTag;
+			return SqlHelper.Query(sql).Tables[0];
 		}
 		public int GetIndex(string tag, string code)
 		{

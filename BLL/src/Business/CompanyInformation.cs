@@ -488,8 +488,7 @@ public DataTable GetYJ()
 {
 // cint sorts classcode numerically, so "10" comes after "2", not before it.
 string strSql = "select * from FXYJ  where Fl='逻辑关系' order by cint(classcode) asc";
-DataTable dt = Utility.SqlHelper.Query(strSql).Tables[0];
-return dt;
+return Utility.SqlHelper.Query(strSql).Tables[0];
 }
 
 /// <summary>
@@ -547,8 +546,7 @@ public DataTable GetSbbd()
 {
 // Only returns whose tb flag is 1 are listed.
 string strSql = "select  *   from   Ndnssbb where tb=1";
-DataTable dt = Utility.SqlHelper.Query(strSql).Tables[0];
-return dt;
+return Utility.SqlHelper.Query(strSql).Tables[0];
 }
 }
 

@@ -37,8 +37,7 @@ namespace BLL
         {
             // The result is always an empty string; the fetched data set is not used.
             DataSet ds = dal.GetList();
-            string dj = "";
-            return dj;
+            return "";
         }
 
     }
