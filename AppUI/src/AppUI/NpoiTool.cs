@@ -9,8 +9,7 @@ namespace AppUI
         /// </summary>
         public static DataTable Import(string strFileName)
         {
-            DataTable dt = new DataTable();
-            return dt;
+            return new DataTable();
 
         }
     }

@@ -299,8 +299,7 @@ namespace AppUI.DEMO
         {
             get
             {
-                int m = Environment.OSVersion.Version.Major;
-                return m;
+                return Environment.OSVersion.Version.Major;
             }
         }
 

@@ -367,8 +367,7 @@ namespace AppUI.TaxItem
         {
             TimeSpan ts = Convert.ToDateTime(date) - TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1, 0, 0, 0, 0));
             //转化成10位数的整数时间戳
-            long timestamp = Convert.ToInt64(ts.TotalSeconds);
-            return timestamp;
+            return Convert.ToInt64(ts.TotalSeconds);
         }
         /// <summary>
         /// 申报表申报
@@ -623,8 +622,7 @@ namespace AppUI.TaxItem
             Dictionary<string, string> querystr2 = new Dictionary<string, string>();
             querystr2.Add("code", strcode1);
             string url = "http://www.taxservice.example/index.php/Home/Video/getVideoInfo/";
-            string k21 = Tool.Post(url, querystr2);
-            return k21;
+            return Tool.Post(url, querystr2);
 
         }
         /// <summary>

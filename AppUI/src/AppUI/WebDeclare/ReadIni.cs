@@ -31,8 +31,7 @@ namespace AppUI.WebDeclare
         private string NReturnsSubTableA(string st)
         {
             string[] mlStr;
-            string strRtn = string.Empty;
-            return strRtn;
+            return string.Empty;
         } 
 
        /// <summary>
@@ -604,8 +603,7 @@ namespace AppUI.WebDeclare
             // Freedom2 is '0' or '1'.
             string sqlwherestr = "(Freedom2='0'or Freedom2='" + temp + "')";
 
-            List<Entity.TaxItem> lsItems = new BLL.TaxItem().GetListArrayAll(sqlwherestr);
-            return lsItems;
+            return new BLL.TaxItem().GetListArrayAll(sqlwherestr);
         }
 
         /// <summary>

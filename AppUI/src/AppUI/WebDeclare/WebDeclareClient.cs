@@ -200,8 +200,7 @@ namespace AppUI.WebDeclare
         public string[] GetRegistrationTypes()
         {
             BLL.Dm_dj_djzclx bll = new BLL.Dm_dj_djzclx();
-            string[] types = bll.GetStrList();
-            return types;
+            return bll.GetStrList();
 
         }
     }

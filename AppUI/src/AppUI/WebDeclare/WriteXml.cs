@@ -837,8 +837,7 @@ namespace AppUI.WebDeclare
             }
             string where = "(Freedom2='0'or Freedom2='" + Freedom2 + "')";
 
-            List<Entity.TaxItem> Listip = new BLL.TaxItem().GetListArrayAll(where);
-            return Listip;
+            return new BLL.TaxItem().GetListArrayAll(where);
         }
     }
 }
