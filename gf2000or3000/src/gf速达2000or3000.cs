@@ -91,8 +91,7 @@ namespace gf速达2000or3000
             // give the result the expected shape.
             string sqlstr = "select distinct left(YearMon,4) as yea,''as pat from balance order by 1";
 
-            DataTable dt = SqlHelper.ExecuteDataset(conn, CommandType.Text, sqlstr).Tables[0];
-            return dt;
+            return SqlHelper.ExecuteDataset(conn, CommandType.Text, sqlstr).Tables[0];
         }
 
         public override List<string> GetztDataFile()

@@ -145,9 +145,7 @@ namespace gf速达5000
 
         override public List<string> GetztDataFile()
         {
-            List<string> listTableName = new List<string>();
-
-            return listTableName;
+            return new List<string>();
         }
 
         override public 接口设计.CWParameter OutParameter()

@@ -50,9 +50,8 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             string connectionString = conn.ConnectionString;
             // val holds the ledger base name and tex its display name, in ledger-number order.
             string sqlztqm = "select gsdbztxx_base as val,gsdbztxx_ztmc  as tex from cwmaster..gsdbztxx order by gsdbztxx_ztbh";
-            DataTable dtZTname = SqlHelper.ExecuteDataset(connectionString,
+            return SqlHelper.ExecuteDataset(connectionString,
                  CommandType.Text, sqlztqm).Tables[0];
-            return dtZTname;
 
         }
 
@@ -75,9 +74,8 @@ namespace gf浪潮MyGS_pSeries_6.X_10.X
             // names, e.g. ZWPZK2015 gives 2015; the second adds the configured fiscal year with an
             // empty pat.
             string sql = "select  isnull(substring(name,6,4),'') as pat,substring(name,6,4) as yea from sysobjects where name LIKE 'ZWPZK%' AND len(name)=9 union all select  '',F_Val from " + schemaOwner + ".LSCONF  where f_vkey='ZW_KJND'";
-            DataTable dt = SqlHelper.ExecuteDataset(sqlstringon,
+            return SqlHelper.ExecuteDataset(sqlstringon,
                  CommandType.Text, sql).Tables[0];
-            return dt;
         }
 
         public override List<string> GetztDataFile()

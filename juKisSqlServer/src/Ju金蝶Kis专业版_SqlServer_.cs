@@ -99,9 +99,8 @@ namespace ju金蝶Kis专业版_SqlServer_
              + "exec(@sql)";
             // Throws if the batch returns no result set, for example when no database qualifies
             // and exec runs an empty string.
-            DataTable dt = SqlHelper.ExecuteDataset(conn.ConnectionString,
+            return SqlHelper.ExecuteDataset(conn.ConnectionString,
                 CommandType.Text, sql).Tables[0];
-            return dt;
         }
         public override DataTable GetYear()
         {
@@ -111,10 +110,9 @@ namespace ju金蝶Kis专业版_SqlServer_
             // pasted into the SQL text unquoted, so it must be a plain database name. Both columns
             // hold the same year, one for display and one as the value.
             string sql = " SELECT DISTINCT Fyear as yea,Fyear as pat FROM {DBName}.dbo.t_Voucher";
-            DataTable dt = SqlHelper.ExecuteDataset(conn.ConnectionString,
+            return SqlHelper.ExecuteDataset(conn.ConnectionString,
                 CommandType.Text,
                 Regex.Replace(sql, "{.+?}", cp.ZtName)).Tables[0];
-            return dt;
         }
         public override List<string> GetztDataFile()
         {

@@ -74,8 +74,7 @@ namespace jujspaccesss
             conn = "Data Source=" + cp.ZtName+";Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin";
             // Each distinct voucher year becomes one booking year; pat is always empty.
             string cmdText = "SELECT  distinct intyear as yea,''as pat  FROM voucher";
-            DataTable table = OleDbHelper.ExecuteDataset(conn, CommandType.Text, cmdText).Tables[0];
-            return table;
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, cmdText).Tables[0];
         }
 
         public override List<string> GetztDataFile()

@@ -55,8 +55,7 @@ namespace jusfcwaccess
             // GetYear and the GetztDataFile and GetztTable methods build the same expression, so
             // they must stay identical or the matching fails.
             string sqlzt = "select '"+ SqlText(datapath) +"DB4F_'+cstr(序号)+'.mdb'as val,企业代码+' '+企业名称 as tex from company";
-            DataTable dsztname = OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqlzt).Tables[0];
-            return dsztname;
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqlzt).Tables[0];
         }
 
         public override System.Data.DataTable GetYear()
@@ -64,8 +63,7 @@ namespace jusfcwaccess
             // Rows are kept only when the path built from companyid equals the chosen ledger path,
             // which links Account rows to the company chosen from GetZtName.
             string sqlyear = "select distinct accountyear as yea,'' as pat from  Account where '" + SqlText(datapath) + "DB4F_'+cstr(companyid)+'.mdb'='" + SqlText(cp.ZtName) + "'";
-            DataTable ldt = OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqlyear).Tables[0];
-            return ldt; 
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqlyear).Tables[0];
         }
 
         public override CWParameter OutParameter()

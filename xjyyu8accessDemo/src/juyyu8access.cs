@@ -48,8 +48,7 @@ namespace xjyyu8accessDemo
         public override DataTable GetZtName()
         {
             string terxt = "SELECT cAcc_Id as val,cstr(cAcc_Id)+' '+cAcc_Name+' '+ cUnitName as  tex FROM UA_Account ORDER BY 1";
-            DataTable dtLoad = OleDbHelper.ExecuteDataset(conn, CommandType.Text, terxt).Tables[0];
-            return dtLoad;
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, terxt).Tables[0];
         }
         public override DataTable GetYear()
         {
@@ -59,8 +58,7 @@ namespace xjyyu8accessDemo
             // Builds the year database path as account path + \ZT + account id + \ + year +
             // \UFDATA.MDB, e.g. ZT001\2008\UFDATA.MDB for account 001 and year 2008.
             string sqltext = "select distinct cAcc_Path+'\\ZT'+cstr(a.cACC_id)+'\\'+cstr(b.iYear)+'\\UFDATA.MDB' as pat, b.iYear as yea from UA_ACCount a  ,UA_Period b where a.cAcc_Id=b.cAcc_Id and a.cAcc_id='" + ztName + "'";
-            DataTable dtLoad = OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqltext).Tables[0];
-            return dtLoad;
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, sqltext).Tables[0];
         }
 
         public override CWParameter OutParameter()

@@ -135,9 +135,7 @@ namespace zentarex
             // cp.ZtName is used as the database file name inside the Data folder.
             string a = setupPath + "\\Data\\" + cp.ZtName;
             conn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + a + " ";
-            DataTable dtDb = OleDbHelper.ExecuteDataset(conn, CommandType.Text, sql).Tables[0];
-
-            return dtDb;
+            return OleDbHelper.ExecuteDataset(conn, CommandType.Text, sql).Tables[0];
         }
 
         public override List<string> GetztDataFile()
