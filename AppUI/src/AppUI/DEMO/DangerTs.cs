@@ -1474,10 +1474,10 @@ namespace AppUI.DEMO
                         // Template rows 37 to 41 hold the years for the enterprise indicators.
                         for (int qyzszx = rowqyzszb - 5; qyzszx < rowqyzszb; qyzszx++)
                         {
-                            string striuy = (this.fpSpread1.Sheets[0].Cells[qyzszx, 0].Value).ToString();
-                            if (striuy == "2015")
+                            string year = (this.fpSpread1.Sheets[0].Cells[qyzszx, 0].Value).ToString();
+                            if (year == "2015")
                             {
-                                var drfxs = dt.Select("ssnd='" + striuy + "'");
+                                var drfxs = dt.Select("ssnd='" + year + "'");
                                 string hydl = string.Empty;
                                 string gm = string.Empty;
                                 if (drfxs.Length > 0)
@@ -1521,7 +1521,7 @@ namespace AppUI.DEMO
                                 }
                             }
 
-                            var ndfxze = dt.Select("ssnd ='" + striuy + "'");
+                            var ndfxze = dt.Select("ssnd ='" + year + "'");
                             if (ndfxze != null && ndfxze.Length > 0)
                             {                             
                                 decimal yysrsum = ndfxze[0]["YYSR"] != null && ndfxze[0]["YYSR"] != DBNull.Value ? Convert.ToDecimal(ndfxze[0]["YYSR"].ToString()) : 0;
@@ -1564,10 +1564,10 @@ namespace AppUI.DEMO
                         // Template rows 44 to 48 hold the years for the period expense block.
                         for (int qyzszx = rowqjfyzb - 5; qyzszx < rowqjfyzb; qyzszx++)
                         {
-                            string striuy = (this.fpSpread1.Sheets[0].Cells[qyzszx, 0].Value).ToString();
-                            if (striuy == "2015")
+                            string year = (this.fpSpread1.Sheets[0].Cells[qyzszx, 0].Value).ToString();
+                            if (year == "2015")
                             {
-                                var drfxs = dt.Select("ssnd='" + striuy + "'");
+                                var drfxs = dt.Select("ssnd='" + year + "'");
                                 string hydl = string.Empty;
                                 string gm = string.Empty;
                                 if (drfxs.Length > 0)
@@ -1614,7 +1614,7 @@ namespace AppUI.DEMO
                                 }
                             }
 
-                            var ndfxze = dt.Select("ssnd ='" + striuy + "'");
+                            var ndfxze = dt.Select("ssnd ='" + year + "'");
                             if (ndfxze != null && ndfxze.Length > 0)
                             {
                                 decimal yysrsum = ndfxze[0]["YYSR"] != null && ndfxze[0]["YYSR"] != DBNull.Value ? Convert.ToDecimal(ndfxze[0]["YYSR"].ToString()) : 0;

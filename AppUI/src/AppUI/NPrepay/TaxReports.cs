@@ -934,15 +934,15 @@ namespace AppUI.NPrepay
 
         private void readINI()
         {
-            decimal sysetpyet = new BLL.CompanyInformation().GetModel().AccSystem;
+            decimal accSystem = new BLL.CompanyInformation().GetModel().AccSystem;
             string valitem = "0";
             // Tax items are loaded when Freedom2 is '0' or matches this system group: 1 below 2, 2
             // at exactly 2, 3 above 2.
-            if (sysetpyet < 2.0M)
+            if (accSystem < 2.0M)
             {
                 valitem = "1";
             }
-            else if (sysetpyet == 2.0M)
+            else if (accSystem == 2.0M)
             {
                 valitem = "2";
             }

@@ -719,8 +719,8 @@ namespace AppUI.TaxItem
             decimal curv = e.RowIndex == 8 ? curvalue : Convert.ToDecimal(dg.Rows[8].Cells[columbj].Value);
             // Row 10 must not exceed the absolute value of row 9. For example, row 9 = −300 with
             // row 10 = 200 passes, but row 10 = 400 gives −100 and the edit is cancelled.
-            decimal ttt = Math.Abs(curv) - tartvalue;
-            if (ttt < 0)
+            decimal difference = Math.Abs(curv) - tartvalue;
+            if (difference < 0)
             {
                 e.Cancel = true;
                 string text = dg.Columns[columbj].HeaderText + "第10行【" + tartvalue.ToString("0.00") + "】必须≤" + tarname + "第9行【" + curv.ToString("0.00") + "】";

@@ -106,7 +106,7 @@ namespace AppUI.WebDeclare
 
                 if (sections[i] == "SB_SBZL_SDSZSFS")
                 {
-                    string v401 = new BLL.CompanyInformation().GetModel().hdfs.ToString();
+                    string hdfs = new BLL.CompanyInformation().GetModel().hdfs.ToString();
                     newtb = bd.SB_SBZL_SDSZSFS();
                     dr = newtb.NewRow();
                     for (int j = 0; j < strKey.Count; j++)//列
@@ -127,11 +127,11 @@ namespace AppUI.WebDeclare
                             // hdfs "2" takes YSSDL from item 10 and "3" from item 13; any other
                             // hdfs leaves YSSDL unset. The same switch maps HDFS_DM to "01", "02"
                             // or "03" further down.
-                            if (v401 == "2")
+                            if (hdfs == "2")
                             {
                                 dr[key] = comm.GetValueItemnd("10");
                             }
-                            else if (v401 == "3")
+                            else if (hdfs == "3")
                             {
 
                                 dr[key] = comm.GetValueItemnd("13");
@@ -149,11 +149,11 @@ namespace AppUI.WebDeclare
                         }
                         else if (key == "HDFS_DM")
                         {
-                            if (v401 == "2")
+                            if (hdfs == "2")
                             {
                                 dr[key] = "01";
                             }
-                            else if (v401 == "3")
+                            else if (hdfs == "3")
                             {
 
                                 dr[key] = "02";
@@ -177,7 +177,7 @@ namespace AppUI.WebDeclare
                 if (sections[i] == "biao")
                 {
 
-                    string v401 = new BLL.CompanyInformation().GetModel().hdfs.ToString();
+                    string hdfs = new BLL.CompanyInformation().GetModel().hdfs.ToString();
 
                     newtb = bd.SB_SB_QYSDSYJDSBB_B();
                     dr = newtb.NewRow();
@@ -231,17 +231,17 @@ namespace AppUI.WebDeclare
                             // IndexOutOfRangeException and a non-integer tail throws
                             // FormatException. Going through Int32 drops leading zeros, so "X:025"
                             // also looks up "25".
-                            int varesn = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
-                            dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(varesn)));
+                            int itemCode = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
+                            dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(itemCode)));
                         }
-                        else if (v401 == "2") //查账征收
+                        else if (hdfs == "2") //查账征收
                         {
                             // Under hdfs "2" only the keys listed here and L02 are filled. Any
                             // other line key the INI lists stays unset in the row.
                             if (key == "L01" || key == "L03" || key=="L01_NEW"||key=="L02_NEW"||key=="L03_NEW"||key=="YHJE"||key=="GZLXSR"||key=="DFZFZJLXSR"||key=="LXHL"||key=="FYLZJSR"||key=="QTMSSR"||key=="JBZS")
                             {
-                                Int32 varesn = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
-                                dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(varesn)));
+                                Int32 itemCode = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
+                                dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(itemCode)));
                                 // YHBZ and XWQYBZ are set only from the rounded YHJE amount: above
                                 // zero gives "Y" for both, zero or negative gives "N". The table
                                 // must have both columns.
@@ -266,22 +266,22 @@ namespace AppUI.WebDeclare
                             }
                             if(key=="L02")
                             {
-                                Int32 varesn = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
+                                Int32 itemCode = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
                                 // L02 here and L05 below keep three decimals through getvalueL05;
                                 // every other amount keeps two.
-                                dr[key] = getvalueL05(comm.GetValueItemnd(Convert.ToString(varesn)));
+                                dr[key] = getvalueL05(comm.GetValueItemnd(Convert.ToString(itemCode)));
 
                             }
 
                         }
-                        else if (v401 == "3")
+                        else if (hdfs == "3")
                         {
                             // Under hdfs "3" only L04, L06, YHJE and L05 are filled. YHJE sets the
                             // same two flags as under hdfs "2".
                             if (key == "L04" || key == "L06" || key=="YHJE")
                             {
-                                Int32 varesn = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
-                                dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(varesn)));
+                                Int32 itemCode = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
+                                dr[key] = getvalue(comm.GetValueItemnd(Convert.ToString(itemCode)));
                                 if (key == "YHJE")
                                 {
                                     if (Convert.ToDecimal(dr[key]) > 0)
@@ -300,8 +300,8 @@ namespace AppUI.WebDeclare
                             }
                             if (key == "L05")
                             {
-                                Int32 varesn = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
-                                dr[key] = getvalueL05(comm.GetValueItemnd(Convert.ToString(varesn)));
+                                Int32 itemCode = Convert.ToInt32(value.Split(':')[1]);//财务报表只有单元格坐标
+                                dr[key] = getvalueL05(comm.GetValueItemnd(Convert.ToString(itemCode)));
 
                             }
                         }
@@ -344,8 +344,8 @@ namespace AppUI.WebDeclare
                         {
                             // Keeps the text before the first '#', trimmed: "name # note" gives
                             // "name". A value with no '#' is only trimmed.
-                            string[] nudel = value.Split('#');
-                            string nstr = nudel[0].Trim();
+                            string[] parts = value.Split('#');
+                            string nstr = parts[0].Trim();
                             dr[key] = nstr;
                         }
                         else if (key == "ZLZJZL_DM")
@@ -554,8 +554,8 @@ namespace AppUI.WebDeclare
                             }
                             else if (key == "ZLZJZL_MC")
                             {
-                                string[] nudel = value.Split('#');
-                                string nstr = nudel[0].Trim();
+                                string[] parts = value.Split('#');
+                                string nstr = parts[0].Trim();
                                 dr[key] = nstr;
                             }
                             else if (key == "ZLZJZL_DM")
@@ -866,8 +866,8 @@ namespace AppUI.WebDeclare
                         }
                         else if (key == "ZLZJZL_MC")
                         {
-                            string[] nudel = value.Split('#');
-                            string nstr = nudel[0].Trim();
+                            string[] parts = value.Split('#');
+                            string nstr = parts[0].Trim();
                             dr[key] = nstr;
                         }
                         else 
