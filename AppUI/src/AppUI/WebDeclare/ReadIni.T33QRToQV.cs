@@ -49,24 +49,24 @@ namespace AppUI.WebDeclare
                     DataRow row = dataTable.NewRow();
                     for (int j = 0; j < keys.Count; j++)
                     {
-                        string text1 = keys[j];
-                        string text2 = keyValues[j];
-                        if (text1 == "TBRQ")
+                        string key = keys[j];
+                        string value = keyValues[j];
+                        if (key == "TBRQ")
                         {
                             // The filing date is always today's date from the local clock, and the
                             // template value is ignored. In a custom format string "-" is a
                             // literal, so the separator is a hyphen under every culture.
-                            row[text1] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
-                        else if (text1 == "ZLZJZL_DM")
+                        else if (key == "ZLZJZL_DM")
                         {
                             // Every occurrence of "23" is replaced, not just a leading one. "2301"
                             // becomes "3301", and "1234" becomes "1334".
-                            row[text1] = text2.Replace("23", "33");
+                            row[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            row[text1] = text2;
+                            row[key] = value;
                         }
                     }
                     dataTable.Rows.Add(row);
@@ -117,52 +117,52 @@ namespace AppUI.WebDeclare
                     DataRow row3 = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
-                        string text3 = keys[m];
-                        string str3 = keyValues[m];
-                        if (text3 == "JSJDM")
+                        string key = keys[m];
+                        string value = keyValues[m];
+                        if (key == "JSJDM")
                         {
                             // JSJDM is not filled, so the column keeps its default.
                             continue;
                         }
-                        if (text3 == "NSRMC")
+                        if (key == "NSRMC")
                         {
                             // The name, year and identification number come from compi, not from
                             // the template.
-                            row3[text3] = this.compi.v402;
+                            row3[key] = this.compi.v402;
                             continue;
                         }
-                        if (text3 == "ND")
+                        if (key == "ND")
                         {
-                            row3[text3] = this.compi.v403;
+                            row3[key] = this.compi.v403;
                             continue;
                         }
-                        if (text3 == "NSRSBH")
+                        if (key == "NSRSBH")
                         {
-                            row3[text3] = this.compi.v401;
+                            row3[key] = this.compi.v401;
                             continue;
                         }
-                        if (text3 == "TBRQ")
+                        if (key == "TBRQ")
                         {
-                            row3[text3] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row3[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
-                        if (text3 == "ZLZJZL_DM")
+                        if (key == "ZLZJZL_DM")
                         {
                             // As in the SBZL section, every "23" in the code becomes "33".
-                            row3[text3] = str3.Replace("23", "33");
+                            row3[key] = value.Replace("23", "33");
                             continue;
                         }
-                        if (text3 == "ZLZJZL_MC")
+                        if (key == "ZLZJZL_MC")
                         {
                             // Only the text before the first '#' is kept, trimmed: "Name # note"
                             // gives "Name". A value without '#' is kept whole and trimmed, and an
                             // empty value gives an empty string.
-                            string[] strArray = str3.Split(new char[] { '#' });
+                            string[] strArray = value.Split(new char[] { '#' });
                             string str4 = strArray[0].Trim();
-                            row3[text3] = str4;
+                            row3[key] = str4;
                             continue;
                         }
-                        row3[text3] = str3;
+                        row3[key] = value;
                     }
                     dataTable.Rows.Add(row3);
                 }
@@ -199,19 +199,19 @@ namespace AppUI.WebDeclare
                     DataRow row = dataTable.NewRow();
                     for (int j = 0; j < keys.Count; j++)
                     {
-                        string text1 = keys[j];
-                        string text2 = keyValues[j];
-                        if (text1 == "TBRQ")
+                        string key = keys[j];
+                        string value = keyValues[j];
+                        if (key == "TBRQ")
                         {
-                            row[text1] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
-                        else if (text1 == "ZLZJZL_DM")
+                        else if (key == "ZLZJZL_DM")
                         {
-                            row[text1] = text2.Replace("23", "33");
+                            row[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            row[text1] = text2;
+                            row[key] = value;
                         }
                     }
                     dataTable.Rows.Add(row);
@@ -220,44 +220,44 @@ namespace AppUI.WebDeclare
                 {
                     dataTable = data.CreateQysdsSnbfyhmxb2014Table();
                     DataRow row2 = dataTable.NewRow();
-                    string str3 = "1";
+                    string v201 = "1";
                     // The initial "1" is always overwritten. decimal.ToString keeps the stored
                     // scale and uses the current culture, so 1.0m is passed to GetComType as
                     // "1.0", not "1".
                     decimal d = this.compi.v201;
-                    str3 = d.ToString();
-                    string comType = new BLL.CompanyInformation().GetComType(str3);
+                    v201 = d.ToString();
+                    string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem item = new BLL.TaxItem();
                     // This selects the items for this company type plus those whose Freedom2 is
                     // '0', ordered by OrderCode. Single quotes in the type are doubled so it stays
                     // one string literal: O'K becomes 'O''K'.
-                    string str5 = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
+                    string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
                     // Tables[0] requires the query to return at least one table.
-                    DataTable table3 = item.GetListBywhere(str5).Tables[0];
+                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
-                        string text3 = keys[k];
-                        string text4 = keyValues[k];
-                        if (text3 == "SKQSRQ")
+                        string key = keys[k];
+                        string value = keyValues[k];
+                        if (key == "SKQSRQ")
                         {
                             // The tax period runs from Y-01-01 to Y-12-31, where Y is the year
                             // from a freshly loaded company model rather than from compi.
                             // Convert.ToDateTime throws FormatException if that year does not form
                             // a parseable date.
-                            row2[text3] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-01-01").ToString("yyyy-MM-dd");
+                            row2[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-01-01").ToString("yyyy-MM-dd");
                         }
-                        else if (text3 == "SKZZRQ")
+                        else if (key == "SKZZRQ")
                         {
-                            row2[text3] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-12-31").ToString("yyyy-MM-dd");
+                            row2[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-12-31").ToString("yyyy-MM-dd");
                         }
-                        else if (text3 == "TBRQ")
+                        else if (key == "TBRQ")
                         {
-                            text3 = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            key = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
                         else
                         {
                             // JBR and SLRQ are not tax items, so their columns are left unset.
-                            if ((text3 == "JBR") || (text3 == "SLRQ"))
+                            if ((key == "JBR") || (key == "SLRQ"))
                             {
                                 continue;
                             }
@@ -265,11 +265,11 @@ namespace AppUI.WebDeclare
                             // matched with a DataTable.Select filter. If no item has that code,
                             // rowArray[0] throws IndexOutOfRangeException. If several match, the
                             // first returned is used.
-                            DataRow[] rowArray = table3.Select("XMCode='" + text4 + "'");
+                            DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
                             DataRow row3 = rowArray[0];
                             // ValueItem is rounded to two places away from zero, so 0.005 becomes
                             // 0.01. Convert.ToDecimal throws if it is DBNull.
-                            row2[text3] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                            row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                         }
                     }
                     dataTable.Rows.Add(row2);
@@ -281,47 +281,47 @@ namespace AppUI.WebDeclare
                     DataRow row4 = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
-                        string text5 = keys[m];
-                        string str7 = keyValues[m];
-                        if (text5 == "JSJDM")
+                        string key = keys[m];
+                        string value = keyValues[m];
+                        if (key == "JSJDM")
                         {
                             continue;
                         }
-                        if (text5 == "NSRMC")
+                        if (key == "NSRMC")
                         {
-                            row4[text5] = this.compi.v402;
+                            row4[key] = this.compi.v402;
                             continue;
                         }
-                        if (text5 == "ND")
+                        if (key == "ND")
                         {
-                            row4[text5] = this.compi.v403;
+                            row4[key] = this.compi.v403;
                             continue;
                         }
-                        if (text5 == "NSRSBH")
+                        if (key == "NSRSBH")
                         {
-                            row4[text5] = this.compi.v401;
+                            row4[key] = this.compi.v401;
                             continue;
                         }
-                        if (text5 == "TBRQ")
+                        if (key == "TBRQ")
                         {
-                            row4[text5] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_DM")
+                        if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[text5] = str7.Replace("23", "33");
+                            row4[key] = value.Replace("23", "33");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_MC")
+                        if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = str7.Split(new char[] { '#' });
+                            string[] strArray2 = value.Split(new char[] { '#' });
                             string str8 = strArray2[0].Trim();
-                            row4[text5] = str8;
+                            row4[key] = str8;
                             continue;
                         }
-                        row4[text5] = str7;
+                        row4[key] = value;
                     }
                     dataTable.Rows.Add(row4);
                 }
@@ -360,19 +360,19 @@ namespace AppUI.WebDeclare
                     DataRow row = dataTable.NewRow();
                     for (int j = 0; j < keys.Count; j++)
                     {
-                        string text1 = keys[j];
-                        string text2 = keyValues[j];
-                        if (text1 == "TBRQ")
+                        string key = keys[j];
+                        string value = keyValues[j];
+                        if (key == "TBRQ")
                         {
-                            row[text1] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
-                        else if (text1 == "ZLZJZL_DM")
+                        else if (key == "ZLZJZL_DM")
                         {
-                            row[text1] = text2.Replace("23", "33");
+                            row[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            row[text1] = text2;
+                            row[key] = value;
                         }
                     }
                     dataTable.Rows.Add(row);
@@ -428,47 +428,47 @@ namespace AppUI.WebDeclare
                     DataRow row3 = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
-                        string text3 = keys[m];
-                        string str3 = keyValues[m];
-                        if (text3 == "JSJDM")
+                        string key = keys[m];
+                        string value = keyValues[m];
+                        if (key == "JSJDM")
                         {
                             continue;
                         }
-                        if (text3 == "NSRMC")
+                        if (key == "NSRMC")
                         {
-                            row3[text3] = this.compi.v402;
+                            row3[key] = this.compi.v402;
                             continue;
                         }
-                        if (text3 == "ND")
+                        if (key == "ND")
                         {
-                            row3[text3] = this.compi.v403;
+                            row3[key] = this.compi.v403;
                             continue;
                         }
-                        if (text3 == "NSRSBH")
+                        if (key == "NSRSBH")
                         {
-                            row3[text3] = this.compi.v401;
+                            row3[key] = this.compi.v401;
                             continue;
                         }
-                        if (text3 == "TBRQ")
+                        if (key == "TBRQ")
                         {
-                            row3[text3] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row3[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
-                        if (text3 == "ZLZJZL_DM")
+                        if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row3[text3] = str3.Replace("23", "33");
+                            row3[key] = value.Replace("23", "33");
                             continue;
                         }
-                        if (text3 == "ZLZJZL_MC")
+                        if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray = str3.Split(new char[] { '#' });
+                            string[] strArray = value.Split(new char[] { '#' });
                             string str4 = strArray[0].Trim();
-                            row3[text3] = str4;
+                            row3[key] = str4;
                             continue;
                         }
-                        row3[text3] = str3;
+                        row3[key] = value;
                     }
                     dataTable.Rows.Add(row3);
                 }
@@ -505,19 +505,19 @@ namespace AppUI.WebDeclare
                     DataRow row = dataTable.NewRow();
                     for (int j = 0; j < keys.Count; j++)
                     {
-                        string text1 = keys[j];
-                        string text2 = keyValues[j];
-                        if (text1 == "TBRQ")
+                        string key = keys[j];
+                        string value = keyValues[j];
+                        if (key == "TBRQ")
                         {
-                            row[text1] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
-                        else if (text1 == "ZLZJZL_DM")
+                        else if (key == "ZLZJZL_DM")
                         {
-                            row[text1] = text2.Replace("23", "33");
+                            row[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            row[text1] = text2;
+                            row[key] = value;
                         }
                     }
                     dataTable.Rows.Add(row);
@@ -526,29 +526,29 @@ namespace AppUI.WebDeclare
                 {
                     dataTable = data.CreateQysdsSdjmyhmxb2014Table();
                     DataRow row2 = dataTable.NewRow();
-                    string str3 = "1";
+                    string v201 = "1";
                     // decimal.ToString keeps the stored scale and uses the current culture, so
                     // 1.0m is passed as "1.0".
                     decimal d = this.compi.v201;
-                    str3 = d.ToString();
-                    string comType = new BLL.CompanyInformation().GetComType(str3);
+                    v201 = d.ToString();
+                    string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem item = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
                     // ordered by OrderCode. Quotes in the type are doubled so it stays one
                     // literal.
-                    string str5 = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable table3 = item.GetListBywhere(str5).Tables[0];
+                    string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
+                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
-                        string text3 = keys[k];
-                        string text4 = keyValues[k];
+                        string key = keys[k];
+                        string value = keyValues[k];
                         // If no item has this code, rowArray[0] throws IndexOutOfRangeException.
                         // If several match, the first returned is used.
-                        DataRow[] rowArray = table3.Select("XMCode='" + text4 + "'");
+                        DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
                         DataRow row3 = rowArray[0];
                         // The amount is rounded to two places away from zero. A DBNull ValueItem
                         // throws.
-                        row2[text3] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                        row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                     }
                     dataTable.Rows.Add(row2);
                 }
@@ -559,47 +559,47 @@ namespace AppUI.WebDeclare
                     DataRow row4 = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
-                        string text5 = keys[m];
-                        string str7 = keyValues[m];
-                        if (text5 == "JSJDM")
+                        string key = keys[m];
+                        string value = keyValues[m];
+                        if (key == "JSJDM")
                         {
                             continue;
                         }
-                        if (text5 == "NSRMC")
+                        if (key == "NSRMC")
                         {
-                            row4[text5] = this.compi.v402;
+                            row4[key] = this.compi.v402;
                             continue;
                         }
-                        if (text5 == "ND")
+                        if (key == "ND")
                         {
-                            row4[text5] = this.compi.v403;
+                            row4[key] = this.compi.v403;
                             continue;
                         }
-                        if (text5 == "NSRSBH")
+                        if (key == "NSRSBH")
                         {
-                            row4[text5] = this.compi.v401;
+                            row4[key] = this.compi.v401;
                             continue;
                         }
-                        if (text5 == "TBRQ")
+                        if (key == "TBRQ")
                         {
-                            row4[text5] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_DM")
+                        if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[text5] = str7.Replace("23", "33");
+                            row4[key] = value.Replace("23", "33");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_MC")
+                        if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = str7.Split(new char[] { '#' });
+                            string[] strArray2 = value.Split(new char[] { '#' });
                             string str8 = strArray2[0].Trim();
-                            row4[text5] = str8;
+                            row4[key] = str8;
                             continue;
                         }
-                        row4[text5] = str7;
+                        row4[key] = value;
                     }
                     dataTable.Rows.Add(row4);
                 }
@@ -635,19 +635,19 @@ namespace AppUI.WebDeclare
                     DataRow row = dataTable.NewRow();
                     for (int j = 0; j < keys.Count; j++)
                     {
-                        string text1 = keys[j];
-                        string text2 = keyValues[j];
-                        if (text1 == "TBRQ")
+                        string key = keys[j];
+                        string value = keyValues[j];
+                        if (key == "TBRQ")
                         {
-                            row[text1] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                         }
-                        else if (text1 == "ZLZJZL_DM")
+                        else if (key == "ZLZJZL_DM")
                         {
-                            row[text1] = text2.Replace("23", "33");
+                            row[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            row[text1] = text2;
+                            row[key] = value;
                         }
                     }
                     dataTable.Rows.Add(row);
@@ -656,30 +656,30 @@ namespace AppUI.WebDeclare
                 {
                     dataTable = data.CreateQysdsDkssdemxb2014Table();
                     DataRow row2 = dataTable.NewRow();
-                    string str3 = "1";
+                    string v201 = "1";
                     // The initial "1" is always overwritten. The stored scale carries into the
                     // string, so 1.0m gives "1.0".
                     decimal d = this.compi.v201;
-                    str3 = d.ToString();
-                    string comType = new BLL.CompanyInformation().GetComType(str3);
+                    v201 = d.ToString();
+                    string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem item = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
                     // ordered by OrderCode. Quotes in the type are doubled so it stays one
                     // literal.
-                    string str5 = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable table3 = item.GetListBywhere(str5).Tables[0];
+                    string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
+                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
-                        string text3 = keys[k];
-                        string text4 = keyValues[k];
+                        string key = keys[k];
+                        string value = keyValues[k];
                         // A code with no matching item makes rowArray[0] throw
                         // IndexOutOfRangeException. With several matches, the first returned is
                         // used.
-                        DataRow[] rowArray = table3.Select("XMCode='" + text4 + "'");
+                        DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
                         DataRow row3 = rowArray[0];
                         // The amount is rounded to two places away from zero, so 2.345 becomes
                         // 2.35. A DBNull ValueItem throws.
-                        row2[text3] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                        row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                     }
                     dataTable.Rows.Add(row2);
                 }
@@ -690,47 +690,47 @@ namespace AppUI.WebDeclare
                     DataRow row4 = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
-                        string text5 = keys[m];
-                        string str7 = keyValues[m];
-                        if (text5 == "JSJDM")
+                        string key = keys[m];
+                        string value = keyValues[m];
+                        if (key == "JSJDM")
                         {
                             continue;
                         }
-                        if (text5 == "NSRMC")
+                        if (key == "NSRMC")
                         {
-                            row4[text5] = this.compi.v402;
+                            row4[key] = this.compi.v402;
                             continue;
                         }
-                        if (text5 == "ND")
+                        if (key == "ND")
                         {
-                            row4[text5] = this.compi.v403;
+                            row4[key] = this.compi.v403;
                             continue;
                         }
-                        if (text5 == "NSRSBH")
+                        if (key == "NSRSBH")
                         {
-                            row4[text5] = this.compi.v401;
+                            row4[key] = this.compi.v401;
                             continue;
                         }
-                        if (text5 == "TBRQ")
+                        if (key == "TBRQ")
                         {
-                            row4[text5] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_DM")
+                        if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[text5] = str7.Replace("23", "33");
+                            row4[key] = value.Replace("23", "33");
                             continue;
                         }
-                        if (text5 == "ZLZJZL_MC")
+                        if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = str7.Split(new char[] { '#' });
+                            string[] strArray2 = value.Split(new char[] { '#' });
                             string str8 = strArray2[0].Trim();
-                            row4[text5] = str8;
+                            row4[key] = str8;
                             continue;
                         }
-                        row4[text5] = str7;
+                        row4[key] = value;
                     }
                     dataTable.Rows.Add(row4);
                 }
