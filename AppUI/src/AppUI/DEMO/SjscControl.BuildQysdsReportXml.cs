@@ -177,25 +177,25 @@ namespace AppUI.DEMO
 			// fsqyczsx is built from the text of v206. "一般性税务处理" gives "0", and with "特殊性税务处理" as
 			// well it gives "0,1". "特殊性税务处理" alone gives "1". Any text containing "否" overrides
 			// these with "2". If nothing matches, the value stays empty.
-			string text2 = "";
+			string fsqyczsx = "";
 			if (model.v206.Contains("一般性税务处理"))
 			{
-				text2 = "0";
+				fsqyczsx = "0";
 				if (model.v206.Contains("特殊性税务处理"))
 				{
-					text2 += ",1";
+					fsqyczsx += ",1";
 				}
 			}
 			else
 			{
 				if (model.v206.Contains("特殊性税务处理"))
 				{
-					text2 = "1";
+					fsqyczsx = "1";
 				}
 			}
 			if (model.v206.Contains("否"))
 			{
-				text2 = "2";
+				fsqyczsx = "2";
 			}
 			else
 			{
@@ -205,7 +205,7 @@ namespace AppUI.DEMO
 					qyjcxxbForm.OperationEndTime = model.czwcsj.ToString("yyyy-MM-dd");
 				}
 			}
-			qyjcxxbForm.EnterpriseDisposalMatter = text2;
+			qyjcxxbForm.EnterpriseDisposalMatter = fsqyczsx;
 			// Both dates are written here whatever v206 holds, so the assignment inside the branch
 			// above has no lasting effect of its own.
 			qyjcxxbForm.OperationStartTime = model.czkssj.ToString("yyyy-MM-dd");
@@ -291,11 +291,11 @@ namespace AppUI.DEMO
 					}
 				}
 			}
-			string text3 = "1";
+			string tableVersion = "1";
 			// The version value starts as "1" and is passed through PublicMethod.GetQysdsndsbtbb
 			// before it is stored.
-			text3 = PublicMethod.GetQysdsndsbtbb(text3);
-			qyjcxxbForm.IncomeTaxAnnualTable = text3;
+			tableVersion = PublicMethod.GetQysdsndsbtbb(tableVersion);
+			qyjcxxbForm.IncomeTaxAnnualTable = tableVersion;
 			qyjcxxbForm.AgentName = model.Jbr;
 			qyjcxxbForm.AgentIdNumber = model.Jbrzyzjhm;
 			qyjcxxbForm.AgentDeclarationDate = CompanyInformation.Model.Instance.fwqtime;
@@ -2000,65 +2000,65 @@ namespace AppUI.DEMO
 			}
 			sBQysdsczzsNbbywbw.OtherTaxSubsection = form109010;
 			hXZGSB10071Request.BusinessData = sBQysdsczzsNbbywbw;
-			string text4 = PublicMethod.ObjectToXmlSerializer(hXZGSB10071Request);
-			string path2 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Top2.xml");
-			string path3 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Footer.xml");
-			string text5 = "";
-			string text6 = "";
+			string xml = PublicMethod.ObjectToXmlSerializer(hXZGSB10071Request);
+			string headerPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Top2.xml");
+			string footerPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\Footer.xml");
+			string header = "";
+			string footer = "";
 			// Data\Top2.xml and Data\Footer.xml must exist. Opening either one throws if it is
 			// missing, before anything is written or queued.
-			using (FileStream fileStream = new FileStream(path2, FileMode.Open, FileAccess.Read))
+			using (FileStream fileStream = new FileStream(headerPath, FileMode.Open, FileAccess.Read))
 			{
 				using (StreamReader streamReader = new StreamReader(fileStream))
 				{
 					// The header template has the placeholder "zgswksfj", which is replaced with
 					// the tax office code of the current registration.
-					text5 = streamReader.ReadToEnd().Replace("zgswksfj", CompanyInformation.Model.Instance.djvo.zgswskfjDm);
+					header = streamReader.ReadToEnd().Replace("zgswksfj", CompanyInformation.Model.Instance.djvo.zgswskfjDm);
 				}
 			}
-			using (FileStream fileStream = new FileStream(path3, FileMode.Open, FileAccess.Read))
+			using (FileStream fileStream = new FileStream(footerPath, FileMode.Open, FileAccess.Read))
 			{
 				using (StreamReader streamReader = new StreamReader(fileStream))
 				{
-					text6 = streamReader.ReadToEnd();
+					footer = streamReader.ReadToEnd();
 				}
 			}
 			// XmlSerializer names the root after the request class. The tax authority expects a
 			// taxML root with an xsi:type of HXZGSB10071Request, so the closing tag is renamed
 			// first and the xsd namespace declaration is dropped.
-			text4 = text4.Replace("</HXZGSB10071Request", "</taxML").Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
+			xml = xml.Replace("</HXZGSB10071Request", "</taxML").Replace("xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"", "");
 			// The opening root tag gets the type, the schemaLocation and the default namespace the
 			// filing format requires. Without these the request cannot be checked against its
 			// schema.
-			text4 = text4.Replace("<HXZGSB10071Request", "<taxML xsi:type=\"HXZGSB10071Request\" xsi:schemaLocation=\"http://www.chinatax.gov.cn/dataspec/ TaxMLBw_HXZG_SB_10071_Request_V1.0.xsd\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
+			xml = xml.Replace("<HXZGSB10071Request", "<taxML xsi:type=\"HXZGSB10071Request\" xsi:schemaLocation=\"http://www.chinatax.gov.cn/dataspec/ TaxMLBw_HXZG_SB_10071_Request_V1.0.xsd\" xmlns=\"http://www.chinatax.gov.cn/dataspec/\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\"");
 			// Some classes carry a trailing "1" in their names to tell them apart from same-named
 			// types. The serializer prints those names as element names, so the suffix is stripped
 			// back to the names the schema expects.
-			text4 = text4.Replace("qyzygdjfhqkGridlbVo1", "qyzygdjfhqkGridlbVo").Replace("qyjcxxbForm1", "qyjcxxbForm").Replace("A000000Ywbd1", "A000000Ywbd").Replace("A000000YwbdQyzygdjfhqkGrid1", "A000000YwbdQyzygdjfhqkGrid");
+			xml = xml.Replace("qyzygdjfhqkGridlbVo1", "qyzygdjfhqkGridlbVo").Replace("qyjcxxbForm1", "qyjcxxbForm").Replace("A000000Ywbd1", "A000000Ywbd").Replace("A000000YwbdQyzygdjfhqkGrid1", "A000000YwbdQyzygdjfhqkGrid");
 			// Line breaks are removed so the body can be joined straight onto the header and
 			// footer text, and so the whole declaration stays on one line in the '#'-separated
 			// batch.
-			text4 = text4.Replace("\r", "").Replace("\n", "");
-			text4 = text5 + text4;
+			xml = xml.Replace("\r", "").Replace("\n", "");
+			xml = header + xml;
 			// The header file can end with a byte order mark, which would then sit between the
 			// header and the taxML root. It is removed so the root follows the header directly.
 			// Any "21300wsbs00" is also rewritten to the same value that slrxm is set to above.
-			text4 = text4.Replace("\ufeff<taxML", "<taxML").Replace("21300wsbs00", "21300xtbs00");
-			text4 += text6;
-			string path4 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
+			xml = xml.Replace("\ufeff<taxML", "<taxML").Replace("21300wsbs00", "21300xtbs00");
+			xml += footer;
+			string outputPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
 			// UTF-8 is written without a byte order mark, so the file starts directly with the
 			// header text.
 			UTF8Encoding enc = new UTF8Encoding(false);
-			using (StreamWriter streamWriter = new StreamWriter(path4, false, enc))
+			using (StreamWriter streamWriter = new StreamWriter(outputPath, false, enc))
 			{
-				streamWriter.WriteLine(text4);
+				streamWriter.WriteLine(xml);
 			}
 			// Entries in serviceId and declarationBody are separated by '#' and are paired by
 			// position. Each call must append to both, in the same order, or a service id ends up
 			// matched with the wrong declaration.
 			string rootName = "GT3/JMQYSDSCZZSNBSAVE/1.0";
 			this.serviceId = this.serviceId + rootName + "#";
-			this.declarationBody = this.declarationBody + text4 + "#";
+			this.declarationBody = this.declarationBody + xml + "#";
 		}
 	}
 }

@@ -476,19 +476,19 @@ namespace AppUI.TaxItem
                     try
                     {
                         var f = sbxxvo.GetType().GetField(item.Name);
-                        var a = f.GetValue(sbxxvo);
-                        if (a == null || a.ToString() == "0")
+                        var fieldValue = f.GetValue(sbxxvo);
+                        if (fieldValue == null || fieldValue.ToString() == "0")
                         {
-                            int num = ("<" + item.Name + ">").Length;
-                            string str5 = "<" + item.Name + ">";
-                            int num5 = bwdata.IndexOf(str5) + num;
-                            int num2 = bwdata.IndexOf("</" + item.Name + ">");
-                            int num3 = num2 - num5;
-                            object str3 = new object();
-                            if (num5 != -1 && num5 > 0 && num5 > num && num2 != -1 && num2 > 0)
+                            int openTagLength = ("<" + item.Name + ">").Length;
+                            string openTag = "<" + item.Name + ">";
+                            int start = bwdata.IndexOf(openTag) + openTagLength;
+                            int end = bwdata.IndexOf("</" + item.Name + ">");
+                            int length = end - start;
+                            object text = new object();
+                            if (start != -1 && start > 0 && start > openTagLength && end != -1 && end > 0)
                             {
-                                str3 = bwdata.Substring(num5, num3);
-                                var y = Convert.ChangeType(str3, f.FieldType);
+                                text = bwdata.Substring(start, length);
+                                var y = Convert.ChangeType(text, f.FieldType);
                                 f.SetValue(sbxxvo, y);
                             }
                         }
@@ -516,12 +516,12 @@ namespace AppUI.TaxItem
         {
             string xmwz = string.Empty;
             int bq1len = ("<" + bgbq).Length;
-            int num5 = bwdata.IndexOf("<" + bgbq);
-            int num2 = bwdata.IndexOf("</" + endbq + ">");
-            int num3 = num2 - num5;
-            if (num5 != 16777215 && num5 > 0 && num2 != 16777215 && num2 > 0)
+            int start = bwdata.IndexOf("<" + bgbq);
+            int end = bwdata.IndexOf("</" + endbq + ">");
+            int length = end - start;
+            if (start != 16777215 && start > 0 && end != 16777215 && end > 0)
             {
-                xmwz = bwdata.Substring(num5, num3);
+                xmwz = bwdata.Substring(start, length);
             }
             return xmwz;
         }
