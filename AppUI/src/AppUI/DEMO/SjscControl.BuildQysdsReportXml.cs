@@ -363,107 +363,107 @@ namespace AppUI.DEMO
 			// with tb='1', but its section object is always assigned to the request. Schedules
 			// that are not filed are therefore serialized as empty section elements rather than
 			// being left out.
-			DataRow[] array2 = sbbd.Select("bdbh='A100000' and tb='1'");
-			if (array2.Length > 0)
+			DataRow[] filedRows = sbbd.Select("bdbh='A100000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				SB287ZbForm sB287ZbForm = new SB287ZbForm();
 				WriteReportFields(listtaxitem, sB287ZbForm, "SB287NbbBcqtxxVO");
 				mainSection.zbForm = sB287ZbForm;
 			}
 			sBQysdsczzsNbbywbw.Form287Section = mainSection;
-			array2 = sbbd.Select("bdbh='A101010' and tb='1'");
+			filedRows = sbbd.Select("bdbh='A101010' and tb='1'");
 			// Revenue and cost schedules depend on the company type: "1" uses the general forms,
 			// "2" uses the financial forms and "3" uses the public-institution form. Only the one
 			// that matches type is filled, even if others are marked.
-			if (type == "1" && array2.Length > 0)
+			if (type == "1" && filedRows.Length > 0)
 			{
 				GeneralIncomeDetailForm ybqysrmxbForm = new GeneralIncomeDetailForm();
 				WriteReportFields(listtaxitem, ybqysrmxbForm, "ybqysrmxbVO");
 				generalRevenueSection.GeneralIncomeForm = ybqysrmxbForm;
 			}
 			sBQysdsczzsNbbywbw.GeneralIncomeSection = generalRevenueSection;
-			array2 = sbbd.Select("bdbh='A101020' and tb='1'");
-			if (type == "2" && array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A101020' and tb='1'");
+			if (type == "2" && filedRows.Length > 0)
 			{
 				FinancialIncomeDetailForm jrqysrmxbForm = new FinancialIncomeDetailForm();
 				WriteReportFields(listtaxitem, jrqysrmxbForm, "jrqysrmxbVO");
 				foreignRevenueSection.FinancialIncomeForm = jrqysrmxbForm;
 			}
 			sBQysdsczzsNbbywbw.FinancialIncomeSection = foreignRevenueSection;
-			array2 = sbbd.Select("bdbh='A102010' and tb='1'");
-			if (type == "1" && array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A102010' and tb='1'");
+			if (type == "1" && filedRows.Length > 0)
 			{
 				GeneralEnterpriseCostForm ybqycbzcmxbForm = new GeneralEnterpriseCostForm();
 				WriteReportFields(listtaxitem, ybqycbzcmxbForm, "ybqycbzcmxbVO");
 				generalCostSection.GeneralCostForm = ybqycbzcmxbForm;
 			}
 			sBQysdsczzsNbbywbw.GeneralCostSection = generalCostSection;
-			array2 = sbbd.Select("bdbh='A102020' and tb='1'");
-			if (type == "2" && array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A102020' and tb='1'");
+			if (type == "2" && filedRows.Length > 0)
 			{
 				FinancialEnterpriseAssetsForm jrqyzcmxbForm = new FinancialEnterpriseAssetsForm();
 				WriteReportFields(listtaxitem, jrqyzcmxbForm, "jrqyzcmxbVO");
 				foreignCostSection.FinancialCostForm = jrqyzcmxbForm;
 			}
 			sBQysdsczzsNbbywbw.FinancialCostSection = foreignCostSection;
-			array2 = sbbd.Select("bdbh='A103000' and tb='1'");
-			if (type == "3" && array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A103000' and tb='1'");
+			if (type == "3" && filedRows.Length > 0)
 			{
 				PublicUnitIncomeExpenseForm sydwmjfykzzsrzcmxbForm = new PublicUnitIncomeExpenseForm();
 				WriteReportFields(listtaxitem, sydwmjfykzzsrzcmxbForm, "sydwmjfykzzsrzcMxbVO");
 				publicServiceSection.ExemptIncomeForm = sydwmjfykzzsrzcmxbForm;
 			}
 			sBQysdsczzsNbbywbw.ExemptIncomeSection = publicServiceSection;
-			array2 = sbbd.Select("bdbh='A104000' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A104000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				PeriodExpenseDetailForm qjfymxbForm = new PeriodExpenseDetailForm();
 				WriteReportFields(listtaxitem, qjfymxbForm, "qjfymxbVO");
 				expenseShareSection.PeriodExpenseForm = qjfymxbForm;
 			}
 			sBQysdsczzsNbbywbw.PeriodExpenseSection = expenseShareSection;
-			array2 = sbbd.Select("bdbh='A105000' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				nstzxmmxbForm nstzxmmxbForm = new nstzxmmxbForm();
 				WriteReportFields(listtaxitem, nstzxmmxbForm, "nstzxmmxbVO");
 				adjustmentItemSection.nstzxmmxbForm = nstzxmmxbForm;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection = adjustmentItemSection;
-			array2 = sbbd.Select("bdbh='A105010' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105010' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				DeemedSaleTaxAdjustmentForm stxshfdckfqytdywnstzmxbForm = new DeemedSaleTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, stxshfdckfqytdywnstzmxbForm, "stxshfdckfqytdywnstzmxbVO");
 				equityTransferSection.SalesAdjustmentForm = stxshfdckfqytdywnstzmxbForm;
 			}
 			sBQysdsczzsNbbywbw.SalesAdjustmentSection = equityTransferSection;
-			array2 = sbbd.Select("bdbh='A105020' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105020' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				DeferredRevenueTaxAdjustmentForm waqzfszqrsrnstzmxbForm = new DeferredRevenueTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, waqzfszqrsrnstzmxbForm, "waqzfszqrsrnstzMxbVO");
 				assetLossSection.ForeignIncomeAdjustmentForm = waqzfszqrsrnstzmxbForm;
 			}
 			sBQysdsczzsNbbywbw.ForeignIncomeAdjustmentSection = assetLossSection;
-			array2 = sbbd.Select("bdbh='A105030' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105030' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				InvestmentIncomeTaxAdjustmentForm tzsynstzmxbForm = new InvestmentIncomeTaxAdjustmentForm();
 				WriteReportFields(listtaxitem, tzsynstzmxbForm, "tzsynstzmxbVO");
 				investmentSection.InvestmentAdjustmentForm = tzsynstzmxbForm;
 			}
 			sBQysdsczzsNbbywbw.InvestmentAdjustmentSection = investmentSection;
-			array2 = sbbd.Select("bdbh='A105040' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105040' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				LossOffsetAdjustmentForm zxytczxzjnstzmxbForm = new LossOffsetAdjustmentForm();
 				WriteReportFields(listtaxitem, zxytczxzjnstzmxbForm, "zxytczxzjnstzmxbVO");
 				provisionSection.SpecialDeductionAdjustmentForm = zxytczxzjnstzmxbForm;
 			}
 			sBQysdsczzsNbbywbw.SpecialDeductionAdjustmentSection = provisionSection;
-			array2 = sbbd.Select("bdbh='A105050' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105050' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				ZgDetailForm zgxcnstzmxbForm = new ZgDetailForm();
 				WriteReportFields(listtaxitem, zgxcnstzmxbForm, "zgxcnstzmxbVO");
@@ -474,16 +474,16 @@ namespace AppUI.DEMO
 				form105050.zgxcnstzmxbForm = zgxcnstzmxbForm;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection5 = form105050;
-			array2 = sbbd.Select("bdbh='A105060' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105060' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				GgDetailVO ggfhywxcfkndnstzmxbVO = new GgDetailVO();
 				WriteReportFields(listtaxitem, ggfhywxcfkndnstzmxbVO, "ggfhywxcfkndnstzmxbVO");
 				form105060.ggfhywxcfkndnstzMxbForm = ggfhywxcfkndnstzmxbVO;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection6 = form105060;
-			array2 = sbbd.Select("bdbh='A105070' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105070' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form105070Grid a105070YwbdJzzcnstzMxbGrid = new Form105070Grid();
 				List<Entity.JzzcNstzmxb> listArray = new BLL.JzzcNstzmxb().GetListArray();
@@ -509,8 +509,8 @@ namespace AppUI.DEMO
 				form105070.jzzcnstzMxbGrid = a105070YwbdJzzcnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection7 = form105070;
-			array2 = sbbd.Select("bdbh='A105080' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105080' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form105080Grid a105080YwbdZczjtxqkjnstzMxbGrid = new Form105080Grid();
 				DataSet list2 = new BLL.EquBook().GetList();
@@ -574,8 +574,8 @@ namespace AppUI.DEMO
 				form105080.zczjtxqkjnstzMxbGrid = a105080YwbdZczjtxqkjnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection8 = form105080;
-			array2 = sbbd.Select("bdbh='A105090' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105090' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form105090Grid a105090YwbdZcsssqkcjnstzMxbGrid = new Form105090Grid();
 				List<ZcsssqkcRowVO> list4 = new List<ZcsssqkcRowVO>();
@@ -622,8 +622,8 @@ namespace AppUI.DEMO
 				form105090.zcsssqkcjnstzMxbGrid = a105090YwbdZcsssqkcjnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection9 = form105090;
-			array2 = sbbd.Select("bdbh='A105100' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105100' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form105100Grid a105100YwbdQyzcnstzMxbGrid = new Form105100Grid();
 				List<QyzcRowVO> list5 = new List<QyzcRowVO>();
@@ -674,16 +674,16 @@ namespace AppUI.DEMO
 				form105100.qyzcnstzMxbGrid = a105100YwbdQyzcnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection10 = form105100;
-			array2 = sbbd.Select("bdbh='A105110' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105110' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				ZcxbqDetailVO zcxbqnstzmxbVO = new ZcxbqDetailVO();
 				WriteReportFields(listtaxitem, zcxbqnstzmxbVO, "zcxbqnstzmxbVO");
 				form105110.zcxbqnstzMxbForm = zcxbqnstzmxbVO;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection11 = form105110;
-			array2 = sbbd.Select("bdbh='A105120' and tb='1'");
-			if (type == "2" && array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A105120' and tb='1'");
+			if (type == "2" && filedRows.Length > 0)
 			{
 				Form105120Grid form105120Grid = new Form105120Grid();
 				List<TshyzbjRowVO> list6 = new List<TshyzbjRowVO>();
@@ -718,8 +718,8 @@ namespace AppUI.DEMO
 				form105120.tshyzbjnstzMxbGrid = form105120Grid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection12 = form105120;
-			array2 = sbbd.Select("bdbh='A106000' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A106000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				QysdsmbksmDetailVO qysdsmbksmxsbbVO = new QysdsmbksmDetailVO();
 				WriteReportFields(listtaxitem, qysdsmbksmxsbbVO, "qysdsmbksmxsbbForm");
@@ -765,16 +765,16 @@ namespace AppUI.DEMO
 					}
 				}
 			}
-			array2 = sbbd.Select("bdbh='A107010' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107010' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				MsjjsrjjjkcyhmForm msjjsrjjjkcyhmxForm = new MsjjsrjjjkcyhmForm();
 				WriteReportFields(listtaxitem, msjjsrjjjkcyhmxForm, "msjjsrjjjkcyhmxbVO");
 				form107010.msjjsrjjjkcyhmxForm = msjjsrjjjkcyhmxForm;
 			}
 			sBQysdsczzsNbbywbw.LossSection = form107010;
-			array2 = sbbd.Select("bdbh='A107011' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107011' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form107011Grid a107011YwbdFhtjdjmqyzjdgxmxGrid = new Form107011Grid();
 				List<Entity.FHGxhlmxb> listArray2 = new BLL.FHGxhlmxb().GetListArray();
@@ -810,8 +810,8 @@ namespace AppUI.DEMO
 				form107011.gptzhjForm = gptzhjForm;
 			}
 			sBQysdsczzsNbbywbw.LossSubsection1 = form107011;
-			array2 = sbbd.Select("bdbh='A107012' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107012' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form107012Grid a107012YwbdYffyjjkcyhmxbGrid = new Form107012Grid();
 				DataSet list2 = new BLL.YffyjjkcYhmxb().GetList("");
@@ -871,8 +871,8 @@ namespace AppUI.DEMO
 				form107012.yffyjjkcyhjbxxForm = yffyjjkcyhjbxxFormVO;
 			}
 			sBQysdsczzsNbbywbw.LossSubsection2 = form107012;
-			array2 = sbbd.Select("bdbh='A107020' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107020' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				DataSet list2 = new BLL.Sdjmyhmxb().GetList("");
 				Form107020NlmfyxmGrid a107020YwbdNlmfyxmGrid = new Form107020NlmfyxmGrid();
@@ -1370,16 +1370,16 @@ namespace AppUI.DEMO
 				form107020.sdjmyhmxbhjForm = sdjmyhmxbhjForm;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSection = form107020;
-			array2 = sbbd.Select("bdbh='A107030' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107030' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				dkynssdemxbFormVO dkynssdemxbFormVO = new dkynssdemxbFormVO();
 				WriteReportFields(listtaxitem, dkynssdemxbFormVO, "dkynssdemxbVONew");
 				form107030.dkynssdemxbForm = dkynssdemxbFormVO;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSection3 = form107030;
-			array2 = sbbd.Select("bdbh='A107040' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107040' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				JmsdsyhmxbForm jmsdsyhmxbForm = new JmsdsyhmxbForm();
 				WriteReportFields(listtaxitem, jmsdsyhmxbForm, "jmsdsyhmxbVONew");
@@ -1408,8 +1408,8 @@ namespace AppUI.DEMO
 				form107040.jmsdsyhmxbForm = jmsdsyhmxbForm;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSection4 = form107040;
-			array2 = sbbd.Select("bdbh='A107041' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107041' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form107041Grid a107041YwbdGxjsqyyhmxfyGrid = new Form107041Grid();
 				DataSet list2 = new BLL.GxjsqyYhmxb().GetList("");
@@ -1542,8 +1542,8 @@ namespace AppUI.DEMO
 				form107041.gxjsqyyhmxzbForm = gxjsqyyhmxzbFormVO;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSubsection1 = form107041;
-			array2 = sbbd.Select("bdbh='A107042' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107042' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				RjjcdlqyyhqkjmxbVO rjjcdlqyyhqkjmxbFormVO = new RjjcdlqyyhqkjmxbVO();
 				DataSet list2 = new BLL.Rjjcdlqyyhmxb().GetList("");
@@ -1763,16 +1763,16 @@ namespace AppUI.DEMO
 				form107042.rjjcdlqyyhqkjmxbForm = rjjcdlqyyhqkjmxbFormVO;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSubsection2 = form107042;
-			array2 = sbbd.Select("bdbh='A107050' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A107050' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				SedmyhmxbForm sedmyhmxbForm = new SedmyhmxbForm();
 				WriteReportFields(listtaxitem, sedmyhmxbForm, "SedmyhmxbForm");
 				form107050.sedmyhmxbForm = sedmyhmxbForm;
 			}
 			sBQysdsczzsNbbywbw.PreferentialTaxSection5 = form107050;
-			array2 = sbbd.Select("bdbh='A108000' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A108000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form108000Grid a108000YwbdJwsdssdmMxbGrid = new Form108000Grid();
 				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
@@ -1823,8 +1823,8 @@ namespace AppUI.DEMO
 				form108000.jwsdssdmMxbGrid = a108000YwbdJwsdssdmMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSection = form108000;
-			array2 = sbbd.Select("bdbh='A108010' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A108010' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form108010Grid a108010YwbdJwsdnstzhsdMxbGrid = new Form108010Grid();
 				List<JwsdnstzhsdmxbRowVO> list18 = new List<JwsdnstzhsdmxbRowVO>();
@@ -1859,8 +1859,8 @@ namespace AppUI.DEMO
 				form108010.jwsdnstzhsdMxbGrid = a108010YwbdJwsdnstzhsdMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection1 = form108010;
-			array2 = sbbd.Select("bdbh='A108020' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A108020' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form108020Grid a108020YwbdJwsdnstzhsdMxbGrid = new Form108020Grid();
 				List<JwfzjgmbksmxbRowVO> list19 = new List<JwfzjgmbksmxbRowVO>();
@@ -1894,8 +1894,8 @@ namespace AppUI.DEMO
 				form108020.jwsdnstzhsdMxbGrid = a108020YwbdJwsdnstzhsdMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection2 = form108020;
-			array2 = sbbd.Select("bdbh='A108030' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A108030' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form108030Grid a108030YwbdKndjzdmjwsdsMxbGrid = new Form108030Grid();
 				List<KndjzdmjwsdsmxbRowVO> list20 = new List<KndjzdmjwsdsmxbRowVO>();
@@ -1929,16 +1929,16 @@ namespace AppUI.DEMO
 				form108030.kndjzdmjwsdsMxbGrid = a108030YwbdKndjzdmjwsdsMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection3 = form108030;
-			array2 = sbbd.Select("bdbh='A109000' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A109000' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				KdqjyhznsqyndftVO kdqjyhznsqyndftFormVO = new KdqjyhznsqyndftVO();
 				WriteReportFields(listtaxitem, kdqjyhznsqyndftFormVO, "kdqjyhznsqyndftqysdmxbVO");
 				form109000.kdqjyhznsqyndftForm = kdqjyhznsqyndftFormVO;
 			}
 			sBQysdsczzsNbbywbw.OtherTaxSection = form109000;
-			array2 = sbbd.Select("bdbh='A109010' and tb='1'");
-			if (array2.Length > 0)
+			filedRows = sbbd.Select("bdbh='A109010' and tb='1'");
+			if (filedRows.Length > 0)
 			{
 				Form109010Grid a109010YwbdQysdshznsfzjgfzjgGrid = new Form109010Grid();
 				List<QysdshznsfzjgfzjgRowVO> list21 = new List<QysdshznsfzjgfzjgRowVO>();
