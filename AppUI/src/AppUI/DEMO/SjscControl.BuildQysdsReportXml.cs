@@ -513,64 +513,64 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form105080Grid a105080YwbdZczjtxqkjnstzMxbGrid = new Form105080Grid();
-				DataSet list2 = new BLL.EquBook().GetList();
-				List<ZczjRowVO> list3 = new List<ZczjRowVO>();
-				foreach (DataRow dataRow2 in list2.Tables[0].Rows)
+				DataSet equBookSet = new BLL.EquBook().GetList();
+				List<ZczjRowVO> zczjGridlb = new List<ZczjRowVO>();
+				foreach (DataRow equBookRow in equBookSet.Tables[0].Rows)
 				{
 					// Rows without ewbhgjz are skipped, so only rows that carry a row key reach
 					// the grid.
-					if (dataRow2["ewbhgjz"] != null)
+					if (equBookRow["ewbhgjz"] != null)
 					{
-						if (!string.IsNullOrEmpty(dataRow2["ewbhgjz"].ToString()))
+						if (!string.IsNullOrEmpty(equBookRow["ewbhgjz"].ToString()))
 						{
 							ZczjRowVO zczjtxqkjnstzmxbGridlbVO = new ZczjRowVO();
-							zczjtxqkjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow2["xh"]);
-							if (dataRow2["EquName"] != null && !string.IsNullOrEmpty(dataRow2["EquName"].ToString()))
+							zczjtxqkjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(equBookRow["xh"]);
+							if (equBookRow["EquName"] != null && !string.IsNullOrEmpty(equBookRow["EquName"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ewbhmc = dataRow2["EquName"].ToString();
+								zczjtxqkjnstzmxbGridlbVO.ewbhmc = equBookRow["EquName"].ToString();
 							}
-							zczjtxqkjnstzmxbGridlbVO.ewbhgjz = dataRow2["ewbhgjz"].ToString();
-							if (dataRow2["ZzjeZczzje"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeZczzje"].ToString()))
+							zczjtxqkjnstzmxbGridlbVO.ewbhgjz = equBookRow["ewbhgjz"].ToString();
+							if (equBookRow["ZzjeZczzje"] != null && !string.IsNullOrEmpty(equBookRow["ZzjeZczzje"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.zzjezczz = Convert.ToDouble(dataRow2["ZzjeZczzje"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.zzjezczz = Convert.ToDouble(equBookRow["ZzjeZczzje"].ToString());
 							}
-							if (dataRow2["ZzjeBnzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeBnzjtxe"].ToString()))
+							if (equBookRow["ZzjeBnzjtxe"] != null && !string.IsNullOrEmpty(equBookRow["ZzjeBnzjtxe"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.zzjebnzj = Convert.ToDouble(dataRow2["ZzjeBnzjtxe"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.zzjebnzj = Convert.ToDouble(equBookRow["ZzjeBnzjtxe"].ToString());
 							}
-							if (dataRow2["ZzjeLjzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["ZzjeLjzjtxe"].ToString()))
+							if (equBookRow["ZzjeLjzjtxe"] != null && !string.IsNullOrEmpty(equBookRow["ZzjeLjzjtxe"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.zzjezcjs = Convert.ToDouble(dataRow2["ZzjeLjzjtxe"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.zzjezcjs = Convert.ToDouble(equBookRow["ZzjeLjzjtxe"].ToString());
 							}
-							if (dataRow2["SsjeZcjsjc"] != null && !string.IsNullOrEmpty(dataRow2["SsjeZcjsjc"].ToString()))
+							if (equBookRow["SsjeZcjsjc"] != null && !string.IsNullOrEmpty(equBookRow["SsjeZcjsjc"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ssjezcjs = Convert.ToDouble(dataRow2["SsjeZcjsjc"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.ssjezcjs = Convert.ToDouble(equBookRow["SsjeZcjsjc"].ToString());
 							}
-							if (dataRow2["SsjeAssybgd"] != null && !string.IsNullOrEmpty(dataRow2["SsjeAssybgd"].ToString()))
+							if (equBookRow["SsjeAssybgd"] != null && !string.IsNullOrEmpty(equBookRow["SsjeAssybgd"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ssjessgdzje = Convert.ToDouble(dataRow2["SsjeAssybgd"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.ssjessgdzje = Convert.ToDouble(equBookRow["SsjeAssybgd"].ToString());
 							}
-							if (dataRow2["SsjeBnjszje"] != null && !string.IsNullOrEmpty(dataRow2["SsjeBnjszje"].ToString()))
+							if (equBookRow["SsjeBnjszje"] != null && !string.IsNullOrEmpty(equBookRow["SsjeBnjszje"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ssjebnjszje = Convert.ToDouble(dataRow2["SsjeBnjszje"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.ssjebnjszje = Convert.ToDouble(equBookRow["SsjeBnjszje"].ToString());
 							}
-							if (dataRow2["SsjeQz"] != null && !string.IsNullOrEmpty(dataRow2["SsjeQz"].ToString()))
+							if (equBookRow["SsjeQz"] != null && !string.IsNullOrEmpty(equBookRow["SsjeQz"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ssje2014zje = Convert.ToDouble(dataRow2["SsjeQz"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.ssje2014zje = Convert.ToDouble(equBookRow["SsjeQz"].ToString());
 							}
-							if (dataRow2["SsjeLjzjtxe"] != null && !string.IsNullOrEmpty(dataRow2["SsjeLjzjtxe"].ToString()))
+							if (equBookRow["SsjeLjzjtxe"] != null && !string.IsNullOrEmpty(equBookRow["SsjeLjzjtxe"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.ssjeljzje = Convert.ToDouble(dataRow2["SsjeLjzjtxe"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.ssjeljzje = Convert.ToDouble(equBookRow["SsjeLjzjtxe"].ToString());
 							}
-							if (dataRow2["Nstzje"] != null && !string.IsNullOrEmpty(dataRow2["Nstzje"].ToString()))
+							if (equBookRow["Nstzje"] != null && !string.IsNullOrEmpty(equBookRow["Nstzje"].ToString()))
 							{
-								zczjtxqkjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow2["Nstzje"].ToString());
+								zczjtxqkjnstzmxbGridlbVO.nstzje = Convert.ToDouble(equBookRow["Nstzje"].ToString());
 							}
-							list3.Add(zczjtxqkjnstzmxbGridlbVO);
+							zczjGridlb.Add(zczjtxqkjnstzmxbGridlbVO);
 						}
 					}
 				}
-				a105080YwbdZczjtxqkjnstzMxbGrid.zczjtxqkjnstzMxbGridlb = list3.ToArray();
+				a105080YwbdZczjtxqkjnstzMxbGrid.zczjtxqkjnstzMxbGridlb = zczjGridlb.ToArray();
 				form105080.zczjtxqkjnstzMxbGrid = a105080YwbdZczjtxqkjnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection8 = form105080;
@@ -578,47 +578,47 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form105090Grid a105090YwbdZcsssqkcjnstzMxbGrid = new Form105090Grid();
-				List<ZcsssqkcRowVO> list4 = new List<ZcsssqkcRowVO>();
-				DataSet list2 = new BLL.ZcsssqkcNstzmxb().GetList("");
-				foreach (DataRow dataRow3 in list2.Tables[0].Rows)
+				List<ZcsssqkcRowVO> zcsssqkcGridlb = new List<ZcsssqkcRowVO>();
+				DataSet zcsssqkcSet = new BLL.ZcsssqkcNstzmxb().GetList("");
+				foreach (DataRow zcsssqkcRow in zcsssqkcSet.Tables[0].Rows)
 				{
 					ZcsssqkcRowVO zcsssqkcjnstzmxbGridlbVO = new ZcsssqkcRowVO();
-					zcsssqkcjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow3["hc"]);
-					if (dataRow3["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow3["ewbhgjz"].ToString()))
+					zcsssqkcjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(zcsssqkcRow["hc"]);
+					if (zcsssqkcRow["ewbhgjz"] != null && !string.IsNullOrEmpty(zcsssqkcRow["ewbhgjz"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.ewbhgjz = dataRow3["ewbhgjz"].ToString();
+						zcsssqkcjnstzmxbGridlbVO.ewbhgjz = zcsssqkcRow["ewbhgjz"].ToString();
 					}
-					if (dataRow3["xm"] != null && !string.IsNullOrEmpty(dataRow3["xm"].ToString()))
+					if (zcsssqkcRow["xm"] != null && !string.IsNullOrEmpty(zcsssqkcRow["xm"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.ewbhmc = dataRow3["xm"].ToString();
+						zcsssqkcjnstzmxbGridlbVO.ewbhmc = zcsssqkcRow["xm"].ToString();
 					}
-					if (dataRow3["zzje"] != null && !string.IsNullOrEmpty(dataRow3["zzje"].ToString()))
+					if (zcsssqkcRow["zzje"] != null && !string.IsNullOrEmpty(zcsssqkcRow["zzje"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.zzje = Convert.ToDouble(dataRow3["zzje"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.zzje = Convert.ToDouble(zcsssqkcRow["zzje"].ToString());
 					}
-					if (dataRow3["zcczsr"] != null && !string.IsNullOrEmpty(dataRow3["zcczsr"].ToString()))
+					if (zcsssqkcRow["zcczsr"] != null && !string.IsNullOrEmpty(zcsssqkcRow["zcczsr"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.zcczsr = Convert.ToDouble(dataRow3["zcczsr"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.zcczsr = Convert.ToDouble(zcsssqkcRow["zcczsr"].ToString());
 					}
-					if (dataRow3["pcsr"] != null && !string.IsNullOrEmpty(dataRow3["pcsr"].ToString()))
+					if (zcsssqkcRow["pcsr"] != null && !string.IsNullOrEmpty(zcsssqkcRow["pcsr"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.pcsr = Convert.ToDouble(dataRow3["pcsr"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.pcsr = Convert.ToDouble(zcsssqkcRow["pcsr"].ToString());
 					}
-					if (dataRow3["zcsjjc"] != null && !string.IsNullOrEmpty(dataRow3["zcsjjc"].ToString()))
+					if (zcsssqkcRow["zcsjjc"] != null && !string.IsNullOrEmpty(zcsssqkcRow["zcsjjc"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.zcjsjc = Convert.ToDouble(dataRow3["zcsjjc"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.zcjsjc = Convert.ToDouble(zcsssqkcRow["zcsjjc"].ToString());
 					}
-					if (dataRow3["ssje"] != null && !string.IsNullOrEmpty(dataRow3["ssje"].ToString()))
+					if (zcsssqkcRow["ssje"] != null && !string.IsNullOrEmpty(zcsssqkcRow["ssje"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.ssje = Convert.ToDouble(dataRow3["ssje"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.ssje = Convert.ToDouble(zcsssqkcRow["ssje"].ToString());
 					}
-					if (dataRow3["Nstzje"] != null && !string.IsNullOrEmpty(dataRow3["Nstzje"].ToString()))
+					if (zcsssqkcRow["Nstzje"] != null && !string.IsNullOrEmpty(zcsssqkcRow["Nstzje"].ToString()))
 					{
-						zcsssqkcjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow3["nstzje"].ToString());
+						zcsssqkcjnstzmxbGridlbVO.nstzje = Convert.ToDouble(zcsssqkcRow["nstzje"].ToString());
 					}
-					list4.Add(zcsssqkcjnstzmxbGridlbVO);
+					zcsssqkcGridlb.Add(zcsssqkcjnstzmxbGridlbVO);
 				}
-				a105090YwbdZcsssqkcjnstzMxbGrid.zcsssqkcjnstzMxbGridlb = list4.ToArray();
+				a105090YwbdZcsssqkcjnstzMxbGrid.zcsssqkcjnstzMxbGridlb = zcsssqkcGridlb.ToArray();
 				form105090.zcsssqkcjnstzMxbGrid = a105090YwbdZcsssqkcjnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection9 = form105090;
@@ -626,51 +626,51 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form105100Grid a105100YwbdQyzcnstzMxbGrid = new Form105100Grid();
-				List<QyzcRowVO> list5 = new List<QyzcRowVO>();
-				DataSet list2 = new BLL.QyczNstzmxb().GetList("");
-				foreach (DataRow dataRow4 in list2.Tables[0].Rows)
+				List<QyzcRowVO> qyzcGridlb = new List<QyzcRowVO>();
+				DataSet qyczSet = new BLL.QyczNstzmxb().GetList("");
+				foreach (DataRow qyczRow in qyczSet.Tables[0].Rows)
 				{
 					QyzcRowVO qyzcnstzmxbGridlbVO = new QyzcRowVO();
-					qyzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow4["hc"]);
-					if (dataRow4["xm"] != null && !string.IsNullOrEmpty(dataRow4["xm"].ToString()))
+					qyzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(qyczRow["hc"]);
+					if (qyczRow["xm"] != null && !string.IsNullOrEmpty(qyczRow["xm"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.ewbhmc = dataRow4["xm"].ToString();
+						qyzcnstzmxbGridlbVO.ewbhmc = qyczRow["xm"].ToString();
 					}
-					if (dataRow4["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow4["ewbhgjz"].ToString()))
+					if (qyczRow["ewbhgjz"] != null && !string.IsNullOrEmpty(qyczRow["ewbhgjz"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.ewbhgjz = dataRow4["ewbhgjz"].ToString();
+						qyzcnstzmxbGridlbVO.ewbhgjz = qyczRow["ewbhgjz"].ToString();
 					}
-					if (dataRow4["ybzzje"] != null && !string.IsNullOrEmpty(dataRow4["ybzzje"].ToString()))
+					if (qyczRow["ybzzje"] != null && !string.IsNullOrEmpty(qyczRow["ybzzje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.ybzzje = Convert.ToDouble(dataRow4["ybzzje"].ToString());
+						qyzcnstzmxbGridlbVO.ybzzje = Convert.ToDouble(qyczRow["ybzzje"].ToString());
 					}
-					if (dataRow4["ybssje"] != null && !string.IsNullOrEmpty(dataRow4["ybssje"].ToString()))
+					if (qyczRow["ybssje"] != null && !string.IsNullOrEmpty(qyczRow["ybssje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.ybssje = Convert.ToDouble(dataRow4["ybssje"].ToString());
+						qyzcnstzmxbGridlbVO.ybssje = Convert.ToDouble(qyczRow["ybssje"].ToString());
 					}
-					if (dataRow4["ybnstzje"] != null && !string.IsNullOrEmpty(dataRow4["ybnstzje"].ToString()))
+					if (qyczRow["ybnstzje"] != null && !string.IsNullOrEmpty(qyczRow["ybnstzje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.ybnstzje = Convert.ToDouble(dataRow4["ybnstzje"].ToString());
+						qyzcnstzmxbGridlbVO.ybnstzje = Convert.ToDouble(qyczRow["ybnstzje"].ToString());
 					}
-					if (dataRow4["tszzje"] != null && !string.IsNullOrEmpty(dataRow4["tszzje"].ToString()))
+					if (qyczRow["tszzje"] != null && !string.IsNullOrEmpty(qyczRow["tszzje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.tszzje = Convert.ToDouble(dataRow4["tszzje"].ToString());
+						qyzcnstzmxbGridlbVO.tszzje = Convert.ToDouble(qyczRow["tszzje"].ToString());
 					}
-					if (dataRow4["tsssje"] != null && !string.IsNullOrEmpty(dataRow4["tsssje"].ToString()))
+					if (qyczRow["tsssje"] != null && !string.IsNullOrEmpty(qyczRow["tsssje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.tsssje = Convert.ToDouble(dataRow4["tsssje"].ToString());
+						qyzcnstzmxbGridlbVO.tsssje = Convert.ToDouble(qyczRow["tsssje"].ToString());
 					}
-					if (dataRow4["tsnstzje"] != null && !string.IsNullOrEmpty(dataRow4["tsnstzje"].ToString()))
+					if (qyczRow["tsnstzje"] != null && !string.IsNullOrEmpty(qyczRow["tsnstzje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.tsnstzje = Convert.ToDouble(dataRow4["tsnstzje"].ToString());
+						qyzcnstzmxbGridlbVO.tsnstzje = Convert.ToDouble(qyczRow["tsnstzje"].ToString());
 					}
-					if (dataRow4["nstzje"] != null && !string.IsNullOrEmpty(dataRow4["nstzje"].ToString()))
+					if (qyczRow["nstzje"] != null && !string.IsNullOrEmpty(qyczRow["nstzje"].ToString()))
 					{
-						qyzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow4["nstzje"].ToString());
+						qyzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(qyczRow["nstzje"].ToString());
 					}
-					list5.Add(qyzcnstzmxbGridlbVO);
+					qyzcGridlb.Add(qyzcnstzmxbGridlbVO);
 				}
-				a105100YwbdQyzcnstzMxbGrid.qyzcnstzMxbGridlb = list5.ToArray();
+				a105100YwbdQyzcnstzMxbGrid.qyzcnstzMxbGridlb = qyzcGridlb.ToArray();
 				form105100.qyzcnstzMxbGrid = a105100YwbdQyzcnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection10 = form105100;
@@ -686,35 +686,35 @@ namespace AppUI.DEMO
 			if (type == "2" && filedRows.Length > 0)
 			{
 				Form105120Grid form105120Grid = new Form105120Grid();
-				List<TshyzbjRowVO> list6 = new List<TshyzbjRowVO>();
-				DataSet list2 = new BLL.TshyzbjNstzmxb().GetList("");
-				foreach (DataRow dataRow5 in list2.Tables[0].Rows)
+				List<TshyzbjRowVO> tshyzbjGridlb = new List<TshyzbjRowVO>();
+				DataSet tshyzbjSet = new BLL.TshyzbjNstzmxb().GetList("");
+				foreach (DataRow tshyzbjRow in tshyzbjSet.Tables[0].Rows)
 				{
 					TshyzbjRowVO tshyzbjnstzmxbGridlbVO = new TshyzbjRowVO();
-					tshyzbjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow5["hc"]);
-					if (dataRow5["xm"] != null && !string.IsNullOrEmpty(dataRow5["xm"].ToString()))
+					tshyzbjnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(tshyzbjRow["hc"]);
+					if (tshyzbjRow["xm"] != null && !string.IsNullOrEmpty(tshyzbjRow["xm"].ToString()))
 					{
-						tshyzbjnstzmxbGridlbVO.ewbhmc = dataRow5["xm"].ToString();
+						tshyzbjnstzmxbGridlbVO.ewbhmc = tshyzbjRow["xm"].ToString();
 					}
-					if (dataRow5["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow5["ewbhgjz"].ToString()))
+					if (tshyzbjRow["ewbhgjz"] != null && !string.IsNullOrEmpty(tshyzbjRow["ewbhgjz"].ToString()))
 					{
-						tshyzbjnstzmxbGridlbVO.ewbhgjz = dataRow5["ewbhgjz"].ToString();
+						tshyzbjnstzmxbGridlbVO.ewbhgjz = tshyzbjRow["ewbhgjz"].ToString();
 					}
-					if (dataRow5["zzje"] != null && !string.IsNullOrEmpty(dataRow5["zzje"].ToString()))
+					if (tshyzbjRow["zzje"] != null && !string.IsNullOrEmpty(tshyzbjRow["zzje"].ToString()))
 					{
-						tshyzbjnstzmxbGridlbVO.zzje = Convert.ToDouble(dataRow5["zzje"].ToString());
+						tshyzbjnstzmxbGridlbVO.zzje = Convert.ToDouble(tshyzbjRow["zzje"].ToString());
 					}
-					if (dataRow5["ssje"] != null && !string.IsNullOrEmpty(dataRow5["ssje"].ToString()))
+					if (tshyzbjRow["ssje"] != null && !string.IsNullOrEmpty(tshyzbjRow["ssje"].ToString()))
 					{
-						tshyzbjnstzmxbGridlbVO.ssje = Convert.ToDouble(dataRow5["ssje"].ToString());
+						tshyzbjnstzmxbGridlbVO.ssje = Convert.ToDouble(tshyzbjRow["ssje"].ToString());
 					}
-					if (dataRow5["nstzje"] != null && !string.IsNullOrEmpty(dataRow5["nstzje"].ToString()))
+					if (tshyzbjRow["nstzje"] != null && !string.IsNullOrEmpty(tshyzbjRow["nstzje"].ToString()))
 					{
-						tshyzbjnstzmxbGridlbVO.nstzje = Convert.ToDouble(dataRow5["nstzje"].ToString());
+						tshyzbjnstzmxbGridlbVO.nstzje = Convert.ToDouble(tshyzbjRow["nstzje"].ToString());
 					}
-					list6.Add(tshyzbjnstzmxbGridlbVO);
+					tshyzbjGridlb.Add(tshyzbjnstzmxbGridlbVO);
 				}
-				form105120Grid.tshyzbjnstzMxbGridlb = list6.ToArray();
+				form105120Grid.tshyzbjnstzMxbGridlb = tshyzbjGridlb.ToArray();
 				form105120.tshyzbjnstzMxbGrid = form105120Grid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection12 = form105120;
