@@ -777,31 +777,31 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form107011Grid a107011YwbdFhtjdjmqyzjdgxmxGrid = new Form107011Grid();
-				List<Entity.FHGxhlmxb> listArray2 = new BLL.FHGxhlmxb().GetListArray();
-				List<FhtjdjmqyzjdgxmRowVO> list7 = new List<FhtjdjmqyzjdgxmRowVO>();
-				foreach (Entity.FHGxhlmxb current2 in listArray2)
+				List<Entity.FHGxhlmxb> fhGxhlList = new BLL.FHGxhlmxb().GetListArray();
+				List<FhtjdjmqyzjdgxmRowVO> fhtjdjmqyzjdgxmGridlb = new List<FhtjdjmqyzjdgxmRowVO>();
+				foreach (Entity.FHGxhlmxb fhGxhl in fhGxhlList)
 				{
 					FhtjdjmqyzjdgxmRowVO fhtjdjmqyzjdgxmxGridlbVO = new FhtjdjmqyzjdgxmRowVO();
-					fhtjdjmqyzjdgxmxGridlbVO.btzqy = current2.Btzqy1;
-					fhtjdjmqyzjdgxmxGridlbVO.btzqyshxydm = current2.Btznsrshb;
-					fhtjdjmqyzjdgxmxGridlbVO.tzxz = current2.Tzxz2;
-					fhtjdjmqyzjdgxmxGridlbVO.tzcb = Convert.ToDouble(current2.Tzcb3);
-					fhtjdjmqyzjdgxmxGridlbVO.tzbl = Convert.ToDouble(current2.Tzbl4);
-					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjejdsj = current2.Btz5;
-					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjesyje = Convert.ToDouble(current2.Btz6);
-					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeqssyzc = Convert.ToDouble(current2.Btq7);
-					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeljwfplryygj = Convert.ToDouble(current2.Btq8);
-					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeyqrgxsd = Convert.ToDouble(current2.Btq9);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjezc = Convert.ToDouble(current2.Ch10);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjejstzbl = Convert.ToDouble(current2.Ch11);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeshcstzcb = Convert.ToDouble(current2.Ch12);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeqdcgsh = Convert.ToDouble(current2.Ch13);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeljwfplryygj = Convert.ToDouble(current2.Ch14);
-					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeyqrgxsd = Convert.ToDouble(current2.Ch15);
-					fhtjdjmqyzjdgxmxGridlbVO.hj = Convert.ToDouble(current2.Ch16);
-					list7.Add(fhtjdjmqyzjdgxmxGridlbVO);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqy = fhGxhl.Btzqy1;
+					fhtjdjmqyzjdgxmxGridlbVO.btzqyshxydm = fhGxhl.Btznsrshb;
+					fhtjdjmqyzjdgxmxGridlbVO.tzxz = fhGxhl.Tzxz2;
+					fhtjdjmqyzjdgxmxGridlbVO.tzcb = Convert.ToDouble(fhGxhl.Tzcb3);
+					fhtjdjmqyzjdgxmxGridlbVO.tzbl = Convert.ToDouble(fhGxhl.Tzbl4);
+					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjejdsj = fhGxhl.Btz5;
+					fhtjdjmqyzjdgxmxGridlbVO.btzlrfpqrjesyje = Convert.ToDouble(fhGxhl.Btz6);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeqssyzc = Convert.ToDouble(fhGxhl.Btq7);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeljwfplryygj = Convert.ToDouble(fhGxhl.Btq8);
+					fhtjdjmqyzjdgxmxGridlbVO.btzqsqrjeyqrgxsd = Convert.ToDouble(fhGxhl.Btq9);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjezc = Convert.ToDouble(fhGxhl.Ch10);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjejstzbl = Convert.ToDouble(fhGxhl.Ch11);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeshcstzcb = Convert.ToDouble(fhGxhl.Ch12);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeqdcgsh = Convert.ToDouble(fhGxhl.Ch13);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeljwfplryygj = Convert.ToDouble(fhGxhl.Ch14);
+					fhtjdjmqyzjdgxmxGridlbVO.chjstzqrjeyqrgxsd = Convert.ToDouble(fhGxhl.Ch15);
+					fhtjdjmqyzjdgxmxGridlbVO.hj = Convert.ToDouble(fhGxhl.Ch16);
+					fhtjdjmqyzjdgxmGridlb.Add(fhtjdjmqyzjdgxmxGridlbVO);
 				}
-				a107011YwbdFhtjdjmqyzjdgxmxGrid.fhtjdjmqyzjdgxmxGridlb = list7.ToArray();
+				a107011YwbdFhtjdjmqyzjdgxmxGrid.fhtjdjmqyzjdgxmxGridlb = fhtjdjmqyzjdgxmGridlb.ToArray();
 				form107011.fhtjdjmqyzjdgxmxGrid = a107011YwbdFhtjdjmqyzjdgxmxGrid;
 				GptzhjForm gptzhjForm = new GptzhjForm();
 				gptzhjForm.gptzhgthghj = Convert.ToDouble(model.v30114);
@@ -814,59 +814,59 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form107012Grid a107012YwbdYffyjjkcyhmxbGrid = new Form107012Grid();
-				DataSet list2 = new BLL.YffyjjkcYhmxb().GetList("");
-				List<YffyjjkcyhmxbRowVO> list8 = new List<YffyjjkcyhmxbRowVO>();
-				foreach (DataRow dataRow6 in list2.Tables[0].Rows)
+				DataSet yffyjjkcSet = new BLL.YffyjjkcYhmxb().GetList("");
+				List<YffyjjkcyhmxbRowVO> yffyjjkcyhGridlb = new List<YffyjjkcyhmxbRowVO>();
+				foreach (DataRow yffyjjkcRow in yffyjjkcSet.Tables[0].Rows)
 				{
-					if (dataRow6["ewhxh"] != null)
+					if (yffyjjkcRow["ewhxh"] != null)
 					{
-						if (!string.IsNullOrEmpty(dataRow6["ewhxh"].ToString()))
+						if (!string.IsNullOrEmpty(yffyjjkcRow["ewhxh"].ToString()))
 						{
 							YffyjjkcyhmxbRowVO yffyjjkcyhmxbGridlbVO = new YffyjjkcyhmxbRowVO();
-							yffyjjkcyhmxbGridlbVO.ewbhxh = Convert.ToInt64(dataRow6["ewhxh"]);
-							if (dataRow6["key"] != null && !string.IsNullOrEmpty(dataRow6["key"].ToString()))
+							yffyjjkcyhmxbGridlbVO.ewbhxh = Convert.ToInt64(yffyjjkcRow["ewhxh"]);
+							if (yffyjjkcRow["key"] != null && !string.IsNullOrEmpty(yffyjjkcRow["key"].ToString()))
 							{
-								yffyjjkcyhmxbGridlbVO.ewbhmc = dataRow6["key"].ToString();
+								yffyjjkcyhmxbGridlbVO.ewbhmc = yffyjjkcRow["key"].ToString();
 							}
-							if (dataRow6["ewhgjz"] != null && !string.IsNullOrEmpty(dataRow6["ewhgjz"].ToString()))
+							if (yffyjjkcRow["ewhgjz"] != null && !string.IsNullOrEmpty(yffyjjkcRow["ewhgjz"].ToString()))
 							{
-								yffyjjkcyhmxbGridlbVO.ewbhgjz = dataRow6["ewhgjz"].ToString();
+								yffyjjkcyhmxbGridlbVO.ewbhgjz = yffyjjkcRow["ewhgjz"].ToString();
 							}
-							if (dataRow6["values"] != null && !string.IsNullOrEmpty(dataRow6["values"].ToString()))
+							if (yffyjjkcRow["values"] != null && !string.IsNullOrEmpty(yffyjjkcRow["values"].ToString()))
 							{
-								yffyjjkcyhmxbGridlbVO.yfhdfyje = Convert.ToDouble(dataRow6["values"].ToString());
+								yffyjjkcyhmxbGridlbVO.yfhdfyje = Convert.ToDouble(yffyjjkcRow["values"].ToString());
 							}
-							list8.Add(yffyjjkcyhmxbGridlbVO);
+							yffyjjkcyhGridlb.Add(yffyjjkcyhmxbGridlbVO);
 						}
 					}
 				}
-				a107012YwbdYffyjjkcyhmxbGrid.yffyjjkcyhmxbGridlb = list8.ToArray();
+				a107012YwbdYffyjjkcyhmxbGrid.yffyjjkcyhmxbGridlb = yffyjjkcyhGridlb.ToArray();
 				form107012.yffyjjkcyhmxbGrid = a107012YwbdYffyjjkcyhmxbGrid;
 				YffyjjkcyhjbxxVO yffyjjkcyhjbxxFormVO = new YffyjjkcyhjbxxVO();
 				// Rows with id 1, 2 and 3 are read by position [0], so all three must be present
 				// in the table. Row 1 maps its label to qylx_1 "1" or "2", and any other label
 				// leaves it unset.
-				DataRow[] array3 = list2.Tables[0].Select("id ='1'");
-				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()) && array3[0]["values"].ToString() == "一般企业")
+				DataRow[] idRows = yffyjjkcSet.Tables[0].Select("id ='1'");
+				if (idRows[0]["values"] != null && !string.IsNullOrEmpty(idRows[0]["values"].ToString()) && idRows[0]["values"].ToString() == "一般企业")
 				{
 					yffyjjkcyhjbxxFormVO.qylx_1 = "1";
 				}
 				else
 				{
-					if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()) && array3[0]["values"].ToString() == "科技型中小企业")
+					if (idRows[0]["values"] != null && !string.IsNullOrEmpty(idRows[0]["values"].ToString()) && idRows[0]["values"].ToString() == "科技型中小企业")
 					{
 						yffyjjkcyhjbxxFormVO.qylx_1 = "2";
 					}
 				}
-				array3 = list2.Tables[0].Select("id ='2'");
-				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()))
+				idRows = yffyjjkcSet.Tables[0].Select("id ='2'");
+				if (idRows[0]["values"] != null && !string.IsNullOrEmpty(idRows[0]["values"].ToString()))
 				{
-					yffyjjkcyhjbxxFormVO.kjqyzxqydjbh = array3[0]["values"].ToString();
+					yffyjjkcyhjbxxFormVO.kjqyzxqydjbh = idRows[0]["values"].ToString();
 				}
-				array3 = list2.Tables[0].Select("id ='3'");
-				if (array3[0]["values"] != null && !string.IsNullOrEmpty(array3[0]["values"].ToString()))
+				idRows = yffyjjkcSet.Tables[0].Select("id ='3'");
+				if (idRows[0]["values"] != null && !string.IsNullOrEmpty(idRows[0]["values"].ToString()))
 				{
-					yffyjjkcyhjbxxFormVO.bnkxsyffyjjkcxmsl = Convert.ToInt64(array3[0]["values"]);
+					yffyjjkcyhjbxxFormVO.bnkxsyffyjjkcxmsl = Convert.ToInt64(idRows[0]["values"]);
 				}
 				form107012.yffyjjkcyhjbxxForm = yffyjjkcyhjbxxFormVO;
 			}
