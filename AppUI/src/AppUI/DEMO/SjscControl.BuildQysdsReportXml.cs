@@ -874,498 +874,498 @@ namespace AppUI.DEMO
 			filedRows = sbbd.Select("bdbh='A107020' and tb='1'");
 			if (filedRows.Length > 0)
 			{
-				DataSet list2 = new BLL.Sdjmyhmxb().GetList("");
+				DataSet sdjmyhSet = new BLL.Sdjmyhmxb().GetList("");
 				Form107020NlmfyxmGrid a107020YwbdNlmfyxmGrid = new Form107020NlmfyxmGrid();
-				List<XmRowVO> list9 = new List<XmRowVO>();
+				List<XmRowVO> nlmfyxmGridlb = new List<XmRowVO>();
 				// The project rows for each category are picked by equclcode pairs: 100100/1002
 				// through 700100/7002, one pair per category. Rows named "小计" and rows without a
 				// project name are dropped, so only detail rows are sent. The category's label and
 				// key are stamped on every row.
-				DataRow[] array3 = list2.Tables[0].Select(" equclcode = '100100' or equclcode='1002' ");
-				for (int i = 0; i < array3.Length; i++)
+				DataRow[] equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '100100' or equclcode='1002' ");
+				for (int i = 0; i < equclcodeRows.Length; i++)
 				{
-					DataRow dataRow7 = array3[i];
-					XmRowVO xmGridlbVO = new XmRowVO();
-					xmGridlbVO.ewbhmc = "一、农、林、牧、渔业项目";
-					xmGridlbVO.ewbhgjz = "nlmfyxmGrid";
-					if (dataRow7["xmmc"] != null && !string.IsNullOrEmpty(dataRow7["xmmc"].ToString()))
+					DataRow nlmfyxmRow = equclcodeRows[i];
+					XmRowVO nlmfyxmVO = new XmRowVO();
+					nlmfyxmVO.ewbhmc = "一、农、林、牧、渔业项目";
+					nlmfyxmVO.ewbhgjz = "nlmfyxmGrid";
+					if (nlmfyxmRow["xmmc"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO.xmmc = dataRow7["xmmc"].ToString();
+						nlmfyxmVO.xmmc = nlmfyxmRow["xmmc"].ToString();
 					}
-					if (dataRow7["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow7["yhsxmc"].ToString()))
+					if (nlmfyxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(nlmfyxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO.sdjmyhsxDm = GetTaxReliefCode(dataRow7["yhsxmc"].ToString().Trim());
+						nlmfyxmVO.sdjmyhsxDm = GetTaxReliefCode(nlmfyxmRow["yhsxmc"].ToString().Trim());
 					}
 					// Only "免税" ("0") and "减半征收" ("1") are mapped. Any other wording leaves yhfs
 					// unset.
-					if (dataRow7["yhfs"] != null && !string.IsNullOrEmpty(dataRow7["yhfs"].ToString()) && dataRow7["yhfs"].ToString() == "免税")
+					if (nlmfyxmRow["yhfs"] != null && !string.IsNullOrEmpty(nlmfyxmRow["yhfs"].ToString()) && nlmfyxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO.yhfs = "0";
+						nlmfyxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow7["yhfs"] != null && !string.IsNullOrEmpty(dataRow7["yhfs"].ToString()) && dataRow7["yhfs"].ToString() == "减半征收")
+						if (nlmfyxmRow["yhfs"] != null && !string.IsNullOrEmpty(nlmfyxmRow["yhfs"].ToString()) && nlmfyxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO.yhfs = "1";
+							nlmfyxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow7["xmse"] != null && !string.IsNullOrEmpty(dataRow7["xmse"].ToString()))
+					if (nlmfyxmRow["xmse"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xmse"].ToString()))
 					{
 						// The column is named xmse, but its value is sent as project revenue
 						// (xmsr).
-						xmGridlbVO.xmsr = Convert.ToDouble(dataRow7["xmse"]);
+						nlmfyxmVO.xmsr = Convert.ToDouble(nlmfyxmRow["xmse"]);
 					}
-					if (dataRow7["xmcb"] != null && !string.IsNullOrEmpty(dataRow7["xmcb"].ToString()))
+					if (nlmfyxmRow["xmcb"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO.xmcb = Convert.ToDouble(dataRow7["xmcb"]);
+						nlmfyxmVO.xmcb = Convert.ToDouble(nlmfyxmRow["xmcb"]);
 					}
-					if (dataRow7["xgsf"] != null && !string.IsNullOrEmpty(dataRow7["xgsf"].ToString()))
+					if (nlmfyxmRow["xgsf"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO.xgsf = Convert.ToDouble(dataRow7["xgsf"]);
+						nlmfyxmVO.xgsf = Convert.ToDouble(nlmfyxmRow["xgsf"]);
 					}
-					if (dataRow7["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow7["yftqjfy"].ToString()))
+					if (nlmfyxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(nlmfyxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO.yftqjfy = Convert.ToDouble(dataRow7["yftqjfy"]);
+						nlmfyxmVO.yftqjfy = Convert.ToDouble(nlmfyxmRow["yftqjfy"]);
 					}
-					if (dataRow7["nstze"] != null && !string.IsNullOrEmpty(dataRow7["nstze"].ToString()))
+					if (nlmfyxmRow["nstze"] != null && !string.IsNullOrEmpty(nlmfyxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO.nstze = Convert.ToDouble(dataRow7["nstze"]);
+						nlmfyxmVO.nstze = Convert.ToDouble(nlmfyxmRow["nstze"]);
 					}
-					if (dataRow7["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow7["xmsdemsxm"].ToString()))
+					if (nlmfyxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO.msxmsde = Convert.ToDouble(dataRow7["xmsdemsxm"]);
+						nlmfyxmVO.msxmsde = Convert.ToDouble(nlmfyxmRow["xmsdemsxm"]);
 					}
-					if (dataRow7["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow7["xmsdejbxm"].ToString()))
+					if (nlmfyxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(nlmfyxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO.jbxmsde = Convert.ToDouble(dataRow7["xmsdejbxm"]);
+						nlmfyxmVO.jbxmsde = Convert.ToDouble(nlmfyxmRow["xmsdejbxm"]);
 					}
-					if (dataRow7["jmsde"] != null && !string.IsNullOrEmpty(dataRow7["jmsde"].ToString()))
+					if (nlmfyxmRow["jmsde"] != null && !string.IsNullOrEmpty(nlmfyxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO.jmsde = Convert.ToDouble(dataRow7["jmsde"]);
+						nlmfyxmVO.jmsde = Convert.ToDouble(nlmfyxmRow["jmsde"]);
 					}
-					if (xmGridlbVO.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO.xmmc) && !(xmGridlbVO.xmmc == "小计"))
+					if (nlmfyxmVO.xmmc != null && !string.IsNullOrEmpty(nlmfyxmVO.xmmc) && !(nlmfyxmVO.xmmc == "小计"))
 					{
-						list9.Add(xmGridlbVO);
+						nlmfyxmGridlb.Add(nlmfyxmVO);
 					}
 				}
-				a107020YwbdNlmfyxmGrid.xmGridlb = list9.ToArray();
+				a107020YwbdNlmfyxmGrid.xmGridlb = nlmfyxmGridlb.ToArray();
 				form107020.nlmfyxmGrid = a107020YwbdNlmfyxmGrid;
 				Form107020GjzdfzggjcssxmGrid infrastructureGrid = new Form107020GjzdfzggjcssxmGrid();
-				List<XmRowVO> list10 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '200100' or equclcode='2002' ");
-				for (int j = 0; j < array3.Length; j++)
+				List<XmRowVO> gjzdfzggjcssxmGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '200100' or equclcode='2002' ");
+				for (int j = 0; j < equclcodeRows.Length; j++)
 				{
-					DataRow dataRow8 = array3[j];
-					XmRowVO xmGridlbVO2 = new XmRowVO();
-					xmGridlbVO2.ewbhmc = "二、国家重点扶持的公共基础设施项目";
-					xmGridlbVO2.ewbhgjz = "gjzdfzggjcssxmGrid";
-					if (dataRow8["xmmc"] != null && !string.IsNullOrEmpty(dataRow8["xmmc"].ToString()))
+					DataRow gjzdfzggjcssxmRow = equclcodeRows[j];
+					XmRowVO gjzdfzggjcssxmVO = new XmRowVO();
+					gjzdfzggjcssxmVO.ewbhmc = "二、国家重点扶持的公共基础设施项目";
+					gjzdfzggjcssxmVO.ewbhgjz = "gjzdfzggjcssxmGrid";
+					if (gjzdfzggjcssxmRow["xmmc"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO2.xmmc = dataRow8["xmmc"].ToString();
+						gjzdfzggjcssxmVO.xmmc = gjzdfzggjcssxmRow["xmmc"].ToString();
 					}
-					if (dataRow8["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow8["yhsxmc"].ToString()))
+					if (gjzdfzggjcssxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO2.sdjmyhsxDm = GetTaxReliefCode(dataRow8["yhsxmc"].ToString().Trim());
+						gjzdfzggjcssxmVO.sdjmyhsxDm = GetTaxReliefCode(gjzdfzggjcssxmRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow8["yhfs"] != null && !string.IsNullOrEmpty(dataRow8["yhfs"].ToString()) && dataRow8["yhfs"].ToString() == "免税")
+					if (gjzdfzggjcssxmRow["yhfs"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["yhfs"].ToString()) && gjzdfzggjcssxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO2.yhfs = "0";
+						gjzdfzggjcssxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow8["yhfs"] != null && !string.IsNullOrEmpty(dataRow8["yhfs"].ToString()) && dataRow8["yhfs"].ToString() == "减半征收")
+						if (gjzdfzggjcssxmRow["yhfs"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["yhfs"].ToString()) && gjzdfzggjcssxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO2.yhfs = "1";
+							gjzdfzggjcssxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow8["xmse"] != null && !string.IsNullOrEmpty(dataRow8["xmse"].ToString()))
+					if (gjzdfzggjcssxmRow["xmse"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xmse"].ToString()))
 					{
-						xmGridlbVO2.xmsr = Convert.ToDouble(dataRow8["xmse"]);
+						gjzdfzggjcssxmVO.xmsr = Convert.ToDouble(gjzdfzggjcssxmRow["xmse"]);
 					}
-					if (dataRow8["xmcb"] != null && !string.IsNullOrEmpty(dataRow8["xmcb"].ToString()))
+					if (gjzdfzggjcssxmRow["xmcb"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO2.xmcb = Convert.ToDouble(dataRow8["xmcb"]);
+						gjzdfzggjcssxmVO.xmcb = Convert.ToDouble(gjzdfzggjcssxmRow["xmcb"]);
 					}
-					if (dataRow8["xgsf"] != null && !string.IsNullOrEmpty(dataRow8["xgsf"].ToString()))
+					if (gjzdfzggjcssxmRow["xgsf"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO2.xgsf = Convert.ToDouble(dataRow8["xgsf"]);
+						gjzdfzggjcssxmVO.xgsf = Convert.ToDouble(gjzdfzggjcssxmRow["xgsf"]);
 					}
-					if (dataRow8["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow8["yftqjfy"].ToString()))
+					if (gjzdfzggjcssxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO2.yftqjfy = Convert.ToDouble(dataRow8["yftqjfy"]);
+						gjzdfzggjcssxmVO.yftqjfy = Convert.ToDouble(gjzdfzggjcssxmRow["yftqjfy"]);
 					}
-					if (dataRow8["nstze"] != null && !string.IsNullOrEmpty(dataRow8["nstze"].ToString()))
+					if (gjzdfzggjcssxmRow["nstze"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO2.nstze = Convert.ToDouble(dataRow8["nstze"]);
+						gjzdfzggjcssxmVO.nstze = Convert.ToDouble(gjzdfzggjcssxmRow["nstze"]);
 					}
-					if (dataRow8["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow8["xmsdemsxm"].ToString()))
+					if (gjzdfzggjcssxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO2.msxmsde = Convert.ToDouble(dataRow8["xmsdemsxm"]);
+						gjzdfzggjcssxmVO.msxmsde = Convert.ToDouble(gjzdfzggjcssxmRow["xmsdemsxm"]);
 					}
-					if (dataRow8["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow8["xmsdejbxm"].ToString()))
+					if (gjzdfzggjcssxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO2.jbxmsde = Convert.ToDouble(dataRow8["xmsdejbxm"]);
+						gjzdfzggjcssxmVO.jbxmsde = Convert.ToDouble(gjzdfzggjcssxmRow["xmsdejbxm"]);
 					}
-					if (dataRow8["jmsde"] != null && !string.IsNullOrEmpty(dataRow8["jmsde"].ToString()))
+					if (gjzdfzggjcssxmRow["jmsde"] != null && !string.IsNullOrEmpty(gjzdfzggjcssxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO2.jmsde = Convert.ToDouble(dataRow8["jmsde"]);
+						gjzdfzggjcssxmVO.jmsde = Convert.ToDouble(gjzdfzggjcssxmRow["jmsde"]);
 					}
-					if (xmGridlbVO2.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO2.xmmc) && !(xmGridlbVO2.xmmc == "小计"))
+					if (gjzdfzggjcssxmVO.xmmc != null && !string.IsNullOrEmpty(gjzdfzggjcssxmVO.xmmc) && !(gjzdfzggjcssxmVO.xmmc == "小计"))
 					{
-						list10.Add(xmGridlbVO2);
+						gjzdfzggjcssxmGridlb.Add(gjzdfzggjcssxmVO);
 					}
 				}
-				infrastructureGrid.xmGridlb = list10.ToArray();
+				infrastructureGrid.xmGridlb = gjzdfzggjcssxmGridlb.ToArray();
 				form107020.gjzdfzggjcssxmGrid = infrastructureGrid;
 				Form107020HjbhjnjsxmGrid environmentGrid = new Form107020HjbhjnjsxmGrid();
-				List<XmRowVO> list11 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '300100' or equclcode='3002' ");
-				for (int k = 0; k < array3.Length; k++)
+				List<XmRowVO> hjbhjnjsxmGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '300100' or equclcode='3002' ");
+				for (int k = 0; k < equclcodeRows.Length; k++)
 				{
-					DataRow dataRow9 = array3[k];
-					XmRowVO xmGridlbVO3 = new XmRowVO();
-					xmGridlbVO3.ewbhmc = "三、符合条件的环境保护、节能节水项目";
-					xmGridlbVO3.ewbhgjz = "hjbhjnjsxmGrid";
-					if (dataRow9["xmmc"] != null && !string.IsNullOrEmpty(dataRow9["xmmc"].ToString()))
+					DataRow hjbhjnjsxmRow = equclcodeRows[k];
+					XmRowVO hjbhjnjsxmVO = new XmRowVO();
+					hjbhjnjsxmVO.ewbhmc = "三、符合条件的环境保护、节能节水项目";
+					hjbhjnjsxmVO.ewbhgjz = "hjbhjnjsxmGrid";
+					if (hjbhjnjsxmRow["xmmc"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO3.xmmc = dataRow9["xmmc"].ToString();
+						hjbhjnjsxmVO.xmmc = hjbhjnjsxmRow["xmmc"].ToString();
 					}
-					if (dataRow9["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow9["yhsxmc"].ToString()))
+					if (hjbhjnjsxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO3.sdjmyhsxDm = GetTaxReliefCode(dataRow9["yhsxmc"].ToString().Trim());
+						hjbhjnjsxmVO.sdjmyhsxDm = GetTaxReliefCode(hjbhjnjsxmRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow9["yhfs"] != null && !string.IsNullOrEmpty(dataRow9["yhfs"].ToString()) && dataRow9["yhfs"].ToString() == "免税")
+					if (hjbhjnjsxmRow["yhfs"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["yhfs"].ToString()) && hjbhjnjsxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO3.yhfs = "0";
+						hjbhjnjsxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow9["yhfs"] != null && !string.IsNullOrEmpty(dataRow9["yhfs"].ToString()) && dataRow9["yhfs"].ToString() == "减半征收")
+						if (hjbhjnjsxmRow["yhfs"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["yhfs"].ToString()) && hjbhjnjsxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO3.yhfs = "1";
+							hjbhjnjsxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow9["xmse"] != null && !string.IsNullOrEmpty(dataRow9["xmse"].ToString()))
+					if (hjbhjnjsxmRow["xmse"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xmse"].ToString()))
 					{
-						xmGridlbVO3.xmsr = Convert.ToDouble(dataRow9["xmse"]);
+						hjbhjnjsxmVO.xmsr = Convert.ToDouble(hjbhjnjsxmRow["xmse"]);
 					}
-					if (dataRow9["xmcb"] != null && !string.IsNullOrEmpty(dataRow9["xmcb"].ToString()))
+					if (hjbhjnjsxmRow["xmcb"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO3.xmcb = Convert.ToDouble(dataRow9["xmcb"]);
+						hjbhjnjsxmVO.xmcb = Convert.ToDouble(hjbhjnjsxmRow["xmcb"]);
 					}
-					if (dataRow9["xgsf"] != null && !string.IsNullOrEmpty(dataRow9["xgsf"].ToString()))
+					if (hjbhjnjsxmRow["xgsf"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO3.xgsf = Convert.ToDouble(dataRow9["xgsf"]);
+						hjbhjnjsxmVO.xgsf = Convert.ToDouble(hjbhjnjsxmRow["xgsf"]);
 					}
-					if (dataRow9["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow9["yftqjfy"].ToString()))
+					if (hjbhjnjsxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO3.yftqjfy = Convert.ToDouble(dataRow9["yftqjfy"]);
+						hjbhjnjsxmVO.yftqjfy = Convert.ToDouble(hjbhjnjsxmRow["yftqjfy"]);
 					}
-					if (dataRow9["nstze"] != null && !string.IsNullOrEmpty(dataRow9["nstze"].ToString()))
+					if (hjbhjnjsxmRow["nstze"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO3.nstze = Convert.ToDouble(dataRow9["nstze"]);
+						hjbhjnjsxmVO.nstze = Convert.ToDouble(hjbhjnjsxmRow["nstze"]);
 					}
-					if (dataRow9["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow9["xmsdemsxm"].ToString()))
+					if (hjbhjnjsxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO3.msxmsde = Convert.ToDouble(dataRow9["xmsdemsxm"]);
+						hjbhjnjsxmVO.msxmsde = Convert.ToDouble(hjbhjnjsxmRow["xmsdemsxm"]);
 					}
-					if (dataRow9["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow9["xmsdejbxm"].ToString()))
+					if (hjbhjnjsxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO3.jbxmsde = Convert.ToDouble(dataRow9["xmsdejbxm"]);
+						hjbhjnjsxmVO.jbxmsde = Convert.ToDouble(hjbhjnjsxmRow["xmsdejbxm"]);
 					}
-					if (dataRow9["jmsde"] != null && !string.IsNullOrEmpty(dataRow9["jmsde"].ToString()))
+					if (hjbhjnjsxmRow["jmsde"] != null && !string.IsNullOrEmpty(hjbhjnjsxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO3.jmsde = Convert.ToDouble(dataRow9["jmsde"]);
+						hjbhjnjsxmVO.jmsde = Convert.ToDouble(hjbhjnjsxmRow["jmsde"]);
 					}
-					if (xmGridlbVO3.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO3.xmmc) && !(xmGridlbVO3.xmmc == "小计"))
+					if (hjbhjnjsxmVO.xmmc != null && !string.IsNullOrEmpty(hjbhjnjsxmVO.xmmc) && !(hjbhjnjsxmVO.xmmc == "小计"))
 					{
-						list11.Add(xmGridlbVO3);
+						hjbhjnjsxmGridlb.Add(hjbhjnjsxmVO);
 					}
 				}
-				environmentGrid.xmGridlb = list11.ToArray();
+				environmentGrid.xmGridlb = hjbhjnjsxmGridlb.ToArray();
 				form107020.hjbhjnjsxmGrid = environmentGrid;
 				Form107020JszrxmGrid techTransferGrid = new Form107020JszrxmGrid();
-				List<XmRowVO> list12 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '400100' or equclcode='4002' ");
-				for (int l = 0; l < array3.Length; l++)
+				List<XmRowVO> jszrxmGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '400100' or equclcode='4002' ");
+				for (int l = 0; l < equclcodeRows.Length; l++)
 				{
-					DataRow dataRow10 = array3[l];
-					XmRowVO xmGridlbVO4 = new XmRowVO();
-					xmGridlbVO4.ewbhmc = "四、符合条件的技术转让项目";
-					xmGridlbVO4.ewbhgjz = "jszrxmGrid";
-					if (dataRow10["xmmc"] != null && !string.IsNullOrEmpty(dataRow10["xmmc"].ToString()))
+					DataRow jszrxmRow = equclcodeRows[l];
+					XmRowVO jszrxmVO = new XmRowVO();
+					jszrxmVO.ewbhmc = "四、符合条件的技术转让项目";
+					jszrxmVO.ewbhgjz = "jszrxmGrid";
+					if (jszrxmRow["xmmc"] != null && !string.IsNullOrEmpty(jszrxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO4.xmmc = dataRow10["xmmc"].ToString();
+						jszrxmVO.xmmc = jszrxmRow["xmmc"].ToString();
 					}
-					if (dataRow10["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow10["yhsxmc"].ToString()))
+					if (jszrxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(jszrxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO4.sdjmyhsxDm = GetTaxReliefCode(dataRow10["yhsxmc"].ToString().Trim());
+						jszrxmVO.sdjmyhsxDm = GetTaxReliefCode(jszrxmRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow10["yhfs"] != null && !string.IsNullOrEmpty(dataRow10["yhfs"].ToString()) && dataRow10["yhfs"].ToString() == "免税")
+					if (jszrxmRow["yhfs"] != null && !string.IsNullOrEmpty(jszrxmRow["yhfs"].ToString()) && jszrxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO4.yhfs = "0";
+						jszrxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow10["yhfs"] != null && !string.IsNullOrEmpty(dataRow10["yhfs"].ToString()) && dataRow10["yhfs"].ToString() == "减半征收")
+						if (jszrxmRow["yhfs"] != null && !string.IsNullOrEmpty(jszrxmRow["yhfs"].ToString()) && jszrxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO4.yhfs = "1";
+							jszrxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow10["xmse"] != null && !string.IsNullOrEmpty(dataRow10["xmse"].ToString()))
+					if (jszrxmRow["xmse"] != null && !string.IsNullOrEmpty(jszrxmRow["xmse"].ToString()))
 					{
-						xmGridlbVO4.xmsr = Convert.ToDouble(dataRow10["xmse"]);
+						jszrxmVO.xmsr = Convert.ToDouble(jszrxmRow["xmse"]);
 					}
-					if (dataRow10["xmcb"] != null && !string.IsNullOrEmpty(dataRow10["xmcb"].ToString()))
+					if (jszrxmRow["xmcb"] != null && !string.IsNullOrEmpty(jszrxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO4.xmcb = Convert.ToDouble(dataRow10["xmcb"]);
+						jszrxmVO.xmcb = Convert.ToDouble(jszrxmRow["xmcb"]);
 					}
-					if (dataRow10["xgsf"] != null && !string.IsNullOrEmpty(dataRow10["xgsf"].ToString()))
+					if (jszrxmRow["xgsf"] != null && !string.IsNullOrEmpty(jszrxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO4.xgsf = Convert.ToDouble(dataRow10["xgsf"]);
+						jszrxmVO.xgsf = Convert.ToDouble(jszrxmRow["xgsf"]);
 					}
-					if (dataRow10["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow10["yftqjfy"].ToString()))
+					if (jszrxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(jszrxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO4.yftqjfy = Convert.ToDouble(dataRow10["yftqjfy"]);
+						jszrxmVO.yftqjfy = Convert.ToDouble(jszrxmRow["yftqjfy"]);
 					}
-					if (dataRow10["nstze"] != null && !string.IsNullOrEmpty(dataRow10["nstze"].ToString()))
+					if (jszrxmRow["nstze"] != null && !string.IsNullOrEmpty(jszrxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO4.nstze = Convert.ToDouble(dataRow10["nstze"]);
+						jszrxmVO.nstze = Convert.ToDouble(jszrxmRow["nstze"]);
 					}
-					if (dataRow10["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow10["xmsdemsxm"].ToString()))
+					if (jszrxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(jszrxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO4.msxmsde = Convert.ToDouble(dataRow10["xmsdemsxm"]);
+						jszrxmVO.msxmsde = Convert.ToDouble(jszrxmRow["xmsdemsxm"]);
 					}
-					if (dataRow10["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow10["xmsdejbxm"].ToString()))
+					if (jszrxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(jszrxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO4.jbxmsde = Convert.ToDouble(dataRow10["xmsdejbxm"]);
+						jszrxmVO.jbxmsde = Convert.ToDouble(jszrxmRow["xmsdejbxm"]);
 					}
-					if (dataRow10["jmsde"] != null && !string.IsNullOrEmpty(dataRow10["jmsde"].ToString()))
+					if (jszrxmRow["jmsde"] != null && !string.IsNullOrEmpty(jszrxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO4.jmsde = Convert.ToDouble(dataRow10["jmsde"]);
+						jszrxmVO.jmsde = Convert.ToDouble(jszrxmRow["jmsde"]);
 					}
-					if (xmGridlbVO4.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO4.xmmc) && !(xmGridlbVO4.xmmc == "小计"))
+					if (jszrxmVO.xmmc != null && !string.IsNullOrEmpty(jszrxmVO.xmmc) && !(jszrxmVO.xmmc == "小计"))
 					{
-						list12.Add(xmGridlbVO4);
+						jszrxmGridlb.Add(jszrxmVO);
 					}
 				}
-				techTransferGrid.xmGridlb = list12.ToArray();
+				techTransferGrid.xmGridlb = jszrxmGridlb.ToArray();
 				form107020.jszrxmGrid = techTransferGrid;
 				Form107020SsqjjzfzxmGrid cleanDevelopmentGrid = new Form107020SsqjjzfzxmGrid();
-				List<XmRowVO> list13 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '500100' or equclcode='5002' ");
-				for (int m = 0; m < array3.Length; m++)
+				List<XmRowVO> ssqjjzfzxmGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '500100' or equclcode='5002' ");
+				for (int m = 0; m < equclcodeRows.Length; m++)
 				{
-					DataRow dataRow11 = array3[m];
-					XmRowVO xmGridlbVO5 = new XmRowVO();
-					xmGridlbVO5.ewbhmc = "五、实施清洁机制发展项目";
-					xmGridlbVO5.ewbhgjz = "ssqjjzfzxmGrid";
-					if (dataRow11["xmmc"] != null && !string.IsNullOrEmpty(dataRow11["xmmc"].ToString()))
+					DataRow ssqjjzfzxmRow = equclcodeRows[m];
+					XmRowVO ssqjjzfzxmVO = new XmRowVO();
+					ssqjjzfzxmVO.ewbhmc = "五、实施清洁机制发展项目";
+					ssqjjzfzxmVO.ewbhgjz = "ssqjjzfzxmGrid";
+					if (ssqjjzfzxmRow["xmmc"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO5.xmmc = dataRow11["xmmc"].ToString();
+						ssqjjzfzxmVO.xmmc = ssqjjzfzxmRow["xmmc"].ToString();
 					}
-					if (dataRow11["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow11["yhsxmc"].ToString()))
+					if (ssqjjzfzxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO5.sdjmyhsxDm = GetTaxReliefCode(dataRow11["yhsxmc"].ToString().Trim());
+						ssqjjzfzxmVO.sdjmyhsxDm = GetTaxReliefCode(ssqjjzfzxmRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow11["yhfs"] != null && !string.IsNullOrEmpty(dataRow11["yhfs"].ToString()) && dataRow11["yhfs"].ToString() == "免税")
+					if (ssqjjzfzxmRow["yhfs"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["yhfs"].ToString()) && ssqjjzfzxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO5.yhfs = "0";
+						ssqjjzfzxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow11["yhfs"] != null && !string.IsNullOrEmpty(dataRow11["yhfs"].ToString()) && dataRow11["yhfs"].ToString() == "减半征收")
+						if (ssqjjzfzxmRow["yhfs"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["yhfs"].ToString()) && ssqjjzfzxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO5.yhfs = "1";
+							ssqjjzfzxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow11["xmse"] != null && !string.IsNullOrEmpty(dataRow11["xmse"].ToString()))
+					if (ssqjjzfzxmRow["xmse"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xmse"].ToString()))
 					{
-						xmGridlbVO5.xmsr = Convert.ToDouble(dataRow11["xmse"]);
+						ssqjjzfzxmVO.xmsr = Convert.ToDouble(ssqjjzfzxmRow["xmse"]);
 					}
-					if (dataRow11["xmcb"] != null && !string.IsNullOrEmpty(dataRow11["xmcb"].ToString()))
+					if (ssqjjzfzxmRow["xmcb"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO5.xmcb = Convert.ToDouble(dataRow11["xmcb"]);
+						ssqjjzfzxmVO.xmcb = Convert.ToDouble(ssqjjzfzxmRow["xmcb"]);
 					}
-					if (dataRow11["xgsf"] != null && !string.IsNullOrEmpty(dataRow11["xgsf"].ToString()))
+					if (ssqjjzfzxmRow["xgsf"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO5.xgsf = Convert.ToDouble(dataRow11["xgsf"]);
+						ssqjjzfzxmVO.xgsf = Convert.ToDouble(ssqjjzfzxmRow["xgsf"]);
 					}
-					if (dataRow11["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow11["yftqjfy"].ToString()))
+					if (ssqjjzfzxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO5.yftqjfy = Convert.ToDouble(dataRow11["yftqjfy"]);
+						ssqjjzfzxmVO.yftqjfy = Convert.ToDouble(ssqjjzfzxmRow["yftqjfy"]);
 					}
-					if (dataRow11["nstze"] != null && !string.IsNullOrEmpty(dataRow11["nstze"].ToString()))
+					if (ssqjjzfzxmRow["nstze"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO5.nstze = Convert.ToDouble(dataRow11["nstze"]);
+						ssqjjzfzxmVO.nstze = Convert.ToDouble(ssqjjzfzxmRow["nstze"]);
 					}
-					if (dataRow11["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow11["xmsdemsxm"].ToString()))
+					if (ssqjjzfzxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO5.msxmsde = Convert.ToDouble(dataRow11["xmsdemsxm"]);
+						ssqjjzfzxmVO.msxmsde = Convert.ToDouble(ssqjjzfzxmRow["xmsdemsxm"]);
 					}
-					if (dataRow11["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow11["xmsdejbxm"].ToString()))
+					if (ssqjjzfzxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO5.jbxmsde = Convert.ToDouble(dataRow11["xmsdejbxm"]);
+						ssqjjzfzxmVO.jbxmsde = Convert.ToDouble(ssqjjzfzxmRow["xmsdejbxm"]);
 					}
-					if (dataRow11["jmsde"] != null && !string.IsNullOrEmpty(dataRow11["jmsde"].ToString()))
+					if (ssqjjzfzxmRow["jmsde"] != null && !string.IsNullOrEmpty(ssqjjzfzxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO5.jmsde = Convert.ToDouble(dataRow11["jmsde"]);
+						ssqjjzfzxmVO.jmsde = Convert.ToDouble(ssqjjzfzxmRow["jmsde"]);
 					}
-					if (xmGridlbVO5.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO5.xmmc) && !(xmGridlbVO5.xmmc == "小计"))
+					if (ssqjjzfzxmVO.xmmc != null && !string.IsNullOrEmpty(ssqjjzfzxmVO.xmmc) && !(ssqjjzfzxmVO.xmmc == "小计"))
 					{
-						list13.Add(xmGridlbVO5);
+						ssqjjzfzxmGridlb.Add(ssqjjzfzxmVO);
 					}
 				}
-				cleanDevelopmentGrid.xmGridlb = list13.ToArray();
+				cleanDevelopmentGrid.xmGridlb = ssqjjzfzxmGridlb.ToArray();
 				form107020.ssqjjzfzxmGrid = cleanDevelopmentGrid;
 				Form107020NyglxmGrid energyManagementGrid = new Form107020NyglxmGrid();
-				List<XmRowVO> list14 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '600100' or equclcode='6002' ");
-				for (int n = 0; n < array3.Length; n++)
+				List<XmRowVO> nyglxmGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '600100' or equclcode='6002' ");
+				for (int n = 0; n < equclcodeRows.Length; n++)
 				{
-					DataRow dataRow12 = array3[n];
-					XmRowVO xmGridlbVO6 = new XmRowVO();
-					xmGridlbVO6.ewbhmc = "六、符合条件的节能服务公司实施合同能源管理项目";
-					xmGridlbVO6.ewbhgjz = "nyglxmGrid";
-					if (dataRow12["xmmc"] != null && !string.IsNullOrEmpty(dataRow12["xmmc"].ToString()))
+					DataRow nyglxmRow = equclcodeRows[n];
+					XmRowVO nyglxmVO = new XmRowVO();
+					nyglxmVO.ewbhmc = "六、符合条件的节能服务公司实施合同能源管理项目";
+					nyglxmVO.ewbhgjz = "nyglxmGrid";
+					if (nyglxmRow["xmmc"] != null && !string.IsNullOrEmpty(nyglxmRow["xmmc"].ToString()))
 					{
-						xmGridlbVO6.xmmc = dataRow12["xmmc"].ToString();
+						nyglxmVO.xmmc = nyglxmRow["xmmc"].ToString();
 					}
-					if (dataRow12["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow12["yhsxmc"].ToString()))
+					if (nyglxmRow["yhsxmc"] != null && !string.IsNullOrEmpty(nyglxmRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO6.sdjmyhsxDm = GetTaxReliefCode(dataRow12["yhsxmc"].ToString().Trim());
+						nyglxmVO.sdjmyhsxDm = GetTaxReliefCode(nyglxmRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow12["yhfs"] != null && !string.IsNullOrEmpty(dataRow12["yhfs"].ToString()) && dataRow12["yhfs"].ToString() == "免税")
+					if (nyglxmRow["yhfs"] != null && !string.IsNullOrEmpty(nyglxmRow["yhfs"].ToString()) && nyglxmRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO6.yhfs = "0";
+						nyglxmVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow12["yhfs"] != null && !string.IsNullOrEmpty(dataRow12["yhfs"].ToString()) && dataRow12["yhfs"].ToString() == "减半征收")
+						if (nyglxmRow["yhfs"] != null && !string.IsNullOrEmpty(nyglxmRow["yhfs"].ToString()) && nyglxmRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO6.yhfs = "1";
+							nyglxmVO.yhfs = "1";
 						}
 					}
-					if (dataRow12["xmse"] != null && !string.IsNullOrEmpty(dataRow12["xmse"].ToString()))
+					if (nyglxmRow["xmse"] != null && !string.IsNullOrEmpty(nyglxmRow["xmse"].ToString()))
 					{
-						xmGridlbVO6.xmsr = Convert.ToDouble(dataRow12["xmse"]);
+						nyglxmVO.xmsr = Convert.ToDouble(nyglxmRow["xmse"]);
 					}
-					if (dataRow12["xmcb"] != null && !string.IsNullOrEmpty(dataRow12["xmcb"].ToString()))
+					if (nyglxmRow["xmcb"] != null && !string.IsNullOrEmpty(nyglxmRow["xmcb"].ToString()))
 					{
-						xmGridlbVO6.xmcb = Convert.ToDouble(dataRow12["xmcb"]);
+						nyglxmVO.xmcb = Convert.ToDouble(nyglxmRow["xmcb"]);
 					}
-					if (dataRow12["xgsf"] != null && !string.IsNullOrEmpty(dataRow12["xgsf"].ToString()))
+					if (nyglxmRow["xgsf"] != null && !string.IsNullOrEmpty(nyglxmRow["xgsf"].ToString()))
 					{
-						xmGridlbVO6.xgsf = Convert.ToDouble(dataRow12["xgsf"]);
+						nyglxmVO.xgsf = Convert.ToDouble(nyglxmRow["xgsf"]);
 					}
-					if (dataRow12["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow12["yftqjfy"].ToString()))
+					if (nyglxmRow["yftqjfy"] != null && !string.IsNullOrEmpty(nyglxmRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO6.yftqjfy = Convert.ToDouble(dataRow12["yftqjfy"]);
+						nyglxmVO.yftqjfy = Convert.ToDouble(nyglxmRow["yftqjfy"]);
 					}
-					if (dataRow12["nstze"] != null && !string.IsNullOrEmpty(dataRow12["nstze"].ToString()))
+					if (nyglxmRow["nstze"] != null && !string.IsNullOrEmpty(nyglxmRow["nstze"].ToString()))
 					{
-						xmGridlbVO6.nstze = Convert.ToDouble(dataRow12["nstze"]);
+						nyglxmVO.nstze = Convert.ToDouble(nyglxmRow["nstze"]);
 					}
-					if (dataRow12["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow12["xmsdemsxm"].ToString()))
+					if (nyglxmRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(nyglxmRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO6.msxmsde = Convert.ToDouble(dataRow12["xmsdemsxm"]);
+						nyglxmVO.msxmsde = Convert.ToDouble(nyglxmRow["xmsdemsxm"]);
 					}
-					if (dataRow12["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow12["xmsdejbxm"].ToString()))
+					if (nyglxmRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(nyglxmRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO6.jbxmsde = Convert.ToDouble(dataRow12["xmsdejbxm"]);
+						nyglxmVO.jbxmsde = Convert.ToDouble(nyglxmRow["xmsdejbxm"]);
 					}
-					if (dataRow12["jmsde"] != null && !string.IsNullOrEmpty(dataRow12["jmsde"].ToString()))
+					if (nyglxmRow["jmsde"] != null && !string.IsNullOrEmpty(nyglxmRow["jmsde"].ToString()))
 					{
-						xmGridlbVO6.jmsde = Convert.ToDouble(dataRow12["jmsde"]);
+						nyglxmVO.jmsde = Convert.ToDouble(nyglxmRow["jmsde"]);
 					}
-					if (xmGridlbVO6.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO6.xmmc) && !(xmGridlbVO6.xmmc == "小计"))
+					if (nyglxmVO.xmmc != null && !string.IsNullOrEmpty(nyglxmVO.xmmc) && !(nyglxmVO.xmmc == "小计"))
 					{
-						list14.Add(xmGridlbVO6);
+						nyglxmGridlb.Add(nyglxmVO);
 					}
 				}
-				energyManagementGrid.xmGridlb = list14.ToArray();
+				energyManagementGrid.xmGridlb = nyglxmGridlb.ToArray();
 				form107020.nyglxmGrid = energyManagementGrid;
 				Form107020QtGrid otherGrid = new Form107020QtGrid();
-				List<XmRowVO> list15 = new List<XmRowVO>();
-				array3 = list2.Tables[0].Select(" equclcode = '700100' or equclcode='7002' ");
-				for (int num2 = 0; num2 < array3.Length; num2++)
+				List<XmRowVO> qtGridlb = new List<XmRowVO>();
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '700100' or equclcode='7002' ");
+				for (int qtIndex = 0; qtIndex < equclcodeRows.Length; qtIndex++)
 				{
-					DataRow dataRow13 = array3[num2];
-					XmRowVO xmGridlbVO7 = new XmRowVO();
-					xmGridlbVO7.ewbhmc = "七、其他";
-					xmGridlbVO7.ewbhgjz = "qtGrid";
-					if (dataRow13["xmmc"] != null && !string.IsNullOrEmpty(dataRow13["xmmc"].ToString()))
+					DataRow qtRow = equclcodeRows[qtIndex];
+					XmRowVO qtVO = new XmRowVO();
+					qtVO.ewbhmc = "七、其他";
+					qtVO.ewbhgjz = "qtGrid";
+					if (qtRow["xmmc"] != null && !string.IsNullOrEmpty(qtRow["xmmc"].ToString()))
 					{
-						xmGridlbVO7.xmmc = dataRow13["xmmc"].ToString();
+						qtVO.xmmc = qtRow["xmmc"].ToString();
 					}
-					if (dataRow13["yhsxmc"] != null && !string.IsNullOrEmpty(dataRow13["yhsxmc"].ToString()))
+					if (qtRow["yhsxmc"] != null && !string.IsNullOrEmpty(qtRow["yhsxmc"].ToString()))
 					{
-						xmGridlbVO7.sdjmyhsxDm = GetTaxReliefCode(dataRow13["yhsxmc"].ToString().Trim());
+						qtVO.sdjmyhsxDm = GetTaxReliefCode(qtRow["yhsxmc"].ToString().Trim());
 					}
-					if (dataRow13["yhfs"] != null && !string.IsNullOrEmpty(dataRow13["yhfs"].ToString()) && dataRow13["yhfs"].ToString() == "免税")
+					if (qtRow["yhfs"] != null && !string.IsNullOrEmpty(qtRow["yhfs"].ToString()) && qtRow["yhfs"].ToString() == "免税")
 					{
-						xmGridlbVO7.yhfs = "0";
+						qtVO.yhfs = "0";
 					}
 					else
 					{
-						if (dataRow13["yhfs"] != null && !string.IsNullOrEmpty(dataRow13["yhfs"].ToString()) && dataRow13["yhfs"].ToString() == "减半征收")
+						if (qtRow["yhfs"] != null && !string.IsNullOrEmpty(qtRow["yhfs"].ToString()) && qtRow["yhfs"].ToString() == "减半征收")
 						{
-							xmGridlbVO7.yhfs = "1";
+							qtVO.yhfs = "1";
 						}
 					}
-					if (dataRow13["xmse"] != null && !string.IsNullOrEmpty(dataRow13["xmse"].ToString()))
+					if (qtRow["xmse"] != null && !string.IsNullOrEmpty(qtRow["xmse"].ToString()))
 					{
-						xmGridlbVO7.xmsr = Convert.ToDouble(dataRow13["xmse"]);
+						qtVO.xmsr = Convert.ToDouble(qtRow["xmse"]);
 					}
-					if (dataRow13["xmcb"] != null && !string.IsNullOrEmpty(dataRow13["xmcb"].ToString()))
+					if (qtRow["xmcb"] != null && !string.IsNullOrEmpty(qtRow["xmcb"].ToString()))
 					{
-						xmGridlbVO7.xmcb = Convert.ToDouble(dataRow13["xmcb"]);
+						qtVO.xmcb = Convert.ToDouble(qtRow["xmcb"]);
 					}
-					if (dataRow13["xgsf"] != null && !string.IsNullOrEmpty(dataRow13["xgsf"].ToString()))
+					if (qtRow["xgsf"] != null && !string.IsNullOrEmpty(qtRow["xgsf"].ToString()))
 					{
-						xmGridlbVO7.xgsf = Convert.ToDouble(dataRow13["xgsf"]);
+						qtVO.xgsf = Convert.ToDouble(qtRow["xgsf"]);
 					}
-					if (dataRow13["yftqjfy"] != null && !string.IsNullOrEmpty(dataRow13["yftqjfy"].ToString()))
+					if (qtRow["yftqjfy"] != null && !string.IsNullOrEmpty(qtRow["yftqjfy"].ToString()))
 					{
-						xmGridlbVO7.yftqjfy = Convert.ToDouble(dataRow13["yftqjfy"]);
+						qtVO.yftqjfy = Convert.ToDouble(qtRow["yftqjfy"]);
 					}
-					if (dataRow13["nstze"] != null && !string.IsNullOrEmpty(dataRow13["nstze"].ToString()))
+					if (qtRow["nstze"] != null && !string.IsNullOrEmpty(qtRow["nstze"].ToString()))
 					{
-						xmGridlbVO7.nstze = Convert.ToDouble(dataRow13["nstze"]);
+						qtVO.nstze = Convert.ToDouble(qtRow["nstze"]);
 					}
-					if (dataRow13["xmsdemsxm"] != null && !string.IsNullOrEmpty(dataRow13["xmsdemsxm"].ToString()))
+					if (qtRow["xmsdemsxm"] != null && !string.IsNullOrEmpty(qtRow["xmsdemsxm"].ToString()))
 					{
-						xmGridlbVO7.msxmsde = Convert.ToDouble(dataRow13["xmsdemsxm"]);
+						qtVO.msxmsde = Convert.ToDouble(qtRow["xmsdemsxm"]);
 					}
-					if (dataRow13["xmsdejbxm"] != null && !string.IsNullOrEmpty(dataRow13["xmsdejbxm"].ToString()))
+					if (qtRow["xmsdejbxm"] != null && !string.IsNullOrEmpty(qtRow["xmsdejbxm"].ToString()))
 					{
-						xmGridlbVO7.jbxmsde = Convert.ToDouble(dataRow13["xmsdejbxm"]);
+						qtVO.jbxmsde = Convert.ToDouble(qtRow["xmsdejbxm"]);
 					}
-					if (dataRow13["jmsde"] != null && !string.IsNullOrEmpty(dataRow13["jmsde"].ToString()))
+					if (qtRow["jmsde"] != null && !string.IsNullOrEmpty(qtRow["jmsde"].ToString()))
 					{
-						xmGridlbVO7.jmsde = Convert.ToDouble(dataRow13["jmsde"]);
+						qtVO.jmsde = Convert.ToDouble(qtRow["jmsde"]);
 					}
-					if (xmGridlbVO7.xmmc != null && !string.IsNullOrEmpty(xmGridlbVO7.xmmc) && !(xmGridlbVO7.xmmc == "小计"))
+					if (qtVO.xmmc != null && !string.IsNullOrEmpty(qtVO.xmmc) && !(qtVO.xmmc == "小计"))
 					{
-						list15.Add(xmGridlbVO7);
+						qtGridlb.Add(qtVO);
 					}
 				}
-				otherGrid.xmGridlb = list15.ToArray();
+				otherGrid.xmGridlb = qtGridlb.ToArray();
 				form107020.qtGrid = otherGrid;
 				SdjmyhmxbhjForm sdjmyhmxbhjForm = new SdjmyhmxbhjForm();
 				// The equclcode '800' row holds the totals. If it is missing, the totals form is
 				// sent with default values.
-				array3 = list2.Tables[0].Select(" equclcode = '800'");
-				if (array3.Length > 0)
+				equclcodeRows = sdjmyhSet.Tables[0].Select(" equclcode = '800'");
+				if (equclcodeRows.Length > 0)
 				{
-					sdjmyhmxbhjForm.xmsrhj = Convert.ToDouble(array3[0]["xmse"]);
-					sdjmyhmxbhjForm.xmcbhj = Convert.ToDouble(array3[0]["xmcb"]);
-					sdjmyhmxbhjForm.xgsfhj = Convert.ToDouble(array3[0]["xgsf"]);
-					sdjmyhmxbhjForm.yftqjfyhj = Convert.ToDouble(array3[0]["yftqjfy"]);
-					sdjmyhmxbhjForm.nstzehj = Convert.ToDouble(array3[0]["nstze"]);
-					sdjmyhmxbhjForm.msxmhj = Convert.ToDouble(array3[0]["xmsdemsxm"]);
-					sdjmyhmxbhjForm.jbxmhj = Convert.ToDouble(array3[0]["xmsdejbxm"]);
-					sdjmyhmxbhjForm.jmsdehj = Convert.ToDouble(array3[0]["jmsde"]);
+					sdjmyhmxbhjForm.xmsrhj = Convert.ToDouble(equclcodeRows[0]["xmse"]);
+					sdjmyhmxbhjForm.xmcbhj = Convert.ToDouble(equclcodeRows[0]["xmcb"]);
+					sdjmyhmxbhjForm.xgsfhj = Convert.ToDouble(equclcodeRows[0]["xgsf"]);
+					sdjmyhmxbhjForm.yftqjfyhj = Convert.ToDouble(equclcodeRows[0]["yftqjfy"]);
+					sdjmyhmxbhjForm.nstzehj = Convert.ToDouble(equclcodeRows[0]["nstze"]);
+					sdjmyhmxbhjForm.msxmhj = Convert.ToDouble(equclcodeRows[0]["xmsdemsxm"]);
+					sdjmyhmxbhjForm.jbxmhj = Convert.ToDouble(equclcodeRows[0]["xmsdejbxm"]);
+					sdjmyhmxbhjForm.jmsdehj = Convert.ToDouble(equclcodeRows[0]["jmsde"]);
 				}
 				form107020.sdjmyhmxbhjForm = sdjmyhmxbhjForm;
 			}
