@@ -1412,132 +1412,132 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form107041Grid a107041YwbdGxjsqyyhmxfyGrid = new Form107041Grid();
-				DataSet list2 = new BLL.GxjsqyYhmxb().GetList("");
-				List<GxjsqyyhmxfyRowVO> list16 = new List<GxjsqyyhmxfyRowVO>();
-				foreach (DataRow dataRow14 in list2.Tables[0].Rows)
+				DataSet gxjsqyyhSet = new BLL.GxjsqyYhmxb().GetList("");
+				List<GxjsqyyhmxfyRowVO> gxjsqyyhGridlb = new List<GxjsqyyhmxfyRowVO>();
+				foreach (DataRow gxjsqyyhRow in gxjsqyyhSet.Tables[0].Rows)
 				{
 					// Only grid rows 15–30 go into the expense grid. The other rows are read one
 					// by one below as single fields, by their hc key.
-					if (Convert.ToInt64(dataRow14["hc"]) >= 15L && Convert.ToInt64(dataRow14["hc"]) <= 30L)
+					if (Convert.ToInt64(gxjsqyyhRow["hc"]) >= 15L && Convert.ToInt64(gxjsqyyhRow["hc"]) <= 30L)
 					{
 						GxjsqyyhmxfyRowVO gxjsqyyhmxfyGridlbVO = new GxjsqyyhmxfyRowVO();
-						gxjsqyyhmxfyGridlbVO.ewbhxh = Convert.ToInt64(dataRow14["hc"]);
-						if (dataRow14["xname"] != null && !string.IsNullOrEmpty(dataRow14["xname"].ToString()))
+						gxjsqyyhmxfyGridlbVO.ewbhxh = Convert.ToInt64(gxjsqyyhRow["hc"]);
+						if (gxjsqyyhRow["xname"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["xname"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.ewbhmc = dataRow14["xname"].ToString();
+							gxjsqyyhmxfyGridlbVO.ewbhmc = gxjsqyyhRow["xname"].ToString();
 						}
-						if (dataRow14["ewbhgjz"] != null && !string.IsNullOrEmpty(dataRow14["ewbhgjz"].ToString()))
+						if (gxjsqyyhRow["ewbhgjz"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["ewbhgjz"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.ewbhgjz = dataRow14["ewbhgjz"].ToString();
+							gxjsqyyhmxfyGridlbVO.ewbhgjz = gxjsqyyhRow["ewbhgjz"].ToString();
 						}
-						if (dataRow14["bnd"] != null && !string.IsNullOrEmpty(dataRow14["bnd"].ToString()))
+						if (gxjsqyyhRow["bnd"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["bnd"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.kffybnd = Convert.ToDouble(dataRow14["bnd"].ToString());
+							gxjsqyyhmxfyGridlbVO.kffybnd = Convert.ToDouble(gxjsqyyhRow["bnd"].ToString());
 						}
-						if (dataRow14["qynd"] != null && !string.IsNullOrEmpty(dataRow14["qynd"].ToString()))
+						if (gxjsqyyhRow["qynd"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["qynd"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.kffyqynd = Convert.ToDouble(dataRow14["qynd"].ToString());
+							gxjsqyyhmxfyGridlbVO.kffyqynd = Convert.ToDouble(gxjsqyyhRow["qynd"].ToString());
 						}
-						if (dataRow14["qend"] != null && !string.IsNullOrEmpty(dataRow14["qend"].ToString()))
+						if (gxjsqyyhRow["qend"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["qend"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.kffyqend = Convert.ToDouble(dataRow14["qend"].ToString());
+							gxjsqyyhmxfyGridlbVO.kffyqend = Convert.ToDouble(gxjsqyyhRow["qend"].ToString());
 						}
-						if (dataRow14["xvalue"] != null && !string.IsNullOrEmpty(dataRow14["xvalue"].ToString()))
+						if (gxjsqyyhRow["xvalue"] != null && !string.IsNullOrEmpty(gxjsqyyhRow["xvalue"].ToString()))
 						{
-							gxjsqyyhmxfyGridlbVO.kffyhj = Convert.ToDouble(dataRow14["xvalue"].ToString());
+							gxjsqyyhmxfyGridlbVO.kffyhj = Convert.ToDouble(gxjsqyyhRow["xvalue"].ToString());
 						}
-						list16.Add(gxjsqyyhmxfyGridlbVO);
+						gxjsqyyhGridlb.Add(gxjsqyyhmxfyGridlbVO);
 					}
 				}
-				a107041YwbdGxjsqyyhmxfyGrid.gxjsqyyhmxfyGridlb = list16.ToArray();
+				a107041YwbdGxjsqyyhmxfyGrid.gxjsqyyhmxfyGridlb = gxjsqyyhGridlb.ToArray();
 				form107041.gxjsqyyhmxfyGrid = a107041YwbdGxjsqyyhmxfyGrid;
 				GxjsqyyhmxzbVO gxjsqyyhmxzbFormVO = new GxjsqyyhmxzbVO();
 				// Each of these hc keys is read with [0], so every listed row must be present, or
 				// indexing throws.
-				DataRow[] array3 = list2.Tables[0].Select(" hc='1'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				DataRow[] hcRows = gxjsqyyhSet.Tables[0].Select(" hc='1'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.gxjsqyzsbh = array3[0]["xvalue"].ToString();
+					gxjsqyyhmxzbFormVO.gxjsqyzsbh = hcRows[0]["xvalue"].ToString();
 				}
-				array3 = list2.Tables[0].Select(" hc='1.1'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='1.1'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.gxjsqyzsqdsj = array3[0]["xvalue"].ToString();
+					gxjsqyyhmxzbFormVO.gxjsqyzsqdsj = hcRows[0]["xvalue"].ToString();
 				}
-				array3 = list2.Tables[0].Select(" hc='2.1'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='2.1'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.cpsygdfw = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.cpsygdfw = GetCompanyTypeCode(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='2.2'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='2.2'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.cpsygdfw2 = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.cpsygdfw2 = GetCompanyTypeCode(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='2.3'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='2.3'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.cpsygdfw3 = GetCompanyTypeCode(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.cpsygdfw3 = GetCompanyTypeCode(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='4'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='4'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bngxjscpsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bngxjscpsr = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='5'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='5'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.qzcpfwsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.qzcpfwsr = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='6'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='6'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.jsxsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.jsxsr = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='7'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='7'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bnqyzsr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bnqyzsr = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='10'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='10'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bngxjscpsrzqyzsrbl = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bngxjscpsrzqyzsrbl = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='11'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='11'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bnkjrys = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bnkjrys = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='12'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='12'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bnzgzs = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bnzgzs = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='13'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='13'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bnkjryzqydnzgsbl = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bnkjryzqydnzgsbl = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='8'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='8'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.qzsrze = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.qzsrze = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='9'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='9'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.bzssr = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.bzssr = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='31'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='31'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.gjxyzdfcdgxjsqyjzqysds = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.gjxyzdfcdgxjsqyjzqysds = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
-				array3 = list2.Tables[0].Select(" hc='32'");
-				if (array3[0]["xvalue"] != null && !string.IsNullOrEmpty(array3[0]["xvalue"].ToString()))
+				hcRows = gxjsqyyhSet.Tables[0].Select(" hc='32'");
+				if (hcRows[0]["xvalue"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalue"].ToString()))
 				{
-					gxjsqyyhmxzbFormVO.jjtqhpdxqxsldgxjsqydqjmse = Convert.ToDouble(array3[0]["xvalue"].ToString());
+					gxjsqyyhmxzbFormVO.jjtqhpdxqxsldgxjsqydqjmse = Convert.ToDouble(hcRows[0]["xvalue"].ToString());
 				}
 				form107041.gxjsqyyhmxzbForm = gxjsqyyhmxzbFormVO;
 			}
@@ -1546,219 +1546,219 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				RjjcdlqyyhqkjmxbVO rjjcdlqyyhqkjmxbFormVO = new RjjcdlqyyhqkjmxbVO();
-				DataSet list2 = new BLL.Rjjcdlqyyhmxb().GetList("");
-				DataTable dataTable = list2.Tables[0];
-				DataRow[] array3 = dataTable.Select(" hc='11'");
-				if (array3.Length > 0)
+				DataSet rjjcdlqyyhSet = new BLL.Rjjcdlqyyhmxb().GetList("");
+				DataTable dataTable = rjjcdlqyyhSet.Tables[0];
+				DataRow[] hcRows = dataTable.Select(" hc='11'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.qybnypjzgzrs = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.qybnypjzgzrs = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='12'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='12'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.qdldhtgxdzyszgrs = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.qdldhtgxdzyszgrs = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='13'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='13'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.yjkfryrs = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.yjkfryrs = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='14'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='14'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.qdldhtdzyszpjzgbl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.qdldhtdzyszpjzgbl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='15'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='15'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.yfryzpjzgbl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.yfryzpjzgbl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='20'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='20'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.qysrze = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.qysrze = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='21'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='21'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.fhtjxssr = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.fhtjxssr = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='22'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='22'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.fhtjsrzzsrbl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.fhtjsrzzsrbl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='23'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='23'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.zjsjkfsr = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.zjsjkfsr = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='24'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='24'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.zjsjkfsrzbl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.zjsjkfsrzbl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='26'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='26'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.xzbalysr = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.xzbalysr = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='27'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='27'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.lyxssrzfhtjsrbl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.lyxssrzfhtjsrbl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='32'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='32'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.jmsje = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.jmsje = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='1'");
+				hcRows = dataTable.Select(" hc='1'");
 				// Row hc='1' carries the enterprise category in xm, its subtype in xmlx and the
 				// chosen relief in xvalues. The checks below turn these into codes, and where
 				// several checks match, the last one wins.
-				if (array3.Length > 0 && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				if (hcRows.Length > 0 && hcRows[0]["xm"] != null && !string.IsNullOrEmpty(hcRows[0]["xm"].ToString()))
 				{
-					if (array3[0]["xm"].ToString() == "三、软件企业_一般软件")
+					if (hcRows[0]["xm"].ToString() == "三、软件企业_一般软件")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sfrjqy = "1";
 					}
-					if (array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件")
+					if (hcRows[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sfrjqy = "2";
 					}
 				}
-				array3 = dataTable.Select(" hc='1'");
-				if (array3.Length > 0 && array3[0]["xmlx"] != null && !string.IsNullOrEmpty(array3[0]["xmlx"].ToString()))
+				hcRows = dataTable.Select(" hc='1'");
+				if (hcRows.Length > 0 && hcRows[0]["xmlx"] != null && !string.IsNullOrEmpty(hcRows[0]["xmlx"].ToString()))
 				{
-					if (array3[0]["xmlx"].ToString() == "重点企业_大型")
+					if (hcRows[0]["xmlx"].ToString() == "重点企业_大型")
 					{
 						rjjcdlqyyhqkjmxbFormVO.qylxDm = "1";
 					}
-					if (array3[0]["xmlx"].ToString() == "重点企业_领域")
+					if (hcRows[0]["xmlx"].ToString() == "重点企业_领域")
 					{
 						rjjcdlqyyhqkjmxbFormVO.qylxDm = "2";
 					}
-					if (array3[0]["xmlx"].ToString() == "重点企业_出口")
+					if (hcRows[0]["xmlx"].ToString() == "重点企业_出口")
 					{
 						rjjcdlqyyhqkjmxbFormVO.qylxDm = "3";
 					}
 				}
-				array3 = dataTable.Select(" hc='1'");
-				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()) && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				hcRows = dataTable.Select(" hc='1'");
+				if (hcRows.Length > 0 && hcRows[0]["xvalues"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalues"].ToString()) && hcRows[0]["xm"] != null && !string.IsNullOrEmpty(hcRows[0]["xm"].ToString()))
 				{
-					if (array3[0]["xmlx"] != null && !string.IsNullOrEmpty(array3[0]["xmlx"].ToString()))
+					if (hcRows[0]["xmlx"] != null && !string.IsNullOrEmpty(hcRows[0]["xmlx"].ToString()))
 					{
 						// Production-enterprise codes 11–15 need xmlx as well as xm and the relief
 						// text. Design, software, packaging and materials codes need only xm and
 						// xvalues.
-						if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.8微米（含）")
+						if (hcRows[0]["xvalues"].ToString().Contains("二免三减半") && hcRows[0]["xm"].ToString() == "一、集成电路生产企业" && hcRows[0]["xmlx"].ToString() == "线宽小于0.8微米（含）")
 						{
 							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "11";
 						}
-						if (array3[0]["xvalues"].ToString().Contains("五免五减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.25微米")
+						if (hcRows[0]["xvalues"].ToString().Contains("五免五减半") && hcRows[0]["xm"].ToString() == "一、集成电路生产企业" && hcRows[0]["xmlx"].ToString() == "线宽小于0.25微米")
 						{
 							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "12";
 						}
-						if (array3[0]["xvalues"].ToString().Contains("15%税率") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "线宽小于0.25微米")
+						if (hcRows[0]["xvalues"].ToString().Contains("15%税率") && hcRows[0]["xm"].ToString() == "一、集成电路生产企业" && hcRows[0]["xmlx"].ToString() == "线宽小于0.25微米")
 						{
 							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "13";
 						}
-						if (array3[0]["xvalues"].ToString().Contains("五免五减半") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "投资额超过80亿元")
+						if (hcRows[0]["xvalues"].ToString().Contains("五免五减半") && hcRows[0]["xm"].ToString() == "一、集成电路生产企业" && hcRows[0]["xmlx"].ToString() == "投资额超过80亿元")
 						{
 							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "14";
 						}
-						if (array3[0]["xvalues"].ToString().Contains("15%税率") && array3[0]["xm"].ToString() == "一、集成电路生产企业" && array3[0]["xmlx"].ToString() == "投资额超过80亿元")
+						if (hcRows[0]["xvalues"].ToString().Contains("15%税率") && hcRows[0]["xm"].ToString() == "一、集成电路生产企业" && hcRows[0]["xmlx"].ToString() == "投资额超过80亿元")
 						{
 							rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "15";
 						}
 					}
-					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "二、集成电路设计企业")
+					if (hcRows[0]["xvalues"].ToString().Contains("二免三减半") && hcRows[0]["xm"].ToString() == "二、集成电路设计企业")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "21";
 					}
-					if (array3[0]["xvalues"].ToString().Contains("10%税率") && array3[0]["xm"].ToString() == "二、集成电路设计企业")
+					if (hcRows[0]["xvalues"].ToString().Contains("10%税率") && hcRows[0]["xm"].ToString() == "二、集成电路设计企业")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "22";
 					}
-					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && (array3[0]["xm"].ToString() == "三、软件企业_一般软件" || array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
+					if (hcRows[0]["xvalues"].ToString().Contains("二免三减半") && (hcRows[0]["xm"].ToString() == "三、软件企业_一般软件" || hcRows[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "31";
 					}
-					if (array3[0]["xvalues"].ToString().Contains("10%税率") && (array3[0]["xm"].ToString() == "三、软件企业_一般软件" || array3[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
+					if (hcRows[0]["xvalues"].ToString().Contains("10%税率") && (hcRows[0]["xm"].ToString() == "三、软件企业_一般软件" || hcRows[0]["xm"].ToString() == "三、软件企业_嵌入式或信息系统集成软件"))
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "32";
 					}
-					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && array3[0]["xm"].ToString() == "四、集成电路封装测试企业")
+					if (hcRows[0]["xvalues"].ToString().Contains("二免三减半") && hcRows[0]["xm"].ToString() == "四、集成电路封装测试企业")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "41";
 					}
-					if (array3[0]["xvalues"].ToString().Contains("二免三减半") && (array3[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业" || array3[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业"))
+					if (hcRows[0]["xvalues"].ToString().Contains("二免三减半") && (hcRows[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业" || hcRows[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业"))
 					{
 						rjjcdlqyyhqkjmxbFormVO.sdsjcdljmlxDm = "51";
 					}
 				}
-				array3 = dataTable.Select(" hc='1'");
-				if (array3.Length > 0 && array3[0]["xm"] != null && !string.IsNullOrEmpty(array3[0]["xm"].ToString()))
+				hcRows = dataTable.Select(" hc='1'");
+				if (hcRows.Length > 0 && hcRows[0]["xm"] != null && !string.IsNullOrEmpty(hcRows[0]["xm"].ToString()))
 				{
-					if (array3[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业")
+					if (hcRows[0]["xm"].ToString() == "五、集成电路关键专用材料生产企业")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sfzysbscqy = "1";
 					}
-					if (array3[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业")
+					if (hcRows[0]["xm"].ToString() == "五、集成电路关键专用设备生产企业")
 					{
 						rjjcdlqyyhqkjmxbFormVO.sfzysbscqy = "2";
 					}
 				}
-				array3 = dataTable.Select(" hc='2'");
-				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				hcRows = dataTable.Select(" hc='2'");
+				if (hcRows.Length > 0 && hcRows[0]["xvalues"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalues"].ToString()))
 				{
-					rjjcdlqyyhqkjmxbFormVO.hlnd = array3[0]["xvalues"].ToString();
+					rjjcdlqyyhqkjmxbFormVO.hlnd = hcRows[0]["xvalues"].ToString();
 				}
-				array3 = dataTable.Select(" hc='25'");
-				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				hcRows = dataTable.Select(" hc='25'");
+				if (hcRows.Length > 0 && hcRows[0]["xvalues"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalues"].ToString()))
 				{
-					rjjcdlqyyhqkjmxbFormVO.sdssylyDm = array3[0]["xvalues"].ToString();
+					rjjcdlqyyhqkjmxbFormVO.sdssylyDm = hcRows[0]["xvalues"].ToString();
 				}
-				array3 = dataTable.Select(" hc='28'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='28'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzemy = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzemy = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='29'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='29'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzermb = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.ndrjsrckzermb = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='30'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='30'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.rjcksrzezbqyndsrzebl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.rjcksrzezbqyndsrzebl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='31'");
-				if (array3.Length > 0 && array3[0]["xvalues"] != null && !string.IsNullOrEmpty(array3[0]["xvalues"].ToString()))
+				hcRows = dataTable.Select(" hc='31'");
+				if (hcRows.Length > 0 && hcRows[0]["xvalues"] != null && !string.IsNullOrEmpty(hcRows[0]["xvalues"].ToString()))
 				{
-					rjjcdlqyyhqkjmxbFormVO.cpsyml = array3[0]["xvalues"].ToString();
+					rjjcdlqyyhqkjmxbFormVO.cpsyml = hcRows[0]["xvalues"].ToString();
 				}
-				array3 = dataTable.Select(" hc='16'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='16'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.yffyze = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.yffyze = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='17'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='17'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.jnqyyffyje = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.jnqyyffyje = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='18'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='18'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.yffyzzebl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.yffyzzebl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
-				array3 = dataTable.Select(" hc='19'");
-				if (array3.Length > 0)
+				hcRows = dataTable.Select(" hc='19'");
+				if (hcRows.Length > 0)
 				{
-					rjjcdlqyyhqkjmxbFormVO.jnqyyffyzyfzebl = Convert.ToDouble(array3[0]["xvalues"]);
+					rjjcdlqyyhqkjmxbFormVO.jnqyyffyzyfzebl = Convert.ToDouble(hcRows[0]["xvalues"]);
 				}
 				form107042.rjjcdlqyyhqkjmxbForm = rjjcdlqyyhqkjmxbFormVO;
 			}
