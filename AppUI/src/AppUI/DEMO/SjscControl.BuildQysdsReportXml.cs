@@ -1775,9 +1775,9 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form108000Grid a108000YwbdJwsdssdmMxbGrid = new Form108000Grid();
-				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
-				List<JwsdssdmmxbRowVO> list17 = new List<JwsdssdmmxbRowVO>();
-				foreach (Entity.JWSD current3 in listArray3)
+				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
+				List<JwsdssdmmxbRowVO> jwsdssdmGridlb = new List<JwsdssdmmxbRowVO>();
+				foreach (Entity.JWSD current3 in jwsdList)
 				{
 					Entity.JWSD jwsd = current3;
 					JwsdssdmmxbRowVO jwsdssdmmxbGridVO = new JwsdssdmmxbRowVO();
@@ -1817,9 +1817,9 @@ namespace AppUI.DEMO
 							jwsdssdmmxbGridVO.jwsdssdmfs = "";
 						}
 					}
-					list17.Add(jwsdssdmmxbGridVO);
+					jwsdssdmGridlb.Add(jwsdssdmmxbGridVO);
 				}
-				a108000YwbdJwsdssdmMxbGrid.jwsdssdmmxbgridVO = list17.ToArray();
+				a108000YwbdJwsdssdmMxbGrid.jwsdssdmmxbgridVO = jwsdssdmGridlb.ToArray();
 				form108000.jwsdssdmMxbGrid = a108000YwbdJwsdssdmMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSection = form108000;
@@ -1827,11 +1827,11 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form108010Grid a108010YwbdJwsdnstzhsdMxbGrid = new Form108010Grid();
-				List<JwsdnstzhsdmxbRowVO> list18 = new List<JwsdnstzhsdmxbRowVO>();
+				List<JwsdnstzhsdmxbRowVO> jwsdnstzhsdGridlb = new List<JwsdnstzhsdmxbRowVO>();
 				// A108000–A108030 each reload the same JWSD list and map different column groups
 				// from it, so they all have one row per country in the same order.
-				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current4 in listArray3)
+				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current4 in jwsdList)
 				{
 					Entity.JWSD jwsd = current4;
 					JwsdnstzhsdmxbRowVO jwsdnstzhsdmxbGridVO = new JwsdnstzhsdmxbRowVO();
@@ -1853,9 +1853,9 @@ namespace AppUI.DEMO
 					jwsdnstzhsdmxbGridVO.jwfztzftkccbfy = Convert.ToDouble(jwsd.jwfz16);
 					jwsdnstzhsdmxbGridVO.jwsdtzcbfyzc = Convert.ToDouble(jwsd.jwsd17);
 					jwsdnstzhsdmxbGridVO.jwsdtzhsd = Convert.ToDouble(jwsd.jwsd18);
-					list18.Add(jwsdnstzhsdmxbGridVO);
+					jwsdnstzhsdGridlb.Add(jwsdnstzhsdmxbGridVO);
 				}
-				a108010YwbdJwsdnstzhsdMxbGrid.jwsdnstzhsdmxbgridVO = list18.ToArray();
+				a108010YwbdJwsdnstzhsdMxbGrid.jwsdnstzhsdmxbgridVO = jwsdnstzhsdGridlb.ToArray();
 				form108010.jwsdnstzhsdMxbGrid = a108010YwbdJwsdnstzhsdMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection1 = form108010;
@@ -1863,9 +1863,9 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form108020Grid a108020YwbdJwsdnstzhsdMxbGrid = new Form108020Grid();
-				List<JwfzjgmbksmxbRowVO> list19 = new List<JwfzjgmbksmxbRowVO>();
-				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current5 in listArray3)
+				List<JwfzjgmbksmxbRowVO> jwfzjgmbksGridlb = new List<JwfzjgmbksmxbRowVO>();
+				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current5 in jwsdList)
 				{
 					Entity.JWSD jwsd = current5;
 					JwfzjgmbksmxbRowVO jwfzjgmbksmxbGridVO = new JwfzjgmbksmxbRowVO();
@@ -1888,9 +1888,9 @@ namespace AppUI.DEMO
 					jwfzjgmbksmxbGridVO.jzhndmbsjkseqyn = Convert.ToDouble(jwsd.jwsz17);
 					jwfzjgmbksmxbGridVO.jzhndmbsjksebn = Convert.ToDouble(jwsd.jwsz18);
 					jwfzjgmbksmxbGridVO.jzhndmbsjksexj = Convert.ToDouble(jwsd.jwsz19);
-					list19.Add(jwfzjgmbksmxbGridVO);
+					jwfzjgmbksGridlb.Add(jwfzjgmbksmxbGridVO);
 				}
-				a108020YwbdJwsdnstzhsdMxbGrid.jwfzjgmbksmxbgridVO = list19.ToArray();
+				a108020YwbdJwsdnstzhsdMxbGrid.jwfzjgmbksmxbgridVO = jwfzjgmbksGridlb.ToArray();
 				form108020.jwsdnstzhsdMxbGrid = a108020YwbdJwsdnstzhsdMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection2 = form108020;
@@ -1898,9 +1898,9 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form108030Grid a108030YwbdKndjzdmjwsdsMxbGrid = new Form108030Grid();
-				List<KndjzdmjwsdsmxbRowVO> list20 = new List<KndjzdmjwsdsmxbRowVO>();
-				List<Entity.JWSD> listArray3 = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current6 in listArray3)
+				List<KndjzdmjwsdsmxbRowVO> kndjzdmjwsdsGridlb = new List<KndjzdmjwsdsmxbRowVO>();
+				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
+				foreach (Entity.JWSD current6 in jwsdList)
 				{
 					Entity.JWSD jwsd = current6;
 					KndjzdmjwsdsmxbRowVO kndjzdmjwsdsmxbGridVO = new KndjzdmjwsdsmxbRowVO();
@@ -1923,9 +1923,9 @@ namespace AppUI.DEMO
 					kndjzdmjwsdsmxbGridVO.jzqyn = Convert.ToDouble(jwsd.kndj17);
 					kndjzdmjwsdsmxbGridVO.jbzn = Convert.ToDouble(jwsd.kndj18);
 					kndjzdmjwsdsmxbGridVO.jzxj = Convert.ToDouble(jwsd.kndj19);
-					list20.Add(kndjzdmjwsdsmxbGridVO);
+					kndjzdmjwsdsGridlb.Add(kndjzdmjwsdsmxbGridVO);
 				}
-				a108030YwbdKndjzdmjwsdsMxbGrid.kndjzdmjwsdsmxbgridVO = list20.ToArray();
+				a108030YwbdKndjzdmjwsdsMxbGrid.kndjzdmjwsdsmxbgridVO = kndjzdmjwsdsGridlb.ToArray();
 				form108030.kndjzdmjwsdsMxbGrid = a108030YwbdKndjzdmjwsdsMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxCreditDeductionSubsection3 = form108030;
@@ -1941,9 +1941,9 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form109010Grid a109010YwbdQysdshznsfzjgfzjgGrid = new Form109010Grid();
-				List<QysdshznsfzjgfzjgRowVO> list21 = new List<QysdshznsfzjgfzjgRowVO>();
-				List<Entity.Hzfzjgsdsfpb> listArray4 = new BLL.Hzfzjgsdsfpb().GetListArray("");
-				foreach (Entity.Hzfzjgsdsfpb current7 in listArray4)
+				List<QysdshznsfzjgfzjgRowVO> fzjgGridlb = new List<QysdshznsfzjgfzjgRowVO>();
+				List<Entity.Hzfzjgsdsfpb> hzfzjgList = new BLL.Hzfzjgsdsfpb().GetListArray("");
+				foreach (Entity.Hzfzjgsdsfpb hzfzjg in hzfzjgList)
 				{
 					QysdshznsfzjgfzjgRowVO qysdshznsfzjgfzjgGridlbVO = new QysdshznsfzjgfzjgRowVO();
 					// fzjglxlb is "zjg" when v101 is "0" or "1", and "dlbm" otherwise, including
@@ -1970,18 +1970,18 @@ namespace AppUI.DEMO
 					{
 						qysdshznsfzjgfzjgGridlbVO.fzjglxlb = "dlbm";
 					}
-					qysdshznsfzjgfzjgGridlbVO.fzjgmc = current7.Fzjgmc;
-					qysdshznsfzjgfzjgGridlbVO.fzjgnsrsbh = current7.Fzjgnsrsbh;
+					qysdshznsfzjgfzjgGridlbVO.fzjgmc = hzfzjg.Fzjgmc;
+					qysdshznsfzjgfzjgGridlbVO.fzjgnsrsbh = hzfzjg.Fzjgnsrsbh;
 					// These nullable amounts are read with .Value, so a row missing any of them
 					// throws.
-					qysdshznsfzjgfzjgGridlbVO.fzjgsrze = (double)current7.Yysr;
-					qysdshznsfzjgfzjgGridlbVO.fzjggzze = (double)current7.Zgxc;
-					qysdshznsfzjgfzjgGridlbVO.fzjgzcze = (double)current7.Zcze;
-					qysdshznsfzjgfzjgGridlbVO.fpbl = (double)current7.Fpbl;
-					qysdshznsfzjgfzjgGridlbVO.fpse = (double)current7.Fpsdse;
-					list21.Add(qysdshznsfzjgfzjgGridlbVO);
+					qysdshznsfzjgfzjgGridlbVO.fzjgsrze = (double)hzfzjg.Yysr;
+					qysdshznsfzjgfzjgGridlbVO.fzjggzze = (double)hzfzjg.Zgxc;
+					qysdshznsfzjgfzjgGridlbVO.fzjgzcze = (double)hzfzjg.Zcze;
+					qysdshznsfzjgfzjgGridlbVO.fpbl = (double)hzfzjg.Fpbl;
+					qysdshznsfzjgfzjgGridlbVO.fpse = (double)hzfzjg.Fpsdse;
+					fzjgGridlb.Add(qysdshznsfzjgfzjgGridlbVO);
 				}
-				a109010YwbdQysdshznsfzjgfzjgGrid.qysdshznsfzjgfzjgGridlb = list21.ToArray();
+				a109010YwbdQysdshznsfzjgfzjgGrid.qysdshznsfzjgfzjgGridlb = fzjgGridlb.ToArray();
 				form109010.qysdshznsfzjgfzjgGrid = a109010YwbdQysdshznsfzjgfzjgGrid;
 				QysdshznsfzjgzjgVO qysdshznsfzjgzjgFromVO = new QysdshznsfzjgzjgVO();
 				qysdshznsfzjgzjgFromVO.zjgmc = model.v402;
