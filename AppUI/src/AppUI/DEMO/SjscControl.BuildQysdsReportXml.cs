@@ -1777,9 +1777,8 @@ namespace AppUI.DEMO
 				Form108000Grid a108000YwbdJwsdssdmMxbGrid = new Form108000Grid();
 				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
 				List<JwsdssdmmxbRowVO> jwsdssdmGridlb = new List<JwsdssdmmxbRowVO>();
-				foreach (Entity.JWSD current3 in jwsdList)
+				foreach (Entity.JWSD jwsd in jwsdList)
 				{
-					Entity.JWSD jwsd = current3;
 					JwsdssdmmxbRowVO jwsdssdmmxbGridVO = new JwsdssdmmxbRowVO();
 					jwsdssdmmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
 					jwsdssdmmxbGridVO.jwsqsd = Convert.ToDouble(jwsd.jwsddmmx2);
@@ -1831,9 +1830,8 @@ namespace AppUI.DEMO
 				// A108000–A108030 each reload the same JWSD list and map different column groups
 				// from it, so they all have one row per country in the same order.
 				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current4 in jwsdList)
+				foreach (Entity.JWSD jwsd in jwsdList)
 				{
-					Entity.JWSD jwsd = current4;
 					JwsdnstzhsdmxbRowVO jwsdnstzhsdmxbGridVO = new JwsdnstzhsdmxbRowVO();
 					jwsdnstzhsdmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
 					jwsdnstzhsdmxbGridVO.jwshfzjgyylr = Convert.ToDouble(jwsd.fzjg2);
@@ -1865,9 +1863,8 @@ namespace AppUI.DEMO
 				Form108020Grid a108020YwbdJwsdnstzhsdMxbGrid = new Form108020Grid();
 				List<JwfzjgmbksmxbRowVO> jwfzjgmbksGridlb = new List<JwfzjgmbksmxbRowVO>();
 				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current5 in jwsdList)
+				foreach (Entity.JWSD jwsd in jwsdList)
 				{
-					Entity.JWSD jwsd = current5;
 					JwfzjgmbksmxbRowVO jwfzjgmbksmxbGridVO = new JwfzjgmbksmxbRowVO();
 					jwfzjgmbksmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
 					jwfzjgmbksmxbGridVO.yqndjzwmbfsjkse = Convert.ToDouble(jwsd.jwsz2);
@@ -1900,9 +1897,8 @@ namespace AppUI.DEMO
 				Form108030Grid a108030YwbdKndjzdmjwsdsMxbGrid = new Form108030Grid();
 				List<KndjzdmjwsdsmxbRowVO> kndjzdmjwsdsGridlb = new List<KndjzdmjwsdsmxbRowVO>();
 				List<Entity.JWSD> jwsdList = new BLL.JWSD().GetListArray();
-				foreach (Entity.JWSD current6 in jwsdList)
+				foreach (Entity.JWSD jwsd in jwsdList)
 				{
-					Entity.JWSD jwsd = current6;
 					KndjzdmjwsdsmxbRowVO kndjzdmjwsdsmxbGridVO = new KndjzdmjwsdsmxbRowVO();
 					kndjzdmjwsdsmxbGridVO.gjdq = countryCodes.Dm_gjhdqDm(jwsd.gj1).Trim();
 					kndjzdmjwsdsmxbGridVO.qwnqwn = Convert.ToDouble(jwsd.kndj2);
