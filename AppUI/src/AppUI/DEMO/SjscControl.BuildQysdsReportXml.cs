@@ -23,13 +23,13 @@ namespace AppUI.DEMO
 		{
 			Inifiles = new Report.IniFiles(pathini);
 			Inifiles.ReadSections(StrCollectionsection);
-			decimal decimal_ = new BLL.CompanyInformation().GetModel().v201;
-			type = new BLL.CompanyInformation().GetComType(decimal_.ToString());
+			decimal v201 = new BLL.CompanyInformation().GetModel().v201;
+			type = new BLL.CompanyInformation().GetComType(v201.ToString());
 			// Tax items are filtered to the shared ones (Freedom2 = '0') plus those for this
 			// company type. type comes from v201, and it also gates the type-specific schedules
 			// below.
-			string text = "(Freedom2='0'or Freedom2='" + type + "')";
-			listtaxitem = new BLL.TaxItem().GetListArrayAll(text);
+			string strWhere = "(Freedom2='0'or Freedom2='" + type + "')";
+			listtaxitem = new BLL.TaxItem().GetListArrayAll(strWhere);
 			Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
 			DataTable sbbd = new BLL.CompanyInformation().GetSbbd();
 			HXZGSB10071Request hXZGSB10071Request = new HXZGSB10071Request();
