@@ -173,7 +173,7 @@ namespace AppUI.DEMO
         {
             // There are five fixed shareholder slots. A slot whose name is blank stays null in the
             // array and is passed to the grid as null.
-            EquityHoldingRow[] array1 = new EquityHoldingRow[5];
+            EquityHoldingRow[] shareholderRows = new EquityHoldingRow[5];
             if (companyInfo.v30110.Trim().Length != 0)
             {
                 EquityHoldingRow gd1 = new EquityHoldingRow();
@@ -186,7 +186,7 @@ namespace AppUI.DEMO
                 gd1.jjxz = this.webDeclare.CompanyType(companyInfo.v30113);
                 gd1.tzbl = Convert.ToDouble(companyInfo.v30114);
                 gd1.gjdqDm = this.webDeclare.CountryCode(companyInfo.v30115);
-                array1[0] = gd1;
+                shareholderRows[0] = gd1;
             }
             if (companyInfo.v30120.Trim().Length != 0)
             {
@@ -199,7 +199,7 @@ namespace AppUI.DEMO
                 gd2.jjxz = this.webDeclare.CompanyType(companyInfo.v30123);
                 gd2.tzbl = Convert.ToDouble(companyInfo.v30124);
                 gd2.gjdqDm = this.webDeclare.CountryCode(companyInfo.v30125);
-                array1[1] = gd2;
+                shareholderRows[1] = gd2;
             }
             if (companyInfo.v30130.Trim().Length != 0)
             {
@@ -212,7 +212,7 @@ namespace AppUI.DEMO
                 gd3.jjxz = this.webDeclare.CompanyType(companyInfo.v30133);
                 gd3.tzbl = Convert.ToDouble(companyInfo.v30134);
                 gd3.gjdqDm = this.webDeclare.CountryCode(companyInfo.v30135);
-                array1[2] = gd3;
+                shareholderRows[2] = gd3;
             }
             if (companyInfo.v30140.Trim().Length != 0)
             {
@@ -225,7 +225,7 @@ namespace AppUI.DEMO
                 gd4.jjxz = this.webDeclare.CompanyType(companyInfo.v30143);
                 gd4.tzbl = Convert.ToDouble(companyInfo.v30144);
                 gd4.gjdqDm = this.webDeclare.CountryCode(companyInfo.v30145);
-                array1[3] = gd4;
+                shareholderRows[3] = gd4;
             }
             if (companyInfo.v30150.Trim().Length != 0)
             {
@@ -238,11 +238,11 @@ namespace AppUI.DEMO
                 gd5.jjxz = this.webDeclare.CompanyType(companyInfo.v30153);
                 gd5.tzbl = Convert.ToDouble(companyInfo.v30154);
                 gd5.gjdqDm = this.webDeclare.CountryCode(companyInfo.v30155);
-                array1[4] = gd5;
+                shareholderRows[4] = gd5;
             }
             // There are five fixed investee slots, which follow the same blank-name rule as the
             // shareholders. djxh is always sent as an empty string.
-            InvestmentRow[] array2 = new InvestmentRow[5];
+            InvestmentRow[] investeeRows = new InvestmentRow[5];
             if (companyInfo.v30211.Trim().Length != 0)
             {
                 InvestmentRow btz1 = new InvestmentRow();
@@ -256,7 +256,7 @@ namespace AppUI.DEMO
                 btz1.tzzeSpecified = true;
                 btz1.tzze = Convert.ToDouble(companyInfo.v30215);
                 btz1.zcdz = this.webDeclare.CountryCode(companyInfo.v30216);
-                array2[0] = btz1;
+                investeeRows[0] = btz1;
             }
             if (companyInfo.v30221.Trim().Length != 0)
             {
@@ -271,7 +271,7 @@ namespace AppUI.DEMO
                 btz2.tzblSpecified = true;
                 btz2.tzze = Convert.ToDouble(companyInfo.v30225);
                 btz2.zcdz = this.webDeclare.CountryCode(companyInfo.v30226);
-                array2[1] = btz2;
+                investeeRows[1] = btz2;
             }
             if (companyInfo.v30231.Trim().Length != 0)
             {
@@ -286,7 +286,7 @@ namespace AppUI.DEMO
                 btz3.tzblSpecified = true;
                 btz3.tzze = Convert.ToDouble(companyInfo.v30235);
                 btz3.zcdz = this.webDeclare.CountryCode(companyInfo.v30236);
-                array2[2] = btz3;
+                investeeRows[2] = btz3;
             }
             if (companyInfo.v30241.Trim().Length != 0)
             {
@@ -301,7 +301,7 @@ namespace AppUI.DEMO
                 btz4.tzblSpecified = true;
                 btz4.tzze = Convert.ToDouble(companyInfo.v30245);
                 btz4.zcdz = this.webDeclare.CountryCode(companyInfo.v30246);
-                array2[3] = btz4;
+                investeeRows[3] = btz4;
             }
             if (companyInfo.v30251.Trim().Length != 0)
             {
@@ -316,7 +316,7 @@ namespace AppUI.DEMO
                 btz5.tzblSpecified = true;
                 btz5.tzze = Convert.ToDouble(companyInfo.v30255);
                 btz5.zcdz = this.webDeclare.CountryCode(companyInfo.v30256);
-                array2[4] = btz5;
+                investeeRows[4] = btz5;
             }
             AnnualIncomeTaxBasicInfo nsrxx = new AnnualIncomeTaxBasicInfo();
             nsrxx.nsrsbh = companyInfo.v401;
@@ -423,14 +423,14 @@ namespace AppUI.DEMO
 
 
             AnnualEquityHoldingGrid hXZGSB00856RequestQyzygdGrid = new AnnualEquityHoldingGrid();
-            hXZGSB00856RequestQyzygdGrid.qyzygdGridlb = array1;
+            hXZGSB00856RequestQyzygdGrid.qyzygdGridlb = shareholderRows;
 
 
 
             hXZGSB00856Request.qyzygdGrid = hXZGSB00856RequestQyzygdGrid;
 
             HXZGSB00856RequestDwtzGrid hXZGSB00856RequestDwtzGrid = new HXZGSB00856RequestDwtzGrid();
-            hXZGSB00856RequestDwtzGrid.dwtzGridlb = array2;
+            hXZGSB00856RequestDwtzGrid.dwtzGridlb = investeeRows;
             hXZGSB00856Request.dwtzGrid = hXZGSB00856RequestDwtzGrid;
             
             hXZGSB00856Request.sbQysdsczzsndsb2014NsrjbxxVO = nsrxx;
@@ -499,9 +499,9 @@ namespace AppUI.DEMO
             string hzbwtoken2 = "GT3/QYSDSNDNSSBTZTBBANDZRJCSJ/1.0";
             // The 00857 body is derived from qysdsndsbtbb, so it must be built after that field is
             // set above. Its token is queued second, right after the basic-info entry.
-            string str1 = HXZGSB.GetHXZGSB00857Requeststr(nsrxx.qysdsndsbtbb, "11");
+            string request00857 = HXZGSB.GetHXZGSB00857Requeststr(nsrxx.qysdsndsbtbb, "11");
             serviceId = serviceId + hzbwtoken2 + "#";
-            declarationBody = declarationBody + str1 + "#";
+            declarationBody = declarationBody + request00857 + "#";
         }
         #endregion 基础
 
