@@ -404,7 +404,6 @@ namespace AppUI.DEMO
             string zt = "1";
             // This gives "1000000": the leading status digit followed by six zeros.
             nsrxx.qysdsndsbtbb = zt + "000000";
-            char[] a1 = nsrxx.qysdsndsbtbb.ToCharArray();
             nsrxx.dljbrxm = companyInfo.Jbr;
             nsrxx.dljbrzjhm = companyInfo.Jbrzyzjhm;
             nsrxx.dlsbrq = model.fwqtime;
