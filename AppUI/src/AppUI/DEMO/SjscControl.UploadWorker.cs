@@ -20,18 +20,18 @@ namespace AppUI.DEMO
     public partial class SjscControl : System.Windows.Forms.UserControl
     {
    #region 根据名称获取证件类型代码
-        private void FillIdCardTypeCode(EquityHoldingRow c001, string sfzjlxmc)
+        private void FillIdCardTypeCode(EquityHoldingRow holdingRow, string sfzjlxmc)
         {
 
             // Single quotes are doubled so the name cannot break the Select filter; null is
             // matched as an empty name.
-            DataRow[] dr1 = idCardTypeTable.Tables[0].Select("SFZJLXMC='" + (sfzjlxmc ?? "").Replace("'", "''") + "'");
-            if (dr1.Length > 0)
+            DataRow[] idTypeRows = idCardTypeTable.Tables[0].Select("SFZJLXMC='" + (sfzjlxmc ?? "").Replace("'", "''") + "'");
+            if (idTypeRows.Length > 0)
             {
-                foreach (DataRow drr in dr1)
+                foreach (DataRow drr in idTypeRows)
                 {
                     // When several rows match, the last one's code wins.
-                    c001.sfzjzlDm = drr["SFZJLX_DM"] == null ? "" : drr["SFZJLX_DM"].ToString().Trim();
+                    holdingRow.sfzjzlDm = drr["SFZJLX_DM"] == null ? "" : drr["SFZJLX_DM"].ToString().Trim();
                 }
             }
         }
@@ -48,13 +48,13 @@ namespace AppUI.DEMO
             {
                 DataRow[] dr = dt.Select();
 
-                foreach (DataRow dr1 in dr)
+                foreach (DataRow sbbdRow in dr)
                 {
                     // Forms with an empty code or code "1" are left out; for example, codes 1,
                     // A100, B200 give "A100,B200".
-                    if (dr1["bdbh"] != null && !string.IsNullOrEmpty(dr1["bdbh"].ToString()) && dr1["bdbh"].ToString() != "1")
+                    if (sbbdRow["bdbh"] != null && !string.IsNullOrEmpty(sbbdRow["bdbh"].ToString()) && sbbdRow["bdbh"].ToString() != "1")
                     {
-                        str = str + dr1["bdbh"].ToString() + ",";
+                        str = str + sbbdRow["bdbh"].ToString() + ",";
                     }
                 }
 
