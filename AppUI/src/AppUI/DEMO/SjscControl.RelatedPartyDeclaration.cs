@@ -34,8 +34,8 @@ namespace AppUI.DEMO
                 }
                 // Only OK continues. Cancel or closing the dialog ends the handler before any file
                 // is read.
-                DialogResult r1 = MessageBox.Show(s, "确定后下列表将会申报", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (r1 == DialogResult.OK)
+                DialogResult confirmResult = MessageBox.Show(s, "确定后下列表将会申报", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (confirmResult == DialogResult.OK)
                 { }
                 else
                 {
@@ -1429,10 +1429,10 @@ namespace AppUI.DEMO
                 string filewriterpath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Data\\DataCz.xml");
                 // The encoder has no byte order mark, so the saved file starts directly with the
                 // header text.
-                var txtEncoder1 = new UTF8Encoding(false);
+                var encoding = new UTF8Encoding(false);
                 strallCxml = strallCxml.Replace(">\uFEFF<taxML", "><taxML");
                 // The copy overwrites DataCz.xml on every run.
-                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(filewriterpath, false, txtEncoder1))
+                using (System.IO.StreamWriter sw = new System.IO.StreamWriter(filewriterpath, false, encoding))
                 {
 
                     // WriteLine adds a trailing newline to the saved copy only. The string sent
@@ -1443,10 +1443,10 @@ namespace AppUI.DEMO
 
                 // The envelope text is submitted to this service path, and the reply comes back as
                 // a string.
-                string spd2 = PublicMethod.GetSbData(strInterLocalAddress, strallCxml);
+                string reply = PublicMethod.GetSbData(strInterLocalAddress, strallCxml);
 
                 // The reply is shown to the user unparsed, whether it reports success or an error.
-                MessageBox.Show(spd2);
+                MessageBox.Show(reply);
             }
             else
             {
