@@ -318,43 +318,43 @@ namespace AppUI.DEMO
 			{
 				if (dataSet.Tables[0].Rows.Count > 0)
 				{
-					ProgressEquityRow[] array = new ProgressEquityRow[dataSet.Tables[0].Rows.Count];
-					int num = 0;
-					foreach (DataRow dataRow in dataSet.Tables[0].Rows)
+					ProgressEquityRow[] equityRows = new ProgressEquityRow[dataSet.Tables[0].Rows.Count];
+					int rowIndex = 0;
+					foreach (DataRow qyzygdRow in dataSet.Tables[0].Rows)
 					{
 						ProgressEquityRow qyzygdjfhqkGridlbVo = new ProgressEquityRow();
-						if (dataRow["gdmc"] != null && !string.IsNullOrEmpty(dataRow["gdmc"].ToString()))
+						if (qyzygdRow["gdmc"] != null && !string.IsNullOrEmpty(qyzygdRow["gdmc"].ToString()))
 						{
-							qyzygdjfhqkGridlbVo.gdmc = dataRow["gdmc"].ToString().Trim();
+							qyzygdjfhqkGridlbVo.gdmc = qyzygdRow["gdmc"].ToString().Trim();
 						}
-						if (dataRow["sfzjzl"] != null && !string.IsNullOrEmpty(dataRow["sfzjzl"].ToString()))
+						if (qyzygdRow["sfzjzl"] != null && !string.IsNullOrEmpty(qyzygdRow["sfzjzl"].ToString()))
 						{
 							// idTypes and countryCodes turn the stored display text into the
 							// authority's code values.
-							qyzygdjfhqkGridlbVo.sfzjzlDm = idTypes.Dm_sfzjlxDm(dataRow["sfzjzl"].ToString().Trim());
+							qyzygdjfhqkGridlbVo.sfzjzlDm = idTypes.Dm_sfzjlxDm(qyzygdRow["sfzjzl"].ToString().Trim());
 						}
-						if (dataRow["zjhm"] != null && !string.IsNullOrEmpty(dataRow["zjhm"].ToString()))
+						if (qyzygdRow["zjhm"] != null && !string.IsNullOrEmpty(qyzygdRow["zjhm"].ToString()))
 						{
-							qyzygdjfhqkGridlbVo.zjhm = dataRow["zjhm"].ToString().Trim();
+							qyzygdjfhqkGridlbVo.zjhm = qyzygdRow["zjhm"].ToString().Trim();
 						}
-						if (dataRow["tzbl"] != null && !string.IsNullOrEmpty(dataRow["tzbl"].ToString()))
+						if (qyzygdRow["tzbl"] != null && !string.IsNullOrEmpty(qyzygdRow["tzbl"].ToString()))
 						{
-							qyzygdjfhqkGridlbVo.tzbl = Convert.ToDouble(dataRow["tzbl"].ToString().Trim());
+							qyzygdjfhqkGridlbVo.tzbl = Convert.ToDouble(qyzygdRow["tzbl"].ToString().Trim());
 							qyzygdjfhqkGridlbVo.tzblSpecified = true;
 						}
-						if (dataRow["dnje"] != null && !string.IsNullOrEmpty(dataRow["dnje"].ToString()))
+						if (qyzygdRow["dnje"] != null && !string.IsNullOrEmpty(qyzygdRow["dnje"].ToString()))
 						{
-							qyzygdjfhqkGridlbVo.dnjyrfpdgxhldqyxtzsyje = Convert.ToDouble(dataRow["dnje"].ToString().Trim());
+							qyzygdjfhqkGridlbVo.dnjyrfpdgxhldqyxtzsyje = Convert.ToDouble(qyzygdRow["dnje"].ToString().Trim());
 						}
-						if (dataRow["gjdq"] != null && !string.IsNullOrEmpty(dataRow["gjdq"].ToString()))
+						if (qyzygdRow["gjdq"] != null && !string.IsNullOrEmpty(qyzygdRow["gjdq"].ToString()))
 						{
 							qyzygdjfhqkGridlbVo.CapitalInvestmentAmountSpecified = true;
-							qyzygdjfhqkGridlbVo.gjdqDm = countryCodes.Dm_gjhdqDm(dataRow["gjdq"].ToString().Trim()).Trim();
+							qyzygdjfhqkGridlbVo.gjdqDm = countryCodes.Dm_gjhdqDm(qyzygdRow["gjdq"].ToString().Trim()).Trim();
 						}
-						array[num] = qyzygdjfhqkGridlbVo;
-						num++;
+						equityRows[rowIndex] = qyzygdjfhqkGridlbVo;
+						rowIndex++;
 					}
-					equityGrid.ShareholderItems = array;
+					equityGrid.ShareholderItems = equityRows;
 				}
 			}
 			coverSection.ShareholderGrid = equityGrid;
@@ -486,26 +486,26 @@ namespace AppUI.DEMO
 			if (filedRows.Length > 0)
 			{
 				Form105070Grid a105070YwbdJzzcnstzMxbGrid = new Form105070Grid();
-				List<Entity.JzzcNstzmxb> listArray = new BLL.JzzcNstzmxb().GetListArray();
-				List<JzzcRowVO> list = new List<JzzcRowVO>();
-				foreach (Entity.JzzcNstzmxb current in listArray)
+				List<Entity.JzzcNstzmxb> jzzcList = new BLL.JzzcNstzmxb().GetListArray();
+				List<JzzcRowVO> jzzcGridlb = new List<JzzcRowVO>();
+				foreach (Entity.JzzcNstzmxb jzzcItem in jzzcList)
 				{
 					JzzcRowVO jzzcnstzmxbGridlbVO = new JzzcRowVO();
 					// The row number is parsed as Int64, so a non-numeric hc throws and stops the
 					// whole build.
-					jzzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(current.hc);
-					jzzcnstzmxbGridlbVO.ewbhmc = current.xm;
-					jzzcnstzmxbGridlbVO.ewbhgjz = current.Ewbhgjz;
-					jzzcnstzmxbGridlbVO.zzje = Convert.ToDouble(current.zzje);
-					jzzcnstzmxbGridlbVO.yqndjzkkcdjze = Convert.ToDouble(current.yqndjzkkcdjze);
-					jzzcnstzmxbGridlbVO.assgdjsdkcxe = Convert.ToDouble(current.assgdjsdkcxe);
-					jzzcnstzmxbGridlbVO.ssje = Convert.ToDouble(current.ssje);
-					jzzcnstzmxbGridlbVO.nstjje = Convert.ToDouble(current.nstjje);
-					jzzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(current.nstzje);
-					jzzcnstzmxbGridlbVO.kjzyhndkcdjze = Convert.ToDouble(current.kjzyhndkcdjze);
-					list.Add(jzzcnstzmxbGridlbVO);
+					jzzcnstzmxbGridlbVO.ewbhxh = Convert.ToInt64(jzzcItem.hc);
+					jzzcnstzmxbGridlbVO.ewbhmc = jzzcItem.xm;
+					jzzcnstzmxbGridlbVO.ewbhgjz = jzzcItem.Ewbhgjz;
+					jzzcnstzmxbGridlbVO.zzje = Convert.ToDouble(jzzcItem.zzje);
+					jzzcnstzmxbGridlbVO.yqndjzkkcdjze = Convert.ToDouble(jzzcItem.yqndjzkkcdjze);
+					jzzcnstzmxbGridlbVO.assgdjsdkcxe = Convert.ToDouble(jzzcItem.assgdjsdkcxe);
+					jzzcnstzmxbGridlbVO.ssje = Convert.ToDouble(jzzcItem.ssje);
+					jzzcnstzmxbGridlbVO.nstjje = Convert.ToDouble(jzzcItem.nstjje);
+					jzzcnstzmxbGridlbVO.nstzje = Convert.ToDouble(jzzcItem.nstzje);
+					jzzcnstzmxbGridlbVO.kjzyhndkcdjze = Convert.ToDouble(jzzcItem.kjzyhndkcdjze);
+					jzzcGridlb.Add(jzzcnstzmxbGridlbVO);
 				}
-				a105070YwbdJzzcnstzMxbGrid.jzzcnstzmxbGridlb = list.ToArray();
+				a105070YwbdJzzcnstzMxbGrid.jzzcnstzmxbGridlb = jzzcGridlb.ToArray();
 				form105070.jzzcnstzMxbGrid = a105070YwbdJzzcnstzMxbGrid;
 			}
 			sBQysdsczzsNbbywbw.TaxAdjustmentSection7 = form105070;
