@@ -125,67 +125,67 @@ namespace DAL
                 throw new ArgumentException();
             }
             StringBuilder strSql = new StringBuilder();
-            StringBuilder str1 = new StringBuilder();
-            StringBuilder str2 = new StringBuilder();
+            StringBuilder strField = new StringBuilder();
+            StringBuilder strValue = new StringBuilder();
             if (model.BiaoMing != null)
             {
-                str1.Append("BiaoMing,");
-                str2.Append("'" + model.BiaoMing.Replace("'", "''") + "',");
+                strField.Append("BiaoMing,");
+                strValue.Append("'" + model.BiaoMing.Replace("'", "''") + "',");
             }
             if (model.bj != 0)
             {
-                str1.Append("bj,");
-                str2.Append("" + model.bj + ",");
+                strField.Append("bj,");
+                strValue.Append("" + model.bj + ",");
             }
             if (model.ts != 0)
             {
-                str1.Append("ts,");
-                str2.Append("" + model.ts + ",");
+                strField.Append("ts,");
+                strValue.Append("" + model.ts + ",");
             }
             if (model.sjnlv != 0)
             {
-                str1.Append("sjnlv,");
-                str2.Append("" + model.sjnlv + ",");
+                strField.Append("sjnlv,");
+                strValue.Append("" + model.sjnlv + ",");
             }
             if (model.yhnlv != 0)
             {
-                str1.Append("yhnlv,");
-                str2.Append("" + model.yhnlv + ",");
+                strField.Append("yhnlv,");
+                strValue.Append("" + model.yhnlv + ",");
             }
             if (model.sjlxzc != 0)
             {
-                str1.Append("sjlxzc,");
-                str2.Append("" + model.sjlxzc + ",");
+                strField.Append("sjlxzc,");
+                strValue.Append("" + model.sjlxzc + ",");
             }
             if (model.lxzcxe != 0)
             {
-                str1.Append("lxzcxe,");
-                str2.Append("" + model.lxzcxe + ",");
+                strField.Append("lxzcxe,");
+                strValue.Append("" + model.lxzcxe + ",");
             }
             if (model.LxzcTze != 0)
             {
-                str1.Append("LxzcTze,");
-                str2.Append("" + model.LxzcTze + ",");
+                strField.Append("LxzcTze,");
+                strValue.Append("" + model.LxzcTze + ",");
             }if (model.jkdw != null)
             {
-                str1.Append("jkdw,");
-                str2.Append("'" + model.jkdw.Replace("'", "''") + "',");
+                strField.Append("jkdw,");
+                strValue.Append("'" + model.jkdw.Replace("'", "''") + "',");
             }
             if (model.gqje != 0)
             {
-                str1.Append("gqje,");
-                str2.Append("" + model.gqje + ",");
+                strField.Append("gqje,");
+                strValue.Append("" + model.gqje + ",");
             }
             if (model.zqje != 0)
             {
-                str1.Append("zqje,");
-                str2.Append("" + model.zqje + ",");
+                strField.Append("zqje,");
+                strValue.Append("" + model.zqje + ",");
             }
             strSql.Append("insert into Accrual(");
-            strSql.Append(str1.ToString().Remove(str1.Length - 1));
+            strSql.Append(strField.ToString().Remove(strField.Length - 1));
             strSql.Append(")");
             strSql.Append(" values (");
-            strSql.Append(str2.ToString().Remove(str2.Length - 1));
+            strSql.Append(strValue.ToString().Remove(strValue.Length - 1));
             strSql.Append(")");
 
             SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
