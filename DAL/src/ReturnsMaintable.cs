@@ -50,38 +50,38 @@ namespace DAL
 		public void Add(Entity.ReturnsMaintable model)
 		{
 			StringBuilder strSql=new StringBuilder();
-			StringBuilder str1=new StringBuilder();
-			StringBuilder str2=new StringBuilder();
+			StringBuilder strField=new StringBuilder();
+			StringBuilder strValue=new StringBuilder();
 			if (model.BeginTime != null)
 			{
-				str1.Append("BeginTime,");
-				str2.Append("'"+model.BeginTime+"',");
+				strField.Append("BeginTime,");
+				strValue.Append("'"+model.BeginTime+"',");
 			}
 			if (model.EndTime != null)
 			{
-				str1.Append("EndTime,");
-				str2.Append("'"+model.EndTime+"',");
+				strField.Append("EndTime,");
+				strValue.Append("'"+model.EndTime+"',");
 			}
 			if (model.ID != null)
 			{
-				str1.Append("ID,");
-				str2.Append(""+model.ID+",");
+				strField.Append("ID,");
+				strValue.Append(""+model.ID+",");
 			}
 			if (model.Period != null)
 			{
-				str1.Append("Period,");
-				str2.Append("'"+SqlText.Escape(model.Period)+"',");
+				strField.Append("Period,");
+				strValue.Append("'"+SqlText.Escape(model.Period)+"',");
 			}
 			if (model.Type != null)
 			{
-				str1.Append("Type,");
-				str2.Append(""+ model.Type +",");
+				strField.Append("Type,");
+				strValue.Append(""+ model.Type +",");
 			}
 			strSql.Append("insert into ReturnsMaintable(");
-			strSql.Append(str1.ToString().Remove(str1.Length-1));
+			strSql.Append(strField.ToString().Remove(strField.Length-1));
 			strSql.Append(")");
 			strSql.Append(" values (");
-			strSql.Append(str2.ToString().Remove(str2.Length-1));
+			strSql.Append(strValue.ToString().Remove(strValue.Length-1));
 			strSql.Append(")");
 			SqlHelper.ExecuteNonQuery(strSql.ToString());
 		}
