@@ -36,33 +36,33 @@ namespace DAL
 		public void Add(Entity.OthEarning model)
 		{
 			StringBuilder strSql=new StringBuilder();
-			StringBuilder str1=new StringBuilder();
-			StringBuilder str2=new StringBuilder();
+			StringBuilder strField=new StringBuilder();
+			StringBuilder strValue=new StringBuilder();
 			if (model.OthCode != null)
 			{
-				str1.Append("OthCode,");
-				str2.Append("'"+SqlText.Escape(model.OthCode)+"',");
+				strField.Append("OthCode,");
+				strValue.Append("'"+SqlText.Escape(model.OthCode)+"',");
 			}
 			if (model.OthName != null)
 			{
-				str1.Append("OthName,");
-				str2.Append("'"+SqlText.Escape(model.OthName)+"',");
+				strField.Append("OthName,");
+				strValue.Append("'"+SqlText.Escape(model.OthName)+"',");
 			}
 			if (model.OthAcc != 0)
 			{
-				str1.Append("OthAcc,");
-				str2.Append(""+model.OthAcc+",");
+				strField.Append("OthAcc,");
+				strValue.Append(""+model.OthAcc+",");
 			}
 			if (model.OthMemo != null)
 			{
-				str1.Append("OthMemo,");
-				str2.Append("'"+SqlText.Escape(model.OthMemo)+"',");
+				strField.Append("OthMemo,");
+				strValue.Append("'"+SqlText.Escape(model.OthMemo)+"',");
 			}
 			strSql.Append("insert into OthEarning(");
-			strSql.Append(str1.ToString().Remove(str1.Length-1));
+			strSql.Append(strField.ToString().Remove(strField.Length-1));
 			strSql.Append(")");
 			strSql.Append(" values (");
-			strSql.Append(str2.ToString().Remove(str2.Length-1));
+			strSql.Append(strValue.ToString().Remove(strValue.Length-1));
 			strSql.Append(")");
 			SqlHelper.ExecuteNonQueryOpenOnce(strSql.ToString());
 		}
