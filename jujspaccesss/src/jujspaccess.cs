@@ -54,12 +54,12 @@ namespace jujspaccesss
             for (int i = 0; i < files.Length; i++)
             {
                 conn = "Data Source='" + files[i] + "';Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin";
-                object obj2 = OleDbHelper.ExecuteScalar(conn, CommandType.Text, cmdText);
+                object userName = OleDbHelper.ExecuteScalar(conn, CommandType.Text, cmdText);
                 // Files whose Business table yields no user name are left out of the list.
-                if ((obj2 != null) && (obj2 != DBNull.Value))
+                if ((userName != null) && (userName != DBNull.Value))
                 {
                     DataRow row = table.NewRow();
-                    row["tex"] = obj2.ToString();
+                    row["tex"] = userName.ToString();
                     // val keeps the full file path, which later becomes cp.ZtName.
                     row["val"] = files[i];
                     table.Rows.Add(row);
