@@ -96,45 +96,45 @@ namespace jujspaccesss
 
             // Each SELECT INTO with a bracketed database path copies a source table into a new
             // table of the external file, and fails if that table already exists there.
-            string arg = "select * INTO[;database=" + access_db_path + "].Account from Account ";
-            arrlist.Add(arg);
+            string sqlAccount = "select * INTO[;database=" + access_db_path + "].Account from Account ";
+            arrlist.Add(sqlAccount);
 
-            string arg1 = "select * INTO[;database=" + access_db_path + " ].AccountDaily from AccountDaily ";
-            arrlist.Add(arg1);
+            string sqlAccountDaily = "select * INTO[;database=" + access_db_path + " ].AccountDaily from AccountDaily ";
+            arrlist.Add(sqlAccountDaily);
 
-            string arg2 = "select * INTO[;database=" + access_db_path + "].CLASS1 from CLASS1 ";
-            arrlist.Add(arg2);
+            string sqlClass1 = "select * INTO[;database=" + access_db_path + "].CLASS1 from CLASS1 ";
+            arrlist.Add(sqlClass1);
 
-            string arg3 = "select * INTO[;database=" + access_db_path + "].CLASS2  from  CLASS2    ";
-            arrlist.Add(arg3);
+            string sqlClass2 = "select * INTO[;database=" + access_db_path + "].CLASS2  from  CLASS2    ";
+            arrlist.Add(sqlClass2);
 
-            string arg4 = "select * INTO[;database=" + access_db_path + "].CUSTOMER from CUSTOMER ";
-            arrlist.Add(arg4);
+            string sqlCustomer = "select * INTO[;database=" + access_db_path + "].CUSTOMER from CUSTOMER ";
+            arrlist.Add(sqlCustomer);
 
-            string arg5 = "select * INTO[;database=" + access_db_path + "].CUSTOMERTYPE from CUSTOMERTYPE  ";
-            arrlist.Add(arg5);
+            string sqlCustomerType = "select * INTO[;database=" + access_db_path + "].CUSTOMERTYPE from CUSTOMERTYPE  ";
+            arrlist.Add(sqlCustomerType);
 
-            string arg6 = "select * INTO[;database=" + access_db_path + "].department from department ";
-            arrlist.Add(arg6);
+            string sqlDepartment = "select * INTO[;database=" + access_db_path + "].department from department ";
+            arrlist.Add(sqlDepartment);
 
-            string arg7 = "select * INTO[;database=" + access_db_path + "].EMPLOYEE from EMPLOYEE ";
-            arrlist.Add(arg7);
+            string sqlEmployee = "select * INTO[;database=" + access_db_path + "].EMPLOYEE from EMPLOYEE ";
+            arrlist.Add(sqlEmployee);
 
-            string arg8 = "select * INTO[;database=" + access_db_path + "].EMPLOYEETYPE from EMPLOYEETYPE ";
+            string sqlEmployeeType = "select * INTO[;database=" + access_db_path + "].EMPLOYEETYPE from EMPLOYEETYPE ";
 
-            arrlist.Add(arg8);
+            arrlist.Add(sqlEmployeeType);
 
-            string arg9 = "select * INTO[;database=" + access_db_path + "].Voucher from Voucher";
+            string sqlVoucher = "select * INTO[;database=" + access_db_path + "].Voucher from Voucher";
 
-            arrlist.Add(arg9);
+            arrlist.Add(sqlVoucher);
 
-            string arg10 = "select * INTO[;database=" + access_db_path + "].VoucherDetail from VoucherDetail";
+            string sqlVoucherDetail = "select * INTO[;database=" + access_db_path + "].VoucherDetail from VoucherDetail";
 
-            arrlist.Add(arg10);
+            arrlist.Add(sqlVoucherDetail);
 
-            string arg11 = "select * INTO[;database=" + access_db_path + "].VoucherType from VoucherType";
+            string sqlVoucherType = "select * INTO[;database=" + access_db_path + "].VoucherType from VoucherType";
 
-            arrlist.Add(arg11);
+            arrlist.Add(sqlVoucherType);
 
             OleDbConnection dbconn = new OleDbConnection("Data Source=" + cp.ZtName + ";Jet OLEDB:database password='gold';Provider=MicroSoft.Jet.OLEDB.4.0;User ID=Admin");
 
