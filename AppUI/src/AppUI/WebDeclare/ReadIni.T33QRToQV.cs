@@ -23,8 +23,8 @@ namespace AppUI.WebDeclare
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
             // The template path is resolved against the application's base directory, so it does
             // not depend on the current working directory.
-            string str = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QR.INI");
-            IniFiles files = new IniFiles(str);
+            string inipath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QR.INI");
+            IniFiles files = new IniFiles(inipath);
             StringCollection keys = new StringCollection();
             NameValueCollection keyValues = new NameValueCollection();
             StringCollection sectionNames = new StringCollection();
@@ -33,7 +33,7 @@ namespace AppUI.WebDeclare
             DataTable dataTable = new DataTable();
             // The detail table is created before the loop so the biao section can fill it while
             // its own table is built. It is added to the set exactly once, at the end.
-            DataTable item = data.CreateQysdsZhlyzyscyhmxbDetailTable();
+            DataTable detailTable = data.CreateQysdsZhlyzyscyhmxbDetailTable();
             for (int i = 0; i < sectionNames.Count; i++)
             {
                 // Keys and values are paired by index below, so both reads must list the section's
@@ -76,45 +76,45 @@ namespace AppUI.WebDeclare
                     // The main form table holds a single row that carries only DJRQ. The stored
                     // records go to the detail table instead.
                     dataTable = data.CreateQysdsZhlyzyscyhmxb2014Table();
-                    DataRow row2 = dataTable.NewRow();
-                    row2["DJRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                    dataTable.Rows.Add(row2);
+                    DataRow biaoRow = dataTable.NewRow();
+                    biaoRow["DJRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                    dataTable.Rows.Add(biaoRow);
                     BLL.ZhlyzrYhmxb yhmxb = new BLL.ZhlyzrYhmxb();
                     // Every stored record becomes one detail row, in the order the result table
                     // returns them.
-                    DataSet set2 = yhmxb.GetAllList();
+                    DataSet yhmxbSet = yhmxb.GetAllList();
                     // A result with no tables, or an empty table, leaves the detail table with no
                     // rows.
-                    if (set2.Tables.Count > 0)
+                    if (yhmxbSet.Tables.Count > 0)
                     {
-                        DataTable table3 = set2.Tables[0];
-                        for (int k = 0; k < table3.Rows.Count; k++)
+                        DataTable yhmxbTable = yhmxbSet.Tables[0];
+                        for (int k = 0; k < yhmxbTable.Rows.Count; k++)
                         {
-                            DataRow row6 = item.NewRow();
-                            row6["XH"] = table3.Rows[k]["hc"];
-                            row6["JE01"] = table3.Rows[k]["cpmc"];
-                            row6["QDSJ"] = table3.Rows[k]["rdzsQdsj"];
-                            row6["YXQQ"] = table3.Rows[k]["rdzsYxq"];
-                            row6["YXQZ"] = table3.Rows[k]["rdzsYxq"];
-                            row6["JE04"] = table3.Rows[k]["rdzsBh"];
-                            row6["JE05"] = table3.Rows[k]["yhmlLb"];
-                            row6["JE06"] = table3.Rows[k]["zhlyzy"];
+                            DataRow detailRow = detailTable.NewRow();
+                            detailRow["XH"] = yhmxbTable.Rows[k]["hc"];
+                            detailRow["JE01"] = yhmxbTable.Rows[k]["cpmc"];
+                            detailRow["QDSJ"] = yhmxbTable.Rows[k]["rdzsQdsj"];
+                            detailRow["YXQQ"] = yhmxbTable.Rows[k]["rdzsYxq"];
+                            detailRow["YXQZ"] = yhmxbTable.Rows[k]["rdzsYxq"];
+                            detailRow["JE04"] = yhmxbTable.Rows[k]["rdzsBh"];
+                            detailRow["JE05"] = yhmxbTable.Rows[k]["yhmlLb"];
+                            detailRow["JE06"] = yhmxbTable.Rows[k]["zhlyzy"];
                             // Amounts are rounded to two places with midpoints away from zero, so
                             // 12.345 becomes 12.35 where the default banker's rounding would give
                             // 12.34. Convert.ToDecimal throws on DBNull, so each rounded field
                             // must hold a value.
-                            row6["JE07"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zhlyBl"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE08"] = table3.Rows[k]["yhmlBz"];
-                            row6["JE09"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zhlySrze"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE10"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zhlyJjsr"]), 2, MidpointRounding.AwayFromZero);
-                            item.Rows.Add(row6);
+                            detailRow["JE07"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zhlyBl"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE08"] = yhmxbTable.Rows[k]["yhmlBz"];
+                            detailRow["JE09"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zhlySrze"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE10"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zhlyJjsr"]), 2, MidpointRounding.AwayFromZero);
+                            detailTable.Rows.Add(detailRow);
                         }
                     }
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
                     dataTable = data.Common();
-                    DataRow row3 = dataTable.NewRow();
+                    DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
                         string key = keys[m];
@@ -128,28 +128,28 @@ namespace AppUI.WebDeclare
                         {
                             // The name, year and identification number come from compi, not from
                             // the template.
-                            row3[key] = this.compi.v402;
+                            commonRow[key] = this.compi.v402;
                             continue;
                         }
                         if (key == "ND")
                         {
-                            row3[key] = this.compi.v403;
+                            commonRow[key] = this.compi.v403;
                             continue;
                         }
                         if (key == "NSRSBH")
                         {
-                            row3[key] = this.compi.v401;
+                            commonRow[key] = this.compi.v401;
                             continue;
                         }
                         if (key == "TBRQ")
                         {
-                            row3[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            commonRow[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
                         if (key == "ZLZJZL_DM")
                         {
                             // As in the SBZL section, every "23" in the code becomes "33".
-                            row3[key] = value.Replace("23", "33");
+                            commonRow[key] = value.Replace("23", "33");
                             continue;
                         }
                         if (key == "ZLZJZL_MC")
@@ -157,18 +157,18 @@ namespace AppUI.WebDeclare
                             // Only the text before the first '#' is kept, trimmed: "Name # note"
                             // gives "Name". A value without '#' is kept whole and trimmed, and an
                             // empty value gives an empty string.
-                            string[] strArray = value.Split(new char[] { '#' });
-                            string str4 = strArray[0].Trim();
-                            row3[key] = str4;
+                            string[] parts = value.Split(new char[] { '#' });
+                            string name = parts[0].Trim();
+                            commonRow[key] = name;
                             continue;
                         }
-                        row3[key] = value;
+                        commonRow[key] = value;
                     }
-                    dataTable.Rows.Add(row3);
+                    dataTable.Rows.Add(commonRow);
                 }
                 dataSet.Tables.Add(dataTable);
             }
-            dataSet.Tables.Add(item);
+            dataSet.Tables.Add(detailTable);
             return dataSet;
         }
 
@@ -181,8 +181,8 @@ namespace AppUI.WebDeclare
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
-            string str = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QS.INI");
-            IniFiles files = new IniFiles(str);
+            string inipath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QS.INI");
+            IniFiles files = new IniFiles(inipath);
             StringCollection keys = new StringCollection();
             NameValueCollection keyValues = new NameValueCollection();
             StringCollection sectionNames = new StringCollection();
@@ -219,7 +219,7 @@ namespace AppUI.WebDeclare
                 else if (sectionNames[i] == "biao")
                 {
                     dataTable = data.CreateQysdsSnbfyhmxb2014Table();
-                    DataRow row2 = dataTable.NewRow();
+                    DataRow biaoRow = dataTable.NewRow();
                     string v201 = "1";
                     // The initial "1" is always overwritten. decimal.ToString keeps the stored
                     // scale and uses the current culture, so 1.0m is passed to GetComType as
@@ -227,13 +227,13 @@ namespace AppUI.WebDeclare
                     decimal d = this.compi.v201;
                     v201 = d.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
-                    BLL.TaxItem item = new BLL.TaxItem();
+                    BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects the items for this company type plus those whose Freedom2 is
                     // '0', ordered by OrderCode. Single quotes in the type are doubled so it stays
                     // one string literal: O'K becomes 'O''K'.
                     string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
                     // Tables[0] requires the query to return at least one table.
-                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
+                    DataTable dtItems = taxItem.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
                         string key = keys[k];
@@ -244,11 +244,11 @@ namespace AppUI.WebDeclare
                             // from a freshly loaded company model rather than from compi.
                             // Convert.ToDateTime throws FormatException if that year does not form
                             // a parseable date.
-                            row2[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-01-01").ToString("yyyy-MM-dd");
+                            biaoRow[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-01-01").ToString("yyyy-MM-dd");
                         }
                         else if (key == "SKZZRQ")
                         {
-                            row2[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-12-31").ToString("yyyy-MM-dd");
+                            biaoRow[key] = Convert.ToDateTime(new BLL.CompanyInformation().GetModel().v403 + "-12-31").ToString("yyyy-MM-dd");
                         }
                         else if (key == "TBRQ")
                         {
@@ -263,22 +263,22 @@ namespace AppUI.WebDeclare
                             }
                             // Every other key names a column, and its value is an item code
                             // matched with a DataTable.Select filter. If no item has that code,
-                            // rowArray[0] throws IndexOutOfRangeException. If several match, the
+                            // itemRows[0] throws IndexOutOfRangeException. If several match, the
                             // first returned is used.
-                            DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
-                            DataRow row3 = rowArray[0];
+                            DataRow[] itemRows = dtItems.Select("XMCode='" + value + "'");
+                            DataRow itemRow = itemRows[0];
                             // ValueItem is rounded to two places away from zero, so 0.005 becomes
                             // 0.01. Convert.ToDecimal throws if it is DBNull.
-                            row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                            biaoRow[key] = Math.Round(Convert.ToDecimal(itemRow["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                         }
                     }
-                    dataTable.Rows.Add(row2);
+                    dataTable.Rows.Add(biaoRow);
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
                     // The COMMON table is built the same way as in BuildQrDeclaration.
                     dataTable = data.Common();
-                    DataRow row4 = dataTable.NewRow();
+                    DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
                         string key = keys[m];
@@ -289,41 +289,41 @@ namespace AppUI.WebDeclare
                         }
                         if (key == "NSRMC")
                         {
-                            row4[key] = this.compi.v402;
+                            commonRow[key] = this.compi.v402;
                             continue;
                         }
                         if (key == "ND")
                         {
-                            row4[key] = this.compi.v403;
+                            commonRow[key] = this.compi.v403;
                             continue;
                         }
                         if (key == "NSRSBH")
                         {
-                            row4[key] = this.compi.v401;
+                            commonRow[key] = this.compi.v401;
                             continue;
                         }
                         if (key == "TBRQ")
                         {
-                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            commonRow[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
                         if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[key] = value.Replace("23", "33");
+                            commonRow[key] = value.Replace("23", "33");
                             continue;
                         }
                         if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = value.Split(new char[] { '#' });
-                            string str8 = strArray2[0].Trim();
-                            row4[key] = str8;
+                            string[] parts = value.Split(new char[] { '#' });
+                            string name = parts[0].Trim();
+                            commonRow[key] = name;
                             continue;
                         }
-                        row4[key] = value;
+                        commonRow[key] = value;
                     }
-                    dataTable.Rows.Add(row4);
+                    dataTable.Rows.Add(commonRow);
                 }
                 dataSet.Tables.Add(dataTable);
             }
@@ -339,8 +339,8 @@ namespace AppUI.WebDeclare
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
-            string str = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QT.INI");
-            IniFiles files = new IniFiles(str);
+            string inipath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QT.INI");
+            IniFiles files = new IniFiles(inipath);
             StringCollection keys = new StringCollection();
             NameValueCollection keyValues = new NameValueCollection();
             StringCollection sectionNames = new StringCollection();
@@ -349,7 +349,7 @@ namespace AppUI.WebDeclare
             DataTable dataTable = new DataTable();
             // The detail table is created before the loop and added once after it, so it is
             // present and last even when it stays empty.
-            DataTable item = data.CreateQysdsYffyjjkcmxbDetailTable();
+            DataTable detailTable = data.CreateQysdsYffyjjkcmxbDetailTable();
             for (int i = 0; i < sectionNames.Count; i++)
             {
                 files.ReadSection(sectionNames[i], keys);
@@ -380,44 +380,44 @@ namespace AppUI.WebDeclare
                 else if (sectionNames[i] == "biao")
                 {
                     dataTable = data.CreateQysdsYffyjjkcmxb2014Table();
-                    DataRow row2 = dataTable.NewRow();
+                    DataRow biaoRow = dataTable.NewRow();
                     // The main form row carries only today's date in DJRQ.
-                    row2["DJRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                    dataTable.Rows.Add(row2);
+                    biaoRow["DJRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                    dataTable.Rows.Add(biaoRow);
                     BLL.YffyjjkcYhmxb yhmxb = new BLL.YffyjjkcYhmxb();
                     // Every stored record becomes one detail row. A result without tables adds
                     // none.
-                    DataSet set2 = yhmxb.GetAllList();
-                    if (set2.Tables.Count > 0)
+                    DataSet yhmxbSet = yhmxb.GetAllList();
+                    if (yhmxbSet.Tables.Count > 0)
                     {
-                        DataTable table3 = set2.Tables[0];
-                        for (int k = 0; k < table3.Rows.Count; k++)
+                        DataTable yhmxbTable = yhmxbSet.Tables[0];
+                        for (int k = 0; k < yhmxbTable.Rows.Count; k++)
                         {
-                            DataRow row6 = item.NewRow();
-                            row6["XH"] = table3.Rows[k]["hc"];
+                            DataRow detailRow = detailTable.NewRow();
+                            detailRow["XH"] = yhmxbTable.Rows[k]["hc"];
                             // JE01 is copied as text. JE02 through JE19 are amounts rounded to two
                             // places away from zero, so 7.125 becomes 7.13. Each of those fields
                             // must be non-DBNull, because Convert.ToDecimal throws on DBNull.
-                            row6["JE01"] = table3.Rows[k]["xm"];
-                            row6["JE02"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxZjxhfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE03"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxZzyyfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE04"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxZjzlwhfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE05"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxWxzctxfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE06"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxCssdgzfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE07"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxYfcgfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE08"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxKtkffy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE09"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxSjzdfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE10"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["mxHjfy"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE11"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["czxzjYfbf"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE12"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["kjjkcFyhj"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE13"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["fySyje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE14"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["fyJjkcje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE15"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zbWxzcje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE16"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zbJjtxje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE17"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zbYjjtxje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE18"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["zbWxzcjjtxje"]), 2, MidpointRounding.AwayFromZero);
-                            row6["JE19"] = Math.Round(Convert.ToDecimal(table3.Rows[k]["jjkchjje"]), 2, MidpointRounding.AwayFromZero);
-                            item.Rows.Add(row6);
+                            detailRow["JE01"] = yhmxbTable.Rows[k]["xm"];
+                            detailRow["JE02"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxZjxhfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE03"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxZzyyfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE04"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxZjzlwhfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE05"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxWxzctxfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE06"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxCssdgzfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE07"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxYfcgfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE08"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxKtkffy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE09"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxSjzdfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE10"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["mxHjfy"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE11"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["czxzjYfbf"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE12"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["kjjkcFyhj"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE13"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["fySyje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE14"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["fyJjkcje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE15"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zbWxzcje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE16"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zbJjtxje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE17"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zbYjjtxje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE18"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["zbWxzcjjtxje"]), 2, MidpointRounding.AwayFromZero);
+                            detailRow["JE19"] = Math.Round(Convert.ToDecimal(yhmxbTable.Rows[k]["jjkchjje"]), 2, MidpointRounding.AwayFromZero);
+                            detailTable.Rows.Add(detailRow);
                         }
                     }
                 }
@@ -425,7 +425,7 @@ namespace AppUI.WebDeclare
                 {
                     // The COMMON table is built the same way as in BuildQrDeclaration.
                     dataTable = data.Common();
-                    DataRow row3 = dataTable.NewRow();
+                    DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
                         string key = keys[m];
@@ -436,45 +436,45 @@ namespace AppUI.WebDeclare
                         }
                         if (key == "NSRMC")
                         {
-                            row3[key] = this.compi.v402;
+                            commonRow[key] = this.compi.v402;
                             continue;
                         }
                         if (key == "ND")
                         {
-                            row3[key] = this.compi.v403;
+                            commonRow[key] = this.compi.v403;
                             continue;
                         }
                         if (key == "NSRSBH")
                         {
-                            row3[key] = this.compi.v401;
+                            commonRow[key] = this.compi.v401;
                             continue;
                         }
                         if (key == "TBRQ")
                         {
-                            row3[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            commonRow[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
                         if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row3[key] = value.Replace("23", "33");
+                            commonRow[key] = value.Replace("23", "33");
                             continue;
                         }
                         if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray = value.Split(new char[] { '#' });
-                            string str4 = strArray[0].Trim();
-                            row3[key] = str4;
+                            string[] parts = value.Split(new char[] { '#' });
+                            string name = parts[0].Trim();
+                            commonRow[key] = name;
                             continue;
                         }
-                        row3[key] = value;
+                        commonRow[key] = value;
                     }
-                    dataTable.Rows.Add(row3);
+                    dataTable.Rows.Add(commonRow);
                 }
                 dataSet.Tables.Add(dataTable);
             }
-            dataSet.Tables.Add(item);
+            dataSet.Tables.Add(detailTable);
             return dataSet;
         }
 
@@ -487,8 +487,8 @@ namespace AppUI.WebDeclare
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
-            string str = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QU.INI");
-            IniFiles files = new IniFiles(str);
+            string inipath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QU.INI");
+            IniFiles files = new IniFiles(inipath);
             StringCollection keys = new StringCollection();
             NameValueCollection keyValues = new NameValueCollection();
             StringCollection sectionNames = new StringCollection();
@@ -525,38 +525,38 @@ namespace AppUI.WebDeclare
                 else if (sectionNames[i] == "biao")
                 {
                     dataTable = data.CreateQysdsSdjmyhmxb2014Table();
-                    DataRow row2 = dataTable.NewRow();
+                    DataRow biaoRow = dataTable.NewRow();
                     string v201 = "1";
                     // decimal.ToString keeps the stored scale and uses the current culture, so
                     // 1.0m is passed as "1.0".
                     decimal d = this.compi.v201;
                     v201 = d.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
-                    BLL.TaxItem item = new BLL.TaxItem();
+                    BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
                     // ordered by OrderCode. Quotes in the type are doubled so it stays one
                     // literal.
                     string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
+                    DataTable dtItems = taxItem.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
                         string key = keys[k];
                         string value = keyValues[k];
-                        // If no item has this code, rowArray[0] throws IndexOutOfRangeException.
+                        // If no item has this code, itemRows[0] throws IndexOutOfRangeException.
                         // If several match, the first returned is used.
-                        DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
-                        DataRow row3 = rowArray[0];
+                        DataRow[] itemRows = dtItems.Select("XMCode='" + value + "'");
+                        DataRow itemRow = itemRows[0];
                         // The amount is rounded to two places away from zero. A DBNull ValueItem
                         // throws.
-                        row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                        biaoRow[key] = Math.Round(Convert.ToDecimal(itemRow["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                     }
-                    dataTable.Rows.Add(row2);
+                    dataTable.Rows.Add(biaoRow);
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
                     // The COMMON table is built the same way as in BuildQrDeclaration.
                     dataTable = data.Common();
-                    DataRow row4 = dataTable.NewRow();
+                    DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
                         string key = keys[m];
@@ -567,41 +567,41 @@ namespace AppUI.WebDeclare
                         }
                         if (key == "NSRMC")
                         {
-                            row4[key] = this.compi.v402;
+                            commonRow[key] = this.compi.v402;
                             continue;
                         }
                         if (key == "ND")
                         {
-                            row4[key] = this.compi.v403;
+                            commonRow[key] = this.compi.v403;
                             continue;
                         }
                         if (key == "NSRSBH")
                         {
-                            row4[key] = this.compi.v401;
+                            commonRow[key] = this.compi.v401;
                             continue;
                         }
                         if (key == "TBRQ")
                         {
-                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            commonRow[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
                         if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[key] = value.Replace("23", "33");
+                            commonRow[key] = value.Replace("23", "33");
                             continue;
                         }
                         if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = value.Split(new char[] { '#' });
-                            string str8 = strArray2[0].Trim();
-                            row4[key] = str8;
+                            string[] parts = value.Split(new char[] { '#' });
+                            string name = parts[0].Trim();
+                            commonRow[key] = name;
                             continue;
                         }
-                        row4[key] = value;
+                        commonRow[key] = value;
                     }
-                    dataTable.Rows.Add(row4);
+                    dataTable.Rows.Add(commonRow);
                 }
                 dataSet.Tables.Add(dataTable);
             }
@@ -617,8 +617,8 @@ namespace AppUI.WebDeclare
         {
             DataSet dataSet = new DataSet();
             List<Entity.TaxItem> lstNames = this.ReadTaxItem();
-            string str = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QV.INI");
-            IniFiles files = new IniFiles(str);
+            string inipath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "INI\\23QV.INI");
+            IniFiles files = new IniFiles(inipath);
             StringCollection keys = new StringCollection();
             NameValueCollection keyValues = new NameValueCollection();
             StringCollection sectionNames = new StringCollection();
@@ -655,39 +655,39 @@ namespace AppUI.WebDeclare
                 else if (sectionNames[i] == "biao")
                 {
                     dataTable = data.CreateQysdsDkssdemxb2014Table();
-                    DataRow row2 = dataTable.NewRow();
+                    DataRow biaoRow = dataTable.NewRow();
                     string v201 = "1";
                     // The initial "1" is always overwritten. The stored scale carries into the
                     // string, so 1.0m gives "1.0".
                     decimal d = this.compi.v201;
                     v201 = d.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
-                    BLL.TaxItem item = new BLL.TaxItem();
+                    BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
                     // ordered by OrderCode. Quotes in the type are doubled so it stays one
                     // literal.
                     string strWhere = "Freedom2='" + (comType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
-                    DataTable table3 = item.GetListBywhere(strWhere).Tables[0];
+                    DataTable dtItems = taxItem.GetListBywhere(strWhere).Tables[0];
                     for (int k = 0; k < keys.Count; k++)
                     {
                         string key = keys[k];
                         string value = keyValues[k];
-                        // A code with no matching item makes rowArray[0] throw
+                        // A code with no matching item makes itemRows[0] throw
                         // IndexOutOfRangeException. With several matches, the first returned is
                         // used.
-                        DataRow[] rowArray = table3.Select("XMCode='" + value + "'");
-                        DataRow row3 = rowArray[0];
+                        DataRow[] itemRows = dtItems.Select("XMCode='" + value + "'");
+                        DataRow itemRow = itemRows[0];
                         // The amount is rounded to two places away from zero, so 2.345 becomes
                         // 2.35. A DBNull ValueItem throws.
-                        row2[key] = Math.Round(Convert.ToDecimal(row3["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                        biaoRow[key] = Math.Round(Convert.ToDecimal(itemRow["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                     }
-                    dataTable.Rows.Add(row2);
+                    dataTable.Rows.Add(biaoRow);
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
                     // The COMMON table is built the same way as in BuildQrDeclaration.
                     dataTable = data.Common();
-                    DataRow row4 = dataTable.NewRow();
+                    DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
                     {
                         string key = keys[m];
@@ -698,41 +698,41 @@ namespace AppUI.WebDeclare
                         }
                         if (key == "NSRMC")
                         {
-                            row4[key] = this.compi.v402;
+                            commonRow[key] = this.compi.v402;
                             continue;
                         }
                         if (key == "ND")
                         {
-                            row4[key] = this.compi.v403;
+                            commonRow[key] = this.compi.v403;
                             continue;
                         }
                         if (key == "NSRSBH")
                         {
-                            row4[key] = this.compi.v401;
+                            commonRow[key] = this.compi.v401;
                             continue;
                         }
                         if (key == "TBRQ")
                         {
-                            row4[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                            commonRow[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                             continue;
                         }
                         if (key == "ZLZJZL_DM")
                         {
                             // Every "23" in the code becomes "33".
-                            row4[key] = value.Replace("23", "33");
+                            commonRow[key] = value.Replace("23", "33");
                             continue;
                         }
                         if (key == "ZLZJZL_MC")
                         {
                             // Only the trimmed text before the first '#' is kept.
-                            string[] strArray2 = value.Split(new char[] { '#' });
-                            string str8 = strArray2[0].Trim();
-                            row4[key] = str8;
+                            string[] parts = value.Split(new char[] { '#' });
+                            string name = parts[0].Trim();
+                            commonRow[key] = name;
                             continue;
                         }
-                        row4[key] = value;
+                        commonRow[key] = value;
                     }
-                    dataTable.Rows.Add(row4);
+                    dataTable.Rows.Add(commonRow);
                 }
                 dataSet.Tables.Add(dataTable);
             }
