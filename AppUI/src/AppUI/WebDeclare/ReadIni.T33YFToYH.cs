@@ -38,7 +38,7 @@ namespace AppUI.WebDeclare
             inifile.ReadSections(StrSections);
             FbData fb = new FbData();
             DataTable dt = new DataTable();
-            DataTable dt3 = fb.CreateBranchTaxDetailTable();//年度纳税申报浙江版附表三明细表表头
+            DataTable dtDetail = fb.CreateBranchTaxDetailTable();//年度纳税申报浙江版附表三明细表表头
             for (int i = 0; i < StrSections.Count; i++)
             {
                 inifile.ReadSection(StrSections[i], strc);
@@ -104,20 +104,20 @@ namespace AppUI.WebDeclare
                         DataTable dt_R = ds_R.Tables[0];
                         for (int j = 0; j < dt_R.Rows.Count; j++)
                         {
-                            DataRow dr3 = dt3.NewRow();
+                            DataRow drDetail = dtDetail.NewRow();
                             // XH numbers branches from 1 in the order GetList returns them.
-                            dr3["XH"] = Convert.ToDecimal(j + 1);
-                            dr3["FZJGNSRSBH"] = dt_R.Rows[j]["Fzjgnsrsbh"];
-                            dr3["FZJGMC"] = dt_R.Rows[j]["Fzjgmc"];
+                            drDetail["XH"] = Convert.ToDecimal(j + 1);
+                            drDetail["FZJGNSRSBH"] = dt_R.Rows[j]["Fzjgnsrsbh"];
+                            drDetail["FZJGMC"] = dt_R.Rows[j]["Fzjgmc"];
                             // Convert.ToDecimal throws on DBNull. An empty Yysr, Zgxc, Zcze, Fpbl
                             // or Fpsdse cell in any row therefore stops the whole build.
-                            dr3["YYSR"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Yysr"]), 2, MidpointRounding.AwayFromZero);
-                            dr3["ZGXC"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Zgxc"]), 2, MidpointRounding.AwayFromZero);
-                            dr3["ZCZE"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Zcze"]), 2, MidpointRounding.AwayFromZero);
-                            dr3["FPBL"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Fpbl"]), 2, MidpointRounding.AwayFromZero);
-                            dr3["FPSDSE"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Fpsdse"]), 2, MidpointRounding.AwayFromZero);
+                            drDetail["YYSR"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Yysr"]), 2, MidpointRounding.AwayFromZero);
+                            drDetail["ZGXC"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Zgxc"]), 2, MidpointRounding.AwayFromZero);
+                            drDetail["ZCZE"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Zcze"]), 2, MidpointRounding.AwayFromZero);
+                            drDetail["FPBL"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Fpbl"]), 2, MidpointRounding.AwayFromZero);
+                            drDetail["FPSDSE"] = Math.Round(Convert.ToDecimal(dt_R.Rows[j]["Fpsdse"]), 2, MidpointRounding.AwayFromZero);
 
-                            dt3.Rows.Add(dr3);
+                            dtDetail.Rows.Add(drDetail);
                         }
 
                     }
@@ -173,10 +173,10 @@ namespace AppUI.WebDeclare
                 }
                 ds.Tables.Add(dt);
             }
-            // dt3 goes in last and is always present. It stays empty unless a "biao" section was
+            // dtDetail goes in last and is always present. It stays empty unless a "biao" section was
             // read and GetList returned a table. Each section read from the file adds one table at
             // the end of the loop.
-            ds.Tables.Add(dt3);//相关数据附加上我写的表，以免加载不出来。
+            ds.Tables.Add(dtDetail);//相关数据附加上我写的表，以免加载不出来。
             return ds;
         }
 
@@ -189,66 +189,66 @@ namespace AppUI.WebDeclare
         public DataSet T33YG(string jsjdm)
         {
             FbData fb = new FbData();
-            DataTable dt1 = fb.CreateTaxReturnSheetTable();//声明附加上我写的表，以免加载不出来。
-            DataRow dr1 = dt1.NewRow();
-            DataTable dt2 = fb.COMMON();
-            DataRow dr2 = dt2.NewRow();
-            DataTable dt3 = fb.CreateDeclarationMaterialTable();
-            DataRow dr3 = dt3.NewRow();
+            DataTable dtSheet = fb.CreateTaxReturnSheetTable();//声明附加上我写的表，以免加载不出来。
+            DataRow drSheet = dtSheet.NewRow();
+            DataTable dtCommon = fb.COMMON();
+            DataRow drCommon = dtCommon.NewRow();
+            DataTable dtSbzl = fb.CreateDeclarationMaterialTable();
+            DataRow drSbzl = dtSbzl.NewRow();
 
             // With an empty v401 the three rows are still added, but with no values.
             if (!string.IsNullOrEmpty(compi.v401))
             {
                 //象限3
-                dr3["ZLXH"] = "1";
-                dr3["ZLZJZL_DM"] = "33YG";
-                dr3["ZFBZ"] = "N";
-                dr3["TBRQ"] = DateTime.Now;
-                dr3["SBFS_DM"] = "10";
+                drSbzl["ZLXH"] = "1";
+                drSbzl["ZLZJZL_DM"] = "33YG";
+                drSbzl["ZFBZ"] = "N";
+                drSbzl["TBRQ"] = DateTime.Now;
+                drSbzl["SBFS_DM"] = "10";
                 //象限3
                 //象限2
-                dr2["JSJDM"] = compi.Jsjbm;
-                dr2["NSRMC"] = compi.v402;
-                dr2["ZLZJZL_DM"] = "33YG";
-                dr2["ZLZJZL_MC"] = "企业所得税年度纳税申报表填报表单";
-                dr2["ND"] = compi.v403;
-                dr2["CXBBH"] = "2.1";
-                dr2["SJBBH"] = "2.1";
-                dr2["NSRSBH"] = compi.v401;
-                dr2["TBRQ"] = DateTime.Now.ToString("yyyy-MM-dd");
+                drCommon["JSJDM"] = compi.Jsjbm;
+                drCommon["NSRMC"] = compi.v402;
+                drCommon["ZLZJZL_DM"] = "33YG";
+                drCommon["ZLZJZL_MC"] = "企业所得税年度纳税申报表填报表单";
+                drCommon["ND"] = compi.v403;
+                drCommon["CXBBH"] = "2.1";
+                drCommon["SJBBH"] = "2.1";
+                drCommon["NSRSBH"] = compi.v401;
+                drCommon["TBRQ"] = DateTime.Now.ToString("yyyy-MM-dd");
                 //象限2
                 //象限1
                 BLL.CompanyInformation bll = new BLL.CompanyInformation();
                 DataTable dtr = bll.GetSbbd();
-                for (int i = 0; i < dt1.Columns.Count; i++)
+                for (int i = 0; i < dtSheet.Columns.Count; i++)
                 {
-                    string str1 = dt1.Columns[i].ColumnName;
+                    string columnName = dtSheet.Columns[i].ColumnName;
                     // NSRBH and ZLID are identifiers, not form flags, so they get no Y/N. Every
                     // other column is "Y" only when GetSbbd has a row whose HBCOL equals the
                     // column name.
-                    if (str1 != "NSRBH" && str1 != "ZLID")
+                    if (columnName != "NSRBH" && columnName != "ZLID")
                     {
-                        DataRow[] dr = dtr.Select("HBCOL='" + str1 + "'");
+                        DataRow[] dr = dtr.Select("HBCOL='" + columnName + "'");
                         if (dr.Length > 0)
                         {
-                            dr1[str1] = "Y";
+                            drSheet[columnName] = "Y";
                         }
                         else
                         {
-                            dr1[str1] = "N";
+                            drSheet[columnName] = "N";
                         }
                     }
                 }
                 //象限1
             }
 
-            dt1.Rows.Add(dr1);
-            dt2.Rows.Add(dr2);
-            dt3.Rows.Add(dr3);
+            dtSheet.Rows.Add(drSheet);
+            dtCommon.Rows.Add(drCommon);
+            dtSbzl.Rows.Add(drSbzl);
             // The tables are in the order material overview, common header, then flags.
             DataSet ds = new DataSet()
             {
-                Tables = { dt3, dt2, dt1 }
+                Tables = { dtSbzl, dtCommon, dtSheet }
             };
             return ds;
         }
@@ -262,44 +262,44 @@ namespace AppUI.WebDeclare
         {
             DataSet ds = new DataSet();
             FbData fb = new FbData();
-            DataTable dt1 = fb.CreateAnnualIncomeTaxReturnTable();
-            DataTable dt2 = fb.COMMON();
-            DataRow dr1 = dt1.NewRow();
-            DataRow dr2 = dt2.NewRow();
+            DataTable dtCover = fb.CreateAnnualIncomeTaxReturnTable();
+            DataTable dtCommon = fb.COMMON();
+            DataRow drCover = dtCover.NewRow();
+            DataRow drCommon = dtCommon.NewRow();
 
             if (!string.IsNullOrEmpty(compi.v401))
             {
-                dr1["SSRQQ"] = compi.CompanyBeginTime;
-                dr1["SSRQZ"] = compi.CompanyEndTime;
-                dr1["NSRMZ"] = compi.v402;
-                dr1["FRDBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                dr1["KJZG"] = compi.Kjzg;
-                dr1["KJZGTBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                drCover["SSRQQ"] = compi.CompanyBeginTime;
+                drCover["SSRQZ"] = compi.CompanyEndTime;
+                drCover["NSRMZ"] = compi.v402;
+                drCover["FRDBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                drCover["KJZG"] = compi.Kjzg;
+                drCover["KJZGTBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
                 // JBR and JBRZYZJHM are filled only together, and only when Jbr is non-empty.
                 if (!string.IsNullOrEmpty(compi.Jbr))
                 {
-                    dr1["JBR"] = compi.Jbr;
-                    dr1["JBRZYZJHM"] = compi.Jbrzyzjhm;
+                    drCover["JBR"] = compi.Jbr;
+                    drCover["JBRZYZJHM"] = compi.Jbrzyzjhm;
                 }
-                dr1["DLSBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                dr1["SLSBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                drCover["DLSBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                drCover["SLSBRQ"] = DateTime.Now.Date.ToString("yyyy-MM-dd");
 
                 //象限2
-                dr2["JSJDM"] = compi.Jsjbm;
-                dr2["NSRMC"] = compi.v402;
-                dr2["ZLZJZL_DM"] = "33YH";
-                dr2["ZLZJZL_MC"] = "企业所得税年度纳税申报表封面";
-                dr2["ND"] = compi.v403;
-                dr2["CXBBH"] = "2.1";
-                dr2["SJBBH"] = "2.1";
-                dr2["NSRSBH"] = compi.v401;
-                dr2["TBRQ"] = DateTime.Now.ToString("yyyy-MM-dd");
+                drCommon["JSJDM"] = compi.Jsjbm;
+                drCommon["NSRMC"] = compi.v402;
+                drCommon["ZLZJZL_DM"] = "33YH";
+                drCommon["ZLZJZL_MC"] = "企业所得税年度纳税申报表封面";
+                drCommon["ND"] = compi.v403;
+                drCommon["CXBBH"] = "2.1";
+                drCommon["SJBBH"] = "2.1";
+                drCommon["NSRSBH"] = compi.v401;
+                drCommon["TBRQ"] = DateTime.Now.ToString("yyyy-MM-dd");
                 //象限2
             }
-            dt1.Rows.Add(dr1);
-            dt2.Rows.Add(dr2);
-            ds.Tables.Add(dt1);
-            ds.Tables.Add(dt2);
+            dtCover.Rows.Add(drCover);
+            dtCommon.Rows.Add(drCommon);
+            ds.Tables.Add(dtCover);
+            ds.Tables.Add(dtCommon);
             return ds;
         }
         #endregion
