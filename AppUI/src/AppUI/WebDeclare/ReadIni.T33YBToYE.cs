@@ -48,27 +48,27 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         // Keys and values are paired by position, so this relies on ReadSection
                         // and ReadSectionValues listing the section's entries in the same order.
                         value = nvc[j];
                         // The filing date is never taken from the INI file. It is the local date
                         // at the time of the call, with the time of day dropped, written as
                         // year-month-day.
-                        if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
                             // Every occurrence of "23" is replaced, not only a prefix: "23YB"
                             // becomes "33YB", and "2323" would become "3333". This turns the codes
                             // read from the 23YB layout file into codes for the 33YB form.
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
                         else
                         {
                             // Each key must be a column of the table created above; an unknown key
                             // makes the row indexer throw ArgumentException.
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -83,12 +83,12 @@ namespace AppUI.WebDeclare
                     dtImport.Rows.Add(dr);
 
                     BLL.JWSD bllJwsd = new BLL.JWSD();
-                    DataSet ds1 = bllJwsd.GetListAndGjdm("");
+                    DataSet dsJwsd = bllJwsd.GetListAndGjdm("");
                     // When the service returns no table, the detail table stays empty but is still
                     // appended after the loop.
-                    if (ds1.Tables.Count > 0)
+                    if (dsJwsd.Tables.Count > 0)
                     {
-                        DataTable table = ds1.Tables[0];
+                        DataTable table = dsJwsd.Tables[0];
                         for (int j = 0; j < table.Rows.Count; j++)
                         {
                             DataRow row = dt_QYSDS_jwsdMXB.NewRow();
@@ -129,45 +129,45 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
                         // JSJDM is not copied, so its column keeps the new row's default value
                         // rather than the INI value.
-                        if (item == "JSJDM")
+                        if (key == "JSJDM")
                         {
                         }
-                        else if (item == "NSRMC")
+                        else if (key == "NSRMC")
                         {
                             // Name, year and taxpayer number come from compi, so the INI values
                             // for these three keys are ignored.
-                            dr[item] = compi.v402;
+                            dr[key] = compi.v402;
                         }
-                        else if (item == "ND")
+                        else if (key == "ND")
                         {
-                            dr[item] = compi.v403;
+                            dr[key] = compi.v403;
                         }
-                        else if (item == "NSRSBH")
+                        else if (key == "NSRSBH")
                         {
-                            dr[item] = compi.v401;
+                            dr[key] = compi.v401;
                         }
-                        else if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        else if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
-                        else if (item == "ZLZJZL_MC") //生产纳税人状态的附表
+                        else if (key == "ZLZJZL_MC") //生产纳税人状态的附表
                         {
                             // Only the text before the first '#' is kept, trimmed: "Name # note"
                             // gives "Name". A value with no '#' is kept whole after trimming, and
                             // an empty value stays empty.
                             string[] zlzjzlmc = value.Split('#');
                             string mcField = zlzjzlmc[0].Trim();
-                            dr[item] = mcField;
+                            dr[key] = mcField;
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -221,19 +221,19 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
                             // Every "23" in the code is turned into "33", as in the main section
                             // of the other sets.
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -246,10 +246,10 @@ namespace AppUI.WebDeclare
                     dtImport.Rows.Add(dr);
 
                     BLL.JWSD bllJwsd = new BLL.JWSD();
-                    DataSet ds1 = bllJwsd.GetListAndGjdm("");
-                    if (ds1.Tables.Count > 0)
+                    DataSet dsJwsd = bllJwsd.GetListAndGjdm("");
+                    if (dsJwsd.Tables.Count > 0)
                     {
-                        DataTable table = ds1.Tables[0];
+                        DataTable table = dsJwsd.Tables[0];
                         for (int j = 0; j < table.Rows.Count; j++)
                         {
                             DataRow row = dt_QYSDS_jwmbMXB.NewRow();
@@ -288,38 +288,38 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "JSJDM")
+                        if (key == "JSJDM")
                         {
                         }
-                        else if (item == "NSRMC")
+                        else if (key == "NSRMC")
                         {
-                            dr[item] = compi.v402;
+                            dr[key] = compi.v402;
                         }
-                        else if (item == "ND")
+                        else if (key == "ND")
                         {
-                            dr[item] = compi.v403;
+                            dr[key] = compi.v403;
                         }
-                        else if (item == "NSRSBH")
+                        else if (key == "NSRSBH")
                         {
-                            dr[item] = compi.v401;
+                            dr[key] = compi.v401;
                         }
-                        else if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        else if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
-                        else if (item == "ZLZJZL_MC") //生产纳税人状态的附表
+                        else if (key == "ZLZJZL_MC") //生产纳税人状态的附表
                         {
                             string[] zlzjzlmc = value.Split('#');
                             string mcField = zlzjzlmc[0].Trim();
-                            dr[item] = mcField;
+                            dr[key] = mcField;
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -356,8 +356,7 @@ namespace AppUI.WebDeclare
             FbData fb = new FbData();
             DataTable dtImport = new DataTable();
 
-            // Despite its name, this variable holds the carryover detail table built for this set.
-            DataTable dt_QYSDS_jwsdMXB = fb.CreateCarryoverTaxDetailTable();
+            DataTable dt_QYSDS_kndjMXB = fb.CreateCarryoverTaxDetailTable();
             //遍历文件中的段
             for (int i = 0; i < secLines.Count; i++)
             {
@@ -371,17 +370,17 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -394,13 +393,13 @@ namespace AppUI.WebDeclare
                     dtImport.Rows.Add(dr);
 
                     BLL.JWSD bllJwsd = new BLL.JWSD();
-                    DataSet ds1 = bllJwsd.GetListAndGjdm("");
-                    if (ds1.Tables.Count > 0)
+                    DataSet dsJwsd = bllJwsd.GetListAndGjdm("");
+                    if (dsJwsd.Tables.Count > 0)
                     {
-                        DataTable table = ds1.Tables[0];
+                        DataTable table = dsJwsd.Tables[0];
                         for (int j = 0; j < table.Rows.Count; j++)
                         {
-                            DataRow row = dt_QYSDS_jwsdMXB.NewRow();
+                            DataRow row = dt_QYSDS_kndjMXB.NewRow();
                             row["XH"] = System.Convert.ToDecimal(j + 1);
                             row["GJ_DM"] = table.Rows[j]["code"];
                             // Amount column JE n comes from source column kndj n, e.g. JE02 from
@@ -424,7 +423,7 @@ namespace AppUI.WebDeclare
                             row["JE17"] = System.Math.Round(System.Convert.ToDecimal(table.Rows[j]["kndj17"]), 2, MidpointRounding.AwayFromZero);
                             row["JE18"] = System.Math.Round(System.Convert.ToDecimal(table.Rows[j]["kndj18"]), 2, MidpointRounding.AwayFromZero);
                             row["JE19"] = System.Math.Round(System.Convert.ToDecimal(table.Rows[j]["kndj19"]), 2, MidpointRounding.AwayFromZero);
-                            dt_QYSDS_jwsdMXB.Rows.Add(row);
+                            dt_QYSDS_kndjMXB.Rows.Add(row);
                         }
                     }
                 }
@@ -435,39 +434,39 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "JSJDM")
+                        if (key == "JSJDM")
                         {
                         }
-                        else if (item == "NSRMC")
+                        else if (key == "NSRMC")
                         {
-                            dr[item] = compi.v402;
+                            dr[key] = compi.v402;
                         }
-                        else if (item == "ND")
+                        else if (key == "ND")
                         {
-                            dr[item] = compi.v403;
+                            dr[key] = compi.v403;
                         }
-                        else if (item == "NSRSBH")
+                        else if (key == "NSRSBH")
                         {
-                            dr[item] = compi.v401;
+                            dr[key] = compi.v401;
                         }
-                        else if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        else if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
-                        else if (item == "ZLZJZL_MC") //生产纳税人状态的附表
+                        else if (key == "ZLZJZL_MC") //生产纳税人状态的附表
                         {
                             // Keeps the trimmed text before the first '#'.
                             string[] zlzjzlmc = value.Split('#');
                             string mcField = zlzjzlmc[0].Trim();
-                            dr[item] = mcField;
+                            dr[key] = mcField;
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -476,7 +475,7 @@ namespace AppUI.WebDeclare
                 // time.
                 ds.Tables.Add(dtImport);
             }
-            ds.Tables.Add(dt_QYSDS_jwsdMXB);
+            ds.Tables.Add(dt_QYSDS_kndjMXB);
             return ds;
 
         }
@@ -516,17 +515,17 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
@@ -537,22 +536,22 @@ namespace AppUI.WebDeclare
                     // Unlike the other sets, this row does not set the filing date; it holds only
                     // the item amounts named in the section.
                     DataRow dr = dtImport.NewRow();
-                    string hylx = "1";
+                    string v201 = "1";
                     // The value from compi.v201 is the key passed to GetComType, and the company
                     // type it returns selects the tax items below.
-                    hylx = compi.v201.ToString();
-                    string cType = new BLL.CompanyInformation().GetComType(hylx);
+                    v201 = compi.v201.ToString();
+                    string cType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem bLLTax = new BLL.TaxItem();
                     // Doubling single quotes keeps the company type inside its string literal, and
                     // a null type is matched as empty. Items whose Freedom2 is 0 are included for
                     // every company type.
-                    string where = "Freedom2='" + (cType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
+                    string strWhere = "Freedom2='" + (cType ?? string.Empty).Replace("'", "''") + "'  or Freedom2='0'  order by OrderCode";
                     // Assumes the query returns at least one table; an empty result set makes
                     // Tables[0] throw.
-                    System.Data.DataTable dtTax = bLLTax.GetListBywhere(where).Tables[0];
+                    System.Data.DataTable dtTax = bLLTax.GetListBywhere(strWhere).Tables[0];
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
                         // The INI value is the item code to look up. It is placed between single
                         // quotes as it is, so it must not contain a quote itself. Each key in this
@@ -564,7 +563,7 @@ namespace AppUI.WebDeclare
                         DataRow drItem = drItems[0];
                         // Rounded to two decimals with halves away from zero. A DBNull ValueItem
                         // throws InvalidCastException.
-                        dr[item] = System.Math.Round(System.Convert.ToDecimal(drItem["ValueItem"]), 2, MidpointRounding.AwayFromZero);
+                        dr[key] = System.Math.Round(System.Convert.ToDecimal(drItem["ValueItem"]), 2, MidpointRounding.AwayFromZero);
                     }
                     dtImport.Rows.Add(dr);
                 }
@@ -575,40 +574,40 @@ namespace AppUI.WebDeclare
                     DataRow dr = dtImport.NewRow();
                     for (int j = 0; j < sc.Count; j++)
                     {
-                        string item = sc[j];
+                        string key = sc[j];
                         value = nvc[j];
-                        if (item == "JSJDM")
+                        if (key == "JSJDM")
                         {
                         }
-                        else if (item == "NSRMC")
+                        else if (key == "NSRMC")
                         {
-                            dr[item] = compi.v402;
+                            dr[key] = compi.v402;
                         }
-                        else if (item == "ND")
+                        else if (key == "ND")
                         {
-                            dr[item] = compi.v403;
+                            dr[key] = compi.v403;
                         }
-                        else if (item == "NSRSBH")
+                        else if (key == "NSRSBH")
                         {
-                            dr[item] = compi.v401;
+                            dr[key] = compi.v401;
                         }
-                        else if (item == "TBRQ")
-                            dr[item] = DateTime.Now.Date.ToString("yyyy-MM-dd");
-                        else if (item == "ZLZJZL_DM") //生产纳税人状态的附表
+                        else if (key == "TBRQ")
+                            dr[key] = DateTime.Now.Date.ToString("yyyy-MM-dd");
+                        else if (key == "ZLZJZL_DM") //生产纳税人状态的附表
                         {
-                            dr[item] = value.Replace("23", "33");
+                            dr[key] = value.Replace("23", "33");
                         }
-                        else if (item == "ZLZJZL_MC") //生产纳税人状态的附表
+                        else if (key == "ZLZJZL_MC") //生产纳税人状态的附表
                         {
                             // Keeps the trimmed text before the first '#'; "Name # note" gives
                             // "Name".
                             string[] zlzjzlmc = value.Split('#');
                             string mcField = zlzjzlmc[0].Trim();
-                            dr[item] = mcField;
+                            dr[key] = mcField;
                         }
                         else
                         {
-                            dr[item] = value;
+                            dr[key] = value;
                         }
                     }
                     dtImport.Rows.Add(dr);
