@@ -20,7 +20,7 @@ namespace AppUI.WebDeclare
             // working directory, so the path resolves the same whatever folder the process starts
             // in. Its first table must carry GJ_JC and GJ_DM for the C6 lookups.
             string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Config\ZD_GJ.fr");
-            DataSet ds1 = Compresser.DecompressFileToDataSet(filename);
+            DataSet dsCountry = Compresser.DecompressFileToDataSet(filename);
             FbData fbd=new FbData();
             DataTable dtsdsjcxxb= fbd.CreateEnterpriseBasicInfoTable();
             DataRow drsdsjcxxb = dtsdsjcxxb.NewRow();
@@ -624,8 +624,8 @@ namespace AppUI.WebDeclare
                 // first table needs name and Code columns. The query runs even when none of those
                 // rows is filled.
                 WebDeclareClient cif = new WebDeclareClient();
-                string sqlstr1 = "select * from CompanyType";
-                DataSet custds = SqlHelper.Query(sqlstr1);
+                string sql = "select * from CompanyType";
+                DataSet custds = SqlHelper.Query(sql);
                 // Rows L1 to L5 are written only when their first field is non-empty. If the first
                 // field is blank, the whole row stays unset even when later fields hold data.
                 // Inside the block, Trim on v30112 throws if that value is null.
@@ -646,8 +646,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L1C5"] = compi.v30114;
                     // The same pattern runs against the country table: GJ_JC is matched and GJ_DM
                     // is written. The last match wins, and with no match L1C6 is left unset.
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30115) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30115) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L1C6"] = dr["GJ_DM"].ToString();
                     }
@@ -663,8 +663,8 @@ namespace AppUI.WebDeclare
                         drsdsjcxxb["L2C4"] = dr["Code"].ToString();
                     }
                     drsdsjcxxb["L2C5"] = compi.v30124;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30125) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30125) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L2C6"] = dr["GJ_DM"].ToString();
                     }
@@ -680,8 +680,8 @@ namespace AppUI.WebDeclare
                         drsdsjcxxb["L3C4"] = dr["Code"].ToString();
                     }
                     drsdsjcxxb["L3C5"] = compi.v30134;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30135) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30135) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L3C6"] = dr["GJ_DM"].ToString();
                     }
@@ -697,8 +697,8 @@ namespace AppUI.WebDeclare
                         drsdsjcxxb["L4C4"] = dr["Code"].ToString();
                     }
                     drsdsjcxxb["L4C5"] = compi.v30144;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30145) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30145) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L4C6"] = dr["GJ_DM"].ToString();
                     }
@@ -716,8 +716,8 @@ namespace AppUI.WebDeclare
                         drsdsjcxxb["L5C4"] = dr["Code"].ToString();
                     }
                     drsdsjcxxb["L5C5"] = compi.v30154;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30155) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30155) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L5C6"] = dr["GJ_DM"].ToString();
                     }
@@ -733,8 +733,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L6C3"] = compi.v30213.Trim();
                     drsdsjcxxb["L6C4"] = compi.v30214;
                     drsdsjcxxb["L6C5"] = compi.v30215;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30216) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30216) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L6C6"] = dr["GJ_DM"].ToString();
                     }
@@ -746,8 +746,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L7C3"] = compi.v30223.Trim();
                     drsdsjcxxb["L7C4"] = compi.v30224;
                     drsdsjcxxb["L7C5"] = compi.v30225;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30226) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30226) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L7C6"] = dr["GJ_DM"].ToString();
                     }
@@ -759,8 +759,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L8C3"] = compi.v30233.Trim();
                     drsdsjcxxb["L8C4"] = compi.v30234;
                     drsdsjcxxb["L8C5"] = compi.v30235;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30236) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30236) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L8C6"] = dr["GJ_DM"].ToString();
                     }
@@ -772,8 +772,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L9C3"] = compi.v30243.Trim();
                     drsdsjcxxb["L9C4"] = compi.v30244;
                     drsdsjcxxb["L9C5"] = compi.v30245;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30246) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30246) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L9C6"] = dr["GJ_DM"].ToString();
                     }
@@ -785,8 +785,8 @@ namespace AppUI.WebDeclare
                     drsdsjcxxb["L10C3"] = compi.v30253.Trim();
                     drsdsjcxxb["L10C4"] = compi.v30254;
                     drsdsjcxxb["L10C5"] = compi.v30255;
-                    DataRow[] ds = ds1.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30256) + "'");
-                    foreach (DataRow dr in ds)
+                    DataRow[] countryRows = dsCountry.Tables[0].Select("GJ_JC='" + EscapeFilterValue(compi.v30256) + "'");
+                    foreach (DataRow dr in countryRows)
                     {
                         drsdsjcxxb["L10C6"] = dr["GJ_DM"].ToString();
                     }
