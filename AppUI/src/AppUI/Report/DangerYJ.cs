@@ -32,34 +32,31 @@ namespace AppUI.Report
             // Clone copies only the schema, so the grid shows just the flagged rules plus the
             // schedule rows added below. Copying by index relies on this shared column order.
             this.fxtbale = dataTable.Clone();
-            string obj = com.v201.ToString();
-            string fxtjtbyywsr;
-            fxtjtbyywsr = new BLL.CompanyInformation().GetComType(obj);
-            string fxtjqy;
-            fxtjqy = fxtjtbyywsr;
+            string v201 = com.v201.ToString();
+            string comType = new BLL.CompanyInformation().GetComType(v201);
             // Only items with Freedom2 '0' or the company type's code are loaded. ISyj and
             // CheckNonTaxableIncome read from this list, so it must be filled before the loop.
-            string text = "(Freedom2='0'or Freedom2='" + fxtjqy + "')";
-            this.listtaxitem = new BLL.TaxItem().GetListArrayAll(text);
+            string strWhere = "(Freedom2='0'or Freedom2='" + comType + "')";
+            this.listtaxitem = new BLL.TaxItem().GetListArrayAll(strWhere);
             foreach (DataRow dataRow in dataTable.Rows)
             {
-                bool flag = this.ISyj(dataRow);
+                bool breached = this.ISyj(dataRow);
                 // Class 3 rules are dropped when v201 is 6, whatever ISyj returned.
                 if (dataRow["ClassCode"].ToString() == "3")
                 {
                     if (com.v201 == 6m)
                     {
-                        flag = false;
+                        breached = false;
                     }
                 }
-                if (flag)
+                if (breached)
                 {
-                    System.Data.DataRow dataRow2 = this.fxtbale.NewRow();
+                    System.Data.DataRow flaggedRow = this.fxtbale.NewRow();
                     for (int i = 0; i < this.fxtbale.Columns.Count; i++)
                     {
-                        dataRow2[i] = dataRow[i];
+                        flaggedRow[i] = dataRow[i];
                     }
-                    this.fxtbale.Rows.Add(dataRow2);
+                    this.fxtbale.Rows.Add(flaggedRow);
                 }
             }
             // Each check adds a "高" row when the first code group sums above zero but the schedule
@@ -162,62 +159,61 @@ namespace AppUI.Report
         private bool ISyj(DataRow dr)
         {
             bool result = false;
-            string text = string.Empty;
-            string text2;
-            string value = text2 = text;
-            string expr = text;
+            string value1 = string.Empty;
+            string value2 = string.Empty;
+            string gx = string.Empty;
 
             if (dr["VALUE1"] != null)
             {
-                text2 = dr["VALUE1"].ToString();
+                value1 = dr["VALUE1"].ToString();
             }
             if (dr["VALUE2"] != null)
             {
-                value = dr["VALUE2"].ToString();
+                value2 = dr["VALUE2"].ToString();
             }
             if (dr["GX"] != null)
             {
-                expr = dr["GX"].ToString();
+                gx = dr["GX"].ToString();
             }
-            string[] expr2 = text2.Split(new char[]
+            string[] value1Parts = value1.Split(new char[]
 			{
 				'#'
 			});
-            string[] expr3 = value.Split(new char[]
+            string[] value2Parts = value2.Split(new char[]
 			{
 				'#'
 			});
-            string[] expr4 = expr.Split(new char[]
+            string[] gxParts = gx.Split(new char[]
 			{
 				'#'
 			});
             // VALUE1, VALUE2 and GX are parallel '#'-separated lists, and part i of each forms one
             // comparison. VALUE2 and GX need at least as many parts as VALUE1, or indexing throws.
             // Any single breached part flags the whole rule.
-            for (int i = 0; i < expr2.Length; i++)
+            for (int i = 0; i < value1Parts.Length; i++)
             {
                 decimal gsvalue = 0m;
                 decimal gsvalue2 = 0m;
                 // Codes are looked up with "13101" rewritten to "13010", so a rule that names
                 // 13101 is evaluated against item 13010's value. Both sides are rounded to 2
                 // places away from zero, so 0.005 becomes 0.01 before comparing.
-                gsvalue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr2[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
-                gsvalue2 = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, expr3[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
-                if (expr4[i] == "<")
+                gsvalue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value1Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
+                gsvalue2 = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value2Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
+                if (gxParts[i] == "<")
                 {
                     if (gsvalue < gsvalue2)
                     {
                         result = true;
                     }
                 }
-                else if (expr4[i] == ">")
+                else if (gxParts[i] == ">")
                 {
                     if (gsvalue > gsvalue2)
                     {
                         result = true;
                     }
                 }
-                else if (expr4[i] == "=")
+                else if (gxParts[i] == "=")
                 {
                     // "=" is only breached when the left value is positive and differs from the
                     // right; a zero or negative left side never flags. When VALUE1 is exactly
@@ -225,7 +221,7 @@ namespace AppUI.Report
                     // not above the left, e.g. left 100 and right 80 passes, right 120 flags.
                     if (gsvalue > 0m && gsvalue != gsvalue2)
                     {
-                        if (text2 == "10260")
+                        if (value1 == "10260")
                         {
                             if ( gsvalue2 <= 0m || gsvalue2 > gsvalue )
                             {
@@ -243,9 +239,9 @@ namespace AppUI.Report
                     // For "<=" the whole VALUE2 string is parsed as a number, not looked up as an
                     // item code. A multi-part VALUE2 containing '#' would make Convert.ToDecimal
                     // throw.
-                    if (expr4[i] == "<=")
+                    if (gxParts[i] == "<=")
                     {
-                        if (gsvalue > Convert.ToDecimal(value))
+                        if (gsvalue > Convert.ToDecimal(value2))
                         {
                             result = true;
                         }
@@ -264,33 +260,31 @@ namespace AppUI.Report
         /// </summary>
         public string CheckNonTaxableIncome()
         {
-            string text;
-            text = string.Empty;
-            decimal? valueItem;
-            decimal? valueItem2;
-            valueItem2 = (valueItem = 0m);
+            string message;
+            message = string.Empty;
+            decimal? nonTaxableIncome;
+            decimal? nonTaxableExpense;
+            nonTaxableExpense = (nonTaxableIncome = 0m);
             // Both codes 12720 and 13350 must be present in listtaxitem, or indexing [0] throws. A
             // null ValueItem counts as not positive or not zero, so it never produces the message.
-            valueItem = this.listtaxitem.FindAll((Entity.TaxItem model) => { return model.XMCode == "12720"; } )[0].ValueItem;
-            valueItem2 = this.listtaxitem.FindAll((Entity.TaxItem model) => { return model.XMCode == "13350"; } )[0].ValueItem;
-            decimal? valueItem3 = valueItem;
-            if ((valueItem3.GetValueOrDefault() > 0m) && valueItem3.HasValue)
+            nonTaxableIncome = this.listtaxitem.FindAll((Entity.TaxItem model) => { return model.XMCode == "12720"; } )[0].ValueItem;
+            nonTaxableExpense = this.listtaxitem.FindAll((Entity.TaxItem model) => { return model.XMCode == "13350"; } )[0].ValueItem;
+            if (nonTaxableIncome > 0m)
             {
-                valueItem3 = valueItem2;
-                if ((valueItem3.GetValueOrDefault() == 0m) && valueItem3.HasValue)
+                if (nonTaxableExpense == 0m)
                 {
-                    text = string.Concat(new object[]
+                    message = string.Concat(new object[]
 			        {
-				        text,
+				        message,
 				        "纳税调整项目明细表中不征税收入有调减数据(",
-				        valueItem,
+				        nonTaxableIncome,
 				        ")而不征税收入用于支出所形成的费用无调增数据(",
-				        valueItem2,
+				        nonTaxableExpense,
 				        ")"
 			        });
                 }
             }
-            return text;
+            return message;
         }
         #endregion public string CheckNonTaxableIncome()
 
@@ -298,20 +292,20 @@ namespace AppUI.Report
         #region public void CheckScheduleCompletion(string value1, string value2, string fxts, string jcbd, string jcxm)
         public void CheckScheduleCompletion(string value1, string value2, string fxts, string jcbd, string jcxm)
         {
-            object sum1 = SumValueItems(value1);
-            decimal num = 0m;
+            object amountSum = SumValueItems(value1);
+            decimal amountTotal = 0m;
             // SUM over no matching rows returns DBNull, which is treated as 0 here.
-            if (sum1 != null && sum1 != DBNull.Value)
+            if (amountSum != null && amountSum != DBNull.Value)
             {
-                num = Convert.ToDecimal(sum1);
+                amountTotal = Convert.ToDecimal(amountSum);
             }
-            object sum2 = SumValueItems(value2);
-            decimal num2 = 0m;
-            if (sum2 != null && sum2 != DBNull.Value)
+            object scheduleSum = SumValueItems(value2);
+            decimal scheduleTotal = 0m;
+            if (scheduleSum != null && scheduleSum != DBNull.Value)
             {
-                num2 = Convert.ToDecimal(sum2);
+                scheduleTotal = Convert.ToDecimal(scheduleSum);
             }
-            if (num > 0m && num2 <= 0m)
+            if (amountTotal > 0m && scheduleTotal <= 0m)
             {
                 DataRow dataRow = this.fxtbale.NewRow();
                 dataRow["TS"] = fxts;
