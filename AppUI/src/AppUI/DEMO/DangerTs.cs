@@ -391,26 +391,26 @@ namespace AppUI.DEMO
                     {
                         if (xcb < 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                     else if (yysrbdl2016 < 0 && yycbbdl2016 < 0)
                     {
                         if (xcb > 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                 }
                 else if (xcb < 0)
                 {
-                    var x = fx.NewRow();
-                    x["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                    fx.Rows.Add(x);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = "营业收入变动率与营业成本变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                    fx.Rows.Add(fxRow);
                 }
             }
         }
@@ -431,26 +431,26 @@ namespace AppUI.DEMO
                     {
                         if (xcb < 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                     else if (yysrbdl2016 < 0 && qjfybdl2016 < 0)
                     {
                         if (xcb > 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                 }
                 else if (xcb < 0)
                 {
-                    var x = fx.NewRow();
-                    x["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                    fx.Rows.Add(x);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = "营业收入变动率与期间费用变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                    fx.Rows.Add(fxRow);
                 }
             }
         }
@@ -471,26 +471,26 @@ namespace AppUI.DEMO
                     {
                         if (xcb < 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                     else if (yysrbdl2016 < 0 && yylrbdl2016 < 0)
                     {
                         if (xcb > 1)
                         {
-                            var x = fx.NewRow();
-                            x["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                            fx.Rows.Add(x);
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                            fx.Rows.Add(fxRow);
                         }
                     }
                 }
                 else if (xcb < 0)
                 {
-                    var x = fx.NewRow();
-                    x["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
-                    fx.Rows.Add(x);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = "营业收入变动率与营业利润变动率配比风险,存在隐瞒收入、虚增成本风险。";
+                    fx.Rows.Add(fxRow);
                 }
             }
         }
@@ -507,9 +507,9 @@ namespace AppUI.DEMO
 
             if (yywsrvalue > 0)
             {
-                var x = fx.NewRow();
-                x["fxts"] = "营业外收入>0，请检查是否存在流转税的税收风险。";
-                fx.Rows.Add(x);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = "营业外收入>0，请检查是否存在流转税的税收风险。";
+                fx.Rows.Add(fxRow);
             }
         }
 
@@ -522,9 +522,9 @@ namespace AppUI.DEMO
             decimal yysjjfj = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("13310"));
             if (yysjjfj > 0)
             {
-                var x = fx.NewRow();
-                x["fxts"] = "佣金手续费是否与生产经营相关，是否取得合法票据，是否符合扣除限额的规定，支付形式，除委托个人代理外，不得以现金等非转账方式支付。";
-                fx.Rows.Add(x);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = "佣金手续费是否与生产经营相关，是否取得合法票据，是否符合扣除限额的规定，支付形式，除委托个人代理外，不得以现金等非转账方式支付。";
+                fx.Rows.Add(fxRow);
             }
         }
         /// <summary>
@@ -540,9 +540,9 @@ namespace AppUI.DEMO
             // 1,200,000.
             if (zyywsr > 5000000 && lrze < zyywsr * 0.2M)
             {
-                var x = fx.NewRow();
-                x["fxts"] = "主营业务收入大于500万，利润总额小于负的主营业务收入*20%，可能存在风险。";
-                fx.Rows.Add(x);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = "主营业务收入大于500万，利润总额小于负的主营业务收入*20%，可能存在风险。";
+                fx.Rows.Add(fxRow);
             }
         }
         /// <summary>
@@ -553,18 +553,18 @@ namespace AppUI.DEMO
         {
             
             // Runs only when costs grew faster than revenue. Example: revenue rate 0.05 and cost
-            // rate 0.20 give x1 0.15 and x2 3, so |x2| 3 > 0.1 is flagged. A revenue rate of 0
-            // skips this check, since it is the divisor.
+            // rate 0.20 give bdlDiff 0.15 and bdlRatio 3, so |bdlRatio| 3 > 0.1 is flagged. A
+            // revenue rate of 0 skips this check, since it is the divisor.
             if (yysrbdl2016 < yycbbdl2016 && yysrbdl2016 != 0)
             {
-                decimal? x1 = yycbbdl2016 - yysrbdl2016;
-                decimal? x2 = x1 / yysrbdl2016;
-                double t_bdl = System.Math.Abs(Convert.ToDouble(x2));
+                decimal? bdlDiff = yycbbdl2016 - yysrbdl2016;
+                decimal? bdlRatio = bdlDiff / yysrbdl2016;
+                double t_bdl = System.Math.Abs(Convert.ToDouble(bdlRatio));
                 if (t_bdl > 0.1)
                 {
-                    var x = fx.NewRow();
-                    x["fxts"] = "营业收入变动率<营业成本变动率，存在风险。";
-                    fx.Rows.Add(x);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = "营业收入变动率<营业成本变动率，存在风险。";
+                    fx.Rows.Add(fxRow);
                 }
             }
         }
@@ -574,14 +574,14 @@ namespace AppUI.DEMO
         /// </summary>
         static void Jzzcfx(DataTable fx)
         {
-            object a1 = (new BLL.TaxItem()).GetValueItem("10850");
-            decimal z1;
-            // TryParse leaves z1 or z2 at 0 when the item text is not a number, so an unparsable
-            // donation counts as no donation.
-            decimal.TryParse(a1.ToString(), out z1);
-            object b1 = (new BLL.TaxItem()).GetValueItem("61170");
-            decimal z2;
-            decimal.TryParse(b1.ToString(), out z2);
+            object generalValue = (new BLL.TaxItem()).GetValueItem("10850");
+            decimal generalDonation;
+            // TryParse leaves generalDonation or financialDonation at 0 when the item text is not a
+            // number, so an unparsable donation counts as no donation.
+            decimal.TryParse(generalValue.ToString(), out generalDonation);
+            object financialValue = (new BLL.TaxItem()).GetValueItem("61170");
+            decimal financialDonation;
+            decimal.TryParse(financialValue.ToString(), out financialDonation);
 
             string sqlstr = "select BbCode,HBCOL,bdbh,tb from Ndnssbb";
             DataTable ndnssbb = SqlHelper.Query(sqlstr).Tables[0];
@@ -591,14 +591,14 @@ namespace AppUI.DEMO
             string zfxstr = string.Empty;
             // Any donation greater than 0 on either expense form, with no A105070 row, adds the
             // required-form warning. The general donation warning below can then be added as well.
-            if ((z1 > 0 || z2 > 0) && dr.Length == 0)
+            if ((generalDonation > 0 || financialDonation > 0) && dr.Length == 0)
             {
                 zfxstr = "当《一般企业成本支出明细表》(A102010)第21行”捐赠支出”大于0，或《金融企业支出明细表》(A102020)第37行”捐赠支出”大于0时，《捐赠支出纳税调整明细表》（A105070）为必填表。";
-                var x55 = fx.NewRow();
-                x55["fxts"] = zfxstr;
-                fx.Rows.Add(x55);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = zfxstr;
+                fx.Rows.Add(fxRow);
             }
-            if (z1 > 0)
+            if (generalDonation > 0)
             {
                 zfxstr = "有捐赠支出，请检查捐赠渠道是否合法，捐赠对象是否超出范围,是否取得合法票据，捐赠非货币资产是否视同销售。";
                 decimal lrze = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10130"));
@@ -612,9 +612,9 @@ namespace AppUI.DEMO
                     { 
                        zfxstr += "利润总额小于等于零，捐赠支出没有全额调增";
                     }
-                    var x55 = fx.NewRow();
-                    x55["fxts"] = zfxstr;
-                    fx.Rows.Add(x55);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = zfxstr;
+                    fx.Rows.Add(fxRow);
                 }
             }
 
@@ -656,9 +656,9 @@ namespace AppUI.DEMO
                 }
 
                 strZB0101102 = "纳税调增金额[金额：" + valueitem_13310 + "]≠A105000纳税调整项目明细表中的佣金和手续费支出账载金额[金额：" + zb + "-A104000期间费用明细表 中第5列-（A100000企业所得税年度纳税申报表（A类）营业收入+A105010视同销售和房地产开发企业特定业务纳税调整明细表视同销售收入纳税调整金额）×5%]";
-                var x55 = fx.NewRow();
-                x55["fxts"] = strZB0101102;
-                fx.Rows.Add(x55);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = strZB0101102;
+                fx.Rows.Add(fxRow);
             }
 
             return strZB0101102;
@@ -721,9 +721,9 @@ namespace AppUI.DEMO
                 }
                 // Each of the four comparisons always adds exactly one line, either a risk or an
                 // all-clear.
-                var x533 = fx.NewRow();
-                x533["fxts"] = strZBCWBB;
-                fx.Rows.Add(x533);
+                var yysrRow = fx.NewRow();
+                yysrRow["fxts"] = strZBCWBB;
+                fx.Rows.Add(yysrRow);
 
                 var lxwsrycha = cwyywsr - yywsr;
                 if (lxwsrycha > 4000 || lxwsrycha < -4000)
@@ -734,9 +734,9 @@ namespace AppUI.DEMO
                 {
                     strZBCWBB = "企业所得税申报表申报的营业外收入与财务报表上营业外收入审核完毕,没有发现风险";
                 }
-                var x53 = fx.NewRow();
-                x53["fxts"] = strZBCWBB;
-                fx.Rows.Add(x53);
+                var yywsrRow = fx.NewRow();
+                yywsrRow["fxts"] = strZBCWBB;
+                fx.Rows.Add(yywsrRow);
 
                 var lrzezfycha = cwlrze - lrze;
                 if (lrzezfycha > 4000 || lrzezfycha < -4000)
@@ -748,9 +748,9 @@ namespace AppUI.DEMO
                     strZBCWBB = "企业所得税申报表申报的利润总额:与财务报表上利润总额审核完毕，没有发现风险";
                 }
 
-                var x55 = fx.NewRow();
-                x55["fxts"] = strZBCWBB;
-                fx.Rows.Add(x55);
+                var lrzeRow = fx.NewRow();
+                lrzeRow["fxts"] = strZBCWBB;
+                fx.Rows.Add(lrzeRow);
 
                 var yysjjfjcha = cwyysjjfj - yysjjfj;
                 if (yysjjfjcha > 4000 || yysjjfjcha < -4000)
@@ -761,9 +761,9 @@ namespace AppUI.DEMO
                 {
                     strZBCWBB = "企业所得税申报表申报的营业税金及附加与财务报表上营业税金审核完毕,没有发现风险";
                 }
-                var x58 = fx.NewRow();
-                x58["fxts"] = strZBCWBB;
-                fx.Rows.Add(x58);
+                var yysjjfjRow = fx.NewRow();
+                yysjjfjRow["fxts"] = strZBCWBB;
+                fx.Rows.Add(yysjjfjRow);
                 #endregion
             }
 
@@ -795,7 +795,7 @@ namespace AppUI.DEMO
                             if (year == "2016")
                             {
                                 decimal zyywsr = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10010"));//主营业务收入
-                                decimal zyywsr2 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10020"));//营业成本
+                                decimal yycb = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10020"));//营业成本
                                 bqsjynsdse = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10310"));//应纳税额
                                 decimal lrze = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10130"));//利润总额
                                 // Period expenses are the sum of items 10040, 10060 and 10050.
@@ -804,7 +804,7 @@ namespace AppUI.DEMO
                                     + Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10050"));
                                 fpSpread1.Sheets[sheet].Cells[i, 1].Value = zyywsr;
                                 fpSpread1.Sheets[sheet].Cells[i, 5].Value = bqsjynsdse;
-                                fpSpread1.Sheets[sheet].Cells[i, 2].Value = zyywsr2;
+                                fpSpread1.Sheets[sheet].Cells[i, 2].Value = yycb;
                                 fpSpread1.Sheets[sheet].Cells[i, 3].Value = lrze;
                                 fpSpread1.Sheets[sheet].Cells[i, 4].Value = lx;
                             }
@@ -836,26 +836,26 @@ namespace AppUI.DEMO
         {
             decimal yearone = 0;
             decimal yeartwo = 0;
-            var dr1 = dtndfx.Select("ssnd ='2015'");
+            var rows2015 = dtndfx.Select("ssnd ='2015'");
             // The warning needs rows for both 2015 and 2014. When either year is missing, no
             // warning is given, even if the other years are zero.
-            if (dr1 != null && dr1.Length > 0)
+            if (rows2015 != null && rows2015.Length > 0)
             {
                 // DBNull counts as 0 tax.
-                yearone = dr1[0]["sjynsdse"] == DBNull.Value ? 0 : Convert.ToDecimal( dr1[0]["sjynsdse"]);
-                var dr2 = dtndfx.Select("ssnd ='2014'");
-                if (dr2.Length > 0)
+                yearone = rows2015[0]["sjynsdse"] == DBNull.Value ? 0 : Convert.ToDecimal( rows2015[0]["sjynsdse"]);
+                var rows2014 = dtndfx.Select("ssnd ='2014'");
+                if (rows2014.Length > 0)
                 {
-                    yeartwo = dr2[0]["sjynsdse"] == DBNull.Value ? 0 : Convert.ToDecimal(dr2[0]["sjynsdse"]);
+                    yeartwo = rows2014[0]["sjynsdse"] == DBNull.Value ? 0 : Convert.ToDecimal(rows2014[0]["sjynsdse"]);
                     string fxstr = string.Empty;
                     // All three years must be exactly 0. Any non-zero year, including a negative
                     // one, prevents the warning.
                     if (bqsjynsdse == 0 && yearone == 0 && yeartwo == 0)
                     {
                         fxstr = sflfxstr = "连续三年实际应纳所得税额为0，税务局重点审核对象。";
-                        var x = fx.NewRow();
-                        x["fxts"] = fxstr;
-                        fx.Rows.Add(x);
+                        var fxRow = fx.NewRow();
+                        fxRow["fxts"] = fxstr;
+                        fx.Rows.Add(fxRow);
                     }                
                 }
             }
@@ -872,7 +872,7 @@ namespace AppUI.DEMO
             decimal? zysdbzc = taxitem_12720.ValueItem;
             Entity.TaxItem taxitem_13350 = listtaxitem.FindAll(p => p.XMCode == "13350")[0];
             decimal? zysdbzcydjgsebwzc = taxitem_13350.ValueItem;
-            var x = fx.NewRow();
+            var fxRow = fx.NewRow();
 
             // An unmatched reduction is flagged when 12720 is positive and 13350 is exactly 0.
             // When 13350 is null, the equality test is false, so the weaker "conditions met?" text
@@ -890,8 +890,8 @@ namespace AppUI.DEMO
                 strZB02031 = "纳税调整项目明细表中不征税收入审核正常,未发现风险。";
             }
 
-            x["fxts"] = strZB02031;
-            fx.Rows.Add(x);
+            fxRow["fxts"] = strZB02031;
+            fx.Rows.Add(fxRow);
             return strZB02031;
         }
         private void GetndfxSe(int sheet, int csh, DataTable dtndfx, string ssnd, int colindex)
@@ -1092,10 +1092,10 @@ namespace AppUI.DEMO
                             sflfxstr = _totalstr;
                             if (string.IsNullOrEmpty(sflfxstr))
                             {
-                                var x5 = fx.NewRow();
+                                var fxRow = fx.NewRow();
                                 sflfxstr = "企业的税负与同行业相比存在偏差，可能存在风险。";
-                                x5["fxts"] = sflfxstr;
-                                fx.Rows.Add(x5);
+                                fxRow["fxts"] = sflfxstr;
+                                fx.Rows.Add(fxRow);
                             }
                             fpSpread1.Sheets[sheetindex].Cells[rowsflfx, 0].Value = _totalstr;
                         }
@@ -1154,10 +1154,10 @@ namespace AppUI.DEMO
                                 + "%:["
                 + Math.Round(cz, 2)
                                 + "%]>10%";
-                            var x5 = fx.NewRow();
+                            var fxRow = fx.NewRow();
                             sflfxstr = "企业的税负率变动风险异常，可能存在风险。";
-                            x5["fxts"] = sflfxstr;
-                            fx.Rows.Add(x5);
+                            fxRow["fxts"] = sflfxstr;
+                            fx.Rows.Add(fxRow);
                             // The detailed formula goes to the row below the horizontal analysis.
                             // fx gets only the short text.
                             fpSpread1.Sheets[sheetindex].Cells[rowsflfx + 1, 0].Value = _totalstr;
@@ -1299,10 +1299,10 @@ namespace AppUI.DEMO
                                     }
                                     else
                                     {                                        
-                                            var x3 = fx.NewRow();
+                                            var fxRow = fx.NewRow();
                                             sflfxstr = "毛利率与全省同行业毛利率存在差异，可能存在风险。";
-                                            x3["fxts"] = sflfxstr;
-                                            // The row is added from the object array. x3 is filled
+                                            fxRow["fxts"] = sflfxstr;
+                                            // The row is added from the object array. fxRow is filled
                                             // but not added to the table.
                                             fx.Rows.Add(new object[] { sflfxstr });                                        
                                     }
@@ -1311,9 +1311,9 @@ namespace AppUI.DEMO
                             }
                             else
                             {                               
-                                    var x3 = fx.NewRow();
+                                    var fxRow = fx.NewRow();
                                     sflfxstr = "毛利率与全省同行业毛利率存在差异，可能存在风险。";
-                                    x3["fxts"] = sflfxstr;
+                                    fxRow["fxts"] = sflfxstr;
                                     fx.Rows.Add(new object[] { sflfxstr });                                
                             }
                         }
@@ -1336,8 +1336,8 @@ namespace AppUI.DEMO
                                 + "%:["
                                 + cz
                                 + "%]>10%";
-                            var x4 = fx.NewRow();
-                            x4["fxts"] = _totalstr;
+                            var fxRow = fx.NewRow();
+                            fxRow["fxts"] = _totalstr;
                             sflfxstr = "毛利率变动风险异常，可能存在风险。";
 
 
@@ -1367,15 +1367,15 @@ namespace AppUI.DEMO
             // line.
             if (A100Ln_29919 == 0 && gzxj == 0 && A100Ln_1 == 0)
             {
-                var x2 = fx.NewRow();
-                x2["fxts"] = "工资薪金支出为零,业务招待费支出同时为零,税务局重点审核。";
-                fx.Rows.Add(x2);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = "工资薪金支出为零,业务招待费支出同时为零,税务局重点审核。";
+                fx.Rows.Add(fxRow);
             }
             else
             {
-                var x2 = fx.NewRow();
-                x2["fxts"] = "工资薪金、业务招待费零申报审核正常,未发现风险。";
-                fx.Rows.Add(x2);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = "工资薪金、业务招待费零申报审核正常,未发现风险。";
+                fx.Rows.Add(fxRow);
             }
 
         }
@@ -1390,9 +1390,9 @@ namespace AppUI.DEMO
                 if (gdzcjs > 0)
                 {
                     string strgdzcjs = "固定资产存在加速折旧，是否属于税法规定的行业，是否向税务机关进行备案。";                   
-                    var x205 = fx.NewRow();
-                    x205["fxts"] = strgdzcjs;
-                    fx.Rows.Add(x205);
+                    var fxRow = fx.NewRow();
+                    fxRow["fxts"] = strgdzcjs;
+                    fx.Rows.Add(fxRow);
                 }
             }
         }
@@ -1412,9 +1412,9 @@ namespace AppUI.DEMO
             {
                 string str = "连续3年亏损的，可能是税务机关重点关注对象";
               
-                var x2 = fx.NewRow();
-                x2["fxts"] = str;
-                fx.Rows.Add(x2);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = str;
+                fx.Rows.Add(fxRow);
             }
         }
 
@@ -1431,9 +1431,9 @@ namespace AppUI.DEMO
             if (deduct == 0 && deduct1 == 0 && deduct2 == 0)
             {
                 string str = "利润总额为0，且不存在纳税调整项，可能存在风险。";               
-                var x2 = fx.NewRow();
-                x2["fxts"] = str;
-                fx.Rows.Add(x2);
+                var fxRow = fx.NewRow();
+                fxRow["fxts"] = str;
+                fx.Rows.Add(fxRow);
             }
         }
         #endregion
@@ -1646,7 +1646,7 @@ namespace AppUI.DEMO
         {
             decimal zyywsr2016 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10280"));
             decimal zyywsr = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10010"));
-            decimal zyywsr2 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10020"));
+            decimal yycb = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10020"));
 
             decimal xsfy2016 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10040"));
             decimal cwfy2016 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10060"));
@@ -1748,9 +1748,9 @@ namespace AppUI.DEMO
                     if (yysrbdl2016a > 0.1)
                     {
                         string valuestr="营业收入变动率异常存在少缴企业所得税的风险。";
-                        var x3 = fx.NewRow();
-                        x3["fxts"] = valuestr;
-                        fx.Rows.Add(x3);
+                        var fxRow = fx.NewRow();
+                        fxRow["fxts"] = valuestr;
+                        fx.Rows.Add(fxRow);
 
                     }
                     // Row layout: rowyysrbdl+3 is 2016, then one row per earlier year, down to
@@ -1767,13 +1767,13 @@ namespace AppUI.DEMO
                     decimal? yysrbdl2012 = DIVID(nd2012, nd2011);
                     fpSpread1.Sheets[sheetindex].Cells[rowyysrbdl - 1, 1].Value = yysrbdl2012;
                     //营业成本
-                    yycbbdl2016 = DIVID(zyywsr2, ndlxc2015);
+                    yycbbdl2016 = DIVID(yycb, ndlxc2015);
                     if (yycbbdl2016 > 0.1M)
                     {
                         string valuestr = "营业成本变动率异常存在少缴企业所得税的风险。";
-                        var x3 = fx.NewRow();
-                        x3["fxts"] = valuestr;
-                        fx.Rows.Add(x3);
+                        var fxRow = fx.NewRow();
+                        fxRow["fxts"] = valuestr;
+                        fx.Rows.Add(fxRow);
                     }
                     fpSpread1.Sheets[sheetindex].Cells[rowyysrbdl + 3, 2].Value = yycbbdl2016;
 
@@ -1814,9 +1814,9 @@ namespace AppUI.DEMO
                     if (xsfybdl2016 > 0.1M)
                     {
                         string valuestr = "销售费用变动率异常存在少缴企业所得税的风险。";
-                        var x3 = fx.NewRow();
-                        x3["fxts"] = valuestr;
-                        fx.Rows.Add(x3);
+                        var fxRow = fx.NewRow();
+                        fxRow["fxts"] = valuestr;
+                        fx.Rows.Add(fxRow);
                     }
                     decimal? xsfybdl2015 = DIVID(zlft2015, zlft2014);
                     fpSpread1.Sheets[sheetindex].Cells[rowqjfybdl + 2, 2].Value = xsfybdl2015;
@@ -1843,9 +1843,9 @@ namespace AppUI.DEMO
                     if (yylrbdl2016 > 0.1M)
                     {
                         string valuestr = "利润变动率异常存在少缴企业所得税的风险。";
-                        var x3 = fx.NewRow();
-                        x3["fxts"] = valuestr;
-                        fx.Rows.Add(x3);
+                        var fxRow = fx.NewRow();
+                        fxRow["fxts"] = valuestr;
+                        fx.Rows.Add(fxRow);
                     }
                 }
             }
