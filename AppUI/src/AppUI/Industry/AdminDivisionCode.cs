@@ -194,21 +194,21 @@ namespace AppUI.Industry
             DataRow[] drrowarr = dt.Select(str);
             for (int i = 0; i < drrowarr.Length; i++)
             {
-                DataRow dr1 = drrowarr[i];
+                DataRow dr = drrowarr[i];
                 Dm_gy_xzqh dm_gy_xzqh = new Dm_gy_xzqh();
                 // Values are trimmed so the parent and child code comparisons in tradeNode match
                 // exactly.
-                dm_gy_xzqh.Xzqhsz_dm = dr1["XZQHSZ_DM"].ToString().Trim();
-                dm_gy_xzqh.Xzqhzm_dm = dr1["XZQHZM_DM"].ToString().Trim();
-                dm_gy_xzqh.Xzqhmc = dr1["XZQHMC"].ToString().Trim();
-                dm_gy_xzqh.Sjxzqhsz_dm = dr1["SJXZQHSZ_DM"].ToString().Trim();
-                dm_gy_xzqh.Xzqhjc = dr1["XZQHJC"].ToString().Trim();
-                dm_gy_xzqh.Xzqhlmzm_dm = dr1["XZQHLMZM_DM"].ToString().Trim();
-                dm_gy_xzqh.Ssxzqmc = dr1["SSXZQMC"].ToString().Trim();
-                dm_gy_xzqh.Swjg_dm = dr1["SWJG_DM"].ToString().Trim();
-                dm_gy_xzqh.Xzqhlx_dm = dr1["XZQHLX_DM"].ToString().Trim();
-                dm_gy_xzqh.Xybz = dr1["XYBZ"].ToString().Trim();
-                dm_gy_xzqh.Yxbz = dr1["YXBZ"].ToString().Trim();
+                dm_gy_xzqh.Xzqhsz_dm = dr["XZQHSZ_DM"].ToString().Trim();
+                dm_gy_xzqh.Xzqhzm_dm = dr["XZQHZM_DM"].ToString().Trim();
+                dm_gy_xzqh.Xzqhmc = dr["XZQHMC"].ToString().Trim();
+                dm_gy_xzqh.Sjxzqhsz_dm = dr["SJXZQHSZ_DM"].ToString().Trim();
+                dm_gy_xzqh.Xzqhjc = dr["XZQHJC"].ToString().Trim();
+                dm_gy_xzqh.Xzqhlmzm_dm = dr["XZQHLMZM_DM"].ToString().Trim();
+                dm_gy_xzqh.Ssxzqmc = dr["SSXZQMC"].ToString().Trim();
+                dm_gy_xzqh.Swjg_dm = dr["SWJG_DM"].ToString().Trim();
+                dm_gy_xzqh.Xzqhlx_dm = dr["XZQHLX_DM"].ToString().Trim();
+                dm_gy_xzqh.Xybz = dr["XYBZ"].ToString().Trim();
+                dm_gy_xzqh.Yxbz = dr["YXBZ"].ToString().Trim();
                 lr.Add(dm_gy_xzqh);
             }
             return lr;
@@ -225,8 +225,8 @@ namespace AppUI.Industry
             string keyword = EscapeLikeValue(this.textBox1.Text);
             // Unlike strwhere, this filter has no xzqhjc condition, so matches come from every
             // level.
-            string str = "YXBZ ='Y' AND (XZQHSZ_DM like '%" + keyword + "%' or XZQHMC like '%" + keyword + "%')";
-            DataRow[] drrowarr = ds.Tables[0].Select(str);
+            string filter = "YXBZ ='Y' AND (XZQHSZ_DM like '%" + keyword + "%' or XZQHMC like '%" + keyword + "%')";
+            DataRow[] drrowarr = ds.Tables[0].Select(filter);
             List<Dm_gy_xzqh> lr = new List<Dm_gy_xzqh> { };
             foreach (DataRow dr in drrowarr)
             {
