@@ -600,11 +600,11 @@ namespace AppUI.Report
                 {
                     // These six sheets share one layout: data rows from row 5 and one table named
                     // after the sheet.
-                    DataTable dt_1 = dt.Tables[sheetname];
-                    if (dt_1 != null)
+                    DataTable dt_sheet = dt.Tables[sheetname];
+                    if (dt_sheet != null)
                     {
                         int rowNumber = 5;
-                        foreach (DataRow dr in dt_1.Rows)
+                        foreach (DataRow dr in dt_sheet.Rows)
                         {
                             //读data里的值给表
                             if (Convert.ToInt32(dr["ewbhxh"]) == rowNumber - 4)
@@ -764,38 +764,38 @@ namespace AppUI.Report
                         }
                     }
                     // glhlfp must contain a row; only its first row is read.
-                    DataRow dr1 = dt_glhlfp.Rows[0];
-                    fpSpread1.Sheets[activeindex].Cells[23, 0].Value = dr1["gxhlje"];
-                    fpSpread1.Sheets[activeindex].Cells[23, 3].Value = dr1["jwglfgd"];
-                    fpSpread1.Sheets[activeindex].Cells[23, 5].Value = dr1["jwfglfgd"];
-                    fpSpread1.Sheets[activeindex].Cells[23, 7].Value = dr1["jnglfgd"];
-                    fpSpread1.Sheets[activeindex].Cells[23, 9].Value = dr1["jnfglfgd"];
+                    DataRow dr_glhlfp = dt_glhlfp.Rows[0];
+                    fpSpread1.Sheets[activeindex].Cells[23, 0].Value = dr_glhlfp["gxhlje"];
+                    fpSpread1.Sheets[activeindex].Cells[23, 3].Value = dr_glhlfp["jwglfgd"];
+                    fpSpread1.Sheets[activeindex].Cells[23, 5].Value = dr_glhlfp["jwfglfgd"];
+                    fpSpread1.Sheets[activeindex].Cells[23, 7].Value = dr_glhlfp["jnglfgd"];
+                    fpSpread1.Sheets[activeindex].Cells[23, 9].Value = dr_glhlfp["jnfglfgd"];
                     int rownm = 26;
                     // Foreign-shareholder rows start at row 26. Once rownm reaches 30, a row is
                     // inserted at rownm after each record.
-                    foreach (DataRow dr2 in dt_qwwgd.Rows)
+                    foreach (DataRow dr_qwwgd in dt_qwwgd.Rows)
                     {
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 1].Value = dr2["gdmc"];
-                        if (dr2["gdglflxDm"] != null)
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 1].Value = dr_qwwgd["gdmc"];
+                        if (dr_qwwgd["gdglflxDm"] != null)
                         {
-                            if (dr2["gdglflxDm"].ToString() == "1")
+                            if (dr_qwwgd["gdglflxDm"].ToString() == "1")
                             {
                                 fpSpread1.Sheets[activeindex].Cells[rownm, 4].Value = "法人";
                             }
-                            else if (dr2["gdglflxDm"].ToString() == "2")
+                            else if (dr_qwwgd["gdglflxDm"].ToString() == "2")
                             {
                                 fpSpread1.Sheets[activeindex].Cells[rownm, 4].Value = "自然人";
                             }
-                            else if (dr2["gdglflxDm"].ToString() == "3")
+                            else if (dr_qwwgd["gdglflxDm"].ToString() == "3")
                             {
                                 // This sheet labels code "3" as 组织机构, not 其他组织机构 as on the other
                                 // sheets.
                                 fpSpread1.Sheets[activeindex].Cells[rownm, 4].Value = "组织机构";
                             }
                         }
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 5].Value = gjhdq.GetCountryName(dr2["gjhdqszDm"].ToString());
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 5].Tag = dr2["gjhdqszDm"];
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 6].Value = dr2["gxhlje"].ToString();
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 5].Value = gjhdq.GetCountryName(dr_qwwgd["gjhdqszDm"].ToString());
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 5].Tag = dr_qwwgd["gjhdqszDm"];
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 6].Value = dr_qwwgd["gxhlje"].ToString();
                         rownm++;
                         if (rownm >= 30)
                         {
@@ -813,38 +813,38 @@ namespace AppUI.Report
                     DataTable dt_qtxx = dt.Tables["qtxx" + G110000_num];
                     if (dt_jbxx != null && dt_jbxx.Rows.Count > 0)
                     {
-                        DataRow dr0 = dt_jbxx.Rows[0];
-                        fpSpread1.Sheets[activeindex].Cells[5, 1].Value = dr0["cbftxymc"];
+                        DataRow dr_jbxx = dt_jbxx.Rows[0];
+                        fpSpread1.Sheets[activeindex].Cells[5, 1].Value = dr_jbxx["cbftxymc"];
                         // The agreement content-type codes are two-digit strings: "01", "02", "03"
                         // and "90".
-                        if (dr0["cbftxysjnrlxDm"].ToString() == "01")
+                        if (dr_jbxx["cbftxysjnrlxDm"].ToString() == "01")
                         {
                             fpSpread1.Sheets[activeindex].Cells[5, 2].Value = "无形资产";
                         }
-                        else if (dr0["cbftxysjnrlxDm"].ToString() == "02")
+                        else if (dr_jbxx["cbftxysjnrlxDm"].ToString() == "02")
                         {
                             fpSpread1.Sheets[activeindex].Cells[5, 2].Value = "集团采购";
                         }
-                        else if (dr0["cbftxysjnrlxDm"].ToString() == "03")
+                        else if (dr_jbxx["cbftxysjnrlxDm"].ToString() == "03")
                         {
                             fpSpread1.Sheets[activeindex].Cells[5, 2].Value = "集团营销策略";
                         }
-                        else if (dr0["cbftxysjnrlxDm"].ToString() == "90")
+                        else if (dr_jbxx["cbftxysjnrlxDm"].ToString() == "90")
                         {
                             fpSpread1.Sheets[activeindex].Cells[5, 2].Value = "其他";
                         }
-                        fpSpread1.Sheets[activeindex].Cells[5, 3].Value = dr0["qdrq1"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 4].Value = dr0["xyqxq"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 5].Value = dr0["xyqxz"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 6].Value = hb.Dm_hbname(dr0["bndyqsybz"].ToString());
-                        fpSpread1.Sheets[activeindex].Cells[5, 6].Tag = dr0["bndyqsybz"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 7].Value = dr0["bndyqsyje"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 9].Value = hb.Dm_hbname(dr0["bndsjfscbbz"].ToString());
-                        fpSpread1.Sheets[activeindex].Cells[5, 9].Tag = dr0["bndsjfscbbz"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 10].Value = dr0["bndsjfscbje"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 12].Value = hb.Dm_hbname(dr0["bndsjsybz"].ToString());
-                        fpSpread1.Sheets[activeindex].Cells[5, 12].Tag = dr0["bndsjsybz"];
-                        fpSpread1.Sheets[activeindex].Cells[5, 13].Value = dr0["bndsjsyje"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 3].Value = dr_jbxx["qdrq1"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 4].Value = dr_jbxx["xyqxq"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 5].Value = dr_jbxx["xyqxz"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 6].Value = hb.Dm_hbname(dr_jbxx["bndyqsybz"].ToString());
+                        fpSpread1.Sheets[activeindex].Cells[5, 6].Tag = dr_jbxx["bndyqsybz"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 7].Value = dr_jbxx["bndyqsyje"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 9].Value = hb.Dm_hbname(dr_jbxx["bndsjfscbbz"].ToString());
+                        fpSpread1.Sheets[activeindex].Cells[5, 9].Tag = dr_jbxx["bndsjfscbbz"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 10].Value = dr_jbxx["bndsjfscbje"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 12].Value = hb.Dm_hbname(dr_jbxx["bndsjsybz"].ToString());
+                        fpSpread1.Sheets[activeindex].Cells[5, 12].Tag = dr_jbxx["bndsjsybz"];
+                        fpSpread1.Sheets[activeindex].Cells[5, 13].Value = dr_jbxx["bndsjsyje"];
                     }
 
                     // Participant rows start at row 10. From row 18 on, a row is inserted at the
@@ -894,21 +894,21 @@ namespace AppUI.Report
                     }
                     if (dt_qtxx != null && dt_qtxx.Rows.Count > 0)
                     {
-                        DataRow dr1 = dt_qtxx.Rows[0];
+                        DataRow dr_qtxx = dt_qtxx.Rows[0];
                         // Any value other than "1", including an empty one, shows "否".
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 0].Value = (dr1["sfczfxycyf"].ToString() == "1" ? "是" : "否");
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 2].Value = dr1["fxycyfsm"];
-                        fpSpread1.Sheets[activeindex].Cells[rownm, 9].Value = dr1["bgzzsm"];
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 0].Value = (dr_qtxx["sfczfxycyf"].ToString() == "1" ? "是" : "否");
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 2].Value = dr_qtxx["fxycyfsm"];
+                        fpSpread1.Sheets[activeindex].Cells[rownm, 9].Value = dr_qtxx["bgzzsm"];
                         // Change status: "1" is 变更, "2" is 终止, "0" is 无变更终止.
-                        if (dr1["bgzzqk"].ToString() == "1")
+                        if (dr_qtxx["bgzzqk"].ToString() == "1")
                         {
                             fpSpread1.Sheets[activeindex].Cells[rownm, 6].Value = "变更";
                         }
-                        else if (dr1["bgzzqk"].ToString() == "2")
+                        else if (dr_qtxx["bgzzqk"].ToString() == "2")
                         {
                             fpSpread1.Sheets[activeindex].Cells[rownm, 6].Value = "终止";
                         }
-                        else if (dr1["bgzzqk"].ToString() == "0")
+                        else if (dr_qtxx["bgzzqk"].ToString() == "0")
                         {
                             fpSpread1.Sheets[activeindex].Cells[rownm, 6].Value = "无变更终止";
                         }
@@ -953,8 +953,8 @@ namespace AppUI.Report
                         // Each contract takes a 10-row block, and the first block starts at row 3.
                         // rownum moves by 10 for each record.
                         int rownum = 3;
-                        DataTable dt_0 = dt.Tables["G112000"];
-                        for (int j = 0; j < dt_0.Rows.Count; j++)
+                        DataTable dt_G112000 = dt.Tables["G112000"];
+                        for (int j = 0; j < dt_G112000.Rows.Count; j++)
                         {
                             // For a record after the first, and only while G112000_number is 0,
                             // ten rows are inserted above rownum - 1 and the previous block is
@@ -975,10 +975,10 @@ namespace AppUI.Report
                                 fpSpread1.Sheets[activeindex].Cells[rownum + 8, 0].CellType = btn;
                                 fpSpread1.Sheets[activeindex].Cells[rownum + 8, 0].Tag = "新增";
 
-                                FarPoint.Win.Spread.CellType.ButtonCellType btn_1 = new FarPoint.Win.Spread.CellType.ButtonCellType();
-                                btn_1.Text = "";
-                                btn_1.Picture = Image.FromFile("image/g_" + "删除.png");
-                                fpSpread1.Sheets[activeindex].Cells[rownum + 8, 1].CellType = btn_1;
+                                FarPoint.Win.Spread.CellType.ButtonCellType btnDelete = new FarPoint.Win.Spread.CellType.ButtonCellType();
+                                btnDelete.Text = "";
+                                btnDelete.Picture = Image.FromFile("image/g_" + "删除.png");
+                                fpSpread1.Sheets[activeindex].Cells[rownum + 8, 1].CellType = btnDelete;
                                 fpSpread1.Sheets[activeindex].Cells[rownum + 8, 1].Tag = "删除";
 
                                 //是否电
@@ -1037,7 +1037,7 @@ namespace AppUI.Report
                                 }
 
                             }
-                            DataRow dr = dt_0.Rows[j];
+                            DataRow dr = dt_G112000.Rows[j];
                             //读data里的值给表
                             if (dr != null)
                             {
@@ -1120,7 +1120,7 @@ namespace AppUI.Report
                                                         fpSpread1.Sheets[activeindex].Cells[i, k].Value = "8|新加坡证券交易所";
                                                     }
                                                 }
-                                                else if (dt_0.Columns.Contains(note.ToString()))
+                                                else if (dt_G112000.Columns.Contains(note.ToString()))
                                                 {
                                                     fpSpread1.Sheets[activeindex].Cells[i, k].Value = dr[note.ToString()];
                                                 }
@@ -1142,7 +1142,7 @@ namespace AppUI.Report
                             rownum = rownum + 10;
                         }
                         // Records that blocks were inserted on this load.
-                        if (dt_0.Rows.Count > 1 && G112000_number == 0)
+                        if (dt_G112000.Rows.Count > 1 && G112000_number == 0)
                         {
                             G112000_number = 1;
                         }
@@ -1153,13 +1153,13 @@ namespace AppUI.Report
                 {
                     if (isfirst_G113010)
                     {
-                        DataTable dt_0 = dt.Tables["G113010"];
+                        DataTable dt_G113010 = dt.Tables["G113010"];
                         int rowNumber = 5;
                         // Transaction rows start at row 5. The bz table must exist, and its first
                         // row supplies the period cells and the remark.
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G113010.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G113010.Rows)
                             {
                                 if (dr["jwgljyje"] != null)
                                 {
@@ -1209,11 +1209,11 @@ namespace AppUI.Report
                 {
                     if (isfirst_G113020)
                     {
-                        DataTable dt_0 = dt.Tables["G113020"];
+                        DataTable dt_G113020 = dt.Tables["G113020"];
                         int rowNumber = 5;
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G113020.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G113020.Rows)
                             {
                                 //读data里的值给表
                                 if (dr["jwgljyje"] != null)
@@ -1265,11 +1265,11 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114010)
                     {
-                        DataTable dt_0 = dt.Tables["G114010"];
+                        DataTable dt_G114010 = dt.Tables["G114010"];
                         int rowNumber = 7;
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G114010.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G114010.Rows)
                             {
                                 // Rows start at row 7. From row 17 on, a row is inserted at the
                                 // current position before writing.
@@ -1344,10 +1344,10 @@ namespace AppUI.Report
                         }
                         // The header table has a different name on each of the two sheets:
                         // "G114010_1" here and "G114011_2" on the next.
-                        DataTable dt_2 = dt.Tables["G114010_1"];
-                        if (dt_2.Rows.Count > 0)
+                        DataTable dt_G114010_1 = dt.Tables["G114010_1"];
+                        if (dt_G114010_1.Rows.Count > 0)
                         {
-                            DataRow dr = dt_2.Rows[0];
+                            DataRow dr = dt_G114010_1.Rows[0];
                             fpSpread1.Sheets[activeindex].Cells[2, 5].Value = dr["kgqyjtmc"];
                             fpSpread1.Sheets[activeindex].Cells[3, 5].Value = dr["skssqq"];
                             fpSpread1.Sheets[activeindex].Cells[3, 8].Value = dr["skssqz"];
@@ -1359,11 +1359,11 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114011)
                     {
-                        DataTable dt_0 = dt.Tables["G114011"];
+                        DataTable dt_G114011 = dt.Tables["G114011"];
                         int rowNumber = 7;
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G114011.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G114011.Rows)
                             {
                                 if (rowNumber > 16)
                                 {
@@ -1434,10 +1434,10 @@ namespace AppUI.Report
                                 rowNumber++;
                             }
                         }
-                        DataTable dt_2 = dt.Tables["G114011_2"];
-                        if (dt_2.Rows.Count > 0)
+                        DataTable dt_G114011_2 = dt.Tables["G114011_2"];
+                        if (dt_G114011_2.Rows.Count > 0)
                         {
-                            DataRow dr = dt_2.Rows[0];
+                            DataRow dr = dt_G114011_2.Rows[0];
                             fpSpread1.Sheets[activeindex].Cells[2, 5].Value = dr["kgqyjtmc"];
                             fpSpread1.Sheets[activeindex].Cells[3, 5].Value = dr["ssnd"];
                         }
@@ -1449,11 +1449,11 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114020)
                     {
-                        DataTable dt_0 = dt.Tables["G114020"];
+                        DataTable dt_G114020 = dt.Tables["G114020"];
                         int rowNumber = 7;
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G114020.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G114020.Rows)
                             {
                                 if (rowNumber > 16)
                                 {
@@ -1487,10 +1487,10 @@ namespace AppUI.Report
                                 rowNumber++;
                             }
                         }
-                        DataTable dt_2 = dt.Tables["G114020_1"];
-                        if (dt_2.Rows.Count > 0)
+                        DataTable dt_G114020_1 = dt.Tables["G114020_1"];
+                        if (dt_G114020_1.Rows.Count > 0)
                         {
-                            DataRow dr = dt_2.Rows[0];
+                            DataRow dr = dt_G114020_1.Rows[0];
                             fpSpread1.Sheets[activeindex].Cells[2, 3].Value = dr["kgqyjtmc"];
                             fpSpread1.Sheets[activeindex].Cells[3, 3].Value = dr["skssqq"];
                             fpSpread1.Sheets[activeindex].Cells[3, 8].Value = dr["skssqz"];
@@ -1502,14 +1502,14 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114021)
                     {
-                        DataTable dt_0 = dt.Tables["G114021"];
+                        DataTable dt_G114021 = dt.Tables["G114021"];
                         // The header for this sheet comes from table "G114020_2". Rows start at
                         // row 6, one row earlier than on G114020.
-                        DataTable dt_1 = dt.Tables["G114020_2"];
+                        DataTable dt_G114020_2 = dt.Tables["G114020_2"];
                         int rowNumber = 6;
-                        if (dt_0.Rows.Count > 0)
+                        if (dt_G114021.Rows.Count > 0)
                         {
-                            foreach (DataRow dr in dt_0.Rows)
+                            foreach (DataRow dr in dt_G114021.Rows)
                             {
                                 if (rowNumber > 16)
                                 {
@@ -1544,9 +1544,9 @@ namespace AppUI.Report
                             // no rows is read again on its next visit.
                             isfirst_G114021 = false;
                         }
-                        if (dt_1.Rows.Count > 0)
+                        if (dt_G114020_2.Rows.Count > 0)
                         {
-                            DataRow dr = dt_1.Rows[0];
+                            DataRow dr = dt_G114020_2.Rows[0];
                             fpSpread1.Sheets[activeindex].Cells[2, 3].Value = dr["kgqyjtmc"];
                             fpSpread1.Sheets[activeindex].Cells[3, 3].Value = dr["ssnd"];
                         }
@@ -1556,14 +1556,14 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114030)
                     {
-                        DataTable dt_0 = dt.Tables["G114030"];
-                        if (dt_0.Rows.Count > 0)
+                        DataTable dt_G114030 = dt.Tables["G114030"];
+                        if (dt_G114030.Rows.Count > 0)
                         {
-                            DataRow dr0 = dt_0.Rows[0];
-                            fpSpread1.Sheets[activeindex].Cells[2, 1].Value = dr0["kgqyjtmc"];
-                            fpSpread1.Sheets[activeindex].Cells[3, 1].Value = dr0["skssqq"];
-                            fpSpread1.Sheets[activeindex].Cells[3, 2].Value = dr0["skssqz"];
-                            fpSpread1.Sheets[activeindex].Cells[4, 0].Value = dr0["bz"];
+                            DataRow dr_G114030 = dt_G114030.Rows[0];
+                            fpSpread1.Sheets[activeindex].Cells[2, 1].Value = dr_G114030["kgqyjtmc"];
+                            fpSpread1.Sheets[activeindex].Cells[3, 1].Value = dr_G114030["skssqq"];
+                            fpSpread1.Sheets[activeindex].Cells[3, 2].Value = dr_G114030["skssqz"];
+                            fpSpread1.Sheets[activeindex].Cells[4, 0].Value = dr_G114030["bz"];
                         }
                         isfirst_G114030 = false;
                     }
@@ -1572,13 +1572,13 @@ namespace AppUI.Report
                 {
                     if (isfirst_G114031)
                     {
-                        DataTable dt_0 = dt.Tables["G114031"];
-                        if (dt_0.Rows.Count > 0)
+                        DataTable dt_G114031 = dt.Tables["G114031"];
+                        if (dt_G114031.Rows.Count > 0)
                         {
-                            DataRow dr0 = dt_0.Rows[0];
-                            fpSpread1.Sheets[activeindex].Cells[2, 1].Value = dr0["kgqyjtmc"];
-                            fpSpread1.Sheets[activeindex].Cells[3, 1].Value = dr0["ssnd"].ToString();
-                            fpSpread1.Sheets[activeindex].Cells[5, 0].Value = dr0["bz"];
+                            DataRow dr_G114031 = dt_G114031.Rows[0];
+                            fpSpread1.Sheets[activeindex].Cells[2, 1].Value = dr_G114031["kgqyjtmc"];
+                            fpSpread1.Sheets[activeindex].Cells[3, 1].Value = dr_G114031["ssnd"].ToString();
+                            fpSpread1.Sheets[activeindex].Cells[5, 0].Value = dr_G114031["bz"];
                         }
                         isfirst_G114031 = false;
                     }
@@ -1596,15 +1596,15 @@ namespace AppUI.Report
                 DataTable slxx = dt.Tables["slxx"];
                 if (nsrxx != null)
                 {
-                    DataRow dr0 = nsrxx.Rows[0];
-                    fpSpread1.Sheets[activeindex].Cells[5, 3].Value = dr0["skssqq"];
-                    fpSpread1.Sheets[activeindex].Cells[5, 7].Value = dr0["skssqz"];
-                    fpSpread1.Sheets[activeindex].Cells[8, 3].Value = dr0["nsrsbh"];
-                    fpSpread1.Sheets[activeindex].Cells[10, 3].Value = dr0["nsrmc"];
-                    fpSpread1.Sheets[activeindex].Cells[22, 3].Value = dr0["fddbr"];
-                    fpSpread1.Sheets[activeindex].Cells[22, 7].Value = dr0["sbrq1"];
-                    fpSpread1.Sheets[activeindex].Cells[29, 1].Value = dr0["kjzgmc"];
-                    fpSpread1.Sheets[activeindex].Cells[31, 1].Value = dr0["tbrq"];
+                    DataRow dr_nsrxx = nsrxx.Rows[0];
+                    fpSpread1.Sheets[activeindex].Cells[5, 3].Value = dr_nsrxx["skssqq"];
+                    fpSpread1.Sheets[activeindex].Cells[5, 7].Value = dr_nsrxx["skssqz"];
+                    fpSpread1.Sheets[activeindex].Cells[8, 3].Value = dr_nsrxx["nsrsbh"];
+                    fpSpread1.Sheets[activeindex].Cells[10, 3].Value = dr_nsrxx["nsrmc"];
+                    fpSpread1.Sheets[activeindex].Cells[22, 3].Value = dr_nsrxx["fddbr"];
+                    fpSpread1.Sheets[activeindex].Cells[22, 7].Value = dr_nsrxx["sbrq1"];
+                    fpSpread1.Sheets[activeindex].Cells[29, 1].Value = dr_nsrxx["kjzgmc"];
+                    fpSpread1.Sheets[activeindex].Cells[31, 1].Value = dr_nsrxx["tbrq"];
                 }
                 if (slxx != null)
                 {
