@@ -442,8 +442,8 @@ namespace AppUI.Report
             Entity.CompanyInformation model = new BLL.CompanyInformation().GetModel();
             string md5_djxh = FormsAuthentication.HashPasswordForStoringInConfigFile(CompanyInformation.Model.Instance.djxh.Trim(), "MD5");
             string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\0x" + md5_djxh + ".fr");
-            decimal g1 = new BLL.CompanyInformation().GetModel().v201;
-            type = new BLL.CompanyInformation().GetComType(g1.ToString());
+            decimal v201 = new BLL.CompanyInformation().GetModel().v201;
+            type = new BLL.CompanyInformation().GetComType(v201.ToString());
             DataSet decompresfiledata = Compresser.DecompressFileToDataSet(filename);
             foreach (DataTable dt in decompresfiledata.Tables)
             {
@@ -511,7 +511,7 @@ namespace AppUI.Report
                 if (!string.IsNullOrEmpty(crl.TableName) && crl.TableName!="NDFX")
                 {
                     TreeNode tree = new TreeNode();
-                    zd_zlzjzl model = models.FindAll(delegate(zd_zlzjzl tmp) { return tmp.Code == crl.TableName.Trim(); })[0];
+                    zd_zlzjzl model = models.FindAll(delegate(zd_zlzjzl entry) { return entry.Code == crl.TableName.Trim(); })[0];
                     tree.Text = model.Name;
                     tree.Tag = crl.TableName;
                     treeView.Nodes.Add(tree);
@@ -655,9 +655,9 @@ namespace AppUI.Report
                         {
                             int nd;
                             nd = Convert.ToInt32(path);
-                            foreach (System.Data.DataRow crt1 in crt.Rows)
+                            foreach (System.Data.DataRow crtRow in crt.Rows)
                             {
-                                if (crt1["ZFBZ_1"].ToString().Trim() == "N")
+                                if (crtRow["ZFBZ_1"].ToString().Trim() == "N")
                                 {
                                     for (int decgr = 6; decgr >= 1; decgr--)
                                     {
@@ -665,7 +665,7 @@ namespace AppUI.Report
                                         // ND 2010 (2016 - 6) goes to row 7 and ND 2015 (2016 - 1)
                                         // goes to row 12.
                                         int hn = 13-decgr;
-                                        if (crt1["ND"].ToString() == (nd - decgr).ToString())
+                                        if (crtRow["ND"].ToString() == (nd - decgr).ToString())
                                         {
                                             for (int j = 2; j <= 13; j++)
                                             {
@@ -676,7 +676,7 @@ namespace AppUI.Report
                                                     // Sheet column j takes data column j + 1, so sheet
                                                     // columns 2 to 13 read data columns 3 to 14. An
                                                     // empty value is shown as "0.00".
-                                                    fpSpread1.Sheets[i].Cells[hn, j].Text = crt1[j + 1].ToString()==""?"0.00":crt1[j + 1].ToString();
+                                                    fpSpread1.Sheets[i].Cells[hn, j].Text = crtRow[j + 1].ToString()==""?"0.00":crtRow[j + 1].ToString();
                                                 }
                                             }
                                         }
@@ -691,22 +691,22 @@ namespace AppUI.Report
                             if (crt.Rows.Count > 0)
                             {
                                 //将fpSpread=fpspead1中的点单元格设置为相需要的值   
-                                string a = keys[j];
-                                string b = key_values[j].Trim();
-                                string[] cells = a.Split(',');
+                                string key = keys[j];
+                                string columnName = key_values[j].Trim();
+                                string[] cells = key.Split(',');
                                 // INI keys are 1-based "row,column" pairs, and the sheet is
                                 // 0-based. For example, key "5,3" writes to Cells[4, 2].
                                 int xh = Convert.ToInt32(cells[0]) - 1;
                                 int yh = Convert.ToInt32(cells[1]) - 1;
                                 // String columns are copied as they are. Other columns are
                                 // reformatted to two decimals, and a DBNull value shows "0.00".
-                                if (crt.Rows[0][b].GetType().Name == "String")
+                                if (crt.Rows[0][columnName].GetType().Name == "String")
                                 {
-                                    fpSpread1.Sheets[i].Cells[xh, yh].Text = (crt.Rows[0][b] != DBNull.Value && crt.Rows[0][b] != null) ? crt.Rows[0][b].ToString() : "0.00";
+                                    fpSpread1.Sheets[i].Cells[xh, yh].Text = (crt.Rows[0][columnName] != DBNull.Value && crt.Rows[0][columnName] != null) ? crt.Rows[0][columnName].ToString() : "0.00";
                                 }
                                 else
                                 {
-                                    fpSpread1.Sheets[i].Cells[xh, yh].Text = (crt.Rows[0][b] != DBNull.Value && crt.Rows[0][b] != null) ? Convert.ToDecimal(crt.Rows[0][b].ToString()).ToString("0.00") : "0.00";
+                                    fpSpread1.Sheets[i].Cells[xh, yh].Text = (crt.Rows[0][columnName] != DBNull.Value && crt.Rows[0][columnName] != null) ? Convert.ToDecimal(crt.Rows[0][columnName].ToString()).ToString("0.00") : "0.00";
                                 }
                                 fpSpread1.Sheets[i].Cells[xh, yh].HorizontalAlignment = CellHorizontalAlignment.Right; //设置单元格中的值对齐方式为右对齐
                                 fpSpread1.Sheets[i].Cells[xh, yh].Font = new Font("宋体", 10);//设置单元格的字体
@@ -725,16 +725,16 @@ namespace AppUI.Report
         /// <param name="e"></param>
         private void pictureBox6_Click(object sender, EventArgs e)
         {
-            SaveFileDialog s = new SaveFileDialog(); 
-            s.FileName = this.Text;
-            s.Filter = " *.xls|*.xls";
-            s.Title = "保存";
-            s.FilterIndex = 2;
-            s.RestoreDirectory = true;
+            SaveFileDialog saveDialog = new SaveFileDialog(); 
+            saveDialog.FileName = this.Text;
+            saveDialog.Filter = " *.xls|*.xls";
+            saveDialog.Title = "保存";
+            saveDialog.FilterIndex = 2;
+            saveDialog.RestoreDirectory = true;
             //保存
-            if (s.ShowDialog() == DialogResult.OK)
+            if (saveDialog.ShowDialog() == DialogResult.OK)
             {
-                string filename = s.FileName;
+                string filename = saveDialog.FileName;
                 // ".xls" is appended when the chosen name does not contain it.
                 if (filename.IndexOf(".xls") < 0)
                 {
