@@ -232,13 +232,12 @@ namespace AppUI.DEMO
             loadpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory,"HISDATA\\"+com.v401+"NDFX.fr");
             string comtype;
             comtype = new BLL.CompanyInformation().GetComType(com.v201.ToString());
-            string gyl = comtype;
             // Single quotes in the company type are doubled so the value cannot break out of the
             // filter string. Freedom2='0' items are included for every company type.
-            string ss = "(Freedom2='0'or Freedom2='" + (gyl ?? string.Empty).Replace("'", "''") + "')";
+            string strWhere = "(Freedom2='0'or Freedom2='" + (comtype ?? string.Empty).Replace("'", "''") + "')";
             // The return is worked out first, as the home panel does, so the lines read below are current.
             new BLL.jsClass().Begin(new ProgressBar());
-            listtaxitem = new BLL.TaxItem().GetListArrayAll(ss);
+            listtaxitem = new BLL.TaxItem().GetListArrayAll(strWhere);
 
             //税负的配置表
             fcxmlpath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HISDATA\\FC.xml");
@@ -898,10 +897,10 @@ namespace AppUI.DEMO
         {
             // The cell note holds the NDFX column name. Line breaks are removed so the note text
             // can be used as a column name.
-            object obj = this.fpSpread1.Sheets[sheet].Cells[csh, colindex].Note;
+            object note = this.fpSpread1.Sheets[sheet].Cells[csh, colindex].Note;
             // A white indicator hides the note marker in the displayed sheet.
             this.fpSpread1.Sheets[sheet].Cells[csh, colindex].NoteIndicatorColor = Color.White;
-            string strbdbh = obj == null ? "" : obj.ToString().Replace("\n", "");
+            string strbdbh = note == null ? "" : note.ToString().Replace("\n", "");
             var drcwbbltj = dtndfx.Select("ssnd ='" + ssnd + "'");
             // The note value "xsfy" means the cell shows total period expenses, the sum of xsfy,
             // cwfy and glfy, rather than the xsfy column alone.
