@@ -224,8 +224,7 @@ namespace AppUI.WebDeclare
                     // The initial "1" is always overwritten. decimal.ToString keeps the stored
                     // scale and uses the current culture, so 1.0m is passed to GetComType as
                     // "1.0", not "1".
-                    decimal d = this.compi.v201;
-                    v201 = d.ToString();
+                    v201 = this.compi.v201.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects the items for this company type plus those whose Freedom2 is
@@ -529,8 +528,7 @@ namespace AppUI.WebDeclare
                     string v201 = "1";
                     // decimal.ToString keeps the stored scale and uses the current culture, so
                     // 1.0m is passed as "1.0".
-                    decimal d = this.compi.v201;
-                    v201 = d.ToString();
+                    v201 = this.compi.v201.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
@@ -659,8 +657,7 @@ namespace AppUI.WebDeclare
                     string v201 = "1";
                     // The initial "1" is always overwritten. The stored scale carries into the
                     // string, so 1.0m gives "1.0".
-                    decimal d = this.compi.v201;
-                    v201 = d.ToString();
+                    v201 = this.compi.v201.ToString();
                     string comType = new BLL.CompanyInformation().GetComType(v201);
                     BLL.TaxItem taxItem = new BLL.TaxItem();
                     // This selects items for this company type plus those whose Freedom2 is '0',
