@@ -428,19 +428,19 @@ namespace AppUI.Report
                                         // If TryParse fails, decimalValue stays 0, so an empty or
                                         // non-numeric amount shows as 0 and not as blank. Every
                                         // amount parse below behaves the same way.
-                                        bool flag = decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
+                                        decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
                                         fpSpread1.Sheets[activeindex].Cells[i + 4, 2].Value = decimalValue;
                                     }
                                     if (dr["jngljyje"] != null)
                                     {
                                         decimal decimalValue = new decimal();
-                                        bool flag = decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
+                                        decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
                                         fpSpread1.Sheets[activeindex].Cells[i + 4, 5].Value = decimalValue;
                                     }
                                     if (dr["gljyhj"] != null)
                                     {
                                         decimal decimalValue = new decimal();
-                                        bool flag = decimal.TryParse(dr["gljyhj"].ToString(), out decimalValue);
+                                        decimal.TryParse(dr["gljyhj"].ToString(), out decimalValue);
                                         fpSpread1.Sheets[activeindex].Cells[i + 4, 7].Value = decimalValue;
                                     }
                                     // Items 11 and 12 take no value in column 9.
@@ -449,7 +449,7 @@ namespace AppUI.Report
                                         if (dr["jyzje"] != null)
                                         {
                                             decimal decimalValue = new decimal();
-                                            bool flag = decimal.TryParse(dr["jyzje"].ToString(), out decimalValue);
+                                            decimal.TryParse(dr["jyzje"].ToString(), out decimalValue);
                                             fpSpread1.Sheets[activeindex].Cells[i + 4, 9].Value = decimalValue;
                                         }
                                     }
@@ -465,19 +465,19 @@ namespace AppUI.Report
                         if (dr["glzqtzje"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["glzqtzje"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["glzqtzje"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[22, 0].Value = decimalValue;
                         }
                         if (dr["qytzje"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["qytzje"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["qytzje"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[22, 4].Value = decimalValue;
                         }
                         if (dr["zzbl"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["zzbl"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["zzbl"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[22, 8].Value = decimalValue;
                         }
                         if (dr["sfqdcbftxy"].ToString() == "1")
@@ -493,19 +493,19 @@ namespace AppUI.Report
                         if (dr["sjftcbje"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["sjftcbje"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["sjftcbje"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[25, 2].Value = decimalValue;
                         }
                         if (dr["bnjrzfje"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["bnjrzfje"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["bnjrzfje"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[25, 5].Value = decimalValue;
                         }
                         if (dr["bntcbcje"] != null)
                         {
                             decimal decimalValue = new decimal();
-                            bool flag = decimal.TryParse(dr["bntcbcje"].ToString(), out decimalValue);
+                            decimal.TryParse(dr["bntcbcje"].ToString(), out decimalValue);
                             fpSpread1.Sheets[activeindex].Cells[25, 7].Value = decimalValue;
                         }
                         // Document-type codes run from "1" to "4". Any other code leaves the cell
@@ -620,13 +620,13 @@ namespace AppUI.Report
                                 if (dr["jyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = decimalValue;
                                 }
                                 if (dr["bl"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["bl"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["bl"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = decimalValue;
                                 }
                                 rowNumber++;
@@ -931,13 +931,13 @@ namespace AppUI.Report
                                 if (dr["bndxjwzfje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["bndxjwzfje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["bndxjwzfje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = decimalValue;
                                 }
                                 if (dr["bndxjwglfzfje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["bndxjwglfzfje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["bndxjwglfzfje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = decimalValue;
                                 }
                                 rowNumber++;
@@ -1164,31 +1164,31 @@ namespace AppUI.Report
                                 if (dr["jwgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = decimalValue;
                                 }
                                 if (dr["jwfgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jwfgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jwfgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = decimalValue;
                                 }
                                 if (dr["jngljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = decimalValue;
                                 }
                                 if (dr["jnfgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jnfgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jnfgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = decimalValue;
                                 }
                                 if (dr["hj"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["hj"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["hj"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = decimalValue;
                                 }
                                 rowNumber++;
@@ -1219,31 +1219,31 @@ namespace AppUI.Report
                                 if (dr["jwgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jwgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = decimalValue;
                                 }
                                 if (dr["jwfgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jwfgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jwfgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = decimalValue;
                                 }
                                 if (dr["jngljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jngljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = decimalValue;
                                 }
                                 if (dr["jnfgljyje"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["jnfgljyje"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["jnfgljyje"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = decimalValue;
                                 }
                                 if (dr["hj"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["hj"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["hj"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = decimalValue;
                                 }
                                 rowNumber++;
@@ -1282,61 +1282,61 @@ namespace AppUI.Report
                                 if (dr["fglfsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["fglfsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["fglfsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 1].Value = decimalValue;
                                 }
                                 if (dr["glfsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["glfsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["glfsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = decimalValue;
                                 }
                                 if (dr["zjsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["zjsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["zjsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = decimalValue;
                                 }
                                 if (dr["sqlr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["sqlr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["sqlr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = decimalValue;
                                 }
                                 if (dr["yjnqysds"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["yjnqysds"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["yjnqysds"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = decimalValue;
                                 }
                                 if (dr["bnjtdsqysds"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["bnjtdsqysds"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["bnjtdsqysds"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = decimalValue;
                                 }
                                 if (dr["zczb"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["zczb"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["zczb"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 7].Value = decimalValue;
                                 }
                                 if (dr["lcsy"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["lcsy"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["lcsy"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 8].Value = decimalValue;
                                 }
                                 if (dr["gyrs"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["gyrs"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["gyrs"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 9].Value = decimalValue;
                                 }
                                 if (dr["yxzc"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["yxzc"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["yxzc"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 10].Value = decimalValue;
                                 }
                                 rowNumber++;
@@ -1374,61 +1374,61 @@ namespace AppUI.Report
                                 if (dr["fglfsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["fglfsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["fglfsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 1].Value = decimalValue;
                                 }
                                 if (dr["glfsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["glfsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["glfsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 2].Value = decimalValue;
                                 }
                                 if (dr["zjsr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["zjsr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["zjsr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 3].Value = decimalValue;
                                 }
                                 if (dr["sqlr"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["sqlr"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["sqlr"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 4].Value = decimalValue;
                                 }
                                 if (dr["yjnqysds"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["yjnqysds"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["yjnqysds"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 5].Value = decimalValue;
                                 }
                                 if (dr["bnjtdsqysds"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["bnjtdsqysds"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["bnjtdsqysds"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 6].Value = decimalValue;
                                 }
                                 if (dr["zczb"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["zczb"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["zczb"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 7].Value = decimalValue;
                                 }
                                 if (dr["lcsy"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["lcsy"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["lcsy"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 8].Value = decimalValue;
                                 }
                                 if (dr["gyrs"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["gyrs"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["gyrs"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 9].Value = decimalValue;
                                 }
                                 if (dr["yxzc"] != null)
                                 {
                                     decimal decimalValue = new decimal();
-                                    bool flag = decimal.TryParse(dr["yxzc"].ToString(), out decimalValue);
+                                    decimal.TryParse(dr["yxzc"].ToString(), out decimalValue);
                                     fpSpread1.Sheets[activeindex].Cells[rowNumber, 10].Value = decimalValue;
                                 }
                                 rowNumber++;
