@@ -1403,11 +1403,11 @@ namespace AppUI.DEMO
         /// <param name="fx"></param>
         private void Lxsnks(DataTable fx)
         {
-            decimal deduct = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27080"));
-            decimal deduct1 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27190"));
-            decimal deduct2 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27300"));
+            decimal ks27080 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27080"));
+            decimal ks27190 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27190"));
+            decimal ks27300 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("27300"));
             //连续3年亏损的，可能是税务机关重点关注对象
-            if (deduct < 0 && deduct1 < 0 && deduct2 < 0)
+            if (ks27080 < 0 && ks27190 < 0 && ks27300 < 0)
             {
                 string str = "连续3年亏损的，可能是税务机关重点关注对象";
               
@@ -1423,11 +1423,11 @@ namespace AppUI.DEMO
         /// <param name="fx"></param>
         private void LrzeNstz(DataTable fx)
         {
-            decimal deduct = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10130"));
-            decimal deduct1 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("14110"));
-            decimal deduct2 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("14120"));
+            decimal lrze = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("10130"));
+            decimal tz14110 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("14110"));
+            decimal tz14120 = Convert.ToDecimal((new BLL.TaxItem()).GetValueItem("14120"));
             //利润总额为0，且不存在纳税调整项
-            if (deduct == 0 && deduct1 == 0 && deduct2 == 0)
+            if (lrze == 0 && tz14110 == 0 && tz14120 == 0)
             {
                 string str = "利润总额为0，且不存在纳税调整项，可能存在风险。";               
                 var fxRow = fx.NewRow();
