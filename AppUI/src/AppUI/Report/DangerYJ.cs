@@ -192,23 +192,23 @@ namespace AppUI.Report
             // Any single breached part flags the whole rule.
             for (int i = 0; i < value1Parts.Length; i++)
             {
-                decimal gsvalue = 0m;
-                decimal gsvalue2 = 0m;
+                decimal leftValue = 0m;
+                decimal rightValue = 0m;
                 // Codes are looked up with "13101" rewritten to "13010", so a rule that names
                 // 13101 is evaluated against item 13010's value. Both sides are rounded to 2
                 // places away from zero, so 0.005 becomes 0.01 before comparing.
-                gsvalue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value1Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
-                gsvalue2 = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value2Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
+                leftValue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value1Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
+                rightValue = Math.Round(new BLL.TaxItem().GetGsvalue(this.listtaxitem, value2Parts[i].Replace("13101", "13010")), 2, MidpointRounding.AwayFromZero);
                 if (gxParts[i] == "<")
                 {
-                    if (gsvalue < gsvalue2)
+                    if (leftValue < rightValue)
                     {
                         result = true;
                     }
                 }
                 else if (gxParts[i] == ">")
                 {
-                    if (gsvalue > gsvalue2)
+                    if (leftValue > rightValue)
                     {
                         result = true;
                     }
@@ -219,11 +219,11 @@ namespace AppUI.Report
                     // right; a zero or negative left side never flags. When VALUE1 is exactly
                     // "10260", a difference is accepted as long as the right side is positive and
                     // not above the left, e.g. left 100 and right 80 passes, right 120 flags.
-                    if (gsvalue > 0m && gsvalue != gsvalue2)
+                    if (leftValue > 0m && leftValue != rightValue)
                     {
                         if (value1 == "10260")
                         {
-                            if ( gsvalue2 <= 0m || gsvalue2 > gsvalue )
+                            if ( rightValue <= 0m || rightValue > leftValue )
                             {
                                 result = true;
                             }
@@ -241,7 +241,7 @@ namespace AppUI.Report
                     // throw.
                     if (gxParts[i] == "<=")
                     {
-                        if (gsvalue > Convert.ToDecimal(value2))
+                        if (leftValue > Convert.ToDecimal(value2))
                         {
                             result = true;
                         }
