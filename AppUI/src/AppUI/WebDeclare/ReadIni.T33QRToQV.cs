@@ -275,7 +275,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
-                    // The COMMON table is built the same way as in BuildQrDeclaration.
+                    // The COMMON table is built the same way as in T33QR.
                     dataTable = data.Common();
                     DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
@@ -331,7 +331,7 @@ namespace AppUI.WebDeclare
 
         /// <summary>
         /// Builds the data set for the form laid out in INI\23QT.INI. Its shape matches
-        /// BuildQrDeclaration: the biao section yields a one-row main table, and the stored
+        /// T33QR: the biao section yields a one-row main table, and the stored
         /// YffyjjkcYhmxb records fill a detail table that is added last.
         /// </summary>
         public DataSet T33QT(string jsjdm)
@@ -422,7 +422,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
-                    // The COMMON table is built the same way as in BuildQrDeclaration.
+                    // The COMMON table is built the same way as in T33QR.
                     dataTable = data.Common();
                     DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
@@ -478,7 +478,7 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Builds the data set for the form laid out in INI\23QU.INI. Unlike BuildQsDeclaration, no
+        /// Builds the data set for the form laid out in INI\23QU.INI. Unlike T33QS, no
         /// biao key is treated specially: every key goes through the item lookup, so each one must
         /// name a column and each value must match an item code.
         /// </summary>
@@ -552,7 +552,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
-                    // The COMMON table is built the same way as in BuildQrDeclaration.
+                    // The COMMON table is built the same way as in T33QR.
                     dataTable = data.Common();
                     DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
@@ -607,7 +607,7 @@ namespace AppUI.WebDeclare
         }
 
         /// <summary>
-        /// Builds the data set for the form laid out in INI\23QV.INI. Like BuildQuDeclaration,
+        /// Builds the data set for the form laid out in INI\23QV.INI. Like T33QU,
         /// every biao key is looked up as an item code, so every key must be a column and every
         /// value a code present among the selected items.
         /// </summary>
@@ -682,7 +682,7 @@ namespace AppUI.WebDeclare
                 }
                 else if (sectionNames[i] == "COMMON")
                 {
-                    // The COMMON table is built the same way as in BuildQrDeclaration.
+                    // The COMMON table is built the same way as in T33QR.
                     dataTable = data.Common();
                     DataRow commonRow = dataTable.NewRow();
                     for (int m = 0; m < keys.Count; m++)
