@@ -55,7 +55,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
       if (!queryState)
       {
         TaxPaymentAllowDateController allowDateController = new TaxPaymentAllowDateController();
-        allowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+        allowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
       }
 
       //屏蔽特定控件的状态
