@@ -43,7 +43,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         }
         private void AnnualTaxReturn_Load(object sender, EventArgs e)
         {
-            new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+            new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             InitFormControl();
         }
 
