@@ -156,7 +156,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 if (this.chkHsqj.Checked)
                 {
                     TaxPaymentAllowDateController taxPaymentAllowDateController = new TaxPaymentAllowDateController();
-                    taxPaymentAllowDateController.SetControlDefaultValue(this.dtpSbqsrq, this.dtpSbzzrq, "40");
+                    taxPaymentAllowDateController.SetControlDefaultValue(this.dtpSbqsrq, this.dtpSbzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
 
                     setTaxLiabilityCalculator_Hsqj_old();
                     setTaxLiabilityCalculator_Hsqj_new();

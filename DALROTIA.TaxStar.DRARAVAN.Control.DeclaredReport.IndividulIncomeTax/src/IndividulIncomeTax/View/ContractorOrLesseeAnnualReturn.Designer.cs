@@ -1865,7 +1865,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
         {
             DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController tpadates
                 = new DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController();
-            tpadates.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+            tpadates.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController.NSQX_DM_YEAR);
 
             this.dtpSdrq.Value = this.dtpTbrq.Value;
             this.dtpShrq.Value = this.dtpTbrq.Value;

@@ -2217,7 +2217,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
         public override void CustemRefresh()
         {
-            new TaxPaymentAllowDateController().SetControlDefaultValue(dtpNsqsrq, dtpNszzrq, "40");
+            new TaxPaymentAllowDateController().SetControlDefaultValue(dtpNsqsrq, dtpNszzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             // The income period is copied from the filing period, so both start on the same dates
             // after a refresh.
             this.dtpSdqj_Star.Value = dtpNsqsrq.Value;

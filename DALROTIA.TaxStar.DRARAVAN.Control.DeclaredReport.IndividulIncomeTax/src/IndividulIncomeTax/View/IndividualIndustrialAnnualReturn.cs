@@ -1938,7 +1938,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 		{
 			// The allowed-period defaults must be set before CalculateSkqsrq reads dtpSkqsrq and
 			// before the calculators are rebuilt below.
-			new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq,"40");
+			new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq,TaxPaymentAllowDateController.NSQX_DM_YEAR);
 			CalculateSkqsrq();
 			this.dtpSdrq.Value   = GetServerTime();
 			this.dtpSdrq.Enabled = false;

@@ -2147,7 +2147,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 		public override void CustemRefresh()
 		{
 			new TaxPaymentAllowDateController().SetControlDefaultValue(
-				dtpSbqsrq,dtpSbjsrq,"40");
+				dtpSbqsrq,dtpSbjsrq,TaxPaymentAllowDateController.NSQX_DM_YEAR);
 
 		}
 

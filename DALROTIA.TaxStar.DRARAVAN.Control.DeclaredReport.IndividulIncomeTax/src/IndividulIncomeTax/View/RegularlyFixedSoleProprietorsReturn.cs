@@ -1911,7 +1911,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 			// Default tax-period dates are set only outside query state, so a loaded return keeps
 			// its own dates.
 			if(!queryState)
-				new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq ,"40");
+				new TaxPaymentAllowDateController().SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq ,TaxPaymentAllowDateController.NSQX_DM_YEAR);
 		}
 
 		#endregion

@@ -1076,7 +1076,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
             if (!queryState)
             {
                 TaxPaymentAllowDateController temp = new TaxPaymentAllowDateController();
-                temp.SetControlDefaultValue(this.dtpSkqsrq,this.dtpSkzzrq,"20");
+                temp.SetControlDefaultValue(this.dtpSkqsrq,this.dtpSkzzrq,TaxPaymentAllowDateController.NSQX_DM_MONTH);
             }
         }
         #endregion
@@ -1084,7 +1084,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
         private void WithholdingIncomeTaxRetureUI_Load(object sender, System.EventArgs e)
         {
             TaxPaymentAllowDateController temp = new TaxPaymentAllowDateController();
-            temp.SetControlDefaultValue(this.dtpSkqsrq,this.dtpSkzzrq,"20");
+            temp.SetControlDefaultValue(this.dtpSkqsrq,this.dtpSkzzrq,TaxPaymentAllowDateController.NSQX_DM_MONTH);
 
             // These calculated fields are left editable, so the user can overwrite the computed
             // values.
