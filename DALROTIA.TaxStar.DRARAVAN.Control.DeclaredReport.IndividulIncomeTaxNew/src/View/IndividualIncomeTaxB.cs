@@ -1777,7 +1777,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 		{
 			// Reset the tax period first, then rebuild the calculator, because the rate table
 			// depends on the new end date.
-			new TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "40");
+			new TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
 			cobGJ.SelectedValue = "156";
 			cobGb.SelectedValue = "156";
 			cobSdlyg.SelectedValue = "156";

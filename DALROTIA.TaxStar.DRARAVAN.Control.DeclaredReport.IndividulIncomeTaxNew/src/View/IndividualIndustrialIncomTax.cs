@@ -2186,7 +2186,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
         /// </summary>
         public override void CustemRefresh()
         {
-            new SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(dtpSbqsrq, dtpSbjsrq, "40");
+            new SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(dtpSbqsrq, dtpSbjsrq, SBZS.Control.Common.Report.TaxPaymentAllowDateController.NSQX_DM_YEAR);
             //设置投资者国籍默认值156-中国
             cobGJ_DM.SelectedValue = "156";
         }

@@ -30,7 +30,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
         public override void CustemRefresh()
         {
             TaxPaymentAllowDateController taxPaymentAllowDateController = new TaxPaymentAllowDateController();
-            taxPaymentAllowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+            taxPaymentAllowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             this.cobGJ.SelectedValue = "156";
         }
 

@@ -1776,7 +1776,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
         public override void CustemRefresh()
         {
             //税款所属日期
-            new TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "40");
+            new TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             // The income period is reset to match the tax period after the default dates are
             // applied. The calculator is then rebuilt because the end date may now fall on the
             // other side of 2011-09-01.
