@@ -1066,7 +1066,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 			cobZSPM.SelectedValueChanged+=new DALROTIA.CommonControls.ComboBoxNotInput.SelectedValueChangedEventHandler(cobZSPM_SelectedValueChanged);
             this.cobJMXZ.SelectedValueChanged += new DALROTIA.CommonControls.ComboBoxNotInput.SelectedValueChangedEventHandler(cobJMXZ_SelectedValueChanged);
 			TaxPaymentAllowDateController dateController=new TaxPaymentAllowDateController();
-			dateController.SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq,"20");
+			dateController.SetControlDefaultValue(dtpSkqsrq,dtpSkzzrq,TaxPaymentAllowDateController.NSQX_DM_MONTH);
 			NewtaxLiabilityCalculator();
             // Runs once by hand after the handlers are attached, so cobJMSX is filled for the
             // relief type already selected when the view loads.
