@@ -308,7 +308,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
 
                 TaxPaymentAllowDateController dateController = new TaxPaymentAllowDateController();
                 //设置默认纳税期限的范围
-                dateController.SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "30");
+                dateController.SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_SEASON);
                 // Calls the Leave handler directly so the default period is checked and CustemInit
                 // applies the field layout on first load. If the default dates fail the check, no
                 // layout is applied.

@@ -67,7 +67,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             this.txtSBJE20.Text = "0.25";
             this.txtSBJE22.Text = "0.25";
             TaxPaymentAllowDateController TaxPaymentAllowDateController = new TaxPaymentAllowDateController();
-            TaxPaymentAllowDateController.SetControlDefaultValue(this.dtpSkqsrq, dtpSkzzrq, "40");
+            TaxPaymentAllowDateController.SetControlDefaultValue(this.dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             // Setting dates in code does not raise Leave, so the handler is called here to apply
             // its logic to the default end date once.
             dtpSkzzrq_Leave(this.dtpSkzzrq, new EventArgs());

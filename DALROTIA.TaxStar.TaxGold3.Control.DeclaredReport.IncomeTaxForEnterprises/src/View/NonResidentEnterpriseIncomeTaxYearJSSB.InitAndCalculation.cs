@@ -64,7 +64,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
             ActualRateBox.Text = "0.25";
 
             TaxPaymentAllowDateController controller = new TaxPaymentAllowDateController();
-            controller.SetControlDefaultValue(PeriodStartPicker, PeriodEndPicker, "40");
+            controller.SetControlDefaultValue(PeriodStartPicker, PeriodEndPicker, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             // Runs the date check once on load, so the calculator exists for the default period
             // without the user first leaving the end picker.
             dtpSKSSQZ_Leave(PeriodEndPicker, new EventArgs());
