@@ -119,7 +119,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             //set 所属期时间
             TaxPaymentAllowDateController cDate = new TaxPaymentAllowDateController();
-            cDate.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+            cDate.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             txtJE24.Text = "0.25";
 
             if (!_dataOperator.IsEIClient)
