@@ -1715,7 +1715,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		{
 			// Fills the tax-period start and end pickers with their default range. CustemRefresh
 			// makes the same call, so clearing the screen restores the same period.
-			new DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "40");		
+			new DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController.NSQX_DM_YEAR);		
 			// Runs after the period defaults are set, so the income-item lock state is applied to
 			// a screen that already has its dates.
 			InitCompent();
@@ -1745,7 +1745,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		#region
 		public override void CustemRefresh()
 		{ 
-			new DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, "40");
+			new DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController().SetControlDefaultValue(this.dtpSkqsrq, this.dtpSkzzrq, DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxPaymentAllowDateController.NSQX_DM_YEAR);
 		}
 		#endregion
 

@@ -41,7 +41,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
             TaxPaymentAllowDateController taxPaymentAllowDateController = new TaxPaymentAllowDateController();
             // The tax-period start and end pickers get their default values from the controller,
             // with "40" passed as the period kind. Country is then preset to code "156".
-            taxPaymentAllowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, "40");
+            taxPaymentAllowDateController.SetControlDefaultValue(dtpSkqsrq, dtpSkzzrq, TaxPaymentAllowDateController.NSQX_DM_YEAR);
             cobGJ.SelectedValue = "156";
 
         }
