@@ -121,7 +121,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 			rowIndex = rowIndex + 9;
 			keyValidator.Validator(row[0].ToString(), rowIndex);
 
-			if ( row[3].ToString() == "")
+			if ( row[(int) EnumSbdm.被扣缴纳税人身份证照类型].ToString() == "")
 			{
 				throw new ApplicationException("Excel行 "+rowIndex+" 的"+ "身份证件类型不能为空");
 			}
@@ -129,7 +129,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 			{
 				throw new ApplicationException("Excel行 "+rowIndex+" 的"+ "身份证件号码不能为空");
 			}
-			if(row[3].ToString()=="201") //身份证号，验证格式
+			if(row[(int) EnumSbdm.被扣缴纳税人身份证照类型].ToString()=="201") //身份证号，验证格式
 			{
 				if(!CheckIDCard(row[4].ToString()))
 				{
@@ -142,7 +142,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 				// 判断该字段是否为必须填写。
 
 				//被扣缴纳税人身份证照类型   <> 201
-				if(row[3].ToString()=="")
+				if(row[(int) EnumSbdm.被扣缴纳税人身份证照类型].ToString()=="")
 				{
 					throw new ApplicationException("Excel行 "+rowIndex+" 的" + "身份证件类型不能为空");
 				}
@@ -165,7 +165,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 
 			//身份证件类型
 
-			if(System.Text.Encoding.Default.GetByteCount(row[3].ToString())!=3)
+			if(System.Text.Encoding.Default.GetByteCount(row[(int) EnumSbdm.被扣缴纳税人身份证照类型].ToString())!=3)
 			{
 				throw new ApplicationException("Excel行 " +rowIndex+" 的"+ "身份证件类型错误，请检查是否输入身份证件类型的代码");
 			}
@@ -230,14 +230,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 			}
 
 			//20	征收品目代码	CHAR (2)	代码表，选项为：ZD_JS_SM	是					
-			if(row[20].ToString()=="")
+			if(row[(int) EnumSbdm.征收品目].ToString()=="")
 			{
 				throw new ApplicationException("Excel行 "  +rowIndex+" 的"+ "征收品目不能为空！");
 			}
 			
 
 			//24	单位税额	NUMBER (18.2)		是
-			if(row[24].ToString()==""||row[20].ToString()==null)
+			if(row[24].ToString()==""||row[(int) EnumSbdm.征收品目].ToString()==null)
 			{
 				throw new ApplicationException("Excel行 " +rowIndex+" 的"+ "单位税额不能为空！");
 			}
@@ -255,14 +255,14 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 					// The exemption amount and the exemption type code must be given together or
 					// both left out. A zero amount with a code fails here, and a code left out
 					// with a non-zero amount fails in the next check.
-					if( row[28].ToString()!="")
+					if( row[(int) EnumSbdm.减免性质代码].ToString()!="")
 					{
 						throw new ApplicationException("Excel行 " +rowIndex+ "减免税额,减免性质代码中有一个未填写，请填写！若无减免，请将两项数据全部删除！");
 					}
 				}
 				
 
-				if(row[28].ToString()=="")
+				if(row[(int) EnumSbdm.减免性质代码].ToString()=="")
 				{
 					if( row[26].ToString()!="0")
 					{
@@ -283,7 +283,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
 
 			// A sub-item is allowed only for this one item code. Any other item code with column
 			// 21 filled is rejected.
-			if ( row[20].ToString() != "101140220")
+			if ( row[(int) EnumSbdm.征收品目].ToString() != "101140220")
 			{
 				//	21	征收子目代码、品名
 
