@@ -220,7 +220,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
                 _YNSXM_DM_Control.Value = "90";
             }
             else
-                _YNSXM_DM_Control.Value = "10";
+                _YNSXM_DM_Control.Value = ONE;
         }
 
         private void ComboBoxSelectedValueChanged(object sender, EventArgs e)
@@ -279,9 +279,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
 			// nothing.
 			if(_YNSSDE_Control!=null)
 			{
-				((TaxTextBox)_YNSSDE_Control).ReadOnly = !(_YNSXM_DM_Control.Value.ToString() == "20");
+				((TaxTextBox)_YNSSDE_Control).ReadOnly = !(_YNSXM_DM_Control.Value.ToString() == TWO);
 			}
-            if (_YNSXM_DM_Control.Value.ToString() == "30")
+            if (_YNSXM_DM_Control.Value.ToString() == THREE)
             {
                 JudgeIfHaveInputCurrentPayment();
             }
@@ -296,7 +296,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
             currentPayment = "0";
             foreach (DataRow dr in _dg.DataSource.Table.Rows)
             {
-                if (dr["YNSXM_DM"].ToString() == "10")
+                if (dr["YNSXM_DM"].ToString() == ONE)
                 {
                     currentPayment = dr["YNSSDE"].ToString() == "" ? "0" : dr["YNSSDE"].ToString();
                     break;
