@@ -160,7 +160,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 				_YNSXM_DM_Control.Value = "90";
 			}
 			else
-				_YNSXM_DM_Control.Value = "10";
+				_YNSXM_DM_Control.Value = ONE;
 		}
 
 		/// <summary>
@@ -244,7 +244,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTaxNew
 			currentPayment = "0";
 			foreach (DataRow row in _dg.DataSource.Table.Rows)
 			{
-				if (row["YNSXM_DM"].ToString() == "10")
+				if (row["YNSXM_DM"].ToString() == ONE)
 				{
 					currentPayment = row["YNSSDE"].ToString() == "" ? "0" : row["YNSSDE"].ToString();
 					// Only the first matching row counts.
