@@ -156,8 +156,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 		{
 			// YNSSDE can be edited by hand only when YNSXM_DM is "20". For every other item it is
 			// read-only.
-			if(_YNSSDE_Control!=null)((TaxTextBox)_YNSSDE_Control).ReadOnly = !(_YNSXM_DM_Control.Value.ToString()=="20"); 
-			if(_YNSXM_DM_Control.Value.ToString()=="30")
+			if(_YNSSDE_Control!=null)((TaxTextBox)_YNSSDE_Control).ReadOnly = !(_YNSXM_DM_Control.Value.ToString()==TWO); 
+			if(_YNSXM_DM_Control.Value.ToString()==THREE)
 			{
 				JudgeIfHaveInputCurrentPayment();
 			}
@@ -172,7 +172,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IndividulIncomeTaxNew
 			currentPayment = "0";
 			foreach(DataRow dr in _dg.DataSource.Table.Rows)
 			{
-				if(dr["YNSXM_DM"].ToString()=="10")
+				if(dr["YNSXM_DM"].ToString()==ONE)
 				{
 					currentPayment = dr["YNSSDE"].ToString();
 					return;
