@@ -312,7 +312,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Common.Container
                 {
                     // Each branch calls a different TaxPaymentAllowDateController method, chosen
                     // by the tax item code and the period code.
-                    if (ZSXM_DM == "14" && _taxCansultantForReportInfo.taxItemForReportInfos[i].NSQX_DM == "30")
+                    if (ZSXM_DM == "14" && _taxCansultantForReportInfo.taxItemForReportInfos[i].NSQX_DM == TaxPaymentAllowDateController.NSQX_DM_SEASON)
                     {
                         new TaxPaymentAllowDateController()
                             .SetControlDefaultValueForTD(_taxCansultantForReportInfo.taxItemForReportInfos[i].NSQX_DM,
