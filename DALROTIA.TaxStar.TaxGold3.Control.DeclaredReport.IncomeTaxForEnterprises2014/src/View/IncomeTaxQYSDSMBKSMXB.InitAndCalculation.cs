@@ -107,19 +107,19 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                 // both inputs are blank, and reads a blank input as 0.
                 if (!tJE2.Text.Trim().Equals("") && !tJE3.Text.Trim().Equals(""))
                 {
-                    decimal num2 = decimal.Parse(tJE2.Text.Trim());
-                    decimal num3 = decimal.Parse(tJE3.Text.Trim());
-                    decimal num4 = 0;
-                    if (num2 < 0)
+                    decimal col2 = decimal.Parse(tJE2.Text.Trim());
+                    decimal col3 = decimal.Parse(tJE3.Text.Trim());
+                    decimal col4 = 0;
+                    if (col2 < 0)
                     {
-                        num4 = num2 + num3;
-                        tJE4.Text = num4.ToString().Trim();
+                        col4 = col2 + col3;
+                        tJE4.Text = col4.ToString().Trim();
                         // A positive column 3 must stay below the absolute value of a negative
                         // column 2, so that column 4 stays negative. Example: column 2 = -100 with
                         // column 3 = 100 or more is rejected.
-                        if (num3 > 0 && num2 < 0)
+                        if (col3 > 0 && col2 < 0)
                         {
-                            if (num3 >= Math.Abs(num2))
+                            if (col3 >= Math.Abs(col2))
                             {
                                 // On rejection, column 4 is blanked and the method returns without
                                 // setting ischecked, so that flag keeps whatever value it had
@@ -136,31 +136,31 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     }
                     else
                     {
-                        num4 = num3;
-                        tJE4.Text = num4.ToString().Trim();
+                        col4 = col3;
+                        tJE4.Text = col4.ToString().Trim();
                         ischecked = true;
                     }
                 }
                 else
                 {
-                    decimal num2 = 0;
-                    decimal num3 = 0;
+                    decimal col2 = 0;
+                    decimal col3 = 0;
                     if (!tJE2.Text.Trim().Equals(""))
                     {
-                        num2 = decimal.Parse(tJE2.Text.Trim());
+                        col2 = decimal.Parse(tJE2.Text.Trim());
                     }
                     if (!tJE3.Text.Trim().Equals(""))
                     {
-                        num3 = decimal.Parse(tJE3.Text.Trim());
+                        col3 = decimal.Parse(tJE3.Text.Trim());
                     }
-                    decimal num4 = 0;
-                    if (num2 < 0)
+                    decimal col4 = 0;
+                    if (col2 < 0)
                     {
-                        num4 = num2 + num3;
-                        tJE4.Text = num4.ToString().Trim();
-                        if (num3 > 0 && num2 < 0)
+                        col4 = col2 + col3;
+                        tJE4.Text = col4.ToString().Trim();
+                        if (col3 > 0 && col2 < 0)
                         {
-                            if (num3 >= Math.Abs(num2))
+                            if (col3 >= Math.Abs(col2))
                             {
                                 MessageBox.Show("需满足：第3列＜第2列的绝对值");
                                 tJE4.Text = "";
@@ -174,8 +174,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
                     }
                     else
                     {
-                        num4 = num3;
-                        tJE4.Text = num4.ToString().Trim();
+                        col4 = col3;
+                        tJE4.Text = col4.ToString().Trim();
                         ischecked = true;
                     }
                 }
