@@ -1057,19 +1057,19 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
             // For each insurance item, the stored value is "N" or "Y" with the text "无" or "有".
             // The checkbox sync handlers compare against exactly "Y".
-            DataTable dataTable1 = new DataTable();
-            dataTable1.Columns.Add("SBQK_SYBXJ");
-            dataTable1.Columns.Add("SYBXJ_MC");
-            DataRow dataRow1 = dataTable1.NewRow();
-            dataRow1["SBQK_SYBXJ"] = "N";
-            dataRow1["SYBXJ_MC"] = "无";
-            dataTable1.Rows.Add(dataRow1);
-            dataRow1 = dataTable1.NewRow();
-            dataRow1["SBQK_SYBXJ"] = "Y";
-            dataRow1["SYBXJ_MC"] = "有";
-            dataTable1.Rows.Add(dataRow1);
+            DataTable sybxjTable = new DataTable();
+            sybxjTable.Columns.Add("SBQK_SYBXJ");
+            sybxjTable.Columns.Add("SYBXJ_MC");
+            DataRow sybxjRow = sybxjTable.NewRow();
+            sybxjRow["SBQK_SYBXJ"] = "N";
+            sybxjRow["SYBXJ_MC"] = "无";
+            sybxjTable.Rows.Add(sybxjRow);
+            sybxjRow = sybxjTable.NewRow();
+            sybxjRow["SBQK_SYBXJ"] = "Y";
+            sybxjRow["SYBXJ_MC"] = "有";
+            sybxjTable.Rows.Add(sybxjRow);
 
-            this.cobSybxj.DataSource = dataTable1.DefaultView;
+            this.cobSybxj.DataSource = sybxjTable.DefaultView;
             this.cobSybxj.DisplayMember = "SYBXJ_MC";
             this.cobSybxj.ValueMember = "SBQK_SYBXJ";
 
@@ -1077,51 +1077,51 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
 
 
-            DataTable dataTable2 = new DataTable();
-            dataTable2.Columns.Add("SBQK_YLBXJ");
-            dataTable2.Columns.Add("YLBXJ_MC");
-            DataRow dataRow2 = dataTable2.NewRow();
-            dataRow2["SBQK_YLBXJ"] = "N";
-            dataRow2["YLBXJ_MC"] = "无";
-            dataTable2.Rows.Add(dataRow2);
-            dataRow2 = dataTable2.NewRow();
-            dataRow2["SBQK_YLBXJ"] = "Y";
-            dataRow2["YLBXJ_MC"] = "有";
-            dataTable2.Rows.Add(dataRow2);
+            DataTable ylbxjTable = new DataTable();
+            ylbxjTable.Columns.Add("SBQK_YLBXJ");
+            ylbxjTable.Columns.Add("YLBXJ_MC");
+            DataRow ylbxjRow = ylbxjTable.NewRow();
+            ylbxjRow["SBQK_YLBXJ"] = "N";
+            ylbxjRow["YLBXJ_MC"] = "无";
+            ylbxjTable.Rows.Add(ylbxjRow);
+            ylbxjRow = ylbxjTable.NewRow();
+            ylbxjRow["SBQK_YLBXJ"] = "Y";
+            ylbxjRow["YLBXJ_MC"] = "有";
+            ylbxjTable.Rows.Add(ylbxjRow);
 
-            this.cobYlbxj.DataSource = dataTable2.DefaultView;
+            this.cobYlbxj.DataSource = ylbxjTable.DefaultView;
             this.cobYlbxj.DisplayMember = "YLBXJ_MC";
             this.cobYlbxj.ValueMember = "SBQK_YLBXJ";
 
-            DataTable dataTable3 = new DataTable();
-            dataTable3.Columns.Add("SBQK_YILBXJ");
-            dataTable3.Columns.Add("YILBXJ_MC");
-            DataRow dataRow3 = dataTable3.NewRow();
-            dataRow3["SBQK_YILBXJ"] = "N";
-            dataRow3["YILBXJ_MC"] = "无";
-            dataTable3.Rows.Add(dataRow3);
-            dataRow3 = dataTable3.NewRow();
-            dataRow3["SBQK_YILBXJ"] = "Y";
-            dataRow3["YILBXJ_MC"] = "有";
-            dataTable3.Rows.Add(dataRow3);
+            DataTable yilbxjTable = new DataTable();
+            yilbxjTable.Columns.Add("SBQK_YILBXJ");
+            yilbxjTable.Columns.Add("YILBXJ_MC");
+            DataRow yilbxjRow = yilbxjTable.NewRow();
+            yilbxjRow["SBQK_YILBXJ"] = "N";
+            yilbxjRow["YILBXJ_MC"] = "无";
+            yilbxjTable.Rows.Add(yilbxjRow);
+            yilbxjRow = yilbxjTable.NewRow();
+            yilbxjRow["SBQK_YILBXJ"] = "Y";
+            yilbxjRow["YILBXJ_MC"] = "有";
+            yilbxjTable.Rows.Add(yilbxjRow);
 
-            this.cobYilbxj.DataSource = dataTable3.DefaultView;
+            this.cobYilbxj.DataSource = yilbxjTable.DefaultView;
             this.cobYilbxj.DisplayMember = "YILBXJ_MC";
             this.cobYilbxj.ValueMember = "SBQK_YILBXJ";
 
-            DataTable dataTable4 = new DataTable();
-            dataTable4.Columns.Add("SBQK_ZFGJJ");
-            dataTable4.Columns.Add("ZFGJJ_MC");
-            DataRow dataRow4 = dataTable4.NewRow();
-            dataRow4["SBQK_ZFGJJ"] = "N";
-            dataRow4["ZFGJJ_MC"] = "无";
-            dataTable4.Rows.Add(dataRow4);
-            dataRow4 = dataTable4.NewRow();
-            dataRow4["SBQK_ZFGJJ"] = "Y";
-            dataRow4["ZFGJJ_MC"] = "有";
-            dataTable4.Rows.Add(dataRow4);
+            DataTable zfgjjTable = new DataTable();
+            zfgjjTable.Columns.Add("SBQK_ZFGJJ");
+            zfgjjTable.Columns.Add("ZFGJJ_MC");
+            DataRow zfgjjRow = zfgjjTable.NewRow();
+            zfgjjRow["SBQK_ZFGJJ"] = "N";
+            zfgjjRow["ZFGJJ_MC"] = "无";
+            zfgjjTable.Rows.Add(zfgjjRow);
+            zfgjjRow = zfgjjTable.NewRow();
+            zfgjjRow["SBQK_ZFGJJ"] = "Y";
+            zfgjjRow["ZFGJJ_MC"] = "有";
+            zfgjjTable.Rows.Add(zfgjjRow);
 
-            this.cobZfgjj.DataSource = dataTable4.DefaultView;
+            this.cobZfgjj.DataSource = zfgjjTable.DefaultView;
             this.cobZfgjj.DisplayMember = "ZFGJJ_MC";
             this.cobZfgjj.ValueMember = "SBQK_ZFGJJ";
 
