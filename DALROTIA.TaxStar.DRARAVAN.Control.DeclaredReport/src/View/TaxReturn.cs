@@ -123,7 +123,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
 		private bool isYYS = false;
         private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtNsrsbh;
 		private DALROTIA.TaxStar.Control.UIControls.TextBoxChar txtNsrbh;
-        private bool flag20000 = false;
+        private bool turnoverBelow20000 = false;
         private bool flag30000 = false;
 
         private TextBoxChar txtSwdjblxdm;
@@ -2396,11 +2396,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                             System.Windows.Forms.MessageBox.Show("本次申报营业税的营业收入 " + dcCzyye + "+ 累计申报金额" + dt1.Rows[0][0] + "=" + dckj + ",超过" + System.Convert.ToString(intPoor * 3) + "万不能生成“月营业额3万以内的企业”享受的税收优惠");
                             return;
                         }
-                        // A combined turnover below 20,000 per month sets flag20000. AppendTable
+                        // A combined turnover below 20,000 per month sets turnoverBelow20000. AppendTable
                         // then picks the other preference item and exemption-nature codes. The
                         // flag is set again on every click, so an earlier low run does not carry
                         // over.
-                        flag20000 = dckj < (intPoor * 20000);
+                        turnoverBelow20000 = dckj < (intPoor * 20000);
                         // The full grid view is passed, not just the business-tax rows.
                         // AppendTable filters it again on zsxm_dm and a positive JMS_JE.
                         CreateYhws(dv1);
@@ -2571,7 +2571,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                         dr["xh"] = j.ToString();
                         dr["ZSXM_DM"] = dvGrid[j]["ZSXM_DM"].ToString();
                         dr["ZSPM_DM"] = dvGrid[j]["ZSPM_DM"].ToString();
-                        if (flag20000)
+                        if (turnoverBelow20000)
                         {
                             dr["YHXM_DM"] = "0500";
                         }
@@ -2592,7 +2592,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                         dr["BAFS_MC"] = "先办后审";
                         dr["SPJG_MC"] = "管理分局";
                         dr["BAFS_dm"] = "01";
-                        if (flag20000)
+                        if (turnoverBelow20000)
                         {
                             dr["JMXZ_DM"] = "03042801";
                         }
