@@ -161,29 +161,29 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         private void btnCsyhws_Click(object sender, EventArgs e)
         {
             int month = Convert.ToDateTime(this.dtpSkqsrq.Value).Month;
-            int num2 = Convert.ToDateTime(this.dtpSkzzrq.Value).Month;
+            int endMonth = Convert.ToDateTime(this.dtpSkzzrq.Value).Month;
             // The month span gives the number of such periods in a year, used to annualise the
             // fixed amount. A span of 2 is a quarter (×4) and a span of 0 is one month (×12). Any
             // other span, such as January to December (11), keeps ×1. Only month numbers are
             // compared; the years are ignored.
-            int num3 = 1;
-            if ((num2 - month) == 2)
+            int periodsPerYear = 1;
+            if ((endMonth - month) == 2)
             {
-                num3 = 4;
+                periodsPerYear = 4;
             }
-            else if ((num2 - month) == 0)
+            else if ((endMonth - month) == 0)
             {
-                num3 = 12;
+                periodsPerYear = 12;
             }
             // Blank boxes count as 0. Lines 3 and 6 are added because only one of them is editable
             // in a given assessment mode. The 300000 limit is inclusive, so exactly 300000 still
             // passes.
-            double num4 = (double.Parse((this.txtL03.Text == "") ? "0.00" : this.txtL03.Text) + double.Parse((this.txtL06.Text == "") ? "0.00" : this.txtL06.Text));
-            if (num4 > 300000.0)
+            double lines3And6 = (double.Parse((this.txtL03.Text == "") ? "0.00" : this.txtL03.Text) + double.Parse((this.txtL06.Text == "") ? "0.00" : this.txtL06.Text));
+            if (lines3And6 > 300000.0)
             {
                 new ShowMessageFactory().GetInstance().Show("超过30万不能享受小微优惠！");
             }
-            else if ((double.Parse((this.txtL14_new.Text == "") ? "0.00" : this.txtL14_new.Text) * num3) > 75000.0)
+            else if ((double.Parse((this.txtL14_new.Text == "") ? "0.00" : this.txtL14_new.Text) * periodsPerYear) > 75000.0)
             {
                 // Reached when the per-period amount times the multiplier exceeds 75000. For
                 // example, a quarterly 20000 × 4 = 80000 is refused, while 18000 × 4 = 72000
@@ -231,35 +231,35 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void CalculatorYhje()
         {
-            double num = double.Parse((this.txtL03.Text == "") ? "0.00" : this.txtL03.Text);
-            double num2 = double.Parse((this.txtL06.Text == "") ? "0.00" : this.txtL06.Text);
+            double l03 = double.Parse((this.txtL03.Text == "") ? "0.00" : this.txtL03.Text);
+            double l06 = double.Parse((this.txtL06.Text == "") ? "0.00" : this.txtL06.Text);
             // Assessment code "01" takes its base from line 3, and "02" takes it from line 6. Any
             // other code leaves the relief box untouched unless the checkbox is clear.
             if ((this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM == "44") && (this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM == "01"))
             {
-                if (num <= 100000.0)
+                if (l03 <= 100000.0)
                 {
                     // At or below 100000 the relief is 15% of the base; for example, 80000 gives
                     // 12000.
-                    this.txtyhje.Text = ((num * 0.15)).ToString();
+                    this.txtyhje.Text = ((l03 * 0.15)).ToString();
                 }
-                if ((num > 100000.0) && (num <= 300000.0))
+                if ((l03 > 100000.0) && (l03 <= 300000.0))
                 {
                     // The band covers amounts above 100000 up to 300000 at about 5%; for example,
                     // 200000 gives roughly 10000. Above 300000 neither band applies, so the box
                     // keeps its previous text.
-                    this.txtyhje.Text = ((num * 0.04999999999999999)).ToString();
+                    this.txtyhje.Text = ((l03 * 0.04999999999999999)).ToString();
                 }
             }
             if ((this._taxCansultantForReportInfo.taxPaymentFoundationMode.ZSFS_DM == "44") && (this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDFS_DM == "02"))
             {
-                if (num2 <= 100000.0)
+                if (l06 <= 100000.0)
                 {
-                    this.txtyhje.Text = ((num2 * 0.15)).ToString();
+                    this.txtyhje.Text = ((l06 * 0.15)).ToString();
                 }
-                if ((num2 > 100000.0) && (num2 <= 300000.0))
+                if ((l06 > 100000.0) && (l06 <= 300000.0))
                 {
-                    this.txtyhje.Text = ((num2 * 0.04999999999999999)).ToString();
+                    this.txtyhje.Text = ((l06 * 0.04999999999999999)).ToString();
                 }
             }
             // This runs last so that an unchecked relief box always wins over any amount computed
