@@ -140,8 +140,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 // name in the next step.
                 dsDoc.Tables.Add(dtResult.Copy());
                 
-                DataTable dtResult1 = new DataTable();
-                dtResult1 = dtResult.Copy();
+                DataTable dtResult1 = dtResult.Copy();
                 // The summary detail holds the same row as the application detail, under its own
                 // table name.
                 dtResult1.TableName = "YH_WS_SSYHSQSPBA_HZMX";
