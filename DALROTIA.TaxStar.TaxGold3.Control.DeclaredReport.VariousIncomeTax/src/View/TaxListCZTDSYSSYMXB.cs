@@ -1199,9 +1199,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 				DataView defaultView = new DataView();
 				// Adds a row whose tdsybh is the empty string. Sorting on tdsybh puts this blank
 				// row first, so the list can start with no parcel chosen.
-				DataRow dataRow2 = dataSet.Tables[0].NewRow();
-				dataRow2["tdsybh"] = "";
-				dataSet.Tables[0].Rows.Add(dataRow2);
+				DataRow blankRow = dataSet.Tables[0].NewRow();
+				blankRow["tdsybh"] = "";
+				dataSet.Tables[0].Rows.Add(blankRow);
 				defaultView = dataSet.Tables[0].DefaultView;
 				defaultView.Sort = "tdsybh";
 				this.cobTDSYBH.DataSource = defaultView;
