@@ -961,11 +961,11 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 				DataSet dataSet = new DataSet();
 				dataSet.ReadXml(Application.StartupPath + "\\Config\\CJJZ.xml");
 				DataView dataView = new DataView();
-				DataRow dataRow2 = dataSet.Tables[0].NewRow();
+				DataRow blankRow = dataSet.Tables[0].NewRow();
 				// A row with an empty fybh gives the list a blank entry. Choosing it matches that
 				// row, whose empty columns clear the property fields.
-				dataRow2["fybh"] = "";
-				dataSet.Tables[0].Rows.Add(dataRow2);
+				blankRow["fybh"] = "";
+				dataSet.Tables[0].Rows.Add(blankRow);
 				dataView = dataSet.Tables[0].DefaultView;
 				dataView.Sort = "fybh";
 				cobFYBH.DataSource = dataView;
