@@ -455,20 +455,20 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             imglist.Remove(imgTemp);// // 删除旧图
 
             imglist.Insert(PageNum - 1, imgTemp);//插入新图
-            int index1 = this.dataGridView1.CurrentRow.Index;
-            ZGZLFB zgzlfb = _zgzllist[index1].FBLIST[PageNum];
-            _zgzllist[index1].FBLIST.RemoveAt(PageNum);
-            _zgzllist[index1].FBLIST.Insert(PageNum - 1, zgzlfb);
+            int index = this.dataGridView1.CurrentRow.Index;
+            ZGZLFB zgzlfb = _zgzllist[index].FBLIST[PageNum];
+            _zgzllist[index].FBLIST.RemoveAt(PageNum);
+            _zgzllist[index].FBLIST.Insert(PageNum - 1, zgzlfb);
 
             // The XH values are shifted so the numbering follows the new order. For example, with
             // pages numbered "2" and "3" at indexes 1 and 2 and PageNum = 2, the moved page goes
             // from "3" to "2" and the other page goes from "2" to "3". XH must parse as an int.
-            int xh = int.Parse(_zgzllist[index1].FBLIST[PageNum - 1].XH);
+            int xh = int.Parse(_zgzllist[index].FBLIST[PageNum - 1].XH);
             xh--;
-            int xh2 = int.Parse(_zgzllist[index1].FBLIST[PageNum].XH);
+            int xh2 = int.Parse(_zgzllist[index].FBLIST[PageNum].XH);
             xh2++;
-            _zgzllist[index1].FBLIST[PageNum - 1].XH = xh.ToString();
-            _zgzllist[index1].FBLIST[PageNum].XH = xh2.ToString();
+            _zgzllist[index].FBLIST[PageNum - 1].XH = xh.ToString();
+            _zgzllist[index].FBLIST[PageNum].XH = xh2.ToString();
             PageNum--;
             // 图像上翻设置翻页按钮是否可用
             setFY();
@@ -484,19 +484,19 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
             imglist.Remove(imgTemp);// // 删除旧图
             imglist.Insert(PageNum + 1, imgTemp);//插入新图
 
-            int index1 = dataGridView1.CurrentRow.Index;
-            ZGZLFB zgzlfb = _zgzllist[index1].FBLIST[PageNum];
-            _zgzllist[index1].FBLIST.RemoveAt(PageNum);
-            _zgzllist[index1].FBLIST.Insert(PageNum + 1, zgzlfb);
+            int index = dataGridView1.CurrentRow.Index;
+            ZGZLFB zgzlfb = _zgzllist[index].FBLIST[PageNum];
+            _zgzllist[index].FBLIST.RemoveAt(PageNum);
+            _zgzllist[index].FBLIST.Insert(PageNum + 1, zgzlfb);
 
             // XH is renumbered as in button8_Click, with the page moved forward losing one and the
             // displaced page gaining one.
-            int xh = int.Parse(_zgzllist[index1].FBLIST[PageNum + 1].XH);
+            int xh = int.Parse(_zgzllist[index].FBLIST[PageNum + 1].XH);
             xh++;
-            int xh2 = int.Parse(_zgzllist[index1].FBLIST[PageNum].XH);
+            int xh2 = int.Parse(_zgzllist[index].FBLIST[PageNum].XH);
             xh2--;
-            _zgzllist[index1].FBLIST[PageNum + 1].XH = xh.ToString();
-            _zgzllist[index1].FBLIST[PageNum].XH = xh2.ToString();
+            _zgzllist[index].FBLIST[PageNum + 1].XH = xh.ToString();
+            _zgzllist[index].FBLIST[PageNum].XH = xh2.ToString();
             PageNum++;
             // 图像下翻设置翻页按钮是否可用
             setFY();
