@@ -1291,9 +1291,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Table names, the code and the panel or control references are set before base.Init()
             // so they are in place when it runs.
-            IncomeTaxQYQSSDSSBB eqssdssbb = this;
-            string[] strArray1 = new string[] {"SB_SBZL", "JS_SB_SDS_JMQYQS"};
-            eqssdssbb.TableName = strArray1;
+            this.TableName = new string[] {"SB_SBZL", "JS_SB_SDS_JMQYQS"};
             this.ZLZJZL = "3407";
             this.FirstReportControl = this.dtpSKSSQQ;
             this.ReportPanel = this.palReport;
