@@ -12,8 +12,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         protected override void Init()
         {
-            AnnualTaxReturnFB02_1 report = this;
-            report.TableName = new string[] { "SB_SBZL", "SB_SB_QYSDSNDBB_FB02_1" };
+            this.TableName = new string[] { "SB_SBZL", "SB_SB_QYSDSNDBB_FB02_1" };
             base.ZLZJZL = "23A4";
             base.FirstReportControl = this.txtJE03;
             base.ReportPanel = this.palReport;
