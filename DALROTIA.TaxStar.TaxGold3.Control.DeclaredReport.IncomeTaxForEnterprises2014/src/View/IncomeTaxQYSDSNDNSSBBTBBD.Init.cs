@@ -8,16 +8,15 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
     {
         protected override void Init()
         {
-            IncomeTaxQYSDSNDNSSBBTBBD report = this;
             // The return table is paired with the SB_SBZL table.
             base.TableName = new string[] { "SB_SBZL", "JS_SB_QYSDS_NSSBB_2014" };
             base.ZLZJZL = "33YG";
             base.FirstReportControl = this.chkL3C3;
             base.ReportPanel = this.palReport;
             base.TaxPayerIDTextBox = this.txtTaxPayerID;
-            this.btnSave.Click += new EventHandler(report.btnSave_Click);
-            this.btnExit.Click += new EventHandler(report.btnExit_Click);
-            this.btnRef.Click += new EventHandler(report.btnRef_Click);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            this.btnExit.Click += new EventHandler(this.btnExit_Click);
+            this.btnRef.Click += new EventHandler(this.btnRef_Click);
             // The base Init runs last, after the tables, type code, first field, panel and
             // taxpayer ID box are set, so it can use them.
             base.Init();
