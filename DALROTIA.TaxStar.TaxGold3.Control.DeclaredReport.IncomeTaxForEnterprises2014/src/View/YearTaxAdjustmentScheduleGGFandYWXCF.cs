@@ -870,8 +870,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeTaxForEnterpris
         /// </summary>
         protected override void Init()
         {
-            string[] textArray1 = new string[] { "SB_SBZL", "JS_SB_QYSDS_GGXCFMXB_2014" };
-            this.TableName = textArray1;
+            this.TableName = new string[] { "SB_SBZL", "JS_SB_QYSDS_GGXCFMXB_2014" };
             base.ReportCode = "33QE";
             base.FirstReportControl = this.txtJE01;
             base.ReportPanel = this.palReport;
