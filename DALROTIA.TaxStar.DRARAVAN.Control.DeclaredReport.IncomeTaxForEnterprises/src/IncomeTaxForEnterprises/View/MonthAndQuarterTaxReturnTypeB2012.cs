@@ -450,8 +450,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 this.AppendTable(ds, strWSPZXH);
                 // The business data is built from a separate copy, so changes made while building
                 // it do not reach the DataSet being saved.
-                bool flag = findform.SaveWSZZ(ds, this.BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
-                if (flag)
+                bool saved = findform.SaveWSZZ(ds, this.BuildBizData(ds.Copy()), null, "DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.SsyhDerate.SsyhApplicationReport");
+                if (saved)
                 {
                     // Disabling the button after a successful save stops a second document from
                     // being raised for the same return.
@@ -498,14 +498,14 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
             }
             else
             {
-                string str = "20";
+                string nsqxDm = "20";
                 // "20" is used when no item 04 entry exists, so a missing entry is treated as any
                 // code other than "40".
                 for (int i = 0; i < this._taxCansultantForReportInfo.taxItemForReportInfos.Length; i++)
                 {
                     if (this._taxCansultantForReportInfo.taxItemForReportInfos[i].ZSXM_DM == "04")
                     {
-                        str = this._taxCansultantForReportInfo.taxItemForReportInfos[i].NSQX_DM;
+                        nsqxDm = this._taxCansultantForReportInfo.taxItemForReportInfos[i].NSQX_DM;
                         break;
                     }
                 }
@@ -513,7 +513,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
                 // "40" may take the assessment typed into the form. Even then, an empty mode box
                 // falls back to the saved values. Every other period always restores the saved
                 // values.
-                if ((Convert.ToDateTime(this.dtpSkqsrq.Value).Month == 1) && (Convert.ToDateTime(this.dtpSkzzrq.Value).Month == 12) && (str != "40"))
+                if ((Convert.ToDateTime(this.dtpSkqsrq.Value).Month == 1) && (Convert.ToDateTime(this.dtpSkzzrq.Value).Month == 12) && (nsqxDm != "40"))
                 {
                     if (this.txtZsfs.Text != "")
                     {
