@@ -1781,12 +1781,12 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 
 		private void btOpen_Click(object sender, System.EventArgs e)
 		{
-			bool flag = false;
+			bool newDeductionRules = false;
 			// The import uses the same date cutoff as the calculator, so imported rows follow the
 			// same rate table.
 			if ((System.Convert.ToDateTime(this.dtpSkzzrq.Value)).Date >= (new DateTime(2011, 9, 1)).Date)
 			{
-				flag = true;
+				newDeductionRules = true;
 			}
 
 			// The code tables are built once and cached from copies of the three combo sources.
@@ -1800,7 +1800,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Vi
 				dataSet.Tables.Add(((DataView)this.cobSDXM.DataSource).Table.Copy());
 				this.codeTableHelper = new DALROTIA.TaxStar.ZG.Common.CodeTableHelper(dataSet);
 			}
-			new WithholdingDetailListImportController(flag, this.dgGridData, this.codeTableHelper, base._dataOperator,
+			new WithholdingDetailListImportController(newDeductionRules, this.dgGridData, this.codeTableHelper, base._dataOperator,
 				this.dtpSkqsrq, this.dtpSkzzrq).Excute(((WithholdingDetailListContainerExtend)dataGridContainerExtend).GetContainer());
 		}
 
