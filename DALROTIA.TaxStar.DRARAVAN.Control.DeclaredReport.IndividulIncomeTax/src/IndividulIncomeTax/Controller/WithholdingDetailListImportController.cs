@@ -22,7 +22,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
         private KeyValidator keyValidator;
         private ReportDataOperator reportDataOperater;
         private IndividuIncomeTaxLiabilityCalculator taxLiabilityCalculator;
-        bool flag;
+        bool newDeductionRules;
 
         TextBoxJE txtYnssde = new TextBoxJE();
         TextBoxDouble txtSl2 = new TextBoxDouble();
@@ -33,15 +33,15 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
 
 
         /// <summary>
-        /// flag chooses the deduction rule for income item 0100 in ValidateData. The two date
-        /// pickers give the tax period that the liability calculator reads.
+        /// newDeductionRules chooses the deduction rule for income item 0100 in ValidateData.
+        /// The two date pickers give the tax period that the liability calculator reads.
         /// </summary>
-        public WithholdingDetailListImportController(bool flag, DataGrid dg, CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater, DateTimePiter dtpSkqsrqControl, DateTimePiter dtpSkzzrqControl)
+        public WithholdingDetailListImportController(bool newDeductionRules, DataGrid dg, CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater, DateTimePiter dtpSkqsrqControl, DateTimePiter dtpSkzzrqControl)
         {
             _dtpSkqsrqControl = dtpSkqsrqControl;
             _dtpSkzzrqControl = dtpSkzzrqControl;
 
-            this.flag = flag;
+            this.newDeductionRules = newDeductionRules;
             this.dg = dg;
             this.codeTableHelper = codeTableHelper;
             this.keyValidator = new KeyValidator("序号");
@@ -183,9 +183,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
             // sheet. Item codes not listed here keep the imported deduction.
             if (row[5].ToString() == "0100")
             {
-                // When flag is set, ID types 03 and 04 get 4800. Other ID types get 3500, except
-                // under taxable item 30, where the imported value is kept.
-                if (flag)
+                // When newDeductionRules is set, ID types 03 and 04 get 4800.
+                // Other ID types get 3500, except under taxable item 30, where the imported value is kept.
+                if (newDeductionRules)
                 {
                     if (row[2].ToString() == "03" || row[2].ToString() == "04")
                     {
