@@ -231,15 +231,15 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IndividulIncomeTax.Co
         /// </summary>
         private void SetXHControlValue()
         {
-            int num = 0;
+            int nameIndex = 0;
             // Index 1 of the serial-number control names belongs to the "dgGridData" grid; every
             // other grid uses index 0.
             if (this._dg.Name == "dgGridData")
             {
-                num = 1;
+                nameIndex = 1;
             }
             // For example, rows numbered 1 to 3 leave 4 in the serial box.
-            this._container.GetUIControlWithName(AnnualDetailListConst.ROWFILTER_CONTROL_NAME[num]).Value = GetColumnMaxValue("XH") + 1;
+            this._container.GetUIControlWithName(AnnualDetailListConst.ROWFILTER_CONTROL_NAME[nameIndex]).Value = GetColumnMaxValue("XH") + 1;
         }
 
         /// <summary>
