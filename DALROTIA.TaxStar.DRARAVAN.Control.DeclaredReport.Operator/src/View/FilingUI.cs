@@ -919,7 +919,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                     {
                         try
                         {
-                            bool flag = _controller.IsDzdaSfbc();//电子档案是否业务申报必填
+                            bool dzdaRequired = _controller.IsDzdaSfbc();//电子档案是否业务申报必填
                             string code = "";
                             string NBBH = "";
                             string Nsrmc = "";
@@ -928,7 +928,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                             Nsrmc = this.txtNSRMC.Text;
                             while (!_controller.previewphoto.hasDone())
                             {
-                                if (flag)
+                                if (dzdaRequired)
                                 {
                                     System.Windows.Forms.MessageBox.Show("附送资料不完整，请采集附送资料");
                                 }
@@ -937,7 +937,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Operator.View
                                 this.getUserInfo().Rows[0]["swrymc"].ToString(), this._controller._taxAttributeCode, this._controller._taxAttributeCode,
                                 "", _controller.GetWebService("DZDA"), _controller.GetWebService("ZG"), "", "", "01", false);
                                 _controller.previewphoto.Show();
-                                if (flag)
+                                if (dzdaRequired)
                                 { }
                                 else
                                 {
