@@ -20,11 +20,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Controller
         private KeyValidator keyValidator;
         private ReportDataOperator reportDataOperater;
         private IndividuIncomeTaxLiabilityCalculator taxLiabilityCalculator;
-        bool flag;
+        bool rqgzView;
 
-        public CheckOffCollectingTaxImportController(bool flag,DataGrid dg, CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater, DataSet ds)
+        public CheckOffCollectingTaxImportController(bool rqgzView,DataGrid dg, CodeTableHelper codeTableHelper, ReportDataOperator reportDataOperater, DataSet ds)
         {
-            this.flag = flag;
+            this.rqgzView = rqgzView;
             this.dg = dg;
             this.codeTableHelper = codeTableHelper;
             this.keyValidator = new KeyValidator("序号");
