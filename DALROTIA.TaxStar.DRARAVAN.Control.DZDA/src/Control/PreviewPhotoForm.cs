@@ -985,8 +985,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
         /// </summary>
         public bool GDForElectriSystem(string ywlsh, string strdzdaurl, string strzgurl)
         {
-            bool flag = this.EDHelper.GDForElectriSystem(this._swjgdm, this._nsrbh, this._sssxid, ywlsh, strdzdaurl, strzgurl);
-            if (flag)
+            bool archived = this.EDHelper.GDForElectriSystem(this._swjgdm, this._nsrbh, this._sssxid, ywlsh, strdzdaurl, strzgurl);
+            if (archived)
             {
                 try
                 {
@@ -997,9 +997,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                 catch
                 {
                 }
-                return flag;
+                return archived;
             }
-            return flag;
+            return archived;
         }
 
         /// <summary>
@@ -1461,10 +1461,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     break;
                 }
             }
-            bool flag = this.EDHelper.TransferToElectriSystem(this._swjgdm, this._nsrbh, this._sssxid, ywlsh, this._zgzllist, this._zgzlfbfordel, fszlmc, sfzdyzl, ZDBH, ZDMC);
+            bool transferred = this.EDHelper.TransferToElectriSystem(this._swjgdm, this._nsrbh, this._sssxid, ywlsh, this._zgzllist, this._zgzlfbfordel, fszlmc, sfzdyzl, ZDBH, ZDMC);
             // On failure the item list is reloaded from the service and the grid rebuilt from it.
             // Edits made since the last load are no longer in _zgzllist after this.
-            if (!flag)
+            if (!transferred)
             {
                 this.dt_grid.Rows.Clear();
                 this._zgzlfbfordel.Clear();
@@ -1520,7 +1520,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DZDA.Control
                     rowIndex++;
                 }
             }
-            return flag;
+            return transferred;
         }
 
         /// <summary>
