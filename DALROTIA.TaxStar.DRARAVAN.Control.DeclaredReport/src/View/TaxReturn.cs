@@ -2031,8 +2031,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.View
                 // deduction. Other '13' items are left to quantity entry (see SetZsxm).
                 if (cobZspm.SelectedValue == "0106" || cobZspm.SelectedValue == "0107" || cobZspm.SelectedValue == "0108" || cobZspm.SelectedValue == "0204" || cobZspm.SelectedValue == "0205" || cobZspm.SelectedValue == "0206")
                 {
-                    decimal js1 = ValueConverter.ConvertToDecimal((this.txtYyxssr.Value)) - ValueConverter.ConvertToDecimal((this.txtKcxmje.Value));
-                    txtJsyj_Je.Text = (Decimal.Round(js1, 2).ToString());
+                    decimal jsyj = ValueConverter.ConvertToDecimal((this.txtYyxssr.Value)) - ValueConverter.ConvertToDecimal((this.txtKcxmje.Value));
+                    txtJsyj_Je.Text = (Decimal.Round(jsyj, 2).ToString());
                 }
             }
 
