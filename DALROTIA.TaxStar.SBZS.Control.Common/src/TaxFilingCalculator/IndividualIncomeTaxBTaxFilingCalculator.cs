@@ -24,7 +24,7 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 		{
 			TempTaxFilingInfoItemCollection result = new TempTaxFilingInfoItemCollection();
 			result.zlid = ds.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
-			DataTable dateTable_2 = ds.Tables["SB_SB_GS_GRSDSZXSBB_B"];
+			DataTable headerTable = ds.Tables["SB_SB_GS_GRSDSZXSBB_B"];
 			DataTable dataTable = ds.Tables["SB_SB_GS_GRSDSZXSBB_B_MX"];
 
 			for(int i = 0;i < dataTable.Rows.Count;i++)
@@ -40,8 +40,8 @@ namespace DALROTIA.TaxStar.SBZS.Control.Common.Report.TaxFilingCalculator
 				item.taxRate = ValueConverter.ConvertToDouble( dataTable.Rows[i]["SL"].ToString());
 				// The period comes from the header table's first row and is rebuilt for every
 				// detail row.
-				item.taxPaymentAllowDate = new TaxPaymentAllowDate(Convert.ToDateTime(dateTable_2.Rows[0]["SKQSRQ"]),
-					Convert.ToDateTime(dateTable_2.Rows[0]["SKZZRQ"]));
+				item.taxPaymentAllowDate = new TaxPaymentAllowDate(Convert.ToDateTime(headerTable.Rows[0]["SKQSRQ"]),
+					Convert.ToDateTime(headerTable.Rows[0]["SKZZRQ"]));
 				item.taxAssessmentBasis =ValueConverter.ConvertToDouble( dataTable.Rows[i]["YNSSDE"].ToString());
 				// Already-paid is the sum of "JWYNSE" and "WBKSE". For example, 120 plus 30 gives
 				// 150.
