@@ -16,7 +16,7 @@ namespace DAL
         public object GetCount()
         {
             string strSql = "select count(*) as zhi from register ";
-             return SqlHelper.ExecuteScalar(strSql);
+             return SqlHelper.ExecuteScalar(strSql.ToString());
         }
 
         /// <summary>
