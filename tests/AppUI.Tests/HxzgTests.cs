@@ -30,7 +30,8 @@ namespace AppUI.Tests
             try
             {
                 Model.Instance.djxh = DateTime.Now.Ticks.ToString();
-                new ConfigLoadingForm().ShowDialog();
+                // the form ends as a dialog that finished its loading
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, new ConfigLoadingForm().ShowDialog());
 
                 Assert.Equal(1200.0, Model.Instance.sqyjje);
                 Assert.Equal(300.0, Model.Instance.kyyjye);

@@ -61,13 +61,12 @@ namespace AppUI
         /// </summary>
         public void LoadingCompleted()
         {
-            // Invoke blocks the loading thread until Close has run on the UI thread. DialogResult
-            // is assigned after that, from the loading thread.
+            // Invoke blocks the loading thread until the dialog has ended with OK on the UI thread.
             Invoke(new MethodInvoker(delegate
             {
+                DialogResult = DialogResult.OK;
                 this.Close();
             }));
-            DialogResult = DialogResult.OK;
         }
 
         /// <summary>
