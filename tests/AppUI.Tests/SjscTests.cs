@@ -57,6 +57,25 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void RestructuringKindsReachTheirOwnFields()
+        {
+            // debt restructuring (02) as creditor (08) and merger (05) as merged enterprise (14)
+            Upload("10113101000012345", (shown, server) =>
+            {
+                string annual = File.ReadAllText(Directory.GetFiles(server.ReceivedDir, "*JMQYSDSCZZSNBSAVE*")[0]);
+                foreach (string tag in new[] { "<zwcz_zqr>08</zwcz_zqr>", "<hb>05</hb>", "<hb_hbqy>14</hb_hbqy>" })
+                    Assert.Contains(tag, annual);
+                Assert.DoesNotContain("<gqsg>", annual);
+            }, null, () =>
+            {
+                Entity.CompanyInformation company = new BLL.CompanyInformation().GetModel();
+                company.v30112 = "02,05";
+                company.v30111 = "08,14";
+                new BLL.CompanyInformation().Update(company);
+            });
+        }
+
+        [Fact]
         public void RejectedMessageShowsTheCodesError()
         {
             // The stand-in refuses a message whose djxh is empty; the screen opens SendError with Message and Reason.

@@ -227,7 +227,7 @@ namespace AppUI.DEMO
 					}
 					if (model.v30111.Contains("08"))
 					{
-						qyjcxxbForm.DebtorDebt = "08";
+						qyjcxxbForm.CreditorDebt = "08";
 					}
 				}
 				if (model.v30112.Contains("03"))
@@ -260,7 +260,7 @@ namespace AppUI.DEMO
 				}
 				if (model.v30112.Contains("05"))
 				{
-					qyjcxxbForm.EquityAcquisition = "05";
+					qyjcxxbForm.Merger = "05";
 					if (model.v30111.Contains("14"))
 					{
 						qyjcxxbForm.MergedEnterprise = "14";
