@@ -260,6 +260,26 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// DeclaredReport.IncomeTaxForEnterprises's tax adjustment increase list (2371): a minus typed first in an amount
+        /// reads as 0, and the row's adjustment follows the amount then typed
+        /// </summary>
+        [Fact]
+        public void AdjustIncreaseList2371TakesALeadingMinus()
+        {
+            string started = null, adjusted = null;
+            Fill("2371", delegate(DefaultReportUI report)
+            {
+                Value(report, "txtSqkce_5", "300.00");
+                Value(report, "txtBqfs_5", "-");
+                started = Find(report, "txtNstze_5").Text;
+                Value(report, "txtBqfs_5", "1000.00");
+                adjusted = Find(report, "txtNstze_5").Text;
+            });
+            Assert.Equal("0", started);
+            Assert.Equal("700.00", adjusted);
+        }
+
+        /// <summary>
         /// A return whose list keeps its lines in a table of their own (2316's branches): the boxes and the line entered
         /// come back when the return is found again in the query screen
         /// </summary>

@@ -3,6 +3,7 @@
 using System;
 using System.Windows.Forms;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.ZG.Common.Utils;
 
 #endregion 命名空间
 
@@ -173,17 +174,18 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		/// </summary>
 		private void txtBqfs_5_TextChanged(object sender, System.EventArgs e)
 		{
-			// An empty cell counts as 0, so a row with only one amount filled still computes. Any
-			// other text that is not a decimal number makes Convert.ToDecimal throw a
-			// FormatException inside this TextChanged handler. The adjustment is never negative:
+			// An empty cell, or a lone "-" or "." typed at the start of a number, counts as 0, so a
+			// row with only one amount filled still computes. Any other text that is not a decimal
+			// number makes ValueConverter.ConvertToDecimal throw a FormatException inside this
+			// TextChanged handler. The adjustment is never negative:
 			// for example, 1000 current and 300 deductible give 700, while 300 and 1000 give 0,
 			// and equal amounts also give 0.
-			if (Convert.ToDecimal(this.txtBqfs_5.Text==""?"0":this.txtBqfs_5.Text) - Convert.ToDecimal(this.txtSqkce_5.Text == "" ? "0" : this.txtSqkce_5.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_5.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_5.Text) > 0)
 			{
 				// This recomputes the same difference as the test above. Convert.ToString follows
 				// the current culture, and decimal keeps the larger scale of the two inputs, so
 				// 1000.50 minus 0.5 shows as 1000.00.
-				this.txtNstze_5.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_5.Text == "" ? "0" : this.txtBqfs_5.Text) - Convert.ToDecimal(this.txtSqkce_5.Text == "" ? "0" : this.txtSqkce_5.Text));
+				this.txtNstze_5.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_5.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_5.Text));
 			}
 			else
 			{
@@ -195,9 +197,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_6_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_6.Text == "" ? "0" : this.txtBqfs_6.Text) - Convert.ToDecimal(this.txtSqkce_6.Text == "" ? "0" : this.txtSqkce_6.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_6.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_6.Text) > 0)
 			{
-				this.txtNstze_6.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_6.Text == "" ? "0" : this.txtBqfs_6.Text) - Convert.ToDecimal(this.txtSqkce_6.Text == "" ? "0" : this.txtSqkce_6.Text));
+				this.txtNstze_6.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_6.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_6.Text));
 			}
 			else
 			{
@@ -207,9 +209,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_10_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_10.Text == "" ? "0" : this.txtBqfs_10.Text) - Convert.ToDecimal(this.txtSqkce_10.Text == "" ? "0" : this.txtSqkce_10.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_10.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_10.Text) > 0)
 			{
-				this.txtNstze_10.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_10.Text == "" ? "0" : this.txtBqfs_10.Text) - Convert.ToDecimal(this.txtSqkce_10.Text == "" ? "0" : this.txtSqkce_10.Text));
+				this.txtNstze_10.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_10.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_10.Text));
 			}
 			else
 			{
@@ -219,9 +221,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_11_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_11.Text == "" ? "0" : this.txtBqfs_11.Text) - Convert.ToDecimal(this.txtSqkce_11.Text == "" ? "0" : this.txtSqkce_11.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_11.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_11.Text) > 0)
 			{
-				this.txtNstze_11.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_11.Text == "" ? "0" : this.txtBqfs_11.Text) - Convert.ToDecimal(this.txtSqkce_11.Text == "" ? "0" : this.txtSqkce_11.Text));
+				this.txtNstze_11.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_11.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_11.Text));
 			}
 			else
 			{
@@ -231,9 +233,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_13_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_13.Text == "" ? "0" : this.txtBqfs_13.Text) - Convert.ToDecimal(this.txtSqkce_13.Text == "" ? "0" : this.txtSqkce_13.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_13.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_13.Text) > 0)
 			{
-				this.txtNstze_13.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_13.Text == "" ? "0" : this.txtBqfs_13.Text) - Convert.ToDecimal(this.txtSqkce_13.Text == "" ? "0" : this.txtSqkce_13.Text));
+				this.txtNstze_13.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_13.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_13.Text));
 			}
 			else
 			{
@@ -244,9 +246,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		private void txtBqfs_16_TextChanged(object sender, System.EventArgs e)
 		{
             // Row 16 uses the same floor-at-zero rule as the other rows.
-            if (Convert.ToDecimal(this.txtBqfs_16.Text == "" ? "0" : this.txtBqfs_16.Text) - Convert.ToDecimal(this.txtSqkce_16.Text == "" ? "0" : this.txtSqkce_16.Text) > 0)
+            if (ValueConverter.ConvertToDecimal(this.txtBqfs_16.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_16.Text) > 0)
             {
-                this.txtNstze_16.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_16.Text == "" ? "0" : this.txtBqfs_16.Text) - Convert.ToDecimal(this.txtSqkce_16.Text == "" ? "0" : this.txtSqkce_16.Text));
+                this.txtNstze_16.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_16.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_16.Text));
             }
             else
             {
@@ -256,9 +258,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_17_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_17.Text == "" ? "0" : this.txtBqfs_17.Text) - Convert.ToDecimal(this.txtSqkce_17.Text == "" ? "0" : this.txtSqkce_17.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_17.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_17.Text) > 0)
 			{
-				this.txtNstze_17.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_17.Text == "" ? "0" : this.txtBqfs_17.Text) - Convert.ToDecimal(this.txtSqkce_17.Text == "" ? "0" : this.txtSqkce_17.Text));
+				this.txtNstze_17.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_17.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_17.Text));
 			}
 			else
 			{
@@ -268,9 +270,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_18_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_18.Text == "" ? "0" : this.txtBqfs_18.Text) - Convert.ToDecimal(this.txtSqkce_18.Text == "" ? "0" : this.txtSqkce_18.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_18.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_18.Text) > 0)
 			{
-				this.txtNstze_18.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_18.Text == "" ? "0" : this.txtBqfs_18.Text) - Convert.ToDecimal(this.txtSqkce_18.Text == "" ? "0" : this.txtSqkce_18.Text));
+				this.txtNstze_18.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_18.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_18.Text));
 			}
 			else
 			{
@@ -280,9 +282,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_19_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_19.Text == "" ? "0" : this.txtBqfs_19.Text) - Convert.ToDecimal(this.txtSqkce_19.Text == "" ? "0" : this.txtSqkce_19.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_19.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_19.Text) > 0)
 			{
-				this.txtNstze_19.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_19.Text == "" ? "0" : this.txtBqfs_19.Text) - Convert.ToDecimal(this.txtSqkce_19.Text == "" ? "0" : this.txtSqkce_19.Text));
+				this.txtNstze_19.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_19.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_19.Text));
 			}
 			else
 			{
@@ -292,9 +294,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_20_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_20.Text == "" ? "0" : this.txtBqfs_20.Text) - Convert.ToDecimal(this.txtSqkce_20.Text == "" ? "0" : this.txtSqkce_20.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_20.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_20.Text) > 0)
 			{
-				this.txtNstze_20.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_20.Text == "" ? "0" : this.txtBqfs_20.Text) - Convert.ToDecimal(this.txtSqkce_20.Text == "" ? "0" : this.txtSqkce_20.Text));
+				this.txtNstze_20.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_20.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_20.Text));
 			}
 			else
 			{
@@ -304,9 +306,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_21_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_21.Text == "" ? "0" : this.txtBqfs_21.Text) - Convert.ToDecimal(this.txtSqkce_21.Text == "" ? "0" : this.txtSqkce_21.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_21.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_21.Text) > 0)
 			{
-				this.txtNstze_21.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_21.Text == "" ? "0" : this.txtBqfs_21.Text) - Convert.ToDecimal(this.txtSqkce_21.Text == "" ? "0" : this.txtSqkce_21.Text));
+				this.txtNstze_21.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_21.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_21.Text));
 			}
 			else
 			{
@@ -318,9 +320,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		{
 			// Row 22 is computed with the same rule. Its result depends only on the two cell
 			// values, so running the handler again for one edit produces the same text.
-			if (Convert.ToDecimal(this.txtBqfs_22.Text == "" ? "0" : this.txtBqfs_22.Text) - Convert.ToDecimal(this.txtSqkce_22.Text == "" ? "0" : this.txtSqkce_22.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_22.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_22.Text) > 0)
 			{
-				this.txtNstze_22.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_22.Text == "" ? "0" : this.txtBqfs_22.Text) - Convert.ToDecimal(this.txtSqkce_22.Text == "" ? "0" : this.txtSqkce_22.Text));
+				this.txtNstze_22.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_22.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_22.Text));
 			}
 			else
 			{
@@ -330,9 +332,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_23_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_23.Text == "" ? "0" : this.txtBqfs_23.Text) - Convert.ToDecimal(this.txtSqkce_23.Text == "" ? "0" : this.txtSqkce_23.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_23.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_23.Text) > 0)
 			{
-				this.txtNstze_23.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_23.Text == "" ? "0" : this.txtBqfs_23.Text) - Convert.ToDecimal(this.txtSqkce_23.Text == "" ? "0" : this.txtSqkce_23.Text));
+				this.txtNstze_23.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_23.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_23.Text));
 			}
 			else
 			{
@@ -342,9 +344,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_24_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_24.Text == "" ? "0" : this.txtBqfs_24.Text) - Convert.ToDecimal(this.txtSqkce_24.Text == "" ? "0" : this.txtSqkce_24.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_24.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_24.Text) > 0)
 			{
-				this.txtNstze_24.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_24.Text == "" ? "0" : this.txtBqfs_24.Text) - Convert.ToDecimal(this.txtSqkce_24.Text == "" ? "0" : this.txtSqkce_24.Text));
+				this.txtNstze_24.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_24.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_24.Text));
 			}
 			else
 			{
@@ -354,9 +356,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_26_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_26.Text == "" ? "0" : this.txtBqfs_26.Text) - Convert.ToDecimal(this.txtSqkce_26.Text == "" ? "0" : this.txtSqkce_26.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_26.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_26.Text) > 0)
 			{
-				this.txtNstze_26.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_26.Text == "" ? "0" : this.txtBqfs_26.Text) - Convert.ToDecimal(this.txtSqkce_26.Text == "" ? "0" : this.txtSqkce_26.Text));
+				this.txtNstze_26.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_26.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_26.Text));
 			}
 			else
 			{
@@ -366,9 +368,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_27_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_27.Text == "" ? "0" : this.txtBqfs_27.Text) - Convert.ToDecimal(this.txtSqkce_27.Text == "" ? "0" : this.txtSqkce_27.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_27.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_27.Text) > 0)
 			{
-				this.txtNstze_27.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_27.Text == "" ? "0" : this.txtBqfs_27.Text) - Convert.ToDecimal(this.txtSqkce_27.Text == "" ? "0" : this.txtSqkce_27.Text));
+				this.txtNstze_27.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_27.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_27.Text));
 			}
 			else
 			{
@@ -378,9 +380,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_28_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_28.Text == "" ? "0" : this.txtBqfs_28.Text) - Convert.ToDecimal(this.txtSqkce_28.Text == "" ? "0" : this.txtSqkce_28.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_28.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_28.Text) > 0)
 			{
-				this.txtNstze_28.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_28.Text == "" ? "0" : this.txtBqfs_28.Text) - Convert.ToDecimal(this.txtSqkce_28.Text == "" ? "0" : this.txtSqkce_28.Text));
+				this.txtNstze_28.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_28.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_28.Text));
 			}
 			else
 			{
@@ -390,9 +392,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_29_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_29.Text == "" ? "0" : this.txtBqfs_29.Text) - Convert.ToDecimal(this.txtSqkce_29.Text == "" ? "0" : this.txtSqkce_29.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_29.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_29.Text) > 0)
 			{
-				this.txtNstze_29.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_29.Text == "" ? "0" : this.txtBqfs_29.Text) - Convert.ToDecimal(this.txtSqkce_29.Text == "" ? "0" : this.txtSqkce_29.Text));
+				this.txtNstze_29.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_29.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_29.Text));
 			}
 			else
 			{
@@ -402,9 +404,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
 		private void txtBqfs_30_TextChanged(object sender, System.EventArgs e)
 		{
-			if (Convert.ToDecimal(this.txtBqfs_30.Text == "" ? "0" : this.txtBqfs_30.Text) - Convert.ToDecimal(this.txtSqkce_30.Text == "" ? "0" : this.txtSqkce_30.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_30.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_30.Text) > 0)
 			{
-				this.txtNstze_30.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_30.Text == "" ? "0" : this.txtBqfs_30.Text) - Convert.ToDecimal(this.txtSqkce_30.Text == "" ? "0" : this.txtSqkce_30.Text));
+				this.txtNstze_30.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_30.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_30.Text));
 			}
 			else
 			{
@@ -416,9 +418,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 		{
 			// Row 33 follows the same rule: empty counts as 0, a negative difference becomes "0",
 			// and non-numeric text throws.
-			if (Convert.ToDecimal(this.txtBqfs_33.Text == "" ? "0" : this.txtBqfs_33.Text) - Convert.ToDecimal(this.txtSqkce_33.Text == "" ? "0" : this.txtSqkce_33.Text) > 0)
+			if (ValueConverter.ConvertToDecimal(this.txtBqfs_33.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_33.Text) > 0)
 			{
-				this.txtNstze_33.Text = Convert.ToString(Convert.ToDecimal(this.txtBqfs_33.Text == "" ? "0" : this.txtBqfs_33.Text) - Convert.ToDecimal(this.txtSqkce_33.Text == "" ? "0" : this.txtSqkce_33.Text));
+				this.txtNstze_33.Text = Convert.ToString(ValueConverter.ConvertToDecimal(this.txtBqfs_33.Text) - ValueConverter.ConvertToDecimal(this.txtSqkce_33.Text));
 			}
 			else
 			{
