@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DALROTIA.TaxStar.Control.UIControls;
 using DALROTIA.TaxStar.SBZS.Common;
 using DALROTIA.TaxStar.SBZS.Control.Common.Report;
+using DALROTIA.TaxStar.ZG.Common.Utils;
 
 namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterprises.View
 {
@@ -17,14 +18,15 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// <param name="e"></param>
         private void txtBqfs_34_TextChanged(object sender, EventArgs e)
         {
-            // An empty box counts as 0, so clearing either box never throws. Any other non-numeric
-            // text makes Convert.ToDecimal throw FormatException inside this TextChanged handler.
+            // An empty box, or a lone "-" or ".", counts as 0, so clearing either box or starting
+            // a number never throws. Any other non-numeric text makes ValueConverter.ConvertToDecimal
+            // throw FormatException inside this TextChanged handler.
             // Example: 1200 incurred, 800 deductible gives 400.
-            if (Convert.ToDecimal(txtBqfs_34.Text == "" ? "0" : txtBqfs_34.Text) - Convert.ToDecimal(txtSqkce_34.Text == "" ? "0" : txtSqkce_34.Text) > 0)
+            if (ValueConverter.ConvertToDecimal(txtBqfs_34.Text) - ValueConverter.ConvertToDecimal(txtSqkce_34.Text) > 0)
             {
                 // Both boxes are parsed again here rather than reusing the values compared above.
                 // The result keeps decimal scale, so 1200.50 - 800 is written as "400.50".
-                txtNstze_34.Text = Convert.ToString(Convert.ToDecimal(txtBqfs_34.Text == "" ? "0" : txtBqfs_34.Text) - Convert.ToDecimal(txtSqkce_34.Text == "" ? "0" : txtSqkce_34.Text));
+                txtNstze_34.Text = Convert.ToString(ValueConverter.ConvertToDecimal(txtBqfs_34.Text) - ValueConverter.ConvertToDecimal(txtSqkce_34.Text));
             }
             else
             {
@@ -43,9 +45,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Same rule as row 34: the increase is incurred minus deductible when positive, else
             // "0". An empty box counts as 0.
-            if (Convert.ToDecimal(txtBqfs_35.Text == "" ? "0" : txtBqfs_35.Text) - Convert.ToDecimal(txtSqkce_35.Text == "" ? "0" : txtSqkce_35.Text) > 0)
+            if (ValueConverter.ConvertToDecimal(txtBqfs_35.Text) - ValueConverter.ConvertToDecimal(txtSqkce_35.Text) > 0)
             {
-                txtNstze_35.Text = Convert.ToString(Convert.ToDecimal(txtBqfs_35.Text == "" ? "0" : txtBqfs_35.Text) - Convert.ToDecimal(txtSqkce_35.Text == "" ? "0" : txtSqkce_35.Text));
+                txtNstze_35.Text = Convert.ToString(ValueConverter.ConvertToDecimal(txtBqfs_35.Text) - ValueConverter.ConvertToDecimal(txtSqkce_35.Text));
             }
             else
             {
@@ -61,9 +63,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Same rule as row 34. This handler only runs when txtBqfs_38 changes, so editing the
             // deductible box alone does not update txtNstze_38.
-            if (Convert.ToDecimal(txtBqfs_38.Text == "" ? "0" : txtBqfs_38.Text) - Convert.ToDecimal(txtSqkce_38.Text == "" ? "0" : txtSqkce_38.Text) > 0)
+            if (ValueConverter.ConvertToDecimal(txtBqfs_38.Text) - ValueConverter.ConvertToDecimal(txtSqkce_38.Text) > 0)
             {
-                txtNstze_38.Text = Convert.ToString(Convert.ToDecimal(txtBqfs_38.Text == "" ? "0" : txtBqfs_38.Text) - Convert.ToDecimal(txtSqkce_38.Text == "" ? "0" : txtSqkce_38.Text));
+                txtNstze_38.Text = Convert.ToString(ValueConverter.ConvertToDecimal(txtBqfs_38.Text) - ValueConverter.ConvertToDecimal(txtSqkce_38.Text));
             }
             else
             {
@@ -77,11 +79,11 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         /// <param name="e"></param>
         private void txtBqfs_39_TextChanged(object sender, EventArgs e)
         {
-            // Same rule as row 34, with an empty box read as 0 and any other non-numeric text
-            // throwing.
-            if (Convert.ToDecimal(txtBqfs_39.Text == "" ? "0" : txtBqfs_39.Text) - Convert.ToDecimal(txtSqkce_39.Text == "" ? "0" : txtSqkce_39.Text) > 0)
+            // Same rule as row 34, with an empty box, "-" or "." read as 0 and any other
+            // non-numeric text throwing.
+            if (ValueConverter.ConvertToDecimal(txtBqfs_39.Text) - ValueConverter.ConvertToDecimal(txtSqkce_39.Text) > 0)
             {
-                txtNstze_39.Text = Convert.ToString(Convert.ToDecimal(txtBqfs_39.Text == "" ? "0" : txtBqfs_39.Text) - Convert.ToDecimal(txtSqkce_39.Text == "" ? "0" : txtSqkce_39.Text));
+                txtNstze_39.Text = Convert.ToString(ValueConverter.ConvertToDecimal(txtBqfs_39.Text) - ValueConverter.ConvertToDecimal(txtSqkce_39.Text));
             }
             else
             {
@@ -98,9 +100,9 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
         {
             // Same rule as row 34. The increase is recalculated only when the incurred amount
             // changes.
-            if (Convert.ToDecimal(txtBqfs_40.Text == "" ? "0" : txtBqfs_40.Text) - Convert.ToDecimal(txtSqkce_40.Text == "" ? "0" : txtSqkce_40.Text) > 0)
+            if (ValueConverter.ConvertToDecimal(txtBqfs_40.Text) - ValueConverter.ConvertToDecimal(txtSqkce_40.Text) > 0)
             {
-                txtNstze_40.Text = Convert.ToString(Convert.ToDecimal(txtBqfs_40.Text == "" ? "0" : txtBqfs_40.Text) - Convert.ToDecimal(txtSqkce_40.Text == "" ? "0" : txtSqkce_40.Text));
+                txtNstze_40.Text = Convert.ToString(ValueConverter.ConvertToDecimal(txtBqfs_40.Text) - ValueConverter.ConvertToDecimal(txtSqkce_40.Text));
             }
             else
             {
