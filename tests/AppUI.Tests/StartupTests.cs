@@ -1,12 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace AppUI.Tests
 {
-    /// <summary>The program's start: schema update on an empty program folder, then the upgrade check's GetModel.</summary>
+    /// <summary>The program's start: schema update on an empty program folder, then the upgrade check's GetModel and prompt.</summary>
     public class StartupTests
     {
         [Fact]
@@ -27,6 +29,24 @@ namespace AppUI.Tests
             Assert.Null(new BLL.CompanyInformation().GetModel());
             // The local sign-in's default user is there.
             Assert.True(new BLL.userpower().ExistsNull());
+        }
+
+        [Fact]
+        public void UpgradePromptDeclined_LeavesTheFilingYear()
+        {
+            SchemaUpdateOnEmptyFolder_ThenGetModel();
+            new BLL.CompanyInformation().Update(new Entity.CompanyInformation { v402 = "甲公司", v403 = "2015", Jsjbm = "1", v206 = "", v207 = "" });
+            // the upgrade prompt is answered No, then the sign-in is left without signing in
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    f.DialogResult = f is CALoginForm ? DialogResult.Abort : DialogResult.No;
+            };
+            timer.Start();
+            typeof(CALoginForm).Assembly.GetType("AppUI.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { new string[0] });
+            timer.Dispose();
+            Assert.Equal("2015", new BLL.CompanyInformation().GetModel().v403);
         }
     }
 }

@@ -53,8 +53,6 @@ namespace AppUI
                 if (mode.v403 == "2015" || mode.v206.Contains("#") || mode.v207.Contains("#")||!decimal.TryParse(mode.Jsjbm,out jsjbm))
                 {
                     DialogResult dr = MessageBox.Show("检测到你的软件为旧版本升级用户，需要进行初始化，是否需要立即进行数据备份，并初始化？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
-                    //操作数据库，更改申报年度为2016，更改科目明细表的借贷发生额为0；
-                    new BLL.BackupService().UpndData(2016);
                     if (dr == DialogResult.Yes)
                     {
                         SaveFileDialog fbd = new SaveFileDialog();
@@ -78,6 +76,8 @@ namespace AppUI
                                 string yjsc_copyDataPath = fbd.FileName;
                                 new BLL.BackupService().Backup(jmpath, yjsc_copyDataPath);//用户选择的备份
                                 new BLL.BackupService().Backup(yj2008Path, local_copy2008);//本地的备份
+                                //操作数据库，更改申报年度为2016，更改科目明细表的借贷发生额为0；
+                                new BLL.BackupService().UpndData(2016);
                                 bool isReturn = true;
                                 // This runs only after all three copies have been made.
                                 new BLL.BackupService().ReturnBegin(isReturn);
