@@ -26,6 +26,7 @@ namespace AppUI.TZ
                 objTaskbarNotifier.EnableSelectionRectangle = true;
                 objTaskbarNotifier.KeepVisibleOnMousOver = true;
                 objTaskbarNotifier.ReShowOnMouseOver = true;
+                objTaskbarNotifier.Show();
             }
             catch (Exception)
             {
