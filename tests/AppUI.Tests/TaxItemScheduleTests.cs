@@ -228,6 +228,21 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void Donation_EditShowsThisYearsExcessInTheTotalLineAtOnce()
+        {
+            Fresh();
+            new BLL.TaxItem().Update("10010", "100000");
+            using (Form main = new Form())
+            {
+                DataGridView grid = Find<DataGridView>(Open<AppUI.TaxItem.DonationAdjustmentForm>(Main(main)), "dgvJzzc");
+                Type(grid, 6, "zzje", "20000");
+                // before any save, the total line shows the 8000 added back and carried forward
+                Assert.Equal(8000m, Convert.ToDecimal(grid.Rows[7].Cells["nstzje"].Value));
+                Assert.Equal(8000m, Convert.ToDecimal(grid.Rows[7].Cells["kjzyhndkcdjze"].Value));
+            }
+        }
+
+        [Fact]
         public void Tree_OpensEverySchedule()
         {
             Fresh();

@@ -102,7 +102,7 @@ namespace AppUI.TaxItem
         /// 3 to 5, and the total rows are refilled. Any edit, load, delete or cancel runs this
         /// again.
         /// </summary>
-        private void getHJvalue()
+        private void getHJvalue(bool again = true)
         {
             Entity.JzzcNstzmxb jzzcHJ = new Entity.JzzcNstzmxb();
             // Row 0 adds back its whole book amount. Row 1's tax amount equals its book amount.
@@ -221,6 +221,12 @@ namespace AppUI.TaxItem
                     dgvJzzc.Rows[6].Cells["nstzje"].Value = zzje - (ssje - t1);
                 }
             }
+            // The split above comes after the carried-forward and total cells were filled, so a
+            // second pass brings them up to it.
+            if (again)
+            {
+                getHJvalue(false);
+            }
             dgvJzzc.Refresh();
         }
         private void AddHj(Entity.JzzcNstzmxb jzzcHJ)
@@ -233,8 +239,7 @@ namespace AppUI.TaxItem
             // Clearing the current cell ends any open edit, so the typed value reaches the list
             // before it is written.
             dgvJzzc.CurrentCell = null;
-            // The recompute sets line 7's increase after summing lines 3 and 8, so a second pass
-            // brings the totals up to it before they are stored.
+            // The rows are recomputed once more before they are stored.
             getHJvalue();
             try
             {
