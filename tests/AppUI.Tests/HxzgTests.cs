@@ -50,5 +50,22 @@ namespace AppUI.Tests
                 server.Stop();
             }
         }
+
+        [Fact]
+        public void RegistrationResponseReadsIntoItsGrid()
+        {
+            HXZGServer.HxzgServer server = StartServer();
+            try
+            {
+                Model.Instance.djxh = "10113101000012345";
+                // the registration query the taxpayer information load sends, answered with one record
+                TaxItem.PublicMethod.TaxML tm = TaxItem.PublicMethod.XmlToObjectdj(TaxItem.PublicMethod.GetSbData("GT3/CXNSRXXBYDJXHORNSRSBH/1.0", AppUI.WebDeclare.HXZGSB.GetHXZGDJ00004Requeststr()));
+                Assert.Equal("张三", Assert.Single(tm.nsrxxGrid.nsrxxGridlb).fddbrxm);
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 }

@@ -794,7 +794,7 @@ namespace AppUI.TaxItem
             XmlDocument docRelease = new XmlDocument();
             docRelease.XmlResolver = null;
             docRelease.LoadXml(qxkjss);
-            XmlNode itemNode = docRelease.GetElementsByTagName("nsrxxGridlb")[0];
+            XmlNode itemNode = docRelease.GetElementsByTagName("nsrxxGrid")[0];
             bool clone = false;
             if (itemNode.ChildNodes.Count == 1)
             {
@@ -805,7 +805,7 @@ namespace AppUI.TaxItem
             TaxML tm = Newtonsoft.Json.JsonConvert.DeserializeObject<TaxML>(jsonText);
             if (clone)
             {
-                tm.jmsspjgGrid.jmsspjgGridlb.RemoveAt(tm.jmsspjgGrid.jmsspjgGridlb.Count - 1);
+                tm.nsrxxGrid.nsrxxGridlb.RemoveAt(tm.nsrxxGrid.nsrxxGridlb.Count - 1);
             }
             return tm;
         }
@@ -1083,9 +1083,18 @@ namespace AppUI.TaxItem
             public string qxbz;
         }
 
+        /// <summary>
+        /// 实体类
+        /// </summary>
+        public class NsrxxGrid
+        {
+            public List<TaxRegistrationVo> nsrxxGridlb;
+        }
+
         public class TaxML
         {
             public JmsspjgGrid jmsspjgGrid;
+            public NsrxxGrid nsrxxGrid;
         }
       
     }
