@@ -28,6 +28,9 @@ namespace DAL
             StringBuilder strSql1 = new StringBuilder();
             StringBuilder strSql2 = new StringBuilder();
             List<OleDbParameter> parameters = new List<OleDbParameter>();
+            strSql1.Append("Orders,");
+            strSql2.Append("?,");
+            parameters.Add(new OleDbParameter("@Orders", model.Orders));
             if (model.EquName != null)
             {
                 strSql1.Append("EquName,");
