@@ -97,12 +97,12 @@ namespace DAL
         /// <summary>
         /// 删除一条数据
         /// </summary>
-        public bool Delete()
+        public bool Delete(int ID)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from YffyjjkcYhmxb ");
-            strSql.Append(" where ");
-            int rows = SqlHelper.ExecuteNonQuery(strSql.ToString());
+            strSql.Append(" where ID=?");
+            int rows = SqlHelper.ExecuteNonQuery(strSql.ToString(), new OleDbParameter("@ID", ID));
             if (rows > 0)
             {
                 return true;
