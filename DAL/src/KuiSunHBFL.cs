@@ -334,13 +334,13 @@ namespace DAL
 		/// <summary>
 		/// 删除一条数据
 		/// </summary>
-		public bool Delete()
+		public bool Delete(string EquClCode)
 		{
 			
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from KuiSunHBFL ");
-			strSql.Append(" where ");
-			int rows=SqlHelper.ExecuteNonQuery(strSql.ToString());
+			strSql.Append(" where EquClCode=?");
+			int rows=SqlHelper.ExecuteNonQuery(strSql.ToString(), new OleDbParameter[] { new OleDbParameter("@EquClCode", EquClCode) });
 			if (rows > 0)
 			{
 				return true;
