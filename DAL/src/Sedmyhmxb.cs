@@ -211,12 +211,12 @@ namespace DAL
         /// <summary>
         /// 删除一条数据
         /// </summary>
-        public bool Delete()
+        public bool Delete(int kyear)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from Sedmyhmxb ");
-            strSql.Append(" where ");
-            int rows = SqlHelper.ExecuteNonQuery(strSql.ToString());
+            strSql.Append(" where kyear=?");
+            int rows = SqlHelper.ExecuteNonQuery(strSql.ToString(), new OleDbParameter("@kyear", kyear));
             if (rows > 0)
             {
                 return true;
