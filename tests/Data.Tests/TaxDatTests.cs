@@ -76,6 +76,36 @@ namespace Data.Tests
         }
 
         [Fact]
+        public void GdzcJszj_AddedRowIsFoundByItsOrder()
+        {
+            Fresh();
+            var dal = new DAL.GdzcJszj();
+            dal.Add(new Entity.GdzcJszj { Orders = 1, EquName = "机床", EquClCode = "02", hy = "" });
+            var row = Assert.Single(new BLL.GdzcJszj().GetListArray(""));
+            Assert.Equal(1, row.Orders);
+            row.FwjzYz = 500m;
+            // Update finds the row by its order
+            Assert.True(dal.Update(row));
+            Assert.Equal(500m, Assert.Single(new BLL.GdzcJszj().GetListArray("")).FwjzYz);
+        }
+
+        [Fact]
+        public void Schedules_DeleteRemovesTheNamedRowOnly()
+        {
+            Fresh();
+            var yff = new BLL.YffyjjkcYhmxb().GetListArray("");
+            Assert.True(new DAL.YffyjjkcYhmxb().Delete(yff[0].ID));
+            Assert.Equal(yff.Count - 1, new BLL.YffyjjkcYhmxb().GetListArray("").Count);
+            Assert.True(new DAL.KuiSunHBFL().Delete("100101"));
+            Assert.Equal(5, new BLL.KuiSunHBFL().GetListArray("").Count);
+            var sed = new DAL.Sedmyhmxb();
+            sed.Add(new Entity.Sedmyhmxb { kyear = 2015, BndYnse2 = 1m });
+            sed.Add(new Entity.Sedmyhmxb { kyear = 2016, BndYnse2 = 2m });
+            Assert.True(sed.Delete(2015));
+            Assert.Equal(1, sed.GetList("").Tables[0].Rows.Count);
+        }
+
+        [Fact]
         public void Csh_UpDateInvMbBook_AddsOnlyMissingYears()
         {
             Fresh();
