@@ -184,9 +184,9 @@ namespace DALROTIA.TaxStar.SBZS.Common
 			}
 			// 政策中指明的截止时间 未修改
 			taxFilingItem.ConsultantTaxeminateDays = taxConsultantItem.XJRQ;
-			// taxItem is shared with the policy item, not copied, so the YNSE written below also
-			// changes the policy; generating again reduces an already reduced amount.
-			taxFilingItem.taxItem = taxConsultantItem.taxItem;
+			// taxItem is a copy of the policy item's, so the YNSE written below leaves the policy as
+			// it was.
+			taxFilingItem.taxItem = taxConsultantItem.taxItem.Copy();
 			taxFilingItem.taxItemType = TaxItemType.NaturalTax;
 
 			// 政策中指明了税款所属期时直接使用，否则计算

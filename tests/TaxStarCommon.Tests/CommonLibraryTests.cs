@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using AderEvaluator;
 using DALROTIA.TaxStar.SBZS.Common;
+using DALROTIA.TaxStar.SBZS.Common.Configurations;
+using DALROTIA.TaxStar.SBZS.Common.Money;
 using DALROTIA.TaxStar.SBZS.Facade;
 using DALROTIA.TaxStar.ZG.Common.Utils;
 using Xunit;
@@ -10,6 +12,16 @@ namespace TaxStarCommon.Tests
 {
 	public class CommonLibraryTests
 	{
+		static CommonLibraryTests()
+		{
+			// Filing months are set up once per process: every month open for monthly filing.
+			DataTable months = new DataTable();
+			foreach (string c in new[] { "ZSXM_DM", "NSQX_DM", "HDLX", "SBYF" })
+				months.Columns.Add(c);
+			months.Rows.Add("00", "06", "0", "111111111111");
+			SubmitionMonthConfiguration.Build(months);
+		}
+
 		[Fact]
 		public void ValueConverter_ReadsPartlyTypedNumberAsZero()
 		{
@@ -22,6 +34,35 @@ namespace TaxStarCommon.Tests
 		{
 			// A FormulaChecker side "A-B" with B = -5 becomes "10--5".
 			Assert.Equal(15d, new SmartEvaluator().Evaluate("10--5"));
+		}
+
+		[Fact]
+		public void GenerateTaxFilingItems_StopBusinessReducesEachRunFromThePolicyAmount()
+		{
+			TaxPaymentAllowDate march = new TaxPaymentAllowDate(new DateTime(2015, 3, 1), new DateTime(2015, 3, 31));
+			TaxConsultant policy = new TaxConsultant();
+			policy.TaxConsultantItems = new TaxConsultantItemCollection();
+			TaxConsultantItem item = new TaxConsultantItem();
+			item.taxItem = new TaxItem();
+			item.taxItem.ZSXM_DM = "02";
+			item.taxItem.YNSE = 300;
+			item.TaxPeriodLengthByMonth = "06";
+			item.TaxPaymentAllowDate = march;
+			policy.TaxConsultantItems.Add(item);
+			StopBusiness stop = new StopBusiness();
+			stop.StopBusinessItemCollection = new StopBusinessItemCollection();
+			StopBusinessItem closed = new StopBusinessItem();
+			closed.ZSXM_DM = "02";
+			closed.HJSE = 100;
+			closed.TaxPaymentAllowDate = new TaxPaymentAllowDate(new DateTime(2015, 3, 10), new DateTime(2015, 3, 20));
+			stop.StopBusinessItemCollection.Add(closed);
+			NormalGenerateTaxFilingItems generator = new NormalGenerateTaxFilingItems(policy, stop, new DateTime(2015, 4, 1),
+				new PostponeDaysConfiguration(0, DateTime.MaxValue), SubmitionMonthConfiguration.GetInstance());
+
+			Assert.Equal(200d, generator.GenerateTaxFilingItems()[0].taxItem.YNSE);
+			// a second run starts again from the policy's 300
+			Assert.Equal(200d, generator.GenerateTaxFilingItems()[0].taxItem.YNSE);
+			Assert.Equal(300d, item.taxItem.YNSE);
 		}
 
 		[Fact]
