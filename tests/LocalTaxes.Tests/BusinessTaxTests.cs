@@ -102,6 +102,36 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
+		/// DeclaredReport general tax return (2301): the surcharges of a monthly and of a quarterly item are added each with the
+		/// period of the VAT line of its own length
+		/// </summary>
+		[Fact]
+		public void SurchargesTakeThePeriodOfTheirOwnVatLine()
+		{
+			DataSet consultant = new DataSet();
+			DataTable items = consultant.Tables.Add("TAXCONSULTANT");
+			foreach (string c in new string[] { "ZSXM_DM", "ZSPM_DM", "NSQX_DM", "ZSFS_DM" }) items.Columns.Add(c);
+			items.Rows.Add("16", "0301", "20", "1");
+			items.Rows.Add("61", "0301", "30", "1");
+			DataTable sz = new DataTable();
+			foreach (string c in new string[] { "ZSXM_DM", "ZSXM_MC" }) sz.Columns.Add(c);
+			sz.Rows.Add("16", "城市维护建设税");
+			sz.Rows.Add("61", "教育费附加");
+			DataTable sm = new DataTable();
+			foreach (string c in new string[] { "ZSXM_DM", "ZSPM_DM", "ZSPM_MC", "SL" }) sm.Columns.Add(c);
+			sm.Rows.Add("16", "0301", "市区", "0.07");
+			sm.Rows.Add("61", "0301", "增值税教育费附加", "0.03");
+			DataTable grid = new DataTable();
+			foreach (string c in new string[] { "XH", "ZSXM_DM", "ZSPM_DM", "ZSXM_MC", "ZSPM_MC", "SKQSRQ", "SKZZRQ", "JSYJ_JE", "SL", "YNSE", "JMS_JE", "YJSE" }) grid.Columns.Add(c);
+			grid.Rows.Add("1", "02", "0101", "增值税", "", "2026-06-01", "2026-06-30", "", "", "1000.00");
+			grid.Rows.Add("2", "02", "0101", "增值税", "", "2026-04-01", "2026-06-30", "", "", "3000.00");
+			new DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container.AddAdjunctionTaxCategary(TaxCansultantForReportInfo.GetInstance(consultant), sz, sm).Add(grid, 3);
+			DataRow education = grid.Select("ZSXM_DM = '61'")[0];
+			Assert.Equal(new System.DateTime(2026, 4, 1), System.Convert.ToDateTime(education["SKQSRQ"]));
+			Assert.Equal(90m, decimal.Parse(education["YNSE"].ToString()));
+		}
+
+		/// <summary>
 		/// TaxGold3 IncomeSalesTax insurance schedule 6 (3113): choosing a kind of insurance names the line after it, however long the name,
 		/// a premium in dollars is turned into yuan at the rate entered, saved and found again in the query screen
 		/// </summary>

@@ -76,8 +76,8 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 		//如果增值税（或营业税、消费税）未录入申报数据，求应纳税额<0,ADD此处代码不执行
 		public void Add(DataTable dt,int xh)
 		{
-			// Period dates are looked up once, for the first item that needs a new row, and are
-			// reused for the rest.
+			// Period dates are looked up for each item that needs a new row, from the VAT row of
+			// that item's period length.
 			ArrayList arrList_sksq=null;
 			for(int i=0;i<arrList.Count;i++)
 			{
@@ -93,10 +93,7 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.Container
 					//获取税额
 					decimal taxAmount = GetTaxAmount(dt, info);
 					//增值税（或营业税、消费税）税款所属日期
-					if(arrList_sksq==null)
-					{
-						arrList_sksq=GetSksq(dt,info);
-					}
+					arrList_sksq=GetSksq(dt,info);
 					// With no VAT row of a matching period length there are no dates, so the item
 					// gets no row.
 					if(arrList_sksq == null)
