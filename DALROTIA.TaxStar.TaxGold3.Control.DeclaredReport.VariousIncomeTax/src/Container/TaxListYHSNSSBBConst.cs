@@ -49,9 +49,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
            };
 
         /// <summary>
-        /// JME and SSJMXZ_DM are swapped here compared with CONTROLNAMES, where the relief code
-        /// combo comes before txtJME. The two trailing name columns hold the display text for the
-        /// code fields.
+        /// Matched by index with CONTROLNAMES, so the relief code column comes before JME as the
+        /// relief code combo comes before txtJME. The two trailing name columns hold the display
+        /// text for the code fields.
         /// </summary>
         public static readonly string[] TABLE_COLUMNNAMES = {  
                "XH", 
@@ -61,8 +61,8 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
                "HDZS_HDBL", 
                "SYSL", 
                "BQYNSE", 
-               "JME", 
                "SSJMXZ_DM", 
+               "JME", 
                "BQYJSE_1", 
                "BQYBTSE",
                "ZSPMMC",
