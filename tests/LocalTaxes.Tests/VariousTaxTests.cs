@@ -95,6 +95,36 @@ namespace LocalTaxes.Tests
 		}
 
 		/// <summary>
+		/// TaxGold3 VariousIncomeTax stamp-tax list (3208): a line's relief kind and relief amount are kept each in its own column,
+		/// saved and found again in the query screen
+		/// </summary>
+		[Fact]
+		public void StampTaxReliefKindAndAmountKeepTheirColumns()
+		{
+			DataRow line = null;
+			DataSet saved = Filing.File("3208", delegate(DefaultReportUI r)
+			{
+				Filing.Set(r, "cobDJZCLX_DM", "110");
+				Filing.Set(r, "cobSFZJLX_DM", "201");
+				Filing.Set(r, "cobZSPM_DM", "101110101");
+				Filing.Set(r, "cobSSJMXZ_DM", "0009049901");
+				Filing.Set(r, "txtJME", "20.00");
+				Filing.Enter(r, "txtBQYBTSE");
+				line = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource.Table.Copy().Select("XH = '1'")[0];
+				Filing.Save(r);
+			});
+			Assert.Equal("0009049901", line["SSJMXZ_DM"].ToString());
+			Assert.Equal(20m, decimal.Parse(line["JME"].ToString()));
+			string zlid = saved.Tables["SB_SBZL"].Rows[0]["ID"].ToString();
+
+			DataView found = null;
+			Assert.True(Filing.Query(zlid, delegate(DefaultReportUI r) { found = ((UIDataGrid)Filing.Find(r, "dgGridData")).DataSource; }));
+			found.RowFilter = "XH = '1'";
+			Assert.Equal("0009049901", found[0]["SSJMXZ_DM"].ToString());
+			Assert.Equal(20m, decimal.Parse(found[0]["JME"].ToString()));
+		}
+
+		/// <summary>
 		/// DeclaredReport resource tax (23H1): the item's rate comes from its code table, the tax is the sales at that rate,
 		/// saved and found again in the query screen
 		/// </summary>
