@@ -67,10 +67,10 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         /// </summary>
         protected override ComboBoxNameDisplayNameRelation[] GetComboBoxNameDisplayNameRelation()
         {
-            // （征收品目-cobZSPM，税收减免性质-cobSSJMXZ_DM，减免税项目-cobJMSX_DM）
+            // （征收品目-cobZSPM_DM，税收减免性质-cobSSJMXZ_DM，减免税项目-cobJMSX_DM）
 
             ComboBoxNameDisplayNameRelation[] comboBoxNameDisplayNameRelations = {
-				                                                                      new ComboBoxNameDisplayNameRelation("cobZSPM", "ZSPMMC"),
+				                                                                      new ComboBoxNameDisplayNameRelation("cobZSPM_DM", "ZSPMMC"),
 				                                                                      new ComboBoxNameDisplayNameRelation("cobSSJMXZ_DM", "SSJMXZMC"), 
                                                                                       new ComboBoxNameDisplayNameRelation("cobJMSX_DM", "SWSXMC")
 			                                                                      };
@@ -85,7 +85,7 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.Cont
         {
             base.CheckWhenAddNew();
 
-            string zspmDm = _container.GetUIControlWithName("cobZSPM").Value.ToString();
+            string zspmDm = _container.GetUIControlWithName("cobZSPM_DM").Value.ToString();
             string xh = _container.GetUIControlWithName("txtXh").Value.ToString();
             DataView dv = _dg.DataSource;
             // The row with the current XH is the one being saved and is passed over; every
