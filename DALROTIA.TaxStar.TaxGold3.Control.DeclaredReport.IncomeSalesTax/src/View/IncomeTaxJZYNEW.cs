@@ -2079,9 +2079,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
 				// shows MC and returns gcxmbh.
 				dv=ds.Tables[0].DefaultView; 
 				dv.Sort="gcxmbh";
-				this.cobSYBH.DataSource = dv; 
 				this.cobSYBH.DisplayMember ="MC";
 				this.cobSYBH.ValueMember ="gcxmbh";
+				this.cobSYBH.DataSource = dv; 
 			}
 			else
 			{
