@@ -2147,9 +2147,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.IncomeSalesTax.View
                 // The list is ordered by project number. The combo shows MC and returns bdcxmbh as
                 // its value.
                 dv.Sort = "bdcxmbh";
-                this.cobSYBH1.DataSource = dv;
                 this.cobSYBH1.DisplayMember = "MC";
                 this.cobSYBH1.ValueMember = "bdcxmbh";
+                this.cobSYBH1.DataSource = dv;
 
             }
             else//不存在同步数据
