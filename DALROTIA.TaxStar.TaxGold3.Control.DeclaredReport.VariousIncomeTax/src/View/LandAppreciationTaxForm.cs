@@ -73,9 +73,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 RowTemp["bdcxmbh"] = "";
                 dset.Tables[0].Rows.Add(RowTemp);
                 dview = dset.Tables[0].DefaultView;
-                ProjectNumberBox.DataSource = dview;
                 ProjectNumberBox.DisplayMember = "bdcxmbh";
                 ProjectNumberBox.ValueMember = "bdcxmbh";
+                ProjectNumberBox.DataSource = dview;
 
 
             }
