@@ -1299,9 +1299,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
                 ds.Tables[0].Rows.Add(emptyRow);
                 dv = ds.Tables[0].DefaultView;
                 dv.Sort = "fybh";
-                cobFYBH.DataSource = dv;
                 cobFYBH.DisplayMember = "MC";
                 cobFYBH.ValueMember = "fybh";
+                cobFYBH.DataSource = dv;
  
             }
             else
