@@ -968,9 +968,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 				dataSet.Tables[0].Rows.Add(blankRow);
 				dataView = dataSet.Tables[0].DefaultView;
 				dataView.Sort = "fybh";
-				cobFYBH.DataSource = dataView;
 				cobFYBH.DisplayMember = "MC";
 				cobFYBH.ValueMember = "fybh";
+				cobFYBH.DataSource = dataView;
 			}
 			else
 			{
