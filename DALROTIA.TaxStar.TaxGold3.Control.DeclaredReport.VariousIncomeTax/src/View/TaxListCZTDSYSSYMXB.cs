@@ -1204,9 +1204,9 @@ namespace DALROTIA.TaxStar.TaxGold3.Control.DeclaredReport.VariousIncomeTax.View
 				dataSet.Tables[0].Rows.Add(blankRow);
 				defaultView = dataSet.Tables[0].DefaultView;
 				defaultView.Sort = "tdsybh";
-				this.cobTDSYBH.DataSource = defaultView;
 				this.cobTDSYBH.DisplayMember = "MC";
 				this.cobTDSYBH.ValueMember = "tdsybh";
+				this.cobTDSYBH.DataSource = defaultView;
 			}
 			else
 			{
