@@ -133,6 +133,8 @@ namespace jusfcwaccess
             ADOX.Catalog cat = new CatalogClass();
             // Engine Type=5 creates a Jet 4.0 format file that the OLE DB 4.0 provider can open.
             cat.Create(@"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + tagetPath + ";Jet OLEDB:Engine Type=5");
+            object activeConnection = cat.ActiveConnection;
+            activeConnection.GetType().InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, activeConnection, null);
 
         }
         public override void DataConvert(string path)
