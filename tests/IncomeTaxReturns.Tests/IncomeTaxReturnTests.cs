@@ -193,6 +193,31 @@ namespace IncomeTaxReturns.Tests
         }
 
         /// <summary>
+        /// The same return (23B7) for the construction company assessed instead at a fixed 120000 a year (method 45): a
+        /// one-month period takes a twelfth of it on line 14
+        /// </summary>
+        [Fact]
+        public void MonthlyReturnB2012TakesAMonthOfTheFixedTax()
+        {
+            TaxStarServer.TaxStarDb db = new TaxStarServer.TaxStarDb(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "taxstar.db"));
+            db.Execute("update GL_SDSZSFSJD set ZSFS_DM = '45', HDSE = 120000 where NSRBH = '130302000456'");
+            string zlid;
+            try
+            {
+                zlid = Fill("23B7", delegate(DefaultReportUI report)
+                {
+                    Value(report, "dtpSkqsrq", "2026-11-01");
+                    Value(report, "dtpSkzzrq", "2026-11-30");
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(report, "dtpSkzzrq"), new object[] { EventArgs.Empty });
+                    Save(report);
+                }, "21303000456");
+            }
+            finally { db.Execute("update GL_SDSZSFSJD set ZSFS_DM = '44', HDSE = 0 where NSRBH = '130302000456'"); }
+
+            Assert.Equal(10000m, Convert.ToDecimal(Host.ReportCom.GeSingleFilingReport(zlid, "23B7").Tables["SB_SB_QYSDSYJDSBB_B_2012"].Rows[0]["L14_NEW"]));
+        }
+
+        /// <summary>
         /// DeclaredReport.IncomeTaxForEnterprises's monthly return B (2317) for the construction company, assessed at 8% of its
         /// receipts (method 44): leaving the end-date picker after the taxable income is typed keeps line 12 at the
         /// calculator's 25% of it

@@ -382,10 +382,10 @@ namespace DALROTIA.TaxStar.DRARAVAN.Control.DeclaredReport.IncomeTaxForEnterpris
 
         private void SetYnsdse()
         {
-            // The assessed amount is always divided by four, whatever period is selected, and then
-            // rounded to cents. For example, 50000 gives 12500 and 10001 gives 2500.25. Math.Round
-            // rounds midpoints to even by default.
-            this.txtL14_new.Text = (Math.Round((this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / 4.0) * 100.0) / 100.0).ToString();
+            // The assessed amount is divided by twelve for a one-month period, else by four, and then
+            // rounded to cents. For example, 50000 gives 12500 a quarter and 10001 gives 2500.25.
+            // Math.Round rounds midpoints to even by default.
+            this.txtL14_new.Text = (Math.Round((this._taxCansultantForReportInfo.taxPaymentFoundationMode.HDSE / (((Convert.ToDateTime(this.dtpSkzzrq.Value).Month - Convert.ToDateTime(this.dtpSkqsrq.Value).Month) == 0) ? 12.0 : 4.0)) * 100.0) / 100.0).ToString();
         }
 
         private void SetReadOnlyLineOne2Ten()
