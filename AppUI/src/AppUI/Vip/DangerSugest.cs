@@ -103,19 +103,17 @@ namespace AppUI.Vip
         private static void dangerlevel(ref int level, ref string dantext, ref int danger, decimal value10001, decimal value10004, decimal rate1, string nd)
         {
             
-            // A rate from 0.8 to 1.2 counts as normal and resets the counter to 0, so it also
-            // clears a flag raised by an earlier call.
+            // A rate from 0.8 to 1.2 counts as normal: nothing is flagged, and a flag raised by an
+            // earlier call stays counted.
             if (0.8M <= rate1 && rate1 <= 1.2M)
             {
-                danger = 0;
             }
             else if (rate1 < 0.8M && value10001 < 0 && value10004 < 0)//（本年亏损/上年亏损）<1
             {
                 dantext = nd + "可能存在企业多列成本费用、扩大税前扣除范围等问题";
-                // Only the loss-to-loss case sets a level: 0.1–0.3 gives 3, above 0.3 to 0.6 gives
-                // 2, above 0.6 below 0.8 gives 1; a rate below 0.1 leaves level unchanged but
-                // still counts.
-                if (0.1M <= rate1 && rate1 <= 0.3M)
+                // Only the loss-to-loss case sets a level: up to 0.3 gives 3, above 0.3 to 0.6
+                // gives 2, above 0.6 below 0.8 gives 1.
+                if (rate1 <= 0.3M)
                 {
                     level = 3;
                 }
