@@ -186,9 +186,9 @@ namespace AppUI.Industry
                         {
                             yysrds = dr["yysr"] == null || dr["yysr"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["yysr"].ToString());//营业收入
                             ynseds = dr["ynse"] == null || dr["ynse"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["ynse"].ToString());//应纳所得额
-                            // yysrds of zero makes this division throw. The loop keeps only the
-                            // last matching row's ratio, rounded to 4 places.
-                            ynsedl = Math.Round(ynseds/yysrds,4,MidpointRounding.AwayFromZero);//应纳所得额
+                            // A row with zero income gives 0. The loop keeps only the last
+                            // matching row's ratio, rounded to 4 places.
+                            ynsedl = yysrds == 0 ? 0 : Math.Round(ynseds/yysrds,4,MidpointRounding.AwayFromZero);//应纳所得额
 
                         }
                         DataTable dtndfxSUM = dtdata.Tables["NDFXSUM"];
@@ -301,12 +301,12 @@ namespace AppUI.Industry
                     decimal zyywcb = 0;//主要业务成本
                     decimal zyywlr = 0;//主要业务利润
 
-                    // The loop body does not depend on i, so the same values are fetched on every
-                    // pass and the last pass's values remain.
+                    // Row i stands for the year 2016 - (i - sbmllrow): the first pass reads this
+                    // year's return, the second the archive's 2015 row; the older years are not read.
                     for (int i = sbmllrow; i < sbmllrow + 5; i++)
                     {
 
-                        string ssnd = "2016";
+                        string ssnd = (2016 - (i - sbmllrow)).ToString();
                         if (ssnd == "2016")
                         {
 
@@ -399,15 +399,15 @@ namespace AppUI.Industry
 
                                     if (xsmlrjs > sflStringsx && sflStringsx > 0)
                                     {
-                                        string fxts = "行业企业所得税负担率偏高,可能存在风险";
+                                        string fxts = "行业企业所得税毛利率偏高,可能存在风险";
 
-                                        fx.Rows.Add(fxStr);
+                                        fx.Rows.Add(fxts);
 
                                     }
                                     else if (xsmlrjs < sflStringxx)
                                     {
-                                        string fxts = "行业企业所得税负担率偏低,可能存在风险";
-                                        fx.Rows.Add(fxStr);
+                                        string fxts = "行业企业所得税毛利率偏低,可能存在风险";
+                                        fx.Rows.Add(fxts);
                                     }
                                 }
                             }
