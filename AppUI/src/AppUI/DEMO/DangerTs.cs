@@ -248,7 +248,7 @@ namespace AppUI.DEMO
             try
             {
                 // The digest is computed from com.v401 and kept in md5. A null v401 throws here,
-                // and the catch below then leaves the whole report empty.
+                // and the catch below then reports the error.
                 md5 = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(com.v401, "MD5");
                 if (File.Exists(loadpath))
                 {
@@ -365,8 +365,8 @@ namespace AppUI.DEMO
                     }
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            { MessageBox.Show("风险报告生成失败：" + ex.Message, "协同软件"); }
         }
         #endregion
         /// <summary>
@@ -1029,14 +1029,14 @@ namespace AppUI.DEMO
                                 DataSet lsdataset = new DataSet();
                                 // LSDATA.xml is read without an existence check, so a missing file
                                 // throws. The loop below computes sflsx and discards it. A row
-                                // with zero revenue throws on the division.
+                                // with zero revenue gives 0.
                                 lsdataset.ReadXml(lsdataxml);
                                 var fxls = lsdataset.Tables[0].Select("HY_DM='" + hydl + "'  ");
                                 foreach (DataRow drx in fxls)
                                 {
                                     decimal jsbhsxsr = drx["yysr"] != null && drx["yysr"] != DBNull.Value ? Convert.ToDecimal(drx["yysr"].ToString()) : 0;
                                     decimal ysze = drx["ynse"] != null && drx["ynse"] != DBNull.Value ? Convert.ToDecimal(drx["ynse"].ToString()) : 0;
-                                    decimal sflsx = Math.Round(((ysze) / jsbhsxsr), 4, MidpointRounding.AwayFromZero);
+                                    decimal sflsx = jsbhsxsr == 0 ? 0 : Math.Round(((ysze) / jsbhsxsr), 4, MidpointRounding.AwayFromZero);
                                 }
                                 var dtfxmlsum = dtdata.Tables["NDFXSUM"];
                                 var fxmlsum = dtfxmlsum.Select("HYdl_DM='" + hydl + "' and gm='" + gm + "' ");
