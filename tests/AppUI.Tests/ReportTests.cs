@@ -237,19 +237,49 @@ namespace AppUI.Tests
             }
             // the tax burden 10280/10010 against industry C's bounds in HISDATA\FC.xml (1%-5%): the tax
             // worked out at 25% of the 400,000 profit
-            Func<string[]> shown = () =>
-            {
-                using (var sy = new AppUI.Industry.DangerTsSy())
-                {
-                    sy.Show();
-                    var fx = (System.Data.DataTable)Field<DataGridView>(sy, "dataGridView1").DataSource;
-                    return fx.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["fxts"]).ToArray();
-                }
-            };
-            Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, shown());
+            Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, Assessed());
             new BLL.TaxItem().Update("10020", "830000");
             new BLL.jsClass().Begin(new ProgressBar());
-            Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险" }, shown());
+            // and the margin (10010 - 10020) / 10010 against its bounds (10%-40%)
+            Assert.Equal(new[] { "行业企业所得税负担率偏低,可能存在风险", "行业企业所得税毛利率偏低,可能存在风险" }, Assessed());
+            new BLL.TaxItem().Update("10020", "100000");
+            Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险", "行业企业所得税毛利率偏高,可能存在风险" }, Assessed());
+        }
+
+        /// <summary>The warnings of the 税务风险评估 screen.</summary>
+        private static string[] Assessed()
+        {
+            using (var sy = new AppUI.Industry.DangerTsSy())
+            {
+                sy.Show();
+                var fx = (System.Data.DataTable)Field<DataGridView>(sy, "dataGridView1").DataSource;
+                return fx.Rows.Cast<System.Data.DataRow>().Select(r => (string)r["fxts"]).ToArray();
+            }
+        }
+
+        [Fact]
+        public void RiskScreens_ReadAStatisticsRowWithoutIncome()
+        {
+            Company();
+            string ls = Path.Combine(Dir, "HISDATA", "LSDATA.xml"), kept = File.ReadAllText(ls);
+            File.WriteAllText(ls, "<NewDataSet><LSDATA><HY_DM>C</HY_DM><yysr>0</yysr><ynse>0</ynse></LSDATA></NewDataSet>");
+            try
+            {
+                Assert.Empty(Dialogs(() =>
+                {
+                    using (var f = new AppUI.DEMO.DangerTs())
+                    {
+                        f.Show();
+                        Assert.Contains(Findings(f.fpSpread1, 74, 96), t => t.Contains("营业收入变动率异常"));
+                    }
+                }, DialogResult.OK));
+                Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, Assessed());
+                // without the statistics file the report says that it could not be made
+                File.Delete(ls);
+                List<string> boxes = Dialogs(() => { using (var f = new AppUI.DEMO.DangerTs()) f.Show(); }, DialogResult.OK);
+                Assert.Contains(boxes, t => t.Contains("LSDATA.xml"));
+            }
+            finally { File.WriteAllText(ls, kept); }
         }
 
         [Fact]
@@ -518,6 +548,25 @@ namespace AppUI.Tests
             {
                 f.Show();
                 Assert.Equal("风险等级：没有风险", Field<Label>(f, "label1").Text);
+            }
+            // flagged against the year before, normal against the year before that: the flag stays
+            new BLL.TaxItem().Update("27080", "221000");
+            new BLL.TaxItem().Update("27190", "100000");
+            using (var f = new AppUI.Vip.DangerSugest())
+            {
+                f.Show();
+                Assert.Equal("风险等级：低", Field<Label>(f, "label1").Text);
+            }
+            // a loss of 20,000 after one of 1,000,000 (a ratio below 0.1) is the highest level
+            new BLL.TaxItem().Update("27080", "0");
+            new BLL.TaxItem().Update("27190", "-1000000");
+            InvestmentAdjustment(0m);
+            new BLL.TaxItem().Update("10010", "1000000");
+            new BLL.TaxItem().Update("10020", "1020000");
+            using (var f = new AppUI.Vip.DangerSugest())
+            {
+                f.Show();
+                Assert.Equal("风险等级：高", Field<Label>(f, "label1").Text);
             }
         }
     }
