@@ -262,6 +262,8 @@ namespace AppUI.Tests
         {
             Company();
             string ls = Path.Combine(Dir, "HISDATA", "LSDATA.xml"), kept = File.ReadAllText(ls);
+            string fr = Path.Combine(Dir, "HISDATA", "911301000000000001NDFX.fr");
+            byte[] keptArchive = File.ReadAllBytes(fr);
             File.WriteAllText(ls, "<NewDataSet><LSDATA><HY_DM>C</HY_DM><yysr>0</yysr><ynse>0</ynse></LSDATA></NewDataSet>");
             try
             {
@@ -274,12 +276,18 @@ namespace AppUI.Tests
                     }
                 }, DialogResult.OK));
                 Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, Assessed());
+                // nor does an industry summary row of the archive without income
+                var archive = DALROTIA.Common.DataTransformer.Compresser.DecompressFileToDataSet(fr);
+                foreach (System.Data.DataRow r in archive.Tables["NDFXSUM"].Rows) r["yysr"] = 0;
+                DALROTIA.Common.DataTransformer.Compresser.CompressDataSetToFile(fr, "NDFX.xml", archive);
+                Assert.Empty(Dialogs(() => { using (var f = new AppUI.DEMO.DangerTs()) f.Show(); }, DialogResult.OK));
+                Assert.Equal(new[] { "行业企业所得税负担率偏高,可能存在风险" }, Assessed());
                 // without the statistics file the report says that it could not be made
                 File.Delete(ls);
                 List<string> boxes = Dialogs(() => { using (var f = new AppUI.DEMO.DangerTs()) f.Show(); }, DialogResult.OK);
                 Assert.Contains(boxes, t => t.Contains("LSDATA.xml"));
             }
-            finally { File.WriteAllText(ls, kept); }
+            finally { File.WriteAllText(ls, kept); File.WriteAllBytes(fr, keptArchive); }
         }
 
         [Fact]

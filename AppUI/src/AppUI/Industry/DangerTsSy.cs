@@ -201,7 +201,7 @@ namespace AppUI.Industry
                         {
                             yysrdl = dr["yysr"] == null || dr["yysr"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["yysr"].ToString());//营业收入
                             ynsed = dr["ynse"] == null || dr["ynse"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["ynse"].ToString());//应纳所得额
-                            ynsedlxx = Math.Round(ynsed / yysrdl, 4, MidpointRounding.AwayFromZero);//应纳所得额
+                            ynsedlxx = yysrdl == 0 ? 0 : Math.Round(ynsed / yysrdl, 4, MidpointRounding.AwayFromZero);//应纳所得额
 
                         }
                         if (ynsedlxx > 0)
@@ -351,8 +351,8 @@ namespace AppUI.Industry
                                 decimal ynse = dr["ynse"] == null || dr["ynse"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["ynse"].ToString());
                                 decimal yycb = dr["yycb"] == null || dr["yycb"] == DBNull.Value ? 0 : Convert.ToDecimal(dr["yycb"].ToString());//营业成本
                                 // The industry margin is rounded to 2 places only. A yysr of zero
-                                // in the benchmark row throws here.
-                                xmlrqs = Math.Round((yysr - yycb) * 1.000000m / yysr, 2, MidpointRounding.AwayFromZero);
+                                // in the benchmark row gives 0.
+                                xmlrqs = yysr == 0 ? 0 : Math.Round((yysr - yycb) * 1.000000m / yysr, 2, MidpointRounding.AwayFromZero);
 
                             }
 
