@@ -1047,7 +1047,8 @@ namespace AppUI.DEMO
                                     decimal jsbhsxsr = row["yysr"] != null && row["yysr"] != DBNull.Value ? Convert.ToDecimal(row["yysr"].ToString()) : 0;
                                     decimal ysze = row["ynse"] != null && row["ynse"] != DBNull.Value ? Convert.ToDecimal(row["ynse"].ToString()) : 0;
                                     // Industry tax burden is rounded to 4 places here but written
-                                    // with 6 places below. A zero yysr throws.
+                                    // with 6 places below. A row with zero yysr is passed over.
+                                    if (jsbhsxsr == 0) continue;
                                     hyndlan = Math.Round(((ysze) / jsbhsxsr), 4, MidpointRounding.AwayFromZero);
 
                                     this.fpSpread1.Sheets[sheetindex].Cells[rowsflfx - 1, 2].Value = Math.Round(((ysze) / jsbhsxsr), 6, MidpointRounding.AwayFromZero);
@@ -1232,7 +1233,8 @@ namespace AppUI.DEMO
                                     decimal jsummdse = row["ynse"] != null && row["ynse"] != DBNull.Value ? Convert.ToDecimal(row["ynse"].ToString()) : 0;
                                     cbsummy520 = row["yycb"] != null && row["yycb"] != DBNull.Value ? Convert.ToDecimal(row["yycb"].ToString()) : 0;
                                     // Industry margin is rounded to 2 places, company margin to 4.
-                                    // A zero yysr in the summary throws.
+                                    // A summary row with zero yysr is passed over.
+                                    if (summy10010 == 0) continue;
                                     hymll = Math.Round((summy10010 - cbsummy520) * 1.000000M / summy10010, 2, MidpointRounding.AwayFromZero);
                                     this.fpSpread1.Sheets[sheetindex].Cells[rowmllfxts - 1, 2].Value = hymll;
                                     this.fpSpread1.Sheets[sheetindex].Cells[rowmllfxts - 2, 2].Value = hymll;
@@ -1504,11 +1506,14 @@ namespace AppUI.DEMO
                                         xsfy = row["xsfy"] != null && row["xsfy"] != DBNull.Value ? Convert.ToDecimal(row["xsfy"].ToString()) : 0;
                                         glfy = row["glfy"] != null && row["glfy"] != DBNull.Value ? Convert.ToDecimal(row["glfy"].ToString()) : 0;
                                         cwfy = row["cwfy"] != null && row["cwfy"] != DBNull.Value ? Convert.ToDecimal(row["cwfy"].ToString()) : 0;
-                                        this.fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 1, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero);
-                                        this.fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 2, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero);
-                                        fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 3, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.001M;
-                                        fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 4, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.002M;
-                                        fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 5, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.0025M;
+                                        if (yysrsum != 0)
+                                        {
+                                            this.fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 1, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero);
+                                            this.fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 2, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero);
+                                            fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 3, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.001M;
+                                            fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 4, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.002M;
+                                            fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 5, 2].Value = Math.Round(((yycb) / yysrsum), 6, MidpointRounding.AwayFromZero) + 0.0025M;
+                                        }
                                         // Industry expense-to-cost ratio. A zero yycb in the
                                         // summary throws.
                                         fpSpread1.Sheets[sheetindex].Cells[rowqyzszb - 1, 4].Value = Math.Round(((xsfy + cwfy + glfy) / yycb), 6, MidpointRounding.AwayFromZero);
