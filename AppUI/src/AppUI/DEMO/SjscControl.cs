@@ -396,8 +396,6 @@ namespace AppUI.DEMO
             nsrxx.kjjzbb = ((companyInfo.v204 == "0") ? "Y" : "N");
             nsrxx.kjzchgjsffsbh = ((companyInfo.v205 == "0") ? "Y" : "N");
             nsrxx.gdzczjff = webDeclare.GetDepreciationMethodCodes(companyInfo.v206);
-            // This line overwrites the value computed just above, so gdzczjff is always "11".
-            nsrxx.gdzczjff = "11";
             nsrxx.chcbjjff = webDeclare.GetInventoryCostMethodCodes(companyInfo.v207);
             nsrxx.hzsshsff = ((companyInfo.v208 == "0") ? "Y" : "N");
             nsrxx.sdsjsff = companyInfo.v209;
