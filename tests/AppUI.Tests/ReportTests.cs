@@ -149,6 +149,22 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void DonationHistory_MoreRecordsThanTheTemplateLines_TotalFollowsTheLast()
+        {
+            var sp = new FpSpread();
+            sp.OpenExcel(Path.Combine(Dir, "Report", "YearReports_old.xls"));
+            int i = 0;
+            while (!sp.Sheets[i].SheetName.StartsWith("A105070")) i++;
+            var dt = new System.Data.DataTable();
+            foreach (string c in new[] { "SZDWMC", "GY_ZZJE", "FGY_ZZJE" }) dt.Columns.Add(c);
+            for (int r = 0; r < 21; r++) dt.Rows.Add("受赠单位" + r, "100", "0");
+            new AppUI.Report.Report().DonationExpenseAdjustmentSchedule(i, sp, dt);
+            // the template's 19 lines (rows 5 to 23) take 19 records; two more push its total line down by two
+            Assert.Equal("受赠单位20", sp.Sheets[i].Cells[25, 1].Text);
+            Assert.Equal("合计", sp.Sheets[i].Cells[26, 1].Text);
+        }
+
+        [Fact]
         public void ExcelExport_WritesTheReturnValues()
         {
             Company();

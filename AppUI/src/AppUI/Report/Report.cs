@@ -328,12 +328,12 @@ namespace AppUI.Report
         {
             // Detail rows start at row 5 of the sheet.
             int rowline = 5;
-            // Rows are inserted only for more than 19 records, and Rows.Count - 3 of them are
-            // added. For example, 25 records insert 22 rows, which pushes the template rows below
-            // them down.
+            // The template holds 19 detail lines, so rows are inserted only for more than 19
+            // records, one for each record beyond them. For example, 25 records insert 6 rows,
+            // which pushes the total line below them down.
             if (dt != null && dt.Rows.Count > 19)
             {
-                for (int r = 0; r < dt.Rows.Count - 3; r++)
+                for (int r = 0; r < dt.Rows.Count - 19; r++)
                 {
                     // Each insert goes at the same index, so the new rows stack above the ones
                     // inserted before. Each new row gets thin black borders and text cells across
