@@ -243,6 +243,32 @@ namespace AppUI.Tests
         }
 
         [Fact]
+        public void Relief_LaterCategoryWithRelief_IsCheckedForItsRegistration()
+        {
+            Fresh();
+            AppUI.CompanyInformation.Model.Instance.djxh = "10113101000012347";
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "jmsxsp10113101000012347.xml"), "<service><body><jmsspjgGrid><jmsspjgGridlb>"
+                + "<jmsspsxDm>0001</jmsspsxDm><jmqxq>2016-01-01</jmqxq><jmqxz>2016-12-31</jmqxz></jmsspjgGridlb></jmsspjgGrid></body></service>");
+            SqlHelper.ExecuteNonQuery("insert into SSYH (SSXM,XmCode,SLSWSX_DM,SLSWSXMC) values ('A107020','2002','0002','港口码头项目')");
+            List<string> seen = new List<string>();
+            using (Form main = new Form())
+            using (Answer(seen))
+            {
+                AppUI.TaxItem.ReliefDetailForm form = Open<AppUI.TaxItem.ReliefDetailForm>(Main(main));
+                DataGridView grid = Find<DataGridView>(form, "dgvsdjm");
+                // a project of the second category (the first has no relief), added above its subtotal
+                grid.CurrentCell = grid.Rows[1].Cells["Xmmc"];
+                Find<Button>(form, "btn_Ad").PerformClick();
+                grid.Rows[1].Cells["Xmmc"].Value = "码头";
+                foreach (string column in new[] { "xmse", "xmcb", "xgsf", "yftqjfy", "nstze" })
+                    grid.Rows[1].Cells[column].Value = column == "xmse" ? 1000m : 0m;
+                form.GetResultValue();
+                Find<Button>(form, "btn_Back").PerformClick();
+            }
+            Assert.Contains(seen, m => m.StartsWith("港口码头项目----您还没有进行企业所得税优惠事项备案"));
+        }
+
+        [Fact]
         public void Tree_OpensEverySchedule()
         {
             Fresh();

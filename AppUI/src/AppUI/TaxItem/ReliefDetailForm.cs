@@ -60,8 +60,8 @@ namespace AppUI.TaxItem
                 foreach (Entity.Sdjmyhmxb PE1 in othEarning)
                 {
                     // A null jmsde fails the > 0 test, so only subtotal rows with a positive
-                    // relief are passed on. The loop stops at the first 4-character row without
-                    // one, and later subtotal rows are then not passed.
+                    // relief are passed on. A 4-character row without one is skipped, and later
+                    // subtotal rows are still passed.
                     if (PE1.jmsde > 0 && PE1.jmsde != null && PE1.EquClCode.Length == 4)
                     {
                         PublicMethod.SSYH("A107020", PE1.EquClCode);
@@ -69,7 +69,7 @@ namespace AppUI.TaxItem
                     else
                     {
                         if (PE1.EquClCode.Length == 4)
-                            break;
+                            continue;
                     }
                 }
 
