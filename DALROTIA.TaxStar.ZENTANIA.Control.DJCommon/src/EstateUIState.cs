@@ -1,7 +1,7 @@
 namespace DALROTIA.TaxStar.ZENTANIA.Control.DJCommon
 {
     /// <summary>
-    /// Tracks the registration screen's mode: Normal, Alter or Query.
+    /// Tracks the registration screen's mode: Create, Alter or Query.
     /// </summary>
     public enum EstateUIState { Create, Alter, Query };
 }
